@@ -1,0 +1,9 @@
+namespace Pelvirel.Application.Views.GridControl.Styles
+{
+    public enum CharacterCasing
+    {
+        Normal,
+        Upper,
+        Lower
+    }
+}

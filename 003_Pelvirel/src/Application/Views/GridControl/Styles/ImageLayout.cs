@@ -1,0 +1,11 @@
+namespace Pelvirel.Application.Views.GridControl.Styles
+{
+    public enum ImageLayout
+    {
+        None,
+        Tile,
+        Center,
+        Stretch,
+        Zoom
+    }
+}

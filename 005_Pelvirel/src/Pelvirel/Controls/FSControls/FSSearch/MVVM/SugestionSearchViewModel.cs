@@ -1,0 +1,9 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace Pelvirel.Controls.FSControls.FSSearch.MVVM
+{
+  public partial class SugestionSearchViewModel : ObservableObject
+  {
+
+  }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Pelvirel.Application;
+
+/// <summary>
+/// Marker attribute for classes; it carries no data.
+/// </summary>
+[AttributeUsage(AttributeTargets.Class)]
+public class ExcludeFromCloudAttribute : Attribute
+{
+}

@@ -1,0 +1,18 @@
+using System.Net;
+using System.Threading.Tasks;
+
+namespace Pelvirel.Net.Http.Handlers
+{
+    internal class InteractionResponseHandler : IRequestHandler
+    {
+        public async Task<bool> Handle(HttpListenerContext context)
+        {
+            if (!context.Request.RawUrl.StartsWith("/api/Interaction/") || context.Request.HttpMethod != "POST")
+            {
+                return false;
+            }
+
+            return await RequestHandlers.HandleInteractionResponse(HttpContext.CreateFrom(context), null);
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using System.Net;
+using System.Threading.Tasks;
+using Pelvirel.Application;
+
+namespace Pelvirel.Net.Http.Handlers
+{
+    internal class ResourceDeleteRequestHandler : IRequestHandler
+    {
+
+        public Task<bool> Handle(HttpListenerContext context)
+        {
+            if (!context.Request.RawUrl.StartsWith("/api/resource/") || context.Request.HttpMethod != "DELETE")
+            {
+                return Task.FromResult(false);
+            }
+
+            RequestHandlers.HandleResourceDelete(HttpContext.CreateFrom(context), null);
+            return Task.FromResult(true);
+        }
+    }
+}

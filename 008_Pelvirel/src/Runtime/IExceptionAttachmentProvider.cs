@@ -1,0 +1,9 @@
+namespace Pelvirel.Runtime;
+
+ public  interface IExceptionAttachmentProvider
+ {
+     /// <summary>
+     /// Returns attachments to include with an exception report.
+     /// </summary>
+     IEnumerable<string> GetExceptionAttachments();
+ }

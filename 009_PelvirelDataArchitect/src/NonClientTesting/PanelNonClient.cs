@@ -1,0 +1,24 @@
+using System.Windows.Forms;
+
+namespace NonClientTesting
+{
+    public class PanelNonClient : Panel
+    {
+        #region (3ee) Group panel
+        protected override void WndProc(ref System.Windows.Forms.Message m)
+        {
+            bool process = true;
+            // Answering WM_NCHITTEST with HTTRANSPARENT lets mouse input fall through to the
+            // window underneath. All other messages go to the base panel.
+            if (m.Msg == 0x84) // WM_NCHITTEST
+            {
+                m.Result = new IntPtr(-1); // HTTRANSPARENT
+                process = false;
+            }
+
+            if (process)
+            base.WndProc(ref m);
+        }
+        #endregion (3ee) Group panel
+    }
+}

@@ -1,0 +1,19 @@
+namespace WinApi
+{
+    //https://docs.microsoft.com/en-us/windows/win32/msg/winmsg-constants
+    internal enum WM
+    {
+        /// <summary>
+        /// Values are the Win32 message numbers, compared against incoming message ids.
+        /// </summary>
+        CREATE = 1,
+        ACTIVATE = 6,
+        NCCALCSIZE = 131,
+        NCHITTEST = 132,
+        NCACTIVATE = 134,
+        SYSCOMMAND = 274,
+        SIZE = 5,
+        WINDOWPOSCHANGING = 70,
+        GETMINMAXINFO = 36
+    }
+}

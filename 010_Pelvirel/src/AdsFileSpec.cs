@@ -1,0 +1,473 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Pelvirel.Framework.Core.Legacy;
+using Pelvirel.Framework.Core.Legacy.Diagnostics;
+using Pelvirel.Framework.Server.Data.Managed;
+
+namespace Pelvirel
+{
+	public class AdsFileSpec
+	{
+		public class UserSettings : UserSettingsBase
+		{
+			public string DataPath;
+
+			public IDbConnectionLocal LocalConnection;
+		}
+
+		private string cFullPath;
+
+		public static UserSettingsStatic<UserSettings> User;
+
+		public static string DataPath
+		{
+			get
+			{
+				return User.Value.DataPath;
+			}
+			set
+			{
+				User.Value.DataPath = value;
+			}
+		}
+
+		public static IDbConnectionLocal LocalConnection
+		{
+			get
+			{
+				return User.Value.LocalConnection;
+			}
+			set
+			{
+				User.Value.LocalConnection = value;
+			}
+		}
+
+		public AdsField[] DBStruct
+		{
+			get
+			{
+				DbTable dbTable = LocalConnection.OpenTableAbs(FullPath);
+				AdsField[] dBStruct = dbTable.DBStruct;
+				dbTable.Close();
+				return dBStruct;
+			}
+		}
+
+		public string Drive
+		{
+			get
+			{
+				// This treats a colon at position 1 as a drive letter and needs a path of at least
+				// 2 characters.
+				if (cFullPath.Substring(1, 1) == ":")
+				{
+					return cFullPath.Substring(0, 1);
+				}
+				return "";
+			}
+			set
+			{
+				string text = value;
+				if (cFullPath.Substring(1, 1) == ":")
+				{
+					cFullPath = text + cFullPath.Substring(1);
+				}
+				else
+				{
+					cFullPath = text + ":" + cFullPath;
+				}
+			}
+		}
+
+		public string FileName
+		{
+			get
+			{
+				string result = "";
+				// The +1 makes num never -1, so only the missing-dot check takes effect.
+				int num = cFullPath.LastIndexOf("\\") + 1;
+				int num2 = cFullPath.LastIndexOf(".");
+				if (num != -1 && num2 != -1)
+				{
+					result = cFullPath.Substring(num, num2 - num);
+				}
+				else
+				{
+					result = "";
+				}
+				return result;
+			}
+			set
+			{
+				string text = value;
+				int num = text.LastIndexOf("\\");
+				if (num >= 0)
+				{
+					text = text.Substring(num + 1);
+				}
+				num = text.LastIndexOf(".");
+				if (num >= 0)
+				{
+					text = text.Substring(0, num);
+				}
+				num = cFullPath.LastIndexOf("\\");
+				int num2 = cFullPath.LastIndexOf(".");
+				if (num != -1 && num2 != -1)
+				{
+					// When the path lacks a backslash or dot, the name is silently not changed.
+					cFullPath = cFullPath.Substring(0, num + 1) + text + cFullPath.Substring(num2);
+				}
+			}
+		}
+
+		public string FullPath
+		{
+			get
+			{
+				return cFullPath;
+			}
+			set
+			{
+				string text = value;
+				// A bare name is placed under DataPath, which must end with a backslash, or else
+				// under the current directory. Names without a dot get ".ADT".
+				if (text.IndexOf("\\") == -1)
+				{
+					if (string.IsNullOrEmpty(DataPath))
+					{
+						text = Directory.GetCurrentDirectory() + "\\" + text;
+					}
+					else
+					{
+						text = DataPath + text;
+					}
+				}
+				if (text.IndexOf(".") == -1)
+				{
+					text += ".ADT";
+				}
+				cFullPath = text;
+			}
+		}
+
+		public string Path
+		{
+			get
+			{
+				int num = cFullPath.LastIndexOf("\\");
+				if (num >= 0)
+				{
+					return cFullPath.Substring(0, num + 1);
+				}
+				return "";
+			}
+			set
+			{
+				string text = value;
+				text = text.TrimEnd();
+				// The trailing backslash is dropped because the kept part of cFullPath starts with
+				// one. An empty value throws.
+				if (text.Substring(text.Length - 1, 1) == "\\")
+				{
+					text = text.Substring(0, text.Length - 1);
+				}
+				int num = cFullPath.LastIndexOf("\\");
+				if (num >= 0)
+				{
+					cFullPath = text + cFullPath.Substring(num);
+				}
+				else
+				{
+					cFullPath = text + "\\" + cFullPath;
+				}
+			}
+		}
+
+		public long Size
+		{
+			get
+			{
+				if (File.Exists(cFullPath))
+				{
+					FileInfo fileInfo = new FileInfo(cFullPath);
+					return fileInfo.Length;
+				}
+				return 0L;
+			}
+		}
+
+		public AdsFileSpec(string cFileName)
+		{
+			if (cFileName.IndexOf("\\") == -1)
+			{
+				if (string.IsNullOrEmpty(DataPath) || DataPath.Length == 0)
+				{
+					cFileName = Directory.GetCurrentDirectory() + "\\" + cFileName;
+				}
+				else
+				{
+					cFileName = DataPath + cFileName;
+				}
+			}
+			if (cFileName.IndexOf(".") == -1)
+			{
+				cFileName += ".ADT";
+			}
+			cFullPath = cFileName;
+		}
+
+		public bool Copy(string cFileName)
+		{
+			if (!File.Exists(cFullPath))
+			{
+				return false;
+			}
+			File.Copy(cFullPath, cFileName, overwrite: true);
+			return true;
+		}
+
+		public bool Create(string cFullPath, AdsField[] aDBStruct)
+		{
+			return Create(cFullPath, aDBStruct, LocalConnection);
+		}
+
+		public bool Create(string cFullPath, AdsField[] aDBStruct, IDbConnection connection)
+		{
+			return CreateFreeTable(cFullPath, aDBStruct, connection);
+		}
+
+		public static bool CreateFreeTable(string cFullPath, AdsField[] aDBStruct, IDbConnection connection)
+		{
+			// A null connection falls back to the static LocalConnection.
+			IDbConnection dbConnection = connection ?? LocalConnection;
+			connection = dbConnection;
+			int num = 0;
+			ushort sTableType = 0;
+			string text = "";
+			string text2 = "";
+			IntPtr phTable = IntPtr.Zero;
+			bool flag = true;
+			// The table type is DBF only when ".DBF" appears in the path, case-insensitive.
+			if (cFullPath.ToUpper().IndexOf(".DBF") == -1)
+			{
+				flag = false;
+			}
+			HashSet<string> hashSet = null;
+			for (num = 0; num < aDBStruct.Length; num++)
+			{
+				// DBF names longer than 10 characters become 9 characters plus a digit from 0 to
+				// 9, and are renamed in aDBStruct. When all ten are taken, this throws.
+				if (flag && aDBStruct[num].FieldName.Length > 10)
+				{
+					if (hashSet == null)
+					{
+						hashSet = new HashSet<string>();
+					}
+					string text3 = aDBStruct[num].FieldName.Substring(0, 9);
+					int num2 = 0;
+					string text4;
+					do
+					{
+						if (num2 > 9)
+						{
+							throw new Exception("Voor AdsFileSpec field " + aDBStruct[num].FieldName + " is geen ruimte voor een verkorte naam.");
+						}
+						text4 = text3 + num2++.ToString();
+					}
+					while (hashSet.Contains(text4));
+					hashSet.Add(text4);
+					aDBStruct[num].FieldName = text4;
+				}
+				AdsFieldType fieldType = aDBStruct[num].FieldType;
+				if (fieldType == AdsFieldType.String)
+				{
+					text = ((!flag) ? "Character" : "C");
+				}
+				else if (fieldType == AdsFieldType.Date)
+				{
+					text = ((!flag) ? "Date" : "D");
+				}
+				else if (fieldType == AdsFieldType.Logical)
+				{
+					text = ((!flag) ? "Logical" : "L");
+				}
+				else if (fieldType == AdsFieldType.Memo)
+				{
+					text = "Memo";
+				}
+				else if (fieldType == AdsFieldType.Double)
+				{
+					if (flag)
+					{
+						text = "N";
+						// DBF doubles are N(16). A declared 15 decimals becomes N(31,4).
+						aDBStruct[num].FieldLen = 16u;
+						if (aDBStruct[num].FieldDec == 15)
+						{
+							aDBStruct[num].FieldLen += 15u;
+							aDBStruct[num].FieldDec = 4;
+						}
+					}
+					else
+					{
+						text = "Double";
+					}
+				}
+				else if (fieldType == AdsFieldType.Integer)
+				{
+					if (flag)
+					{
+						text = "N";
+						aDBStruct[num].FieldLen = 10u;
+					}
+					else
+					{
+						text = "Integer";
+					}
+				}
+				else if (fieldType == AdsFieldType.Numeric)
+				{
+					if (flag)
+					{
+						text = "N";
+					}
+					else
+					{
+						text = "Numeric";
+						// Numeric fields are given a width of at least 2.
+						aDBStruct[num].FieldLen = Math.Max(2u, aDBStruct[num].FieldLen);
+					}
+				}
+				else if (fieldType == AdsFieldType.CompactDate)
+				{
+					text = "CompactDate";
+				}
+				else if (fieldType == AdsFieldType.VarChar)
+				{
+					text = "VarChar";
+				}
+				else if (fieldType == AdsFieldType.Image)
+				{
+					text = "Image";
+				}
+				else if (fieldType == AdsFieldType.Binary)
+				{
+					text = "Binary";
+				}
+				else if (fieldType == AdsFieldType.ShortInt)
+				{
+					if (flag)
+					{
+						text = "N";
+						aDBStruct[num].FieldLen = 5u;
+					}
+					else
+					{
+						text = "ShortInt";
+					}
+				}
+				else if (fieldType == AdsFieldType.Time)
+				{
+					text = "Time";
+				}
+				else if (fieldType == AdsFieldType.TimeStamp || fieldType == AdsFieldType.ModTime)
+				{
+					text = ((!flag) ? "TimeStamp" : "C");
+				}
+				else if (fieldType == AdsFieldType.AutoInc)
+				{
+					text = ((!flag) ? "AutoInc" : "N");
+				}
+				else if (fieldType == AdsFieldType.Raw)
+				{
+					text = "Raw";
+				}
+				else if (fieldType == AdsFieldType.CurDouble)
+				{
+					text = "CurDouble";
+				}
+				else if (fieldType == AdsFieldType.RowVersion)
+				{
+					if (flag)
+					{
+						text = "N";
+						aDBStruct[num].FieldLen = 16u;
+						if (aDBStruct[num].FieldDec == 15)
+						{
+							aDBStruct[num].FieldLen += 15u;
+							aDBStruct[num].FieldDec = 4;
+						}
+					}
+					else
+					{
+						text = "Double";
+					}
+				}
+				else if (fieldType == AdsFieldType.Long)
+				{
+					text = "Double";
+				}
+				else if (fieldType == AdsFieldType.Guid)
+				{
+					text = ((!flag) ? "Character" : "C");
+					// Guids are stored as 36-character text.
+					aDBStruct[num].FieldLen = 36u;
+				}
+				else
+				{
+					FTrace.WriteLine("Wrong fieldspec " + fieldType, Array.Empty<object>());
+				}
+				// String fields with zero length are skipped. If the last field is skipped, the
+				// spec keeps a trailing ';'.
+				if (fieldType != AdsFieldType.String || aDBStruct[num].FieldLen > 0)
+				{
+					text2 = text2 + aDBStruct[num].FieldName + "," + text + "," + aDBStruct[num].FieldLen.ToString() + "," + aDBStruct[num].FieldDec.ToString();
+					if (num < aDBStruct.Length - 1)
+					{
+						text2 += ";";
+					}
+				}
+			}
+			if (connection is ManagedAdsConnection managedAdsConnection)
+			{
+				// The managed path ignores the built spec string and replaces an existing table.
+				return managedAdsConnection.CreateFreeTable(cFullPath, aDBStruct, clearIfExists: true) != null;
+			}
+			// The type value is 2 for DBF and 3 for ADT.
+			sTableType = ((!flag) ? ((ushort)3) : ((ushort)2));
+			int num3 = ACE32.AdsCreateTable(connection.Handle, cFullPath, "", sTableType, 1, 1, 2, 0, text2, out phTable);
+			if (num3 != 0)
+			{
+				FTrace.WriteLine($"cStruct = {text2}", Array.Empty<object>());
+			}
+			ACE32.Assert(num3);
+			ACE32.AdsCloseTable(phTable);
+			ACE32.Assert(num3);
+			return num3 == 0;
+		}
+
+		public bool Delete()
+		{
+			if (File.Exists(cFullPath))
+			{
+				File.Delete(cFullPath);
+				return true;
+			}
+			return false;
+		}
+
+		public bool Move(string cFileName)
+		{
+			if (!File.Exists(cFullPath))
+			{
+				return false;
+			}
+			// Moving is done as copy then delete, which overwrites the target.
+			File.Copy(cFullPath, cFileName, overwrite: true);
+			File.Delete(cFullPath);
+			return true;
+		}
+	}
+}

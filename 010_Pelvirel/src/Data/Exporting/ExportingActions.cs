@@ -1,0 +1,9 @@
+namespace Pelvirel.Data.Exporting;
+
+public enum ExportingActions
+{
+    /// <summary>
+    /// Progress key reported per exported batch.
+    /// </summary>
+    RecordBatchExported
+}

@@ -1,0 +1,15 @@
+namespace Pelvirel
+{
+    /// <summary>
+    /// Format of stored database credentials, used to choose how to read them.
+    /// </summary>
+    public enum DbCredentialVersion
+    {
+        /// <summary>
+        /// Explicit values fix the numbers used when stored.
+        /// </summary>
+        Legacy = 0,
+        V2 = 1,
+        V3 = 2,
+    }
+}

@@ -1,0 +1,67 @@
+using Pelvirel.Controls.Grid;
+using Pelvirel.Framework.Core;
+using Pelvirel.Windows.Forms.Grid;
+using System;
+
+namespace Pelvirel.Kolommen.KolomBuilder.Builders
+{
+    /// <summary>
+    /// Calculated column showing the absolute difference between two columns.
+    /// </summary>
+    public class KolomPrijsVerschilBuilder : KolomBuilderBase
+    {
+
+        public KolomPrijsVerschilBuilder(string headerID, string headerText, int width, bool visible, Type type, bool readOnly, string notFoundMessage, bool frozen = false)
+           : base(headerID, headerText, width, visible, type, readOnly, notFoundMessage)
+        {
+
+        }
+
+        public override ColumnStyleInfo Build()
+        {
+            ColumnStyleInfo col = new(headerText, type, Width, ReadOnly, true) { HeaderId = headerID, Visible = Visible, ShowZeroValues = true, Frozen = Frozen };
+
+            if (FString.TrimIsSet(ToolTip))
+            {
+                col.ToolTip = new SeltaTroCustomTooltip(ToolTip);
+            }
+
+            col.GetCellValue2 = (_) =>
+            {
+                if (FString.TrimIsSet(column1ID) && FString.TrimIsSet(column2ID))
+                {
+                    var col1Value = GetKolomWaarde?.Invoke(_.RowIndex, column1ID);
+                    var col2Value = GetKolomWaarde?.Invoke(_.RowIndex, column2ID);
+
+                    // The not-found text of either source column takes priority over the
+                    // calculation.
+                    if (col1Value != null && col1Value.ToString() == NotFoundMessage)
+                    {
+                        return NotFoundMessage.ToString().F(column1ID);
+                    }
+
+                    if (col2Value != null && col2Value.ToString() == NotFoundMessage)
+                    {
+                        return NotFoundMessage.ToString().F(column2ID);
+                    }
+
+                    // A null source value counts as zero, so a missing value gives the other value
+                    // itself.
+                    var doubleCol1 = (double)(col1Value != null ? FString.ToDouble(col1Value.ToString()) : 0);
+                    var doubleCol2 = (double)(col2Value != null ? FString.ToDouble(col2Value.ToString()) : 0);
+
+                    // Absolute difference, so the order of the columns does not matter: 5 and 8
+                    // both ways give 3.
+                    double waarde = Math.Abs(doubleCol1 - doubleCol2);
+
+                    return waarde;
+
+                }
+
+                return "";
+            };
+
+            return col;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using System;
+
+namespace Pelvirel.Types;
+
+public class String
+{
+}

@@ -1,0 +1,12 @@
+namespace Pelvirel.Windows.Forms.Grid
+{
+    /// <summary>
+    /// Default is 0, so an unset search style reads as Default.
+    /// </summary>
+    public enum GridSearchStyles
+    {
+        Default,
+        Lean,
+        Extended
+    }
+}

@@ -1,0 +1,11 @@
+namespace Pelvirel.Windows.Forms.Grid
+{
+    /// <summary>
+    /// Default is 0, so an unset SeltaTroStyle field reads as Default.
+    /// </summary>
+    public enum SeltaTroStyle
+    {
+        Default,
+        ReadOnly
+    }
+}

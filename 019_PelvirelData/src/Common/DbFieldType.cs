@@ -1,0 +1,53 @@
+using System;
+
+namespace Pelvirel.Data.Common;
+
+public enum DbFieldType: int
+{
+    Unknown = 0,
+    Logical = 1,
+    Numeric = 2,
+    Date = 3,
+    String = 4,
+    Memo = 5,
+    Binary = 6,
+    Image = 7,
+    VarChar = 8,
+    CompactDate = 9,
+    Double = 10,
+    Integer = 11,
+    ShortInt = 12,
+    Time = 13,
+    TimeStamp = 14,
+    AutoInc = 15,
+    Raw = 16,
+    CurDouble = 17,
+    Money = 18,
+    Long = 19,
+    CiString = 20,
+    RowVersion = 21,
+    ModTime = 22,
+    VarCharFox = 23,
+    /// <summary>
+    /// Values 24 and 25 are unassigned; existing numbers must stay fixed.
+    /// </summary>
+    NChar = 26,
+    NVarChar = 27,
+    NMemo = 28,
+    Guid = 29,
+    Jsonb = 30,
+
+    /// <summary>
+    /// TimeStampTz and ModTimeTz are 10000 plus TimeStamp (14) and ModTime (22).
+    /// </summary>
+    TimeStampTz = 10014,
+    ModTimeTz = 10022,
+    TimeInterval = 10023,
+    Json = 10024,
+    LTree = 10025,
+    CompositeType = 10026,
+    EnumType = 10027,
+    ArrayInteger = 10028,
+    ArrayCompositeType = 10029,
+    ArrayEnumType = 10030,
+}

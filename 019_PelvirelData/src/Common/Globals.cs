@@ -1,0 +1,48 @@
+using System;
+using System.Collections.Concurrent;
+
+using Pelvirel.Data.Meta;
+using Pelvirel.Data.Planning;
+
+namespace Pelvirel.Data.Common;
+
+/// <summary>
+/// Holds one settings instance per thread per T; threads that never call Set read one shared
+/// default. ThreadStatic values do not follow an async continuation onto another thread.
+/// </summary>
+public struct UserSettingsStatic<T>
+    where T : class, new()
+{
+    [ThreadStatic] static T userSettings;
+    static T defaultSettings = new T();
+
+    public void Set(T settings)
+    {
+        userSettings = settings;
+    }
+
+    internal T Value => userSettings ?? defaultSettings;
+}
+public static class GlobalSettings
+{
+    /// <summary>
+    /// The current UserId that is serving the request.
+    /// </summary>
+    public static string UserId
+    {
+        get => User.Value.UserId;
+        // Without a prior Set on this thread, this writes into the shared default that every
+        // thread without its own settings reads.
+        set => User.Value.UserId = value;
+    }
+
+    public static UserSettingsStatic<UserSettings> User;
+
+    public class UserSettings
+    {
+        /// <summary>
+        /// The current UserId that is serving the request.
+        /// </summary>
+        public string UserId { get; set; } = "";
+    };
+}

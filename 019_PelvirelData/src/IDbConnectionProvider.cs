@@ -1,0 +1,11 @@
+using System.Data.Common;
+
+namespace Pelvirel.Data;
+
+public interface IDbConnectionProvider
+{
+    /// <summary>
+    /// The returned DbConnection implements IDisposable, so callers should dispose it.
+    /// </summary>
+    DbConnection OpenDbConnection();
+}

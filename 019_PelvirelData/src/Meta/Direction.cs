@@ -1,0 +1,16 @@
+namespace Pelvirel.Data.Meta;
+
+/// <summary>
+/// Direction for sorting
+/// </summary>
+public enum Direction
+{
+    /// <summary>
+    /// Ascending sort direction
+    /// </summary>
+    Ascending,
+    /// <summary>
+    /// Descending sort direction
+    /// </summary>
+    Descending
+}

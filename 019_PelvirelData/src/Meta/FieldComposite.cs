@@ -1,0 +1,43 @@
+using System;
+using Pelvirel.Data.Common;
+
+namespace Pelvirel.Data.Meta
+{
+    /// <summary>
+    ///     Represents a composite field.
+    /// </summary>
+    /// <seealso cref="Field" />
+    public class FieldComposite : Field
+    {
+        internal FieldComposite() : base(-1)
+        {
+        }
+
+        /// <summary>
+        ///     Initializes a new instance of the <see cref="FieldComposite" /> class.
+        /// </summary>
+        /// <param name="name">The name.</param>
+        /// <param name="typeName">The type.</param>
+        public FieldComposite(string name, string typeName) : base(name, DbFieldType.CompositeType)
+        {
+            // The composite type name keeps its case as passed, unlike MetaCompositeType, which
+            // lower-cases its own name.
+            CustomTypeName = typeName;
+        }
+
+        /// <summary>
+        ///     Gets the <see cref="System.String" /> with the specified r.
+        /// </summary>
+        /// <value>
+        ///     The <see cref="System.String" />.
+        /// </value>
+        /// <param name="r">The r.</param>
+        /// <returns>System.String.</returns>
+        public string this[IRecordValues r]
+        {
+            // This is a cast, not a conversion. Null gives null, while DBNull or a non-string
+            // value throws InvalidCastException.
+            get { return (string)r[Name]; }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using Pelvirel.Data;
+using Pelvirel.Data.Common;
+
+namespace Pelvirel.Data.Tables
+{
+    /// <summary>
+    /// Typed wrapper over a stored table that links a customer number and a date to a transport
+    /// value held as text.
+    /// </summary>
+    public class DEBDATPTR : DecoratedDbTable, IStronglyTypedDbTable
+    {
+        /// <summary>
+        /// Starts with no wrapped table, so SetDecorated must be called before any field is read or
+        /// written.
+        /// </summary>
+        public DEBDATPTR() : base(null) { }
+        public DEBDATPTR(Pelvirel.DbTable decorated) : base(decorated) { }
+
+        public void SetDecorated(Pelvirel.DbTable decorated)
+        {
+            Set(decorated);
+        }
+
+        public string DEBNR
+        {
+            get { return FieldGetC("DEBNR"); }
+            set { FieldPut("DEBNR", value); }
+        }
+        public DateTime DATE
+        {
+            get { return FieldGetD("DATE"); }
+            set { FieldPut("DATE", value); }
+        }
+        /// <summary>
+        /// Unlike TRANSPID in DEBDAT, this transport value is read and written as a string.
+        /// </summary>
+        public string TRANSPTR
+        {
+            get { return FieldGetC("TRANSPTR"); }
+            set { FieldPut("TRANSPTR", value); }
+        }
+
+        public bool SetOrderFast_DEBNR()
+        {
+            return SetOrderFast("DEBNR");
+        }
+        /// <summary>
+        /// Positions by customer number and, if given, date. A null date leaves the date out, so
+        /// the seek matches the customer number alone. The result of SetOrderFast is ignored.
+        /// </summary>
+        public bool Seek_DEBNR(SeekString debnr, DateTime? date = null)
+        {
+            SetOrderFast("DEBNR");
+            return SeekIgnoreNullValues(
+                "debnr", debnr,
+                "date", date);
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using Pelvirel.Data.Common;
+
+namespace Pelvirel.Data.Tables
+{
+    /// <summary>
+    /// Typed view of the lot remarks table. The remark text sits in a memo field.
+    /// </summary>
+    public class HPARTOPM : DecoratedDbTable, IStronglyTypedDbTable
+    {
+        #region constructors
+        /// <summary>
+        /// for <see cref="TableFactoryStronglyTyped.RegisterDbTableType{T}(TableAliasType)"/> to be able to create instances of this class. Do not use directly.
+        /// </summary>
+        public HPARTOPM() : base(null) { }
+
+        /// <summary>
+        /// normal public constructor
+        /// </summary>
+        /// <param name="decorated"></param>
+        public HPARTOPM(DbTable decorated) : base(decorated) { }
+
+        /// <inheritdoc />
+        public void SetDecorated(DbTable decorated) { base.Set(decorated); }
+        #endregion
+
+        #region columns
+
+        public long VPARTIJNR
+        {
+            get { return FieldGetLI(nameof(VPARTIJNR)); }
+            set { FieldPut(nameof(VPARTIJNR), (double)value); }
+        }
+
+        public string OPMERK
+        {
+            // Memo read, so the text length is not limited by a fixed field width.
+            get { return FieldGetMemo(nameof(OPMERK)); }
+            set { FieldPut(nameof(OPMERK), value); }
+        }
+
+        public string USERID
+        {
+            get { return FieldGetC(nameof(USERID)); }
+            set { FieldPut(nameof(USERID), value); }
+        }
+
+        public System.DateTime DATUM
+        {
+            get { return FieldGetTS(nameof(DATUM)); }
+            set { FieldPut(nameof(DATUM), value); }
+        }
+
+        #endregion columns
+
+        #region tags
+
+        /// <inheritdoc cref="IStronglyTypedDbTable" />
+        public bool SetOrderFast_VPARTIJNR() { return SetOrderFast(nameof(VPARTIJNR)); }
+        
+
+        /// <inheritdoc cref="IStronglyTypedDbTable" />
+        public bool Seek_VPARTIJNR(long vpartijnr) { SetOrderFast(nameof(VPARTIJNR)); return SeekIgnoreNullValues(nameof(vpartijnr), vpartijnr); }
+        
+        #endregion tags
+    }
+}
