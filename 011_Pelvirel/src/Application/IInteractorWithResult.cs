@@ -9,9 +9,14 @@ public interface IInteractorWithResult
 
     /// <summary>
     /// Assigns into whatever GetApplicationResult returns, so that method must keep returning the
-    /// same instance or the events are lost.
+    /// same instance or the events are lost. net48 has no default interface members: there the
+    /// implementer writes it.
     /// </summary>
     [FrameworkOnly]
     void Assign(IEventCollection eventCollection) 
+#if NET
         => GetApplicationResult().Assign(eventCollection);
+#else
+        ;
+#endif
 }

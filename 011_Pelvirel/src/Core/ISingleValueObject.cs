@@ -6,7 +6,9 @@ public interface ISingleValueObject<T> : ISingleValueObject
 
     /// <summary>
     /// This method is only reachable through ISingleValueObject, and a value-type T comes back
-    /// boxed.
+    /// boxed. net48 has no default interface members: there the implementer writes it.
     /// </summary>
+#if NET
     object ISingleValueObject.GetValueAsObject() => Value;
+#endif
 }

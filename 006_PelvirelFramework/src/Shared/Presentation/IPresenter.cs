@@ -7,6 +7,7 @@ namespace Pelvirel.Framework.Shared.Presentation
     /// <summary>
     /// Every default member forwards to Presenters.Global, so an implementer that overrides nothing
     /// delegates to whatever global handler is set.
+    /// net48 has no default interface members: there an implementer writes all four.
     /// </summary>
     public interface IPresenter
     {
@@ -14,22 +15,38 @@ namespace Pelvirel.Framework.Shared.Presentation
         /// Handles the response using global presenter, or perform no operation.
         /// </summary>
         Task<TResult> HandleAsync<TResult, TResponse>(TResponse response, TResult defaultValue) where TResponse : IResponse<TResult>
+#if NET
             => Presenters.Global.HandleAsync<TResult, TResponse>(response, defaultValue);
+#else
+            ;
+#endif
 
         /// <summary>
         /// Handles the response using global presenter, or perform no operation.
         /// </summary>
         Task HandleAsync<TResponse>(TResponse response) where TResponse : IResponse
+#if NET
             => Presenters.Global.HandleAsync<TResponse>(response);
+#else
+            ;
+#endif
 
         /// <summary>
         /// Handles the response using global presenter, or perform no operation.
         /// </summary>
         void Handle<TResponse>(TResponse response) where TResponse : IResponse
+#if NET
             => Presenters.Global.Handle<TResponse>(response);
+#else
+            ;
+#endif
 
         TPresenter As<TPresenter>() where TPresenter : class, IPresenter
+#if NET
             => Presenters.Global.As<TPresenter>();
+#else
+            ;
+#endif
     }
 
     class NullPresenter : IPresenter

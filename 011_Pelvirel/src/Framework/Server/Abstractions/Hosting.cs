@@ -14,9 +14,14 @@ public static class Hosting
         IServiceProvider Services { get; }
 
         /// <summary>
-        /// IServiceCollection itself must be registered in Services.
+        /// IServiceCollection itself must be registered in Services. net48 has no default interface
+        /// members: there the implementer writes it.
         /// </summary>
         void RegisterServices(Action<IServiceCollection> register)
+#if NET
             => register(Services.GetService<IServiceCollection>()!);
+#else
+            ;
+#endif
     }
 }
