@@ -1,4 +1,4 @@
-using Pelvirel.Framework.Server.Abstractions.Hosting;
+using static Pelvirel.Framework.Server.Abstractions.Hosting;
 
 namespace Pelvirel.Extensions;
 

@@ -4,7 +4,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
-using Pelvirel.Framework.Server.Hosting;
+using static Pelvirel.Framework.Server.Hosting;
 using Pelvirel.Framework.Server.Runtime.Discovery;
 using Microsoft.Extensions.DependencyInjection;
 
