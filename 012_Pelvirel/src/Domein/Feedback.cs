@@ -11,9 +11,10 @@ public class Feedback
 
     }
     /// <summary>
-    /// Defaults to synchronizing to the UI thread when SyncObject needs it.
+    /// Defaults to synchronizing to the UI thread when SyncObject needs it. The arguments may be
+    /// given one by one: Fire(SomeEvent, this, e).
     /// </summary>
-    protected void Fire(System.Delegate eventDelegate, System.Object[] args)
+    protected void Fire(System.Delegate eventDelegate, params System.Object[] args)
     {
         Fire(eventDelegate, args, true);
         Thread.Sleep(0);// doorgeven aan de volgende thread zodat deze gelijk loopt met de main thread.
