@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Pelvirel.Framework.Common;
 
 namespace Pelvirel.Grid.Controls
 {

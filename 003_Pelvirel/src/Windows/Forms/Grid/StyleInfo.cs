@@ -1,5 +1,4 @@
 using Pelvirel.Application.Views.Drawing;
-using Pelvirel.Application.Views.Database;
 using Pelvirel.Application.Views.GridControl.Styles;
 using Newtonsoft.Json;
 using System;
