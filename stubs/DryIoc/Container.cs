@@ -325,13 +325,11 @@ public class Container : IContainer
         if (IsContainerService(serviceType))
             return this;
 
-        if (++_depth > 256)
-        {
-            _depth = 0;
-            throw new ContainerException($"Recursive dependency while resolving {serviceType}.");
-        }
+        _depth++;
         try
         {
+            if (_depth > 256)
+                throw new ContainerException($"Recursive dependency while resolving {serviceType}.");
             Factory? factory = FindRegistered(serviceType);
             if (factory is null && IsEnumerable(serviceType))
                 return ResolveAll(serviceType.GenericTypeArguments[0]);
@@ -421,13 +419,11 @@ public class Container : IContainer
     {
         if (IsContainerService(serviceType) || IsEnumerable(serviceType) || FindRegistered(serviceType) is not null)
             return true;
-        if (++_depth > 256)
-        {
-            _depth = 0;
-            throw new ContainerException($"Recursive dependency while resolving {serviceType}.");
-        }
+        _depth++;
         try
         {
+            if (_depth > 256)
+                throw new ContainerException($"Recursive dependency while resolving {serviceType}.");
             return FindUnregistered(serviceType) is not null;
         }
         finally
