@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 namespace Pelvirel.Cryptography
 {
     public class RandomNumberGenerator : IRandomItemGenerator<ulong>

@@ -1,3 +1,4 @@
+using System;
 namespace Pelvirel.IoC;
 
 public interface IContainer

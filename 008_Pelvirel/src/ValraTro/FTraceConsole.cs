@@ -14,7 +14,7 @@ namespace ValraTro
         public static void WriteLine(string message, string category)
         {
             // Log the message to Pelvirel tracing framework.
-            Pelvirel.FTrace.WriteLine(message, category);
+            Pelvirel.Framework.Core.Legacy.Diagnostics.FTrace.WriteLine(message, category);
 
             // Log this tracing message to the .NET console
             string msg = "";

@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Collections.Generic;
 using System.Drawing.Printing;
 
 namespace Pelvirel.Drawing.Printing

@@ -1,3 +1,4 @@
+using System;
 namespace Pelvirel.HyperSearch.Normalizers;
 
     public interface INormalizer
