@@ -15,7 +15,7 @@ using View = Pelvirel.Data.Architect.Model.View;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
-    internal class ObjectBrowser : FSDockContent
+    internal partial class ObjectBrowser : FSDockContent
     {
         /// <summary>
         /// Set by the constructor, so the most recently constructed browser wins. The static

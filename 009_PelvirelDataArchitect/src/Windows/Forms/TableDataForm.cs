@@ -16,7 +16,7 @@ using System.Windows.Forms;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
-    public class TableDataForm : FSDockContent
+    public partial class TableDataForm : FSDockContent
         , IDatabaseView
     {
         private TableView tableView;

@@ -1,0 +1,9 @@
+// The code was written against the Windows Forms SDK's implicit usings; these are the same set.
+global using System;
+global using System.Collections.Generic;
+global using System.Drawing;
+global using System.IO;
+global using System.Linq;
+global using System.Threading;
+global using System.Threading.Tasks;
+global using System.Windows.Forms;
