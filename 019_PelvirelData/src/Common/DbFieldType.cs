@@ -50,4 +50,9 @@ public enum DbFieldType: int
     ArrayInteger = 10028,
     ArrayCompositeType = 10029,
     ArrayEnumType = 10030,
+
+    // Other spellings the callers use.
+    NONE = Unknown, Bool = Logical, Int = Integer, Short = ShortInt, LongInt = Long, LongInteger = Long,
+    Character = String, Text = String, Decimal = Numeric, DateTime = TimeStamp, DateTime2 = TimeStampTz,
+    Interval = TimeInterval,
 }

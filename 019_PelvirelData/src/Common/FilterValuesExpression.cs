@@ -4,7 +4,7 @@ using System.Collections.Immutable;
 
 namespace Pelvirel.Data.Common;
 
-internal class FieldValue
+public class FieldValue
 {
     public IndexField Field;
     public object? Value;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.Planning;
 
 namespace Pelvirel.Data.Common;
 

@@ -12,5 +12,6 @@ public enum QueryType
     Delete,
     Multi,
     /// <summary>SQL statements are executed as they are.</summary>
-    Raw
+    Raw,
+    SELECT = Select, INSERT = Insert, UPDATE = Update, DELETE = Delete, MULTISTATEMENT = Multi, RAW = Raw,
 }

@@ -1,4 +1,3 @@
-using Pelvirel.Data.Planning;
 using System.Collections.Generic;
 using System.Linq;
 using Pelvirel.Data.Expressions;

@@ -1,6 +1,6 @@
 namespace Pelvirel.Data.Expressions;
 
-internal enum JoinType
+public enum JoinType
 {
     /// <summary>
     /// None is 0 and therefore the default when no join is set.
@@ -11,4 +11,8 @@ internal enum JoinType
     RightOuterJoin,
     FullOuterJoin,
     CrossJoin,
+
+    // Other spellings the callers use.
+    Join = InnerJoin, Inner = InnerJoin, LeftJoin = LeftOuterJoin, Left = LeftOuterJoin,
+    RightJoin = RightOuterJoin, Right = RightOuterJoin, FullJoin = FullOuterJoin, Full = FullOuterJoin,
 }

@@ -48,12 +48,19 @@ public enum Operator:int
     Modulo = 26,
     Between = 27,
     Exists = 28,
+
+    // Other spellings the callers use.
+    Equal = Equals, ExactEqual = EqualsExact, NotEqual = Unequals, NotEquals = Unequals,
+    Gt = Greater, Ge = GreaterEquals, GreaterEqual = GreaterEquals,
+    Lt = Smaller, Le = SmallerEquals, SmallerEqual = SmallerEquals,
+    Div = Divide, Concat = Concatenate, StringConcatenate = Concatenate,
+    Minus = Subtract, UnaryMinus = Subtract, BeginsWith = Like, NotBeginsWith = NotLike,
 }
 
 /// <summary>
 /// No explicit values here, so member order sets each number, starting with AddSeconds at 0.
 /// </summary>
-enum TimeStampOperationKind
+public enum TimeStampOperationKind
 {
     AddSeconds,
     AddDays,
@@ -62,4 +69,13 @@ enum TimeStampOperationKind
     AddMonths,
     AddYears,
     ToDayOfWeek,
+
+    // Other spellings the callers use.
+    Seconds = AddSeconds, Second = AddSeconds, Sec = AddSeconds,
+    Days = AddDays, Day = AddDays,
+    Minutes = AddMinutes, Minute = AddMinutes, Min = AddMinutes,
+    Hours = AddHours, Hour = AddHours,
+    Months = AddMonths, Month = AddMonths,
+    Years = AddYears, Year = AddYears,
+    DayOfWeek = ToDayOfWeek,
 }

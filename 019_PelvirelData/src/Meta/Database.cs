@@ -1,13 +1,9 @@
 using Pelvirel.Data;
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.Meta.Intern;
-using Pelvirel.Data.Meta.Intern.Database.Network;
-using MetaDataGenerator;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
-using Pelvirel.ES.Sql.DataTypes;
 using Npgsql;
 using System.Threading;
 using Pelvirel.Threading;
@@ -142,7 +138,7 @@ namespace Pelvirel.Data.Meta
             Public.CustomTypes.Add(compositeType);
         }
 
-        public void AddObject(MetaDataGenerator.DatabaseObject obj)
+        public void AddObject(DatabaseObject obj)
         {
             Public.DatabaseObjects.Add(obj);
         }

@@ -12,5 +12,8 @@ public enum Direction
     /// <summary>
     /// Descending sort direction
     /// </summary>
-    Descending
+    Descending,
+    Asc = Ascending,
+    Desc = Descending,
+    Descend = Descending,
 }

@@ -1,14 +1,13 @@
 using System;
 using Pelvirel.Data.Common;
-using Pelvirel.Data.Parser.Factory;
+using static Pelvirel.Data.Parser.Factory;
 using Pelvirel.Data.Parser;
 using System.Linq.Expressions;
 using System.Globalization;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Expressions;
-using Pelvirel.Data.Parser.FunctionParser;
+using static Pelvirel.Data.Parser.FunctionParser;
 using System.Collections.Generic;
-using Pelvirel.Data.Tools;
 
 
 namespace Pelvirel.Data.Meta

@@ -17,7 +17,9 @@ namespace Pelvirel.Data.Meta
         /// This is a default interface member. It can be called only through an IFieldWithSequence
         /// reference, not on a FieldLong variable.
         /// </summary>
+#if NETCOREAPP
         public bool HasSequenceId() => SequenceId.HasValue;
+#endif
     }
 
     /// <summary>

@@ -2,7 +2,7 @@ using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Parser;
-using Pelvirel.Data.Parser.Factory;
+using static Pelvirel.Data.Parser.Factory;
 
 namespace Pelvirel.Data.Meta
 {
@@ -41,7 +41,7 @@ namespace Pelvirel.Data.Meta
         private void InitializeIndexFields()
         {
             // The key is parsed as a list of expressions, one index key per entry.
-            var expressionlist = ExpressionListParser.Parse(Tokenizer.TokenizeAds(this.IndexDbExpression));
+            var expressionlist = Parser.Factory.ExpressionListParser.Parse(Tokenizer.TokenizeAds(this.IndexDbExpression));
 
             foreach (Expression e in expressionlist.Arguments)
             {

@@ -2,14 +2,13 @@ namespace Pelvirel.Data.Meta;
 
 using System.Runtime.CompilerServices;
 
-using Pelvirel.Data.Core;
 using Pelvirel.Data.Common;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 
-public class Table : ITable
+public partial class Table : ITable
 {
        internal bool Initialized;
 

@@ -29,7 +29,7 @@ internal class FromParser : Parser<FromExpression>
                 FromItemExpression? left = null;
 
                 // A leading parenthesis means a subquery; anything else is read as a table name.
-                FromItemExpression right = ParseSubquery(tokens) ?? ParseTableName(tokens);
+                FromItemExpression right = (FromItemExpression?)ParseSubquery(tokens) ?? ParseTableName(tokens);
                 left = right;
 
                 JoinType joinType = JoinType.None;
@@ -204,7 +204,7 @@ internal class FromParser : Parser<FromExpression>
         {
             JoinType = type,
             Left = left,
-            Right = ParseSubquery(tokens) ?? ParseTableName(tokens)
+            Right = (FromItemExpression?)ParseSubquery(tokens) ?? ParseTableName(tokens)
         };
         join.Left.Parent = join;
         join.Right.Parent = join;

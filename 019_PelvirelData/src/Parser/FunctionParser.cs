@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
-using Pelvirel.Data.Information;
 
 namespace Pelvirel.Data.Parser;
 

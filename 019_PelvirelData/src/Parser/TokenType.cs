@@ -52,6 +52,7 @@ namespace Pelvirel.Data.Parser
         CurlyBracketClose = 41,
         Percentage = 42,
         Dot = 43,
-        Between = 44
+        Between = 44,
+        IsNot = Greater
     }
 }

@@ -436,7 +436,7 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 			case Operator.Modulo:
 				op = " % ";
 				break;
-			case Operator.Eq:
+			case Operator.EqualsExact:
 				op = " = ";
 				break;
 			case Operator.Equals:
