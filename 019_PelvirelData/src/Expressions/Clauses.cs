@@ -7,7 +7,7 @@ namespace Pelvirel.Data.Expressions;
 
 public class SelectFieldExpression : Expression
 {
-    private Expression field;
+    private Expression fieldExpression;
 
     public SelectFieldExpression()
     {
@@ -19,7 +19,7 @@ public class SelectFieldExpression : Expression
         Alias = alias;
     }
 
-    public Expression Field { get => field; set => field = Adopt(value); }
+    public Expression Field { get => fieldExpression; set => fieldExpression = Adopt(value); }
 
     public string Alias { get; set; }
 
@@ -42,7 +42,7 @@ public class SelectFieldExpression : Expression
 
     public override void ReplaceChild(Expression child, Expression replacement)
     {
-        if (child == field) Field = replacement;
+        if (child == fieldExpression) Field = replacement;
     }
 
     public override void Accept(ExpressionVisitor visitor) => visitor.Visit(this);

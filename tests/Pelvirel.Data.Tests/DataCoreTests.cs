@@ -1,0 +1,155 @@
+using System;
+using System.Linq;
+using Pelvirel.Data.Common;
+using Pelvirel.Data.Expressions;
+using Pelvirel.Data.Meta;
+using Pelvirel.Data.Parser;
+using Xunit;
+
+namespace Pelvirel.Data.Tests;
+
+public class CUSTOMER : Table<CUSTOMER>
+{
+    public FieldPrimaryKey ID;
+    public FieldString CODE;
+    public FieldString NAME;
+
+    public CUSTOMER() { Name = "CUSTOMER"; }
+
+    public override void InitFields()
+    {
+        ID = PrimaryKeyAndIndex("ID");
+        CODE = String("CODE", 6);
+        NAME = String("NAME", 40);
+    }
+}
+
+public class ORDERS : Table<ORDERS>
+{
+    public FieldInteger ORDNR;
+    public FieldString CUSTCODE;
+    public FieldDate ORDDAT;
+    public IndexBTree _CUSTDATE;
+    public Relation Customer;
+
+    public ORDERS() { Name = "ORDERS"; }
+
+    public override Field[] GetPrimaryKey() => new Field[] { ORDNR };
+
+    public override void InitFields()
+    {
+        ORDNR = Integer("ORDNR");
+        CUSTCODE = String("CUSTCODE", 6);
+        ORDDAT = Date("ORDDAT");
+    }
+
+    public override void InitIndexes()
+    {
+        _CUSTDATE = Index("CUSTDATE")._(CUSTCODE, Direction.Asc)._(ORDDAT, Direction.Desc);
+    }
+
+    public override void InitRelations()
+    {
+        Customer = RelationToOne<CUSTOMER>().WithSourceKeys(CUSTCODE).WithTargetKeys(c => c.CODE);
+    }
+}
+
+public class DataCoreTests
+{
+    private static Database NewDatabase()
+    {
+        var db = new Database();
+        db.Public = new Schema(db) { Name = "public" };
+        db.Add("CUSTOMER", () => new CUSTOMER());
+        db.Add("ORDERS", () => new ORDERS());
+        return db;
+    }
+
+    [Fact]
+    public void TableModel_GivesFieldsKeyIndexOrderAndRelationKeys()
+    {
+        var orders = NewDatabase().Public.Tables.Get<ORDERS>();
+
+        Assert.Equal(new[] { "ORDNR", "CUSTCODE", "ORDDAT" }, orders.GetAllFields().Select(f => f.Name));
+        Assert.Equal(DbFieldType.Date, orders.GetField("orddat").Type);
+        Assert.Equal(6, orders.GetField("CUSTCODE").Length);
+        Assert.Same(orders.ORDNR, Assert.Single(orders.GetPrimaryKey()));
+
+        var index = orders.GetIndex("custdate");
+        Assert.Same(orders._CUSTDATE, index);
+        Assert.Equal(new[] { "CUSTCODE", "ORDDAT" }, index.Fields.Select(f => f.Name));
+        Assert.Equal(new[] { Direction.Ascending, Direction.Descending }, index.Fields.Select(f => f.Direction));
+
+        var relation = orders.GetRelation("Customer");
+        Assert.Same(orders.Customer, relation);
+        Assert.Equal(RelationType.ToOne, relation.Type);
+        Assert.Same(orders.CUSTCODE, Assert.Single(relation.SourceKeys));
+        var target = (System.Linq.Expressions.MemberExpression)Assert.Single(relation.TargetKeys).Body;
+        Assert.Equal(nameof(CUSTOMER.CODE), target.Member.Name);
+        Assert.Equal(typeof(CUSTOMER), relation.TargetType);
+    }
+
+    [Fact]
+    public void TableModel_PrimaryKeyFieldGetsItsOwnIndexAndSequence()
+    {
+        var customer = NewDatabase().Public.Tables.Get("customer") as CUSTOMER;
+
+        Assert.Same(customer.ID, Assert.Single(customer.GetPrimaryKey()));
+        var pkIndex = customer.GetIndex("primarykey");
+        Assert.True(pkIndex.Unique);
+        Assert.Equal("id", Assert.Single(pkIndex.Fields).Name);
+        Assert.Equal("customer_autoinc_seq", customer.ID.SequenceId.Value.Name);
+    }
+
+    private static Statement ParseAds(string sql) => Parser.Factory.StatementParser.Parse(Tokenizer.TokenizeAds(sql), true);
+
+    [Fact]
+    public void Parser_AdsSelect_GivesSelectWithBinaryWhere()
+    {
+        var select = Assert.IsType<SelectStatement>(ParseAds("SELECT a, b FROM t WHERE a = 1 ORDER BY b"));
+
+        Assert.Equal(new[] { "a", "b" }, select.Selection.Fields.Select(f => ((FieldExpression)f.Field).FieldName));
+        Assert.Equal("t", ((TableNameFromItemExpression)Assert.Single(select.From.FromItems)).TableName);
+        var where = Assert.IsType<BinaryExpression>(select.Where.Condition);
+        Assert.Equal(Operator.Equals, where.Operator);
+        Assert.Equal("a", Assert.IsType<FieldExpression>(where.Left).FieldName);
+        Assert.Equal(1, Assert.IsType<ConstExpression>(where.Right).Value);
+        var order = Assert.Single(select.OrderBy.OrderByItems);
+        Assert.Equal("b", ((FieldExpression)order.Expression).FieldName);
+        Assert.Same(select, where.FindAncestor<SelectStatement>());
+    }
+
+    [Fact]
+    public void Parser_AndBindsTighterThanOr()
+    {
+        var select = (SelectStatement)ParseAds("SELECT a FROM t WHERE a = 1 OR b = 2 AND c = 3");
+
+        var or = Assert.IsType<BinaryExpression>(select.Where.Condition);
+        Assert.Equal(Operator.Or, or.Operator);
+        Assert.Equal(Operator.Equals, ((BinaryExpression)or.Left).Operator);
+        var and = Assert.IsType<BinaryExpression>(or.Right);
+        Assert.Equal(Operator.And, and.Operator);
+        Assert.Same(or, and.ParentBinary);
+    }
+
+    [Theory]
+    [InlineData("SELECT a FROM t WHERE a IN 1")]
+    [InlineData("SELECT a FROM t WHERE a = 1 garbage more")]
+    [InlineData("SELECT from FROM t")]
+    public void Parser_MalformedText_RaisesParserException(string sql)
+    {
+        Assert.Throws<ParserException>(() => ParseAds(sql));
+    }
+
+    [Fact]
+    public void SeekString_PlainStringIsNotExact_PairIsExact()
+    {
+        SeekString plain = "ABC";
+        var exact = new SeekString("ABC", true);
+
+        Assert.False(plain.Exact);
+        Assert.Equal("ABC", plain.Value);
+        Assert.True(exact.Exact);
+        Assert.NotEqual(plain, exact);
+    }
+}
