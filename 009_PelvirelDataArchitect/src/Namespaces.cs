@@ -1,0 +1,71 @@
+// Namespaces of this program that its files name in using directives but hold nothing yet.
+
+namespace Pelvirel.Data.Architect.Logic
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Plugin
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Repository
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Res
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Support
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Text
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.Architect.Windows.Grid
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
