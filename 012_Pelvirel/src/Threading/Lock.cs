@@ -106,7 +106,7 @@ public class Lock : IDisposable
 	}
 }
 
-public class LockAction
+internal class LockAction
 {
 	public int ThreadId;
 	public string Action;
