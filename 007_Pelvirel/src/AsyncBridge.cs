@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Pelvirel.Framework.Server.Hosting;
+using static Pelvirel.Framework.Server.Hosting;
 
 namespace Pelvirel
 {

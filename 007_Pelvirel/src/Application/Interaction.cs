@@ -12,7 +12,7 @@ using Pelvirel.DependencyInjection;
 using Pelvirel.Extensions.Logging;
 using Pelvirel.Framework.Server.Application;
 using Pelvirel.Framework.Server.Core;
-using Pelvirel.Framework.Server.Hosting;
+using static Pelvirel.Framework.Server.Hosting;
 using Pelvirel.Framework.Shared.Presentation;
 using Pelvirel.Net.Http;
 using Pelvirel.Presentation;
@@ -355,7 +355,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public static async Task<TResult?> ExecuteAsync<TRequest, TResult>(IPresenter presenter, IInteractor<TRequest, TResult> interactor, TRequest? request, InteractionOptions options = 0, CancellationToken? cancellationToken = null, ISession? session = null, Action<TResult>? resultInitializer = null)
     {
         options = GetOptions(options);
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             // Synchronized mode: the presenter is wrapped and the interaction is registered in the
             // session before any work starts.
@@ -459,7 +459,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             session = GlobalSession.Instance;
         }
 
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             // Each synchronized interaction gets its own single-thread scheduler, which is
             // disposed once the interaction completes.
@@ -490,7 +490,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
 
         // Without the Synchronized flag, interaction stays null and the Request assignment below
         // throws.
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             interaction = new Interaction<TRequest>(interactor, presenter, options);
         }
@@ -516,7 +516,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
         InteractionRuntime interaction = null;         
         session = session ?? GlobalSession.Instance;
 
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             interaction = new InteractionRuntime(interactor, SynchronizedPresenter.Create(presenter), options) { Session = session };
             interaction.InteractionScheduler = new SingleThreadTaskScheduler();
@@ -585,7 +585,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public static TResult Execute<TRequest, TResult>(IPresenter presenter, IInteractor<TRequest, TResult> interactor, TRequest? request, InteractionOptions options = 0)
     {
         options = GetOptions(options);
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             // The blocking presenter keeps the caller waiting while still pumping presenter
             // callbacks until the worker task finishes.
@@ -638,7 +638,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public static void Execute<TRequest>(IPresenter presenter, IInteractor<TRequest> interactor, TRequest? request, InteractionOptions options = 0)
     {
         options = GetOptions(options);
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             var blockingPresenter = new UIBlockingPresenter(presenter);
             interactor.Context = new Interaction<TRequest>(interactor, blockingPresenter, options);
@@ -684,7 +684,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public static async Task ExecuteAsync<TRequest>(IPresenter presenter, IInteractor<TRequest> interactor, TRequest? request, InteractionOptions options = 0)
     {
         options = GetOptions(options);
-        if (options.HasFlag(InteractionOptions.Synchronized))
+        if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
             var blockingPresenter = new UIBlockingPresenter(presenter);
             interactor.Context = new Interaction<TRequest>(interactor, blockingPresenter, options);

@@ -11,7 +11,7 @@ namespace Pelvirel.Application
   /// </summary>
   internal class InteractionProcessor : IInteractionProcessor
   {
-    public Task<Result<TResult>> ExecuteWithResultAsync<TRequest, TResult>(IPresenter presenter, IInteractorWithResult<Result<TResult>> interactor, TRequest request, InteractionOptions options = InteractionOptions.None)
+    public Task<Result<TResult>> ExecuteWithResultAsync<TRequest, TResult>(IPresenter presenter, IInteractorWithResult<Result<TResult>> interactor, TRequest request, InteractionOptions options = InteractionOptions.Default)
     {
       return Interaction.ExecuteWithResultAsync<TRequest, TResult>(presenter, interactor, request, options);
     }

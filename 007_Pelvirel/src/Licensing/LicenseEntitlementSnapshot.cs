@@ -1,6 +1,4 @@
 using Pelvirel.Framework;
-using HotChocolate.Data.Projections;
-using HotChocolate.Types.Relay;
 using System;
 
 namespace Pelvirel.Licensing

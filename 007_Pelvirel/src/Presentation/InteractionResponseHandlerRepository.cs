@@ -21,6 +21,10 @@ namespace Pelvirel.Presentation
         /// <summary>
         /// A null prefix or assembly adds no source. With no source, convention lookup is off.
         /// </summary>
+        public InteractionResponseHandlerRepository() : this(null, (Assembly)null)
+        {
+        }
+
         public InteractionResponseHandlerRepository(string handlerTypeNamespacePrefix, Assembly responseHandlerAssembly)
         {
             handlerSources = new List<HandlerSource>();

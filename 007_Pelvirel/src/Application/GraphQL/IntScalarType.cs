@@ -8,7 +8,7 @@ namespace Pelvirel.Application.GraphQL
     /// where it is named.
     /// </summary>
     public abstract class IntScalarType<T> : ScalarType<T, IntValueNode>
-        where T : Core.ISingleValueObject<int>
+        where T : Pelvirel.Core.ISingleValueObject<int>
     {
         protected IntScalarType(string name)
           : base(name, BindingBehavior.Explicit)

@@ -7,7 +7,7 @@ namespace Pelvirel.Application.GraphQL
     /// Same shape as IntScalarType, but backed by long while still using an Int literal in GraphQL.
     /// </summary>
     public abstract class LongScalarType<T> : ScalarType<T, IntValueNode>
-        where T : Core.ISingleValueObject<long>
+        where T : Pelvirel.Core.ISingleValueObject<long>
     {
         protected LongScalarType(string name)
           : base(name, BindingBehavior.Explicit)

@@ -8,7 +8,7 @@ namespace Pelvirel.Application.GraphQL
     /// only where it is named.
     /// </summary>
     public abstract class StringScalarType<T> : ScalarType<T, StringValueNode>
-        where T : Core.ISingleValueObject<string>
+        where T : Pelvirel.Core.ISingleValueObject<string>
     {
         protected StringScalarType(string name)
           : base(name, BindingBehavior.Explicit)

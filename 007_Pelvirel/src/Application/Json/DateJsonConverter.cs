@@ -1,6 +1,7 @@
 namespace Pelvirel.Application.Json
 {
     using Newtonsoft.Json;
+    using Pelvirel.Data.Common;
 
     public class DateJsonConverter : JsonConverter
     {

@@ -1,6 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Pelvirel.Framework.Application.Abstractions.Configuration;
-using Pelvirel.Framework.Server.Hosting;
+using static Pelvirel.Framework.Server.Hosting;
 
 namespace Pelvirel.Application.UseCases
 {

@@ -1,5 +1,5 @@
 using GreenDonut;
-using HotChocolate.Data.Projections;
+using ProjectionSelection = HotChocolate.Execution.Processing.Selection;
 using HotChocolate.Execution.Processing;
 using HotChocolate.Language;
 using HotChocolate.Resolvers;

@@ -2,6 +2,9 @@ using System.Security.Cryptography;
 using System.Net;
 using Pelvirel.Net.Http.Handlers;
 using Pelvirel.Net.Security;
+using Pelvirel.Framework.Server.Core;
+using Pelvirel.Framework.Server.DependencyInjection;
+using static Pelvirel.Framework.Server.Hosting;
 
 namespace Pelvirel.Net.Http
 {
@@ -70,7 +73,10 @@ namespace Pelvirel.Net.Http
             return QueryString.Parse(httpContext.Request.Url.Query);
         }
 
+        // A listener request has no request scope of its own: it is served from the ambient scope,
+        // else the host's services, else the null provider.
         internal HttpContextHttpListener(HttpListenerContext context)
+            : base(AmbientScope.Current?.ServiceProvider ?? Host?.Services ?? NullServiceProvider.Instance)
         {
             httpContext = context;
         }

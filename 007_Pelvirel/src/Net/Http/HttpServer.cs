@@ -8,14 +8,19 @@ namespace Pelvirel.Net.Http
 {
     public class HttpServer
     {
-        public static HttpServer CreateInteractionServer(string address, InteractionOptions interactionOptions, IAuthorizationService authorizationService)
+        /// <summary>
+        /// The caller hands in the authorization service and, optionally, the session whose
+        /// interactions, resources and licence session manager the requests use (else the global
+        /// session, which checks no licences).
+        /// </summary>
+        public static HttpServer CreateInteractionServer(string address, InteractionOptions interactionOptions, IAuthorizationService authorizationService, ISession session = null)
         {
             var server = new HttpServer(address);
             server.Register(new BasicAuthenticationHandler(authorizationService));
-            server.Register(new InteractionResponseHandler());
-            server.Register(new InteractionRequestHandler(interactionOptions));
-            server.Register(new ResourceRequestHandler());
-            server.Register(new ResourceDeleteRequestHandler());
+            server.Register(new InteractionResponseHandler(session));
+            server.Register(new InteractionRequestHandler(interactionOptions, session));
+            server.Register(new ResourceRequestHandler(session));
+            server.Register(new ResourceDeleteRequestHandler(session));
             return server;
         }
 
@@ -52,7 +57,24 @@ namespace Pelvirel.Net.Http
                 }
                 if (request != null)
                 {
-                    await HandleRequest(request);
+                    try
+                    {
+                        await HandleRequest(request);
+                    }
+                    catch (Exception exc)
+                    {
+                        // A request that fails (a refused licence, a failing interactor, …) answers
+                        // 500 if its answer is still open, and the loop goes on with the next one.
+                        Trace.WriteLine(exc);
+                        try
+                        {
+                            request.Response.StatusCode = (int)HttpStatusCode.InternalServerError;
+                            request.Response.OutputStream.Close();
+                        }
+                        catch (Exception)
+                        {
+                        }
+                    }
                 }
                 request = null;
             }

@@ -21,9 +21,10 @@ namespace Pelvirel.Presentation.WebApi
     }
 
     /// <summary>
-    /// Presenter attached to a transporter that supplies its response value.
+    /// Presenter attached to a transporter that supplies its response value; the interaction tells
+    /// it of its context, continuation and completion.
     /// </summary>
-    internal interface IPresenterWebApi : IPresenter
+    internal interface IPresenterWebApi : IPresenter, Application.IInteractionContextAware
     {
         void Set(ITransporter transporter);
 

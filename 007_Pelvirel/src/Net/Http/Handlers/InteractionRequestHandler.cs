@@ -7,10 +7,12 @@ namespace Pelvirel.Net.Http.Handlers
     internal class InteractionRequestHandler : IRequestHandler
     {
         private InteractionOptions interactionOptions = InteractionOptions.Start;
+        private readonly ISession session;
 
-        public InteractionRequestHandler(InteractionOptions interactionOptions)
+        public InteractionRequestHandler(InteractionOptions interactionOptions, ISession session = null)
         {
             this.interactionOptions = interactionOptions;
+            this.session = session;
         }
 
         public async Task<bool> Handle(HttpListenerContext context)
@@ -20,7 +22,7 @@ namespace Pelvirel.Net.Http.Handlers
                 return false;
             }
 
-            return await RequestHandlers.HandleInteractionRequest(HttpContext.CreateFrom(context), interactionOptions, null);
+            return await RequestHandlers.HandleInteractionRequest(HttpContext.CreateFrom(context), interactionOptions, session);
         }
     }
 }

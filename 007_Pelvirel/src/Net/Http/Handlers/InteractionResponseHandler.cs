@@ -1,10 +1,18 @@
 using System.Net;
+using Pelvirel.Application;
 using System.Threading.Tasks;
 
 namespace Pelvirel.Net.Http.Handlers
 {
     internal class InteractionResponseHandler : IRequestHandler
     {
+        private readonly ISession session;
+
+        public InteractionResponseHandler(ISession session = null)
+        {
+            this.session = session;
+        }
+
         public async Task<bool> Handle(HttpListenerContext context)
         {
             if (!context.Request.RawUrl.StartsWith("/api/Interaction/") || context.Request.HttpMethod != "POST")
@@ -12,7 +20,7 @@ namespace Pelvirel.Net.Http.Handlers
                 return false;
             }
 
-            return await RequestHandlers.HandleInteractionResponse(HttpContext.CreateFrom(context), null);
+            return await RequestHandlers.HandleInteractionResponse(HttpContext.CreateFrom(context), session);
         }
     }
 }

@@ -6,6 +6,12 @@ namespace Pelvirel.Net.Http.Handlers
 {
     internal class ResourceDeleteRequestHandler : IRequestHandler
     {
+        private readonly ISession session;
+
+        public ResourceDeleteRequestHandler(ISession session = null)
+        {
+            this.session = session;
+        }
 
         public Task<bool> Handle(HttpListenerContext context)
         {
@@ -14,7 +20,7 @@ namespace Pelvirel.Net.Http.Handlers
                 return Task.FromResult(false);
             }
 
-            RequestHandlers.HandleResourceDelete(HttpContext.CreateFrom(context), null);
+            RequestHandlers.HandleResourceDelete(HttpContext.CreateFrom(context), session ?? GlobalSession.Instance);
             return Task.FromResult(true);
         }
     }

@@ -1,0 +1,9 @@
+namespace Pelvirel.Application
+{
+    /// <summary>
+    /// The user a session works for (marker).
+    /// </summary>
+    public interface IUser
+    {
+    }
+}

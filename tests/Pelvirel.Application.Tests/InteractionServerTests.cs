@@ -1,0 +1,108 @@
+using System.Net;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace Pelvirel.Application.Tests;
+
+public class InteractionServerTests
+{
+    private const string MessageJson = "application/vnd+pelvirel.message+json";
+
+    private static StringContent Json(string json) => new StringContent(json, Encoding.UTF8, "application/json");
+
+    private static HttpRequestMessage Post(string url, string json, string accept = null)
+    {
+        var message = new HttpRequestMessage(HttpMethod.Post, url) { Content = Json(json) };
+        if (accept != null)
+        {
+            message.Headers.TryAddWithoutValidation("Accept", accept);
+        }
+        return message;
+    }
+
+    /// <summary>
+    /// The message format: each message is its length in ten digits, then its JSON.
+    /// </summary>
+    private static List<JObject> ReadMessages(string body)
+    {
+        var messages = new List<JObject>();
+        for (int i = 0; i < body.Length;)
+        {
+            int length = int.Parse(body.Substring(i, 10));
+            messages.Add(JObject.Parse(body.Substring(i + 10, length)));
+            i += 10 + length;
+        }
+        return messages;
+    }
+
+    [Fact]
+    public async Task Post_runs_the_interactor_and_answers_its_result_as_json()
+    {
+        using var server = new TestServer();
+
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Bob\"}"));
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal("application/json", response.Content.Headers.ContentType.MediaType);
+        Assert.Equal("Hello Bob", JObject.Parse(await response.Content.ReadAsStringAsync())["greeting"].ToString());
+    }
+
+    [Theory]
+    [InlineData(MessageJson)]
+    [InlineData(MessageJson + "+1")]
+    public async Task Post_answers_in_the_message_format_when_asked(string accept)
+    {
+        using var server = new TestServer();
+
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Bob\"}", accept));
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal(MessageJson, response.Content.Headers.ContentType.MediaType);
+        var result = Assert.Single(ReadMessages(await response.Content.ReadAsStringAsync()));
+        Assert.Equal(0, (int)result["kind"]); // RequestResultKind.Result
+        Assert.Equal("GreetResult", (string)result["type"]);
+        Assert.Equal("Hello Bob", (string)result["value"]["greeting"]);
+    }
+
+    [Fact]
+    public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
+    {
+        using var server = new TestServer();
+        using var intruder = server.CreateClient(TestServer.User, "wrong");
+        using var anonymous = new HttpClient { BaseAddress = new Uri(server.Address) };
+
+        var wrong = await intruder.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Eve\"}"));
+        var missing = await anonymous.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Eve\"}"));
+        var right = await server.Client.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Bob\"}"));
+
+        Assert.Equal(HttpStatusCode.Unauthorized, wrong.StatusCode);
+        Assert.Equal("Basic", wrong.Headers.WwwAuthenticate.Single().Scheme);
+        Assert.Equal(HttpStatusCode.Unauthorized, missing.StatusCode);
+        Assert.Equal(HttpStatusCode.OK, right.StatusCode);
+    }
+
+    [Fact]
+    public async Task A_parked_interaction_resumes_through_post_api_interaction_id()
+    {
+        using var server = new TestServer();
+
+        var asked = await server.Client.SendAsync(Post("api/Tests/Api/AskName", "{\"name\":\"nobody\"}", MessageJson));
+        string id = asked.Headers.GetValues("InteractionId").Single();
+        var request = Assert.Single(ReadMessages(await asked.Content.ReadAsStringAsync()));
+        Assert.Equal(1, (int)request["kind"]); // RequestResultKind.Request
+        Assert.Equal("TextInputRequest", (string)request["type"]);
+        Assert.Equal("nobody", (string)request["value"]["defaultValue"]);
+
+        var resumed = await server.Client.SendAsync(Post("api/Interaction/" + id, "\"Ann\"", MessageJson));
+
+        Assert.Equal(HttpStatusCode.OK, resumed.StatusCode);
+        var result = Assert.Single(ReadMessages(await resumed.Content.ReadAsStringAsync()));
+        Assert.Equal(0, (int)result["kind"]);
+        Assert.Equal("Hello Ann", (string)result["value"]["greeting"]);
+
+        // Once completed, the interaction takes no further answer.
+        var again = await server.Client.SendAsync(Post("api/Interaction/" + id, "\"Bob\"", MessageJson));
+        Assert.Equal(HttpStatusCode.InternalServerError, again.StatusCode);
+    }
+}

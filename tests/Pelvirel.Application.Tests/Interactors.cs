@@ -1,0 +1,45 @@
+using Pelvirel.Licensing;
+
+namespace Pelvirel.Application.Tests.Api;
+
+public class GreetRequest
+{
+    public string Name { get; set; }
+}
+
+public class GreetResult
+{
+    public string Greeting { get; set; }
+}
+
+/// <summary>POST /api/Tests/Api/Greet</summary>
+public class Greet : Interactor<GreetRequest, GreetResult>
+{
+    public override Task<GreetResult> Handle(GreetRequest request)
+    {
+        return Task.FromResult(new GreetResult { Greeting = "Hello " + request.Name });
+    }
+}
+
+/// <summary>POST /api/Tests/Api/AskName: asks the client for the name, then greets.</summary>
+public class AskName : Interactor<GreetRequest, GreetResult>
+{
+    public override async Task<GreetResult> Handle(GreetRequest request)
+    {
+        string name = await Context.Presenter.VraagInvoer("Name?", request.Name);
+        return new GreetResult { Greeting = "Hello " + name };
+    }
+}
+
+/// <summary>POST /api/Tests/Api/LicensedGreet: a feature that needs a claimed user licence.</summary>
+[Feature("Tests.Greeting")]
+public class LicensedGreet : Interactor<GreetRequest, GreetResult>
+{
+    public static int Runs;
+
+    public override Task<GreetResult> Handle(GreetRequest request)
+    {
+        Interlocked.Increment(ref Runs);
+        return Task.FromResult(new GreetResult { Greeting = "Hello " + request.Name });
+    }
+}
