@@ -69,3 +69,55 @@ namespace Pelvirel.Data.Architect.Windows.Grid
     {
     }
 }
+
+namespace Pelvirel.FileSystem.Windows
+{
+    /// <summary>
+    /// Callers name this namespace (and Pelvirel.FileSystem) in a using directive; nothing else of
+    /// it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.UiLibrary
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.UI.GUI
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Common.Server.Data
+{
+    /// <summary>
+    /// Callers name this namespace (and Pelvirel.Common.Server) in a using directive; nothing else
+    /// of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace System.SystemExtensions2
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}

@@ -9,7 +9,6 @@ using Pelvirel.Data.Architect.Windows;
 using Pelvirel.Data.Architect.Windows.Forms;
 using Pelvirel.FileSystem;
 using Pelvirel.FileSystem.Windows;
-using Pelvirel.Math.Statistics;
 using Pelvirel.Postgres;
 using Pelvirel.UILibrary;
 using NuGet.Versioning;
@@ -217,21 +216,21 @@ namespace Pelvirel.Data.Architect
 
             // This function enables unhandled exceptions to be caught and uniformly handled, instead of the
             // annoying Microsoft exception popups
-            Application.ThreadException += Application_ThreadException;
+            System.Windows.Forms.Application.ThreadException += Application_ThreadException;
 
             // At the moment at which all is user input has been processed...
-            Application.Idle += Application_Idle;
+            System.Windows.Forms.Application.Idle += Application_Idle;
 
             // Determines how high DPIs are handled
-            Application.SetHighDpiMode(HighDpiMode.PerMonitorV2);
+            System.Windows.Forms.Application.SetHighDpiMode(HighDpiMode.PerMonitorV2);
 
             // This function initializes the theme of this form
-            Application.EnableVisualStyles();
+            System.Windows.Forms.Application.EnableVisualStyles();
 
             // Turn this on to make sure everything looks neat and tidy on the forms
-            Application.SetCompatibleTextRenderingDefault(false);
+            System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
 
-            Application.SetDefaultFont(new Font("Microsoft Sans Serif", 8.25F));
+            System.Windows.Forms.Application.SetDefaultFont(new Font("Microsoft Sans Serif", 8.25F));
 
             // Initialize "global" theming for all WinForms
             WindowsTheme.Initialize();
@@ -267,13 +266,13 @@ namespace Pelvirel.Data.Architect
                     Pelvirel.Data.Architect.Windows.Forms.Main mainForm = new Pelvirel.Data.Architect.Windows.Forms.Main();
                     Pelvirel.Data.Architect.Model.Main.Instance.AllowedToAutoUpdate = true;
                     SessionInstance.StartServer(mainForm);
-                    Application.Run(mainForm);
+                    System.Windows.Forms.Application.Run(mainForm);
                 }
             }
             else
             {
                 // else, use the default architect instance
-                Application.Run(new Pelvirel.Data.Architect.Windows.Forms.Main());
+                System.Windows.Forms.Application.Run(new Pelvirel.Data.Architect.Windows.Forms.Main());
             }
 
             // Only the creating instance owns the mutex, so only it releases it.

@@ -19,7 +19,7 @@ namespace Pelvirel.Data.Architect.Configuration
         static Settings()
         {
             // The file sits one folder above the per-version local app-data path.
-            string filename = Application.LocalUserAppDataPath + "\\..\\settings.config";
+            string filename = System.Windows.Forms.Application.LocalUserAppDataPath + "\\..\\settings.config";
 
             FileStream fs = null;
 

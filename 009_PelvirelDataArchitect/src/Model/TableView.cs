@@ -158,7 +158,7 @@ namespace Pelvirel.Data.Architect.Model
 
         internal void UpdateCurrentUser()
         {
-            var autoBackup = modelTable.Database?.GetRepo().GetConnection(force: true).HasAutoBackup() == true;
+            var autoBackup = modelTable.Database?.GetRepo().GetConnection(true).HasAutoBackup() == true;
             Main.Instance.SetStatusText($"[{modelTable.Database?.Connection?.LoginSession?.Username ?? "--"}" + (autoBackup ? " - AUTO BACKUP": "") + "]", 3);
         }
 
@@ -432,7 +432,7 @@ namespace Pelvirel.Data.Architect.Model
             {
                 // Reindex needs the table exclusively, so it goes through ExclusiveTableAction to
                 // retry on a separate handle when this one is in use.
-                await Wait.Show(Form.ActiveForm, () => ExclusiveTableAction(t => t.Reindex()));
+                await Wait.Show(Form.ActiveForm, () => ExclusiveTableAction(t => t.Reindex(false)));
 
                 gridControl.RefreshRows();
             }
@@ -647,7 +647,7 @@ namespace Pelvirel.Data.Architect.Model
                         if(modelTable.Database == null)
                             t = LocalTablesRepo.GetConn().OpenTableAbs(dbTable.FileName, false, false);
                         else
-                            t = modelTable.Database.GetRepo().GetConnection(force: true).OpenTable(dbTable.Name, false);
+                            t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
                         action.Invoke(t);
                         t.Close();
@@ -699,7 +699,7 @@ namespace Pelvirel.Data.Architect.Model
                             if(modelTable.Database == null)
                                 t = LocalTablesRepo.GetConn().OpenTableAbs(dbTable.FileName, readOnly: false, exclusive: false);
                             else
-                                t = modelTable.Database.GetRepo().GetConnection(force: true).OpenTable(dbTable.Name, false);
+                                t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
                             t.Pack();
                             t.Close();

@@ -210,7 +210,7 @@ internal class DatabaseRepo
         var s = name.Split('.');
         var schemaName = s.Length == 2 ? s[0] : "public";
         name = s.Length == 2 ? s[1] : name;
-        return GetDictionary().GetMetaTable(schemaName, name);
+        return GetDictionary().GetMetaTable(schemaName, name, false);
 
     }
 }

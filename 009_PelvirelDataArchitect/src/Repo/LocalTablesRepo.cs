@@ -13,7 +13,7 @@ internal static class LocalTablesRepo
 
     public static IDbConnectionLocal GetConn()
     {
-        return conn ??= DbConnection.CreateLocal(Path.GetDirectoryName(Application.ExecutablePath) ?? throw new InvalidOperationException("The assembly director cannot be located"));
+        return conn ??= DbConnection.CreateLocal(Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath) ?? throw new InvalidOperationException("The assembly director cannot be located"));
     }
 
     private static void CloseConnection()

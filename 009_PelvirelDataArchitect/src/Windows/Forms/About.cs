@@ -11,11 +11,11 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             InitializeComponent();
 
             // Replaces the designer's placeholder "1.0" with the running product version.
-            lblVersion.Text = Application.ProductVersion;
+            lblVersion.Text = System.Windows.Forms.Application.ProductVersion;
             lblTrelloLink.Links.Add(new LinkLabel.Link { LinkData = "https://issues.example/data-architect" });
 
             // Build "settings" link.
-            var folder = Application.LocalUserAppDataPath;
+            var folder = System.Windows.Forms.Application.LocalUserAppDataPath;
             // LocalUserAppDataPath ends in a folder for the running version. Taking its parent
             // opens the product folder that holds every version's settings, not just this one.
             folder = System.IO.Path.GetDirectoryName(folder);

@@ -1,4 +1,3 @@
-using Pelvirel.Application.Models.ObjectInfo;
 using Pelvirel.Data.Architect.Configuration;
 using Pelvirel.Data.Architect.Model;
 using Pelvirel.Data.Architect.Plugin;

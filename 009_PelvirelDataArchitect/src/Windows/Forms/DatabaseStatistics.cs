@@ -56,7 +56,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 				// The query is closed once the result table is read, before it is bound to the
 				// grid.
 				query.Close();
-				var view = new Model.SqlDataView(table, grid);
+				var view = new Model.SqlDataView(table, grid, null);
 				grid.VirtualDataSource = view;
 			}
 			finally

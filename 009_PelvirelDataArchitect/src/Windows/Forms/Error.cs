@@ -66,7 +66,7 @@ internal class Error : Form
 
 	private void btnRestart_Click(object sender, EventArgs e)
 	{
-		Application.Restart();
+		System.Windows.Forms.Application.Restart();
 	}
 
 	private void btnKopieer_Click(object sender, EventArgs e)
@@ -81,7 +81,7 @@ internal class Error : Form
 
 	private void btnCloseApp_Click(object sender, EventArgs e)
 	{
-		Application.Exit();
+		System.Windows.Forms.Application.Exit();
 	}
 
 	protected override void Dispose(bool disposing)

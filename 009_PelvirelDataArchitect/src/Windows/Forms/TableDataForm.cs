@@ -1,5 +1,4 @@
 using Pelvirel.Application.Views.GridControl.Styles;
-using Pelvirel.Data.Architect.Database;
 using Pelvirel.Data.Architect.Model;
 using Pelvirel.Data.Architect.Res;
 using Pelvirel.Data.Common;
@@ -501,12 +500,12 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
         private void exportToNewTableToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tableView.ExportToAdt(toExistingTable: false);
+            tableView.ExportToAdt(append: false);
         }
 
         private void exportToExistingTableToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tableView.ExportToAdt(toExistingTable: true);
+            tableView.ExportToAdt(append: true);
         }
 
         private void exportToNewCsvToolStripMenuItem_Click(object sender, EventArgs e)
@@ -580,7 +579,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
         private void ExportToDbf_Click(object sender, EventArgs e)
         {
-            tableView.ExportToAdt(toExistingTable: false, toDbf: true);
+            tableView.ExportToAdt(append: false, dbf: true);
         }
 
         private void exportToInsertInto_Click(object sender, EventArgs e)
