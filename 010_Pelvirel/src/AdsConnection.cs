@@ -4,6 +4,8 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Collections.Concurrent;
+using Pelvirel.Data.Common;
+using Pelvirel.Framework.Server.Data;
 
 namespace Pelvirel
 {

@@ -50,4 +50,7 @@ public enum AdsServerOption : ushort
 
     /// <summary>Open a notification connection.</summary>
     ADS_NOTIFICATION_CONNECTION = 0x0200,
+
+    /// <summary>The option PostgresConnectionFactory defaults to: no extra option.</summary>
+    Local = ADS_DEFAULT,
 }

@@ -16,4 +16,10 @@ public enum AdsServerType : ushort
     /// no Flags attribute.
     /// </summary>
     AISServer = 4,
+
+    /// <summary>A PostgreSQL database (PostgresConnection's ServerType); no Advantage server bit.</summary>
+    POSTGRES = 8,
+
+    // The other names callers use for the same kinds.
+    Local = LocalServer, ADS_LOCAL_SERVER = LocalServer, Remote = RemoteServer, ADS_REMOTE_SERVER = RemoteServer, PostgreSQL = POSTGRES,
 }

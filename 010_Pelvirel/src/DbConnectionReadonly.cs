@@ -4,13 +4,6 @@ using Pelvirel.Data;
 namespace Pelvirel
 {
     /// <summary>
-    /// No members are defined, so no pool name exists for StartConnectionPool to use.
-    /// </summary>
-    public enum ReadonlyPoolName
-    { 
-    }
-
-    /// <summary>
     /// Named read-only pools, each opened with the fixed read-only login. The dictionary is not
     /// synchronised, so pools should be started before concurrent use.
     /// </summary>

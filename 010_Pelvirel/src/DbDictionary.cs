@@ -26,7 +26,7 @@ namespace Pelvirel
 			Dictionary<Data.Common.DbFieldType, bool> invalidTypes = new Dictionary<Data.Common.DbFieldType, bool>()
 			{
 				{ Data.Common.DbFieldType.RowVersion, true },
-				{ Data.Common.DbFieldType.ModId, true }
+				{ Data.Common.DbFieldType.ModTime, true }
 			};
 
 			Dictionary dictionary = new Dictionary();

@@ -714,7 +714,7 @@ namespace Pelvirel
 
         public abstract DateTime FieldGetTS(string cField);
 
-        public abstract Guid FieldGetG(string cField);
+        public virtual Guid FieldGetG(string cField) => FieldGetGuid(cField);
 
         public abstract Guid FieldGetGuid(string cField);
 
@@ -787,7 +787,7 @@ namespace Pelvirel
         /// </summary>
         public abstract int FieldPut(string uFieldName, int uNewValue);
 
-        public abstract Guid FieldPut(string uFieldName, Guid uNewValue);
+        public virtual Guid FieldPut(string uFieldName, Guid uNewValue) => FieldPutGuid(uFieldName, uNewValue);
 
         public abstract int FieldPut(int uFieldName, int uNewValue);
 

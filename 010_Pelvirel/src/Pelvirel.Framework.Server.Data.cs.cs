@@ -508,7 +508,7 @@ public abstract class CachedDbTable : Pelvirel.Data.Common.DecoratedDbTable
     /// contract.
     /// </summary>
     public abstract void ClearCache();
-    public CachedDbTable(Pelvirel.Data.Common.DbTable decorated) : base (decorated)
+    public CachedDbTable(DbTable decorated) : base (decorated)
     {
     }
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
 using Pelvirel.ADS;
 using Pelvirel.Data.Builders;
 using Pelvirel.Data.Common;

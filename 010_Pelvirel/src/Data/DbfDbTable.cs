@@ -16,7 +16,7 @@ using Meta = Pelvirel.Data.Meta;
 
 namespace Pelvirel.Data
 {
-   internal class DbfDbTable : DbTable
+   internal partial class DbfDbTable : DbTable
     {
         private const int CdxHeaderSize = 1024;
         private const int CdxNodeSize = 512;

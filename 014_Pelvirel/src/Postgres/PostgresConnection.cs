@@ -17,6 +17,8 @@ using Pelvirel.Framework.Core.IO;
 using Pelvirel.Framework.Core.Legacy;
 using Pelvirel.Server;
 using Pelvirel.Domein;
+using UniqueConstraint = Pelvirel.Data.Meta.UniqueConstraint;
+using ForeignKeyConstraint = Pelvirel.Data.Meta.ForeignKeyConstraint;
 
 namespace Pelvirel.Postgres; 
 
@@ -624,8 +626,25 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
             result = new PostgresTable(this, conn.OpenTable(tableMeta));
         }
 
+        lock (openedTables)
+            openedTables.Add(new WeakReference<DbTable>(result));
         return result;
     }
+
+    readonly List<WeakReference<DbTable>> openedTables = new List<WeakReference<DbTable>>();
+
+    /// <summary>The tables OpenTable opened on this connection that are still in use.</summary>
+    public IEnumerable<DbTable> GetAllOpenTables()
+    {
+        lock (openedTables)
+        {
+            openedTables.RemoveAll(w => !w.TryGetTarget(out var t) || !t.Used);
+            return openedTables.Select(w => w.TryGetTarget(out var t) ? t : null).Where(t => t != null).ToArray();
+        }
+    }
+
+    /// <summary>PostgreSQL connections have no native ISAM handle.</summary>
+    public nint Handle => IntPtr.Zero;
 
     private string GetUserIdFromIniFilePath(string path)
     {
@@ -928,7 +947,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 	    return database;
     }
 
-    public DataTable GetPreparedStatements()
+    public System.Data.DataTable GetPreparedStatements()
     {
         return PostgresDbFunctions.GetPreparedStatements(conn);
     }

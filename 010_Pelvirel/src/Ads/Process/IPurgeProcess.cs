@@ -24,7 +24,7 @@ public interface IPurgeProcess
 /// <summary>
 /// Action keys for progress reporting; the names pair a process step with its per-item step.
 /// </summary>
-public static class PurgeProcess
+public partial class PurgeProcess
 {
     /// <summary>
     /// Members have no explicit values, so inserting one renumbers every member after it.
@@ -52,6 +52,13 @@ public static class PurgeProcess
         TableAddTriggers_Item,
         TableAddPrimaryKey,
         TableAddConstraints,
-        TableDropConstraints
+        TableDropConstraints,
+        // The names PurgeProcessPostgres reports its steps under.
+        DoPurge = DatabaseRestructuring, GetDifferences = ComparingDictionaries_Process, DoReindex = Reindex,
+        DoPurge_AddNewTable = TableAdding, DoPurge_AddNewTable_Constraints = TableAddConstraints, DoPurge_DropTable = TableDropping,
+        DoPurge_AlterTable = TableModifying, DoPurge_DifferencesInColumns = TableRestructureTable, DoPurge_AddPrimaryKey = TableAddPrimaryKey,
+        DoPurge_DroppedIndex = TableDropIndexes_Item, DoPurge_NewIndex = TableAddIndexes_Item, DoPurge_ConstraintsAndIndexesAdd = TableAddIndexes_Process,
+        DoPurge_ConstraintGroup_Drop = TableDropConstraints, DoPurge_DroppedTrigger = TableDropTriggers_Item,
+        DoPurge_TriggersCreate = TableAddTriggers_Process, DoPurge_TriggerCreate = TableAddTriggers_Item
     }
 }

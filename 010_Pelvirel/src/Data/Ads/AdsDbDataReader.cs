@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Data.Common;
 using Pelvirel.Data.Entities.Updating.SqlGeneration;
 

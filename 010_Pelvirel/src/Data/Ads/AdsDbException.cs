@@ -1,3 +1,4 @@
+using System;
 namespace Pelvirel.Data.Ads;
 
 public class AdsDbException : AdsException

@@ -1,3 +1,4 @@
+using System.IO;
 using Microsoft.VisualBasic.FileIO;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;

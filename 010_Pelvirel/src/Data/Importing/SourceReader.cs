@@ -1,13 +1,8 @@
+using System.Collections.Generic;
 using Pelvirel.Data.Meta;
 
 namespace Pelvirel.Data.Importing
 {
-	public enum SourceType
-	{
-		Undefined,
-		DbTable,
-		CSVDataFile,
-	}
 	/// <summary>
 	/// Current is the record reader set by the latest MoveNext. Callers call Reset before
 	/// iterating, as the writer does.

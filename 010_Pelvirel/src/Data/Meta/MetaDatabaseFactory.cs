@@ -1,6 +1,6 @@
 using System.Text;
 using Pelvirel.Data.Meta;
-using Pelvirel.Framework.Server.Abstractions.Hosting;
+using static Pelvirel.Framework.Server.Abstractions.Hosting;
 using Microsoft.Extensions.DependencyInjection;
 
 namespace Pelvirel.Data.Meta

@@ -4,6 +4,7 @@ using NpgsqlTypes;
 using System;
 using System.Linq;
 using System.Linq.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 
 namespace Pelvirel.Data.Linq
 {

@@ -86,13 +86,13 @@ namespace Pelvirel.Diagnostics
             return result;
         }
 
-        public override DbTable OpenTable(AdsTableProvider.TableNames tableName)
+        public override DbTable OpenTable(Enum tableName)
         {
             return OpenTable(tableName.ToString(), true);
         }
 
 
-        public override DbTable OpenTable(AdsTableProvider.TableNames tableName, bool sharedmode)
+        public override DbTable OpenTable(Enum tableName, bool sharedmode)
         {
             return OpenTable(tableName.ToString(), sharedmode);
         }

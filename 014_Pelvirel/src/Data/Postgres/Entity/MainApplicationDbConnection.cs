@@ -12,10 +12,10 @@ namespace Pelvirel.Data.Postgres.Entity;
 /// Exposes an inner PostgresConnection as a standard ADO.NET DbConnection, for code that expects
 /// one.
 /// </summary>
-public class MainApplicationDbConnection : DbConnection, IDbConnectionExtended, IDbConnectionLockable
+public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbConnectionExtended, IDbConnectionLockable
 {
     private PostgresDbConnection _postgresDbConnection;
-    private DbConnection _conn;
+    private System.Data.Common.DbConnection _conn;
     private bool _closable;
     private DbTransaction _tx;
     private Lock _lock;
@@ -24,7 +24,7 @@ public class MainApplicationDbConnection : DbConnection, IDbConnectionExtended, 
     {
         _closable = closable;
         _postgresDbConnection = GetInnerPostgresConnection(conn)._;
-        _conn = (DbConnection)_postgresDbConnection.GetDbConnection();
+        _conn = (System.Data.Common.DbConnection)_postgresDbConnection.GetDbConnection();
     }
 
     /// <summary>

@@ -26,32 +26,6 @@ namespace Pelvirel.Ads.Process
 
         public ProgressInfoFeedback ProgressFeedbackSecondary;
 
-        public enum Actions
-        {
-            CreatingMissingADI_Process,
-            CreatingMissingADI_Item,
-            ComparingDictionaries_Process,
-            DatabaseRestructuring,
-            TableAdding,
-            TableAdding_Item,
-            TableDropping,
-            TableModifying,
-            TableDropIndexes_Process,
-            TableDropIndexes_Item,
-            TableRestructureTable,
-            TableAddIndexes_Process,
-            TableAddIndexes_Item,
-            Reindex,
-            TimeCalculated,
-            ReIndexPageSize,
-            TableDropTriggers_Item,
-            TableAddTriggers_Process,
-            TableAddTriggers_Item,
-            TableAddPrimaryKey,
-            TableAddConstraints,
-            TableDropConstraints
-        }
-
         /// <summary>
         /// The path gets a trailing separator here; the dictionary path is kept as given and later
         /// has ".add" stripped when the dictionary is compared.

@@ -1,3 +1,4 @@
+using System;
 namespace Pelvirel.Framework.Server.Data.Managed;
 
 internal sealed class AdtMemoFile : IDisposable

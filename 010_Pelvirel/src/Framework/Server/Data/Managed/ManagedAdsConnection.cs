@@ -549,16 +549,16 @@ public sealed partial class ManagedAdsConnection : IDbConnectionLocal, IDbConnec
 
     private static string NormalizeDataPath(string dataPath)
     {
-        // A path to an .add file stands for its folder. The result ends with a backslash, so
-        // ResolveTablePath can join a table name by plain concatenation. A path that yields no
-        // folder becomes an empty string.
+        // A path to an .add file stands for its folder. The result ends with the directory
+        // separator ('\\' on Windows), so ResolveTablePath can join a table name by plain
+        // concatenation. A path that yields no folder becomes an empty string.
         var normalized = dataPath.EndsWith(".add", StringComparison.InvariantCultureIgnoreCase)
             ? Path.GetDirectoryName(dataPath)
             : dataPath;
 
         normalized = string.IsNullOrWhiteSpace(normalized) ? string.Empty : normalized;
-        if (normalized.Length > 0 && !normalized.EndsWith("\\", StringComparison.Ordinal))
-            normalized += "\\";
+        if (normalized.Length > 0 && !normalized.EndsWith(Path.DirectorySeparatorChar.ToString(), StringComparison.Ordinal))
+            normalized += Path.DirectorySeparatorChar;
 
         return normalized;
     }
