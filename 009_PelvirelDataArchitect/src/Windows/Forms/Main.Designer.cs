@@ -270,7 +270,6 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             this.Controls.Add(this.statusStrip);
             this.Controls.Add(this.menuStrip);
             this.Icon = Pelvirel.Data.Architect.Properties.Resources.data_architect;
-            this.IsMdiContainer = true;
             this.MainMenuStrip = this.menuStrip;
             this.Name = "Main";
             this.StartPosition = FormStartPosition.CenterScreen;
