@@ -9,7 +9,7 @@ namespace Pelvirel.Drawing
         /// A colour with brightness 0.5 or more is darkened by add, and a darker one is lightened.
         /// Each channel is clamped to 0..255, and alpha is dropped, so the result is opaque.
         /// </summary>
-        public static Color Brighten(Color clr, Int32 add)
+        public static Color Brighten(this Color clr, Int32 add)
         {
             int ARGB = clr.ToArgb();
             if (clr.GetBrightness() >= 0.5f)
