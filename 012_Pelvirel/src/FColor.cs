@@ -8,16 +8,12 @@ namespace Pelvirel;
 public class FColor
 {
     /// <summary>
-    /// Light or dark, by perceived brightness. Light/Licht and Dark/Donker/Dunkel are the same
-    /// values under the names the callers use.
+    /// Light or dark, by perceived brightness.
     /// </summary>
     public enum Luminanties
     {
         Licht,
         Donker,
-        Light = Licht,
-        Dark = Donker,
-        Dunkel = Donker,
     }
 
     public FColor(Color color)

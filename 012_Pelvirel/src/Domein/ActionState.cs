@@ -9,6 +9,10 @@ namespace Pelvirel.Domein
         Completed,
         Cancelled,
         Incompleted,
-        Exception
+        Exception,
+        /// <summary>
+        /// Still busy: an intermediate report between Started and Completed.
+        /// </summary>
+        Running
     }
 }
