@@ -43,3 +43,26 @@ public class LicensedGreet : Interactor<GreetRequest, GreetResult>
         return Task.FromResult(new GreetResult { Greeting = "Hello " + request.Name });
     }
 }
+
+/// <summary>A session resource: GET /api/resource/{id}/Next?step=n and /Count.</summary>
+public class Counter : Resources.Resource
+{
+    private int count;
+
+    public int Next(int step)
+    {
+        count += step;
+        return count;
+    }
+
+    public int GetCount() => count;
+}
+
+/// <summary>POST /api/Tests/Api/OpenCounter: adds a counter resource and answers its id.</summary>
+public class OpenCounter : Interactor<GreetRequest, string>
+{
+    public override Task<string> Handle(GreetRequest request)
+    {
+        return Task.FromResult(Context.AddResource(new Counter()).ResourceId);
+    }
+}

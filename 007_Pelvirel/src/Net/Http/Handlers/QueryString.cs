@@ -41,7 +41,7 @@ namespace Pelvirel.Net.Http.Handlers
         public static IQueryString Parse(string queryString)
         {
             var queryPairs = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
-            foreach (var pairStr in queryString.Substring(1).Split('&'))
+            foreach (var pairStr in queryString.TrimStart('?').Split('&', StringSplitOptions.RemoveEmptyEntries))
             {
                 var pair = pairStr.Split('=');
                 queryPairs[pair[0]] = WebUtility.UrlDecode(pair[1]);

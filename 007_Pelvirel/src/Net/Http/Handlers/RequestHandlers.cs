@@ -399,7 +399,8 @@ namespace Pelvirel.Net.Http.Handlers
         private static object[] ReadParametersFromJsonBody(MethodInfo methodInfo, Stream bodyStream)
         {
             var stringContent = new StreamReader(bodyStream).ReadToEnd();
-            var bodyContent = JArray.Parse(stringContent);
+            // A request without a body (a GET) calls a method without parameters.
+            var bodyContent = stringContent.Length == 0 ? new JArray() : JArray.Parse(stringContent);
 
             var parameterInfos = methodInfo.GetParameters();
             var result = new object[parameterInfos.Length];
