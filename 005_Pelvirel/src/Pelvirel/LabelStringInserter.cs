@@ -1,4 +1,3 @@
-using Pelvirel.Framework.Core.Utilities;
 
 namespace Pelvirel;
 

@@ -6,7 +6,7 @@ internal static class StatusBarPanelHelpers
 	/// Copies layout and identity from the given item but blanks Text and ToolTipText, so the
 	/// returned label keeps the item's slot without showing any content.
 	/// </summary>
-	public static ToolStripItem CreateEmptyPanel(ToolStripItem statusBarPanel)
+	public static ToolStripItem CreateEmptyPanel(this ToolStripItem statusBarPanel)
 	{
 		ToolStripLabel toolStripStatusLabel = new ToolStripLabel();
 		toolStripStatusLabel.Alignment = statusBarPanel.Alignment;

@@ -29,12 +29,22 @@ namespace Pelvirel.CtrlF12
         void OnNormalMode(T item);
 
         bool SaveContainers();
+    }
+
+    /// <summary>
+    /// The helpers every manager shares, called as ICtrlF12Manager&lt;T&gt;.X(...): static extension
+    /// members, as net48 has no static interface members.
+    /// </summary>
+    public static class CtrlF12ManagerHelpers
+    {
+        extension<T>(ICtrlF12Manager<T>)
+        {
 
         /// <summary>
         /// Toggles only leaf items between Hidden and Shown, then recomputes the parents from their
         /// children.
         /// </summary>
-        protected static void ClickToggle(ICtrlF12Manager<T> manager, object? sender)
+        internal static void ClickToggle(ICtrlF12Manager<T> manager, object? sender)
         {
             if (sender is T item)
             {
@@ -57,7 +67,7 @@ namespace Pelvirel.CtrlF12
         /// A parent is Hidden if all children are hidden, Shown if any child is shown, and ReadOnly
         /// otherwise; the check recurses upward until a level stays unchanged.
         /// </summary>
-        protected static void ParentVisbiltyCheck(ICtrlF12Manager<T> manager, T item)
+        internal static void ParentVisbiltyCheck(ICtrlF12Manager<T> manager, T item)
         {
             T? parent = manager.GetParent(item);
             if (parent == null)
@@ -93,5 +103,6 @@ namespace Pelvirel.CtrlF12
             else
                 manager.ChangesTracker.OriginalState.Add(item, oldState);
         }
+    }
     }
 }

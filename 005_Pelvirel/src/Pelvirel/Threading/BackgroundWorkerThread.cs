@@ -49,7 +49,7 @@ public class BackgroundWorkerThread : IDisposable
                 if (Thread.CurrentThread.GetApartmentState() == ApartmentState.STA)
                 {
                     while (thread.IsAlive)
-                        Application.DoEvents();
+                        System.Windows.Forms.Application.DoEvents();
                 }
                 else
                 {

@@ -3,7 +3,7 @@ using System.IO;
 
 namespace Pelvirel.Weergave
 {
-    public class WeergaveHelper
+    public partial class WeergaveHelper
     {
         public const string weergaveFolder = "Weergave";
 

@@ -956,7 +956,7 @@ namespace Pelvirel.Controls.DarkMode
             {
                 // Application.SetColorMode is process-wide, so each call changes the colour mode
                 // for every form, not only this one.
-                Application.SetColorMode(dark ? SystemColorMode.Dark : SystemColorMode.Classic);
+                System.Windows.Forms.Application.SetColorMode(dark ? SystemColorMode.Dark : SystemColorMode.Classic);
             }
             catch (Exception ex) when (ex is PlatformNotSupportedException or NotSupportedException or InvalidOperationException)
             {

@@ -1,4 +1,3 @@
-using ValraTro.Presentation.Utilities;
 using System.ComponentModel;
 
 namespace Pelvirel.Controls.FSCommonControls

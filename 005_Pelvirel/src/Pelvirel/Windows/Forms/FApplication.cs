@@ -10,7 +10,7 @@ public static class FApplication
     {
         get
         {
-            return exePath ?? Application.ExecutablePath;
+            return exePath ?? System.Windows.Forms.Application.ExecutablePath;
         }
         set
         {

@@ -370,7 +370,7 @@ namespace System.Windows.Forms
                 string oPadPagingControlXML = System.IO.Path.Combine(oFolderPagingControlXML, xmlFileName);
                 if (!System.IO.Directory.Exists(oFolderPagingControlXML))
                 {
-                    System.IO.FDirectory.CreateDirectory(oFolderPagingControlXML);
+                    FDirectory.CreateDirectory(oFolderPagingControlXML);
                 }
                 FXml.Serialize(oPadPagingControlXML, FSXmlMenuStripItem);
             }
@@ -447,7 +447,7 @@ namespace System.Windows.Forms
             // rather than hiding every entry.
             if (!menuItemNamesFormXml.Any())
             {
-                Pelvirel.FTrace.WriteLine($"Het bestand { getFullFilenameXml() } kan niet goed worden ingelezen.");
+                FTrace.WriteLine($"Het bestand { getFullFilenameXml() } kan niet goed worden ingelezen.");
             }
             else if (menuItemNamesFormXml != null)
             {

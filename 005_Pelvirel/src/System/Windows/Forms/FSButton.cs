@@ -411,7 +411,7 @@ namespace System.Windows.Forms
 
         #region ############# IHelp #############
         [Localizable(true)]
-        [System.ComponentModel.DefaultValue(null as string)]
+        [System.ComponentModel.DefaultValue(null)]
         [System.ComponentModel.Category("Pelvirel - F1")]
         public string HelpTekst { get; set; }
 
@@ -420,7 +420,7 @@ namespace System.Windows.Forms
             ShowHelpButtonService.ShowHideHelpButton(this, visible);
         }
 
-        [DefaultValue(null as object)]
+        [DefaultValue(null)]
         [Localizable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [System.ComponentModel.Browsable(false)]
@@ -428,7 +428,7 @@ namespace System.Windows.Forms
         #endregion ############# IHelp #############
 
         #region ############# IIniFunctions #############
-        [DefaultValue(null as Func<IIniSettingsCtrl>)]
+        [DefaultValue(null)]
         [Localizable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [System.ComponentModel.Browsable(false)]

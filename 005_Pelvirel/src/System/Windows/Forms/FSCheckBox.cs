@@ -99,7 +99,7 @@ namespace System.Windows.Forms
 
         #region ############# IHelp #############
         [Localizable(true)]
-        [System.ComponentModel.DefaultValue(null as string)]
+        [System.ComponentModel.DefaultValue(null)]
         [System.ComponentModel.Category("Pelvirel - F1")]
         public string HelpTekst { get; set; }
 
@@ -108,7 +108,7 @@ namespace System.Windows.Forms
             ShowHelpButtonService.ShowHideHelpButton(this, visible);
         }
 
-        [DefaultValue(null as object)]
+        [DefaultValue(null)]
         [Localizable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [System.ComponentModel.Browsable(false)]
@@ -116,7 +116,7 @@ namespace System.Windows.Forms
         #endregion ############# IHelp #############
 
         #region ############# IIniFunctions #############
-        [DefaultValue(null as Func<IIniSettingsCtrl>)]
+        [DefaultValue(null)]
         [Localizable(false)]
         [System.ComponentModel.DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         [System.ComponentModel.Browsable(false)]
@@ -557,7 +557,7 @@ namespace System.Windows.Forms
         /// </summary>
         internal bool HeeftFSKleuren()
         {
-            return BackColorKleur != FSLabel.PelvirelKleuren.Geen || ForeColorKleur != FSLabel.PelvirelKleuren.Geen;
+            return BackColorKleur != FSLabel.PelvirelKleuren.IetsHeelAnders || ForeColorKleur != FSLabel.PelvirelKleuren.IetsHeelAnders;
         }
 
         /// <summary>

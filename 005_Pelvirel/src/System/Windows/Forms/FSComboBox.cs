@@ -2,7 +2,6 @@ using Pelvirel;
 using Pelvirel.Controls;
 using Pelvirel.Settings.Lookup;
 using Pelvirel.Types;
-using Pelvirel.Utils;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,3 @@
-using PelvirelControlLibrary.ServicesAndFactories.Controls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -69,8 +68,8 @@ namespace System.Windows.Forms
 		{
 			get
 			{
-				if (m_control is PelvirelControlLibrary.ViewModels.Interfaces.IHelp)
-					return (m_control as PelvirelControlLibrary.ViewModels.Interfaces.IHelp).HelpTekst;
+				if (m_control is IHelp)
+					return (m_control as IHelp).HelpTekst;
 				return "";
 			}
 		}
@@ -685,8 +684,8 @@ namespace System.Windows.Forms
 					return ((FS_ColorPicker)m_control).GetValue();
 				// Unreachable while every enum member has a case, since Onbekend returns Text.
 				default:
-					if (m_control is PelvirelControlLibrary.ServicesAndFactories.Controls.IUserInputControl)
-						return (m_control as PelvirelControlLibrary.ServicesAndFactories.Controls.IUserInputControl).GetValue();
+					if (m_control is IUserInputControl)
+						return (m_control as IUserInputControl).GetValue();
 					return "";
 
 			}

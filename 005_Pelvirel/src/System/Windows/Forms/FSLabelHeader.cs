@@ -45,6 +45,6 @@ public class FSLabelHeader : FSLabel
 	[DefaultValue(false)]
 	public new bool AutoSize { get => base.AutoSize; set => base.AutoSize = value; }
 	[Localizable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
-	[DefaultValue(typeof(System.Windows.Size), DefaultSize)]
+	[DefaultValue(typeof(Drawing.Size), DefaultSize)]
 	public new Drawing.Size Size { get => base.Size; set => base.Size = value; }
 }

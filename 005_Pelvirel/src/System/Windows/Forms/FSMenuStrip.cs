@@ -11,7 +11,7 @@ namespace System.Windows.Forms
         public FSMenuStrip()
         {
             F12Handler = new CtrlF12Handler<ToolStripItem>(new CtrlF12ToolStripItemManager(this.Items), new ComponentCtrlF12Suppressor<ToolStripItem>(),
-                                                           new CtrlF12LeaveToolStripMenuItem(this.Items), keepUnknownXmlElements:false);
+                                                           new CtrlF12LeaveToolStripMenuItem(this.Items), saveGlobally:false);
             // FsStyle is still false here, so this applies the default renderer.
             ResetRenderer();
         }

@@ -23,7 +23,7 @@ public class FSPictureBox : PictureBox
                 if (HitTransparent)
                 {
                     //IntPtr -1 == HTTRANSPARENT
-                    m.Result = -1;
+                    m.Result = new IntPtr(-1);
                     return;
                 }
 

@@ -673,9 +673,9 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 
 		if (OnlyNumericChars)
 		{
-			if (Pelvirel.FString.StringContainsNonDigit(this.Text))
+			if (FString.StringContainsNonDigit(this.Text))
 			{
-				this.Text = Pelvirel.FString.RemoveAllNonDigits(this.Text);
+				this.Text = FString.RemoveAllNonDigits(this.Text);
 				// Setting Text moves the caret to the start, so it is put back at the end while
 				// the user is typing.
 				if (this.Focused) this.Select(this.Text.Length, 0);
@@ -918,7 +918,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 				   && !(Control.ModifierKeys == Keys.Control && e.KeyChar == 24)
 		   )
 		   && (AllowedSpecialChars == null || !AllowedSpecialChars.Contains(e.KeyChar.ToString()))
-		   && !Pelvirel.FString.CharIsNormalLetterOrDigit(e.KeyChar)))
+		   && !FString.CharIsNormalLetterOrDigit(e.KeyChar)))
 			e.Handled = true;
 
 		if (!AcceptSingleQuote)
@@ -973,7 +973,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 			{
 				if (!AllowSpecialChars)
 				{
-					pasteText = Pelvirel.FString.RemoveSpecialChars(pasteText, this.allowedSpecialChars);
+					pasteText = FString.RemoveSpecialChars(pasteText, this.allowedSpecialChars);
 				}
 				if (this.PastedText != null) PastedText(this, new ClipboardEventArgs(pasteText));
 			}
@@ -1270,7 +1270,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 	}
 	public void SetPredefinedMinusKeyChar(string fsKassa)
 	{
-		if (Pelvirel.FString.TrimIsSet(fsKassa))
+		if (FString.TrimIsSet(fsKassa))
 		{
 			// Only the first character of the string is used.
 			predefinedMinusKey = char.Parse(fsKassa[..1]);

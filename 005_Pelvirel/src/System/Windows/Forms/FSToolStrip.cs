@@ -22,7 +22,7 @@ namespace System.Windows.Forms
             // Built in the constructor so every public method can use F12Handler without a null
             // check. The leave handler is the button variant, unlike FSMenuStrip.
             F12Handler = new CtrlF12Handler<ToolStripItem>(new CtrlF12ToolStripItemManager(this.Items), new ComponentCtrlF12Suppressor<ToolStripItem>(),
-                                                           new CtrlF12LeaveToolStripButton(this.Items), keepUnknownXmlElements:false);
+                                                           new CtrlF12LeaveToolStripButton(this.Items), saveGlobally:false);
         }
         public void LoadCustomConfig(Dictionary<string, Pelvirel.CtrlF12.XMLContainer> config) => F12Handler.LoadConfig(config);
         public void LeaveDesignMode()

@@ -5,7 +5,6 @@ using System.Diagnostics.Metrics;
 using System.Drawing;
 using System.Drawing.Design;
 using Pelvirel;
-using Pelvirel.Controls.ViewModels;
 using ValraTro.Azure.ApplicationInsights;
 using Pelvirel.Controls;
 using System.Runtime.CompilerServices;

@@ -1,4 +1,3 @@
-using ValraTro.Interfaces;
 namespace System.Windows.Forms;
 /// <summary>
 /// Decides visibility by tags: a value is visible when its trimmed, upper-cased text matches an

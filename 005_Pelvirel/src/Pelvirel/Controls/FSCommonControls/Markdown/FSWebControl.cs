@@ -8,7 +8,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Pelvirel.Controls.DarkMode;
 using Pelvirel.Diagnostics;
-using Pelvirel.Markdown.MarkDownHtmlformtating;
+using static Pelvirel.Markdown.MarkDownHtmlformtating;
 using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using Pelvirel.Controls.Properties;

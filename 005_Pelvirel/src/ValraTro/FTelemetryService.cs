@@ -1,0 +1,30 @@
+namespace ValraTro.Azure.ApplicationInsights
+{
+    /// <summary>
+    /// One user action to report: what was used (Name, Parent: the control path) and how long its
+    /// handlers took in milliseconds.
+    /// </summary>
+    public class TrackEventArgs
+    {
+        public string Name { get; set; }
+        public string Parent { get; set; }
+        public double Duration { get; set; }
+    }
+
+    /// <summary>
+    /// Reports user actions to the program's telemetry. The program sets Sink; without one the
+    /// actions only go to the trace.
+    /// </summary>
+    public static class FTelemetryService
+    {
+        public static Action<TrackEventArgs> Sink;
+
+        public static void TrackEvent(TrackEventArgs args)
+        {
+            if (Sink != null)
+                Sink(args);
+            else
+                FTrace.WriteLine("{0} ({1:N0} ms)", args.Name, args.Duration);
+        }
+    }
+}
