@@ -13,7 +13,7 @@ public class LicensingTests
     /// The library caller's session and licence session manager; the manager grants the features
     /// it is told to and records every claim.
     /// </summary>
-    private sealed class LicensedSession : ISession, ILicenseSessionManager
+    internal sealed class LicensedSession : ISession, ILicenseSessionManager
     {
         private readonly HashSet<string> granted;
 

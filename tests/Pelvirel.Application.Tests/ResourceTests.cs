@@ -7,10 +7,12 @@ namespace Pelvirel.Application.Tests;
 
 public class ResourceTests
 {
-    [Fact]
-    public async Task Resource_methods_answer_over_get_and_delete_ends_the_resource()
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public async Task Resource_methods_answer_over_get_and_delete_ends_the_resource(bool ownSession)
     {
-        using var server = new TestServer();
+        using var server = new TestServer(ownSession ? new LicensingTests.LicensedSession() : null);
         var opened = await server.Client.PostAsync("api/Tests/Api/OpenCounter", new StringContent("{}", Encoding.UTF8, "application/json"));
         string id = JToken.Parse(await opened.Content.ReadAsStringAsync()).ToString();
 

@@ -432,6 +432,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public R AddResource<R>(R resource) where R : Resource
     {
         resource.Initialize();
+        resource.Session = Session;
         Session.ResourceRepository.Add(resource);
 
         return resource;
@@ -440,6 +441,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     public R AddResourceWithParent<R>(R resource, Resource parent) where R : Resource
     {
         resource.Initialize();
+        resource.Session = Session;
         Session.ResourceRepository.AddWithParent(resource, parent);
 
         return resource;

@@ -13,7 +13,7 @@ namespace Pelvirel.Application.Resources
         internal DateTime CreatedOn { get; private set; }
         internal DateTime LastUsedOn { get; private set; }
 
-        internal ISession Session { get; }
+        internal ISession Session { get; set; }
 
         #endregion
 
