@@ -1,10 +1,11 @@
 using Pelvirel.Data.Importing;
 using Pelvirel.Data.Meta;
 using Pelvirel.Windows.Forms.Grid;
-using Settings = Pelvirel.Data.Architect.Configuration.Settings;
 
 namespace Pelvirel.Data.Architect.Model
 {
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
     /// <summary>
     /// Preview grid of an import source: one column per source field and the source's records,
     /// read once, up to Settings.MaxTableRecordCount rows. The preview is read-only.

@@ -1,9 +1,10 @@
 using Pelvirel.Data.Architect.Windows.Forms;
 using Velopack;
-using Settings = Pelvirel.Data.Architect.Configuration.Settings;
 
 namespace Pelvirel.Data.Architect.Model
 {
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
     /// <summary>
     /// The program's model: one per process, made together with the main window. The screens reach
     /// the status bar, the cursor and the open windows through it, and it keeps the program up to

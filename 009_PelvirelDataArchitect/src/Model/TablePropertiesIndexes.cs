@@ -10,7 +10,6 @@ using Pelvirel.Data.Meta.Sql;
 using Pelvirel.Linq.Extensions;
 using Pelvirel.Windows.Forms.Grid;
 using Pelvirel.Windows.Forms.Popup;
-using TreeNode = Pelvirel.Data.Architect.Support.TreeNode;
 
 namespace Pelvirel.Data.Architect.Model;
 

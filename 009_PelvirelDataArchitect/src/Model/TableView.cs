@@ -22,6 +22,8 @@ using Type = Pelvirel.Data.Common.DbFieldType;
 
 namespace Pelvirel.Data.Architect.Model
 {
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
     class TableView : IVirtualDataSource
     {
         internal Table   modelTable;

@@ -1,6 +1,6 @@
 using System.Windows.Forms;
 
-namespace NonClientTesting
+namespace Pelvirel.Data.Architect.Windows.NonClient.NonClientTesting
 {
     public class PanelNonClient : Panel
     {

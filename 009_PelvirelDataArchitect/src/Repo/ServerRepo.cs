@@ -4,6 +4,7 @@ using Pelvirel.Conversion;
 using Pelvirel.Data.Architect.Configuration;
 using Pelvirel.Data.Architect.Model;
 using Pelvirel.Data.Architect.Windows.Forms;
+using Connection = Pelvirel.Data.Architect.Model.Connection;
 
 namespace Pelvirel.Data.Architect.Repo;
 

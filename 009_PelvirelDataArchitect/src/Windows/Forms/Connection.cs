@@ -11,6 +11,8 @@ using System.Windows.Forms;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+	using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
 	public partial class Connection : UserControl, IObjectInfoContent
 	{
 		private Model.Connection model;

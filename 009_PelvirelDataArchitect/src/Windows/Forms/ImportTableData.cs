@@ -15,6 +15,7 @@ using Pelvirel.Business;
 using Pelvirel.Ads.Process;
 using Pelvirel.UI.GUI;
 using Pelvirel.Application.Views.GridControl.Styles;
+using Database = Pelvirel.Data.Architect.Model.Database;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {

@@ -2,10 +2,11 @@ using System.Diagnostics;
 using System.IO.Compression;
 using Pelvirel.Data.Migration;
 using Pelvirel.Data.Postgres;
-using Database = Pelvirel.Data.Architect.Model.Database;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Database = Pelvirel.Data.Architect.Model.Database;
+
     internal partial class Main
     {
         /// <summary>

@@ -2,13 +2,14 @@ using Pelvirel.Controls.DarkMode;
 using Pelvirel.Data.Architect.Configuration;
 using Pelvirel.Data.Architect.Model;
 using WeifenLuo.WinFormsUI.Docking;
-using Database = Pelvirel.Data.Architect.Model.Database;
-using Settings = Pelvirel.Data.Architect.Configuration.Settings;
-using Table = Pelvirel.Data.Architect.Model.Table;
-using View = Pelvirel.Data.Architect.Model.View;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Database = Pelvirel.Data.Architect.Model.Database;
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+    using Table = Pelvirel.Data.Architect.Model.Table;
+    using View = Pelvirel.Data.Architect.Model.View;
+
     /// <summary>
     /// The main window: a dock panel holding the object browser and the windows opened from it,
     /// the main menu and a status bar of four slots (0 state, 1 row count, 2 column info, 3 user).

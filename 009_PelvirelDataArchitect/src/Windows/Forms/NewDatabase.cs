@@ -5,6 +5,8 @@ using Pelvirel.Data.Architect.Windows.Forms;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
     public partial class NewDatabase : UserControl, IObjectInfoContent
     {
         Connection model;

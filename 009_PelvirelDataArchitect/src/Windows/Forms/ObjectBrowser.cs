@@ -15,6 +15,8 @@ using View = Pelvirel.Data.Architect.Model.View;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Settings = Pelvirel.Data.Architect.Configuration.Settings;
+
     internal partial class ObjectBrowser : FSDockContent
     {
         /// <summary>

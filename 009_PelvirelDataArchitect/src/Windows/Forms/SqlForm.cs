@@ -17,6 +17,7 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using Database = Pelvirel.Data.Architect.Model.Database;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {

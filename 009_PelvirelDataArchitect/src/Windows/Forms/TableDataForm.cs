@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
+using Table = Pelvirel.Data.Architect.Model.Table;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {

@@ -12,6 +12,7 @@ using Pelvirel.Data.Postgres;
 using System;
 using Pelvirel;
 using System.Windows.Forms;
+using Database = Pelvirel.Data.Architect.Model.Database;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {

@@ -9,6 +9,7 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WinApi;
 using static WinApi.User;
+using User = WinApi.User;
 
 namespace Pelvirel.Data.Architect.Windows.NonClient
 {

@@ -7,6 +7,8 @@ using ScintillaNET;
 
 namespace System.Windows.Forms
 {
+    using Size = System.Drawing.Size;
+
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip)]
     public class ToolStripSpringScintillaEditor : ToolStripControlHost
     {
