@@ -66,6 +66,18 @@ public class InteractionServerTests
     }
 
     [Fact]
+    public async Task The_message_format_leaves_a_self_serializing_result_to_its_own_json()
+    {
+        using var server = new TestServer();
+
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/StampIt", "{\"name\":\"ok\"}", MessageJson));
+
+        var result = Assert.Single(ReadMessages(await response.Content.ReadAsStringAsync()));
+        Assert.Equal("Stamp", (string)result["type"]);
+        Assert.Equal("OK", (string)result["value"]["stamped"]);
+    }
+
+    [Fact]
     public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
     {
         using var server = new TestServer();

@@ -66,3 +66,22 @@ public class OpenCounter : Interactor<GreetRequest, string>
         return Task.FromResult(Context.AddResource(new Counter()).ResourceId);
     }
 }
+
+/// <summary>A result that writes its own JSON (the message format then leaves it to it).</summary>
+public class Stamp : Pelvirel.Serialization.IJsonSerializable
+{
+    public string Text { get; set; }
+
+    public void ToJson(System.Text.Json.Utf8JsonWriter writer)
+    {
+        writer.WriteStartObject();
+        writer.WriteString("stamped", Text.ToUpperInvariant());
+        writer.WriteEndObject();
+    }
+}
+
+/// <summary>POST /api/Tests/Api/StampIt</summary>
+public class StampIt : Interactor<GreetRequest, Stamp>
+{
+    public override Task<Stamp> Handle(GreetRequest request) => Task.FromResult(new Stamp { Text = request.Name });
+}
