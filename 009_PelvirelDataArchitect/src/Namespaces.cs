@@ -112,7 +112,18 @@ namespace Pelvirel.Common.Server.Data
     }
 }
 
-namespace System.SystemExtensions2
+
+namespace Pelvirel.Data.Meta.Sql
+{
+    /// <summary>
+    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// </summary>
+    internal static class NamespaceMarker
+    {
+    }
+}
+
+namespace Pelvirel.Data.DatabaseReferences
 {
     /// <summary>
     /// Callers name this namespace in a using directive; nothing else of it is used yet.
