@@ -433,7 +433,7 @@ namespace Pelvirel
 			if (connection is ManagedAdsConnection managedAdsConnection)
 			{
 				// The managed path ignores the built spec string and replaces an existing table.
-				return managedAdsConnection.CreateFreeTable(cFullPath, aDBStruct, clearIfExists: true) != null;
+				return managedAdsConnection.CreateFreeTable(cFullPath, aDBStruct, overwrite: true) != null;
 			}
 			// The type value is 2 for DBF and 3 for ADT.
 			sTableType = ((!flag) ? ((ushort)3) : ((ushort)2));

@@ -106,7 +106,7 @@ public class AdsQuery : IDbQuery
         }
         else
         {
-            type = QueryType.NonQuery;
+            type = QueryType.Raw;
             return new AdsTable(m_connection, m_handle);
         }
     }

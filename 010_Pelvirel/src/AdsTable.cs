@@ -112,7 +112,7 @@ namespace Pelvirel
 			ushort iFileType = (ushort)(isDBF ? AdsConstants.ADS_CDX : (cFileName.IndexOf(".ADT", 0) > 0 ? AdsConstants.ADS_ADT : AdsConstants.ADS_DEFAULT));
 			// DBF tables use the OEM character set unless GlobalSettings.DBFAnsi is set. ADT and
 			// other tables always use ANSI.
-			ushort iCharType = isDBF && !GlobalSettings.DBFAnsi ? AdsConstants.ADS_OEM : AdsConstants.ADS_ANSI;
+			ushort iCharType = isDBF && !Ads.GlobalSettings.DBFAnsi ? AdsConstants.ADS_OEM : AdsConstants.ADS_ANSI;
 			IntPtr iAdsTableHandle;
 
 			int iResult = ACE32.AdsOpenTable(iAdsHandle, cFileName, "", (ushort)iFileType, (ushort)iCharType, (ushort)(isDBF ? 0 : 1), (ushort)2, (uint)lExclusive, out iAdsTableHandle);

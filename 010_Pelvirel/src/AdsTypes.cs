@@ -67,6 +67,14 @@ public enum AdsFieldType
 	LTree = 10025,
 	CompositeType = 10026,
 	EnumType = 10027,
+
+	// Other spellings callers use for the types above.
+	Autoinc = AutoInc, ADS_AUTOINC = AutoInc, ADS_STRING = String, CHARACTER = String, CIString = CiString, Timestamp = TimeStamp,
+
+	// Types callers name that the list above lacks; each a value of its own, as the switches over
+	// this enum list them beside the types above.
+	AnsiString = 31, DateTime = 32, VarchCharTimesSt = 33, Variant = 34, CurdoubleFox = 35, VarbinaryFox = 36, BlobFox = 37,
+	BinaryDictionary = 38, CIMemo = 39, Float = 40, TEXT = 41, CounterField = 42, VisualTimestamp = 43, Picture = 44, BinaryLongPointer = 45,
 }
 
 public enum AdsLockType : ushort

@@ -9,6 +9,7 @@ namespace Pelvirel
         /// Explicit values fix the numbers used when stored.
         /// </summary>
         Legacy = 0,
+        V1 = Legacy,
         V2 = 1,
         V3 = 2,
     }

@@ -74,8 +74,8 @@ namespace Pelvirel
 						Name = index.Name,
 						Expression = index.GetExpressionAds(),
 						Condition = index.GetConditionExpressionAds() ?? "",
-						IndexOptions = (index.Direction == Data.Meta.Direction.Desc ? Options.Descending : 0) 
-							| (index.Unique ? Options.Unique : 0) | Options.Candidate
+						IndexOptions = (index.Direction == Data.Meta.Direction.Desc ? DictionaryIndex.Options.Descending : 0) 
+							| (index.Unique ? DictionaryIndex.Options.Unique : 0) | DictionaryIndex.Options.Candidate
 					});
 				}
 

@@ -1230,7 +1230,7 @@ namespace Pelvirel
         {
             var uiteTePutten = new[] { AdsFieldType.AutoInc, AdsFieldType.ModTime };
 
-            foreach (var field in record.GetFields())
+            foreach (AdsRecord.Field field in record.GetFields())
             {
                 // Fields that the table lacks (FieldPos 0) are skipped. AutoInc and ModTime are
                 // never written, because the table itself maintains them.
@@ -1515,7 +1515,7 @@ namespace Pelvirel
 
         public void PutRecord(Record record)
         {
-            foreach (var fieldName in record.GetFieldNames())
+            foreach (var fieldName in record.Meta.FieldNames)
             {
                 // De AUTOINC, de ROWVERSION en autom Guid veld (pkey) mag je niet aanraken.
                 switch (this.FieldType(fieldName))
@@ -1555,7 +1555,7 @@ namespace Pelvirel
             var dbstruct = this.DBStruct;
             foreach (var item in dbstruct)
             {
-                var field = new MetaField(item.FieldName, TypeConverter.Convert(item.FieldType));
+                var field = new MetaField(item.FieldName, Data.Common.TypeConverter.Convert(item.FieldType));
                 field.Length = (int)item.FieldLen;
                 field.Decimals = item.FieldDec;
                 retval.Add(field);
@@ -1649,6 +1649,7 @@ namespace Pelvirel
         {
             TOP = 0,
             BOTTOM = 1,
+            SCOPE_TOP = TOP, SCOPE_BOTTOM = BOTTOM,
         }
 
         public enum DBI

@@ -10,6 +10,7 @@ using System.Data;
 using System.Linq;
 using System.Linq.Expressions;
 using Pelvirel.Data.Builders;
+using Pelvirel.Server;
 
 namespace Pelvirel
 {

@@ -699,7 +699,7 @@ namespace Pelvirel
             // Cache keys are trimmed, so " A " and "a" hit the same entry.
             if(m_caching && cached  &&  CacheTable.TryGetValue(new StringPairTupleCaseInsensitive(sSection, sEntry), out var cachedResult))
             {
-                if (GlobalSettings.AlwaysShowUserAndSystemSettingsInDebugWindow?.Invoke() == true)
+                if (Ads.GlobalSettings.AlwaysShowUserAndSystemSettingsInDebugWindow?.Invoke() == true)
                 {
                     LogUserAndSystemSettingsInDebugWindowInUppercase(ref sSection, ref sEntry, cachedResult.Value);
                 }
@@ -1060,7 +1060,7 @@ namespace Pelvirel
                     var iniOfUser = GetIniOfUser(cURIBestand, inifile);
                     var cProgram = this.Omschrijving;
                     var cOmschrijving = this.Opmerking;
-                    GlobalSettings.WriteStringIniFile?.Invoke(cURIBestand, sSection, sEntry, cOld, newValue, iniOfUser, inifile, cProgram,
+                    Ads.GlobalSettings.WriteStringIniFile?.Invoke(cURIBestand, sSection, sEntry, cOld, newValue, iniOfUser, inifile, cProgram,
                         cOmschrijving);
                 }
             }

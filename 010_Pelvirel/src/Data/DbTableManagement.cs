@@ -1,3 +1,4 @@
+using System;
 using Pelvirel.Framework.Core.Legacy;
 
 namespace Pelvirel.Data

@@ -106,7 +106,7 @@ namespace Pelvirel.Server
 		}
 		#endregion Properties
 
-		public enum EventType{Unknown = 0, Insert = 1, Update = 2, Delete = 3};		
+		public enum EventType{Unknown = 0, Insert = 1, Update = 2, Delete = 3, INSERT = Insert, UPDATE = Update, DELETE = Delete};		
 
 		/// <summary>
 		/// Takes ';'-terminated entries. The piece after the last ';' is skipped, so "a;b;" gives 2

@@ -141,12 +141,12 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 		if (!addedTable.HasNoFhisbakTable())
 		{
 			var r = PostgresDbFunctions.CreateTable(conn, addedTable, true);
-			// FehlerWiederhole from creating the history table leads to one drop and one retry.
-			// Any result other than OK on that retry aborts the whole transaction.
-			if (r == PostgresDbResult.FehlerWiederhole)
+			// DuplicateTable from creating the history table leads to one drop and one retry.
+			// Any result other than Ok on that retry aborts the whole transaction.
+			if (r == PostgresDbResult.DuplicateTable)
 			{
 				PostgresDbFunctions.DropTable(conn, addedTable, true);
-				if (PostgresDbFunctions.CreateTable(conn, addedTable, true) != PostgresDbResult.OK)
+				if (PostgresDbFunctions.CreateTable(conn, addedTable, true) != PostgresDbResult.Ok)
 				{
 					throw new Exception("PurgeAddTable");
 				}
@@ -221,11 +221,11 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 
 				if(!modifiedTable.New.HasNoFhisbakTable())
 				{
-					// The history table is altered separately from the main table. A Fehler result
-					// is taken to mean it does not exist yet, so it is created from the new
+					// The history table is altered separately from the main table. An UndefinedTable
+					// result means it does not exist yet, so it is created from the new
 					// definition instead.
 					var r = PostgresDbFunctions.AlterTable(conn, modifiedTable, true, onlinePurge);
-					if (r == PostgresDbResult.Fehler)   // evt. fhisbak nog niet aangemaakt?
+					if (r == PostgresDbResult.UndefinedTable)   // evt. fhisbak nog niet aangemaakt?
 					{
 						PostgresDbFunctions.CreateTable(conn, modifiedTable.New, true);
 					}

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Microsoft.VisualBasic.FileIO;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;

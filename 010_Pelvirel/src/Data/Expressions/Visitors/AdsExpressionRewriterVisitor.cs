@@ -1,3 +1,4 @@
+using System;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Common;
 

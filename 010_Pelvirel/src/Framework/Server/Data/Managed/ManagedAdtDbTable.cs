@@ -383,8 +383,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
             switch (order.KeyType)
             {
                 case Pelvirel.Data.Common.DbFieldType.Text:
-                case Pelvirel.Data.Common.DbFieldType.VarTxt:
-                case Pelvirel.Data.Common.DbFieldType.NTxt:
+                case Pelvirel.Data.Common.DbFieldType.VarChar:
+                case Pelvirel.Data.Common.DbFieldType.NChar:
                     return NormalizeStringSeekValue(order, value.ToString());
                 case Pelvirel.Data.Common.DbFieldType.Int32:
                     return Convert.ToInt32(value);
@@ -394,8 +394,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 case Pelvirel.Data.Common.DbFieldType.RowVersion:
                     return Convert.ToInt64(value);
                 case Pelvirel.Data.Common.DbFieldType.Double:
-                case Pelvirel.Data.Common.DbFieldType.Num:
-                case Pelvirel.Data.Common.DbFieldType.Currency:
+                case Pelvirel.Data.Common.DbFieldType.Numeric:
+                case Pelvirel.Data.Common.DbFieldType.Money:
                     return Convert.ToDouble(value);
                 default:
                     return value;
@@ -451,8 +451,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
             switch (order.KeyType)
             {
                 case Pelvirel.Data.Common.DbFieldType.Text:
-                case Pelvirel.Data.Common.DbFieldType.VarTxt:
-                case Pelvirel.Data.Common.DbFieldType.NTxt:
+                case Pelvirel.Data.Common.DbFieldType.VarChar:
+                case Pelvirel.Data.Common.DbFieldType.NChar:
                     return string.CompareOrdinal(left.ToString(), right.ToString());
                 case Pelvirel.Data.Common.DbFieldType.Int32:
                     return Convert.ToInt32(left).CompareTo(Convert.ToInt32(right));
@@ -462,8 +462,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 case Pelvirel.Data.Common.DbFieldType.RowVersion:
                     return Convert.ToInt64(left).CompareTo(Convert.ToInt64(right));
                 case Pelvirel.Data.Common.DbFieldType.Double:
-                case Pelvirel.Data.Common.DbFieldType.Num:
-                case Pelvirel.Data.Common.DbFieldType.Currency:
+                case Pelvirel.Data.Common.DbFieldType.Numeric:
+                case Pelvirel.Data.Common.DbFieldType.Money:
                     return Convert.ToDouble(left).CompareTo(Convert.ToDouble(right));
                 default:
                     return string.CompareOrdinal(left.ToString(), right.ToString());
@@ -1182,12 +1182,12 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 case AdsFieldType.CiString:
                     return Pelvirel.Data.Common.DbFieldType.Text;
                 case AdsFieldType.VarChar:
-                    return Pelvirel.Data.Common.DbFieldType.VarTxt;
+                    return Pelvirel.Data.Common.DbFieldType.VarChar;
                 case AdsFieldType.Memo:
                 case AdsFieldType.NMemo:
                     return Pelvirel.Data.Common.DbFieldType.Memo;
                 case AdsFieldType.Logical:
-                    return Pelvirel.Data.Common.DbFieldType.Logcl;
+                    return Pelvirel.Data.Common.DbFieldType.Logical;
                 case AdsFieldType.Date:
                     return Pelvirel.Data.Common.DbFieldType.Date;
                 case AdsFieldType.TimeStamp:
@@ -1204,7 +1204,7 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 case AdsFieldType.Double:
                     return Pelvirel.Data.Common.DbFieldType.Double;
                 case AdsFieldType.Money:
-                    return Pelvirel.Data.Common.DbFieldType.Currency;
+                    return Pelvirel.Data.Common.DbFieldType.Money;
                 case AdsFieldType.Numeric:
                     if (field.FieldDecimals > 0)
                     {
