@@ -14,7 +14,7 @@ using Pelvirel.Data;
 using Pelvirel.Grid.Controls.ExtraKolommen;
 using Pelvirel.Linq;
 using Pelvirel.UILibrary;
-using Pelvirel.Win32;
+using Win32;
 using Pelvirel.Windows.Forms;
 using Pelvirel.Windows.Forms.PrefixFilterExtender;
 using Pelvirel.Windows.Input;
