@@ -16,9 +16,12 @@ namespace Pelvirel.Data.Common
         public override Date? GetValueDate(string fieldName)
         {
             var value = GetValue(fieldName);
+#if NET6_0_OR_GREATER
             if (value is DateOnly dateOnly)
                 return new Date(dateOnly.Year, dateOnly.Month, dateOnly.Day);
-            else if (value is DateTime dateTime)
+            else
+#endif
+            if (value is DateTime dateTime)
                 return (Date)dateTime;
             else
                 return null;

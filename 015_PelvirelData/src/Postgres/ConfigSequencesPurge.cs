@@ -1,4 +1,3 @@
-using Pelvirel.Common;
 using System.Linq;
 using System.Collections.Generic;
 using System.Data;

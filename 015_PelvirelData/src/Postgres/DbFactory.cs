@@ -1,6 +1,7 @@
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Parser;
+using Factory = Pelvirel.Data.Parser.Factory;
 using System;
 using System.Linq;
 
@@ -29,7 +30,7 @@ namespace Pelvirel.Data.Postgres
             try
             {
                 var tokens = Tokenizer.Tokenize(sql);
-                Statement statement = Factory.StatementParser.Parse(tokens, postgres: true);
+                Statement statement = Factory.StatementParser.Parse(tokens, parseAllTokens: true);
 
                 // Scripts that start with a declare have their variables translated first, and the
                 // statements left null by that translation are removed.

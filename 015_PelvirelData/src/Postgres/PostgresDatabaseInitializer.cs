@@ -1,5 +1,4 @@
 using System;
-using Pelvirel.Data.Expressions.Visitors.Postgres;
 using Npgsql;
 
 namespace Pelvirel.Data.Postgres

@@ -406,7 +406,7 @@ public class PostgresDbConnection
             // Views are opened as a raw cursor query over "select * from <name>", with the name
             // used as it stands.
             return this.openedTables.Add<PostgresDbSelectCursorRawQueryTable>(
-                new PostgresDbSelectCursorRawQueryTable(this, "select * from " + table.Name));
+                new PostgresDbSelectCursorRawQueryTable(this, "select * from " + table.Name, false));
         }
         return this.openedTables.Add<PostgresDbISAMTable>(new PostgresDbISAMTable(this, table));
     }

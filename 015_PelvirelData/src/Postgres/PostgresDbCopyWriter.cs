@@ -113,8 +113,12 @@ namespace Pelvirel.Data.Postgres
                     if (dt.Year == 1 && dt.Month == 1 && dt.Day == 1)
                     {
                         if (_postgresTypes[i] == NpgsqlDbType.Date)
+#if NET6_0_OR_GREATER
                             val = new DateOnly(1, 1, 1);
-                        else if (_postgresTypes[i] == NpgsqlDbType.Timestamp || _postgresTypes[i] == NpgsqlDbType.TimestampTZ)
+#else
+                            val = new DateTime(1, 1, 1);
+#endif
+                        else if (_postgresTypes[i] == NpgsqlDbType.Timestamp || _postgresTypes[i] == NpgsqlDbType.TimestampTz)
                             val = new DateTime(1, 1, 1, 0, 0, 0);
                     }
 

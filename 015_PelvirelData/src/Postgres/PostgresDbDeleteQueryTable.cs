@@ -3,6 +3,7 @@ using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
+using Factory = Pelvirel.Data.Parser.Factory;
 namespace Pelvirel.Data.Postgres;
 /// <summary>
 /// Delete statement run as a non-query; it reads no table and returns no rows.

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Exceptions;
-using Pelvirel.Data.Meta.Parser;
 namespace Pelvirel.Data.Postgres
 {
     /// <summary>

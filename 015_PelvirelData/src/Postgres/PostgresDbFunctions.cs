@@ -1530,7 +1530,7 @@ $do$;";
 
         public static string TranslateAdsQueryToPostgres(string adsQuery, Database database)
         {
-            var statement = Parser.Factory.StatementParser.Parse(Parser.Tokenizer.Tokenize(adsQuery));
+            var statement = Data.Parser.Factory.StatementParser.Parse(Data.Parser.Tokenizer.Tokenize(adsQuery));
 
             Expressions.Visitors.PostgresExpressionTranslatorVisitor.Translate(statement, statement.GetFromItems(), database);
 

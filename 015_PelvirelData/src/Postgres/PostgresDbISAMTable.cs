@@ -1,6 +1,5 @@
 using System.Collections;
 using Pelvirel.Data.Expressions;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 using Npgsql;
 

@@ -25,7 +25,7 @@ namespace Pelvirel.Data.Postgres
 
             // userFilter is still null here, so this filter stands alone. It is then kept as
             // userFilter, and every later SetFilter is ANDed with it.
-            SetFilter($"USERID == '{userid.Trim()}' AND INIID == '{iniid}'");
+            SetFilter($"USERID == '{userid.Trim()}' AND INIID == '{iniid}'", false, false);
             userFilter = filter;
         }
 

@@ -17,7 +17,7 @@ namespace Pelvirel.Data.Postgres
             Init(conn, table);
             SetOrder("ID");
 
-            SetFilter("USERID == '" + userid + "'");
+            SetFilter("USERID == '" + userid + "'", false, false);
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
 
@@ -24,14 +23,14 @@ namespace Pelvirel.Data.Postgres
             Init(conn, null);
         }
 
-        internal override void Init(PostgresDbConnection conn, Meta.Table table)
+        internal override void Init(PostgresDbConnection conn, Data.Meta.Table table)
         {
             // Without a parsed statement, the Sql text is parsed here. Translation to PostgreSQL
             // form has to happen before base.Init.
             if (insert is null)
             {
                 var st = Tokenizer.Tokenize(Sql);
-                insert = Parser.Factory.InsertParser.Parse(st, true);
+                insert = Data.Parser.Factory.InsertParser.Parse(st, true);
             }
             PostgresExpressionTranslatorVisitor.Translate(insert!, insert!.GetFromItems(), conn.Database);
             base.Init(conn, table);

@@ -1,6 +1,5 @@
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 
 namespace Pelvirel.Data.Postgres

@@ -1,5 +1,4 @@
 using Pelvirel.Data.Expressions;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 using Npgsql;
 

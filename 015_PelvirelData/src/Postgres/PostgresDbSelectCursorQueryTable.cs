@@ -1,7 +1,6 @@
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
 using Npgsql;
@@ -108,7 +107,7 @@ namespace Pelvirel.Data.Postgres
             if (select is null)
             {
                 var st = Tokenizer.Tokenize(Sql);
-                select = Parser.Factory.SelectParser.Parse(st, true);
+                select = Data.Parser.Factory.SelectParser.Parse(st, true);
                 this.statement = select;
 
             }

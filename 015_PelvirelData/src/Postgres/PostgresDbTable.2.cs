@@ -8,7 +8,6 @@ using System.Data;
 using System.Data.Common;
 using System.Globalization;
 using System.Text;
-using Convert = Pelvirel.Data.Postgres.Convert;
 
 
 namespace Pelvirel.Data.Postgres;

@@ -7,11 +7,9 @@ using System.Linq;
 using System.Threading;
 using Npgsql;
 using NpgsqlTypes;
-using Pelvirel.Data.CodeGenerator;
 using Pelvirel.Data.Common;
 using System.Data.Common;
 using Pelvirel.Data.Meta;
-using Pelvirel.Exceptions;
 using Pelvirel.Data.Exceptions;
 using Pelvirel.Data.Postgres.Meta;
 using Pelvirel.Data.Expressions;
@@ -347,10 +345,12 @@ namespace Pelvirel.Data.Postgres
             {
                 return DateTime.MinValue;
             }
+#if NET6_0_OR_GREATER
             if (value is DateOnly d)
             {
                 return new DateTime(d.Year, d.Month, d.Day);
             }
+#endif
             if (value is TimeSpan t)
             {
                 // A time value is added to DateTime's default value, so it falls on 0001-01-01.

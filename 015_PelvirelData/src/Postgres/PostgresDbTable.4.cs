@@ -15,10 +15,10 @@ using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Parser;
+using Factory = Pelvirel.Data.Parser.Factory;
 using Npgsql;
 using System.Collections;
 using System.Data.Common;
-using Pelvirel.Data.Common.Reporting;
     
 namespace Pelvirel.Data.Postgres {
     public abstract partial class PostgresDbTable : IDisposable {
@@ -834,7 +834,7 @@ namespace Pelvirel.Data.Postgres {
 
             // The primary keys are joined into one IN list, e.g. 3, 7 and 9 give "_pkey in (3, 7,
             // 9)". An empty list returns early, because Aggregate throws on an empty sequence.
-            a.cmd.CommandText = $"{_GetFhisbakValues("", false)} delete from {GetFromTable()} where _pkey in ({a.pkeys.Select(f => f.ToString()).Aggregate((i, b) => i + ", " + b)})";
+            a.cmd.CommandText = $"{_GetFhisbakValues(a.cmd, "", false)} delete from {GetFromTable()} where _pkey in ({a.pkeys.Select(f => f.ToString()).Aggregate((i, b) => i + ", " + b)})";
             ReadNonQuery(a.cmd, null);
             a.pkeys.Clear();
         }

@@ -10,7 +10,6 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using Pelvirel.Data.Common;
-using Pelvirel.Data.Common.Extensions;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Postgres.Meta;
 using Pelvirel.Threading;

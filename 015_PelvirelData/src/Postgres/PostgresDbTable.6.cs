@@ -232,7 +232,7 @@ namespace Pelvirel.Data.Postgres
                     // order; the XOR flips it when table order and field direction disagree, so a
                     // descending field in an ascending table gets the biggest value.
                     parameter.Value = seekField.Value ??
-                        (table.descendingOrder ^ (seekField.Field.Direction == Meta.Direction.Descending) ?
+                        (table.descendingOrder ^ (seekField.Field.Direction == Data.Meta.Direction.Descending) ?
                             _GetBiggestParameterValue(parameter, seekField.Field) : _GetSmallestParameterValue(parameter));
                 }
 
@@ -398,7 +398,7 @@ namespace Pelvirel.Data.Postgres
                         table.record.SetValueOrAdd(updateField.Key, updateField.Value);
             }
 
-            public Meta.Table GetMetaTable()
+            public Data.Meta.Table GetMetaTable()
             {
                 return table.Table;
             }
@@ -768,7 +768,7 @@ namespace Pelvirel.Data.Postgres
                     _.ReReadRecordForMissingField();
                 }
 
-                public Meta.Table GetMetaTable()
+                public Data.Meta.Table GetMetaTable()
                 {
                     return _.GetMetaTable();
                 }

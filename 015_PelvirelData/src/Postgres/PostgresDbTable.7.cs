@@ -41,7 +41,8 @@ namespace Pelvirel.Data.Postgres
             /// <summary>
             /// The table is locked by another handle.
             /// </summary>
-            LockedByOtherHandle
+            LockedByOtherHandle,
+            NotLockedByThisHandle = None,
         } ;
 
         /// <summary>
@@ -221,7 +222,9 @@ namespace Pelvirel.Data.Postgres
         private enum DefaultValue
         {
             Smallest,
-            Biggest
+            Biggest,
+            Low = Smallest,
+            High = Biggest,
         }
     }
 

@@ -10,6 +10,7 @@ using NpgsqlTypes;
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Threading;
@@ -776,7 +777,7 @@ public abstract partial class PostgresDbTable
                 command.Parameters["pkey"].Value = table.record.PKey;
                 command.Parameters["version"].Value = onlyIfChanged ? table.record.Version : 0L;
 
-                table.Read(command, this, reload: true);
+                table.Read(command, this, onlyIfHasRows: true);
             }
         }
 

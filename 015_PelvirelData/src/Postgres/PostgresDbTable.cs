@@ -2,6 +2,7 @@ using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
+using Factory = Pelvirel.Data.Expressions.Factory;
 using Pelvirel.Data.Postgres.Meta;
 using Npgsql;
 using System;
@@ -160,7 +161,11 @@ namespace Pelvirel.Data.Postgres
 
         public void SetClientParameter(string name, DateTime value)
         {
+#if NET6_0_OR_GREATER
             SetClientParameter(name, new DateOnly(value.Year, value.Month, value.Day), NpgsqlTypes.NpgsqlDbType.Date);
+#else
+            SetClientParameter(name, value.Date, NpgsqlTypes.NpgsqlDbType.Date);
+#endif
         }
         public void SetClientParameterTS(string name, DateTime value)
         {
@@ -741,7 +746,7 @@ namespace Pelvirel.Data.Postgres
             if (record.PKey != nRecordNumber
                 || (refreshRecord && record.RowState != System.Data.DataRowState.Added))
             {
-                Flush(flushLocks: !(record.PKey == nRecordNumber), false);
+                Flush(movingRecordPointer: !(record.PKey == nRecordNumber), false);
                 return (strategy.GotoDirect(nRecordNumber, refreshRecord, respectFilterAndScope));
             }
             return (true);

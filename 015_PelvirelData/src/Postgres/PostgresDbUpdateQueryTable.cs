@@ -1,6 +1,5 @@
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
-using Pelvirel.Data.IO;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
 
@@ -31,7 +30,7 @@ namespace Pelvirel.Data.Postgres
             if (update is null)
             {
                 var st = Tokenizer.Tokenize(Sql);
-                update = Parser.Factory.UpdateParser.Parse(st, true);
+                update = Data.Parser.Factory.UpdateParser.Parse(st, true);
             }
             PostgresExpressionTranslatorVisitor.Translate(update!, update!.GetFromItems(), conn.Database);
             base.Init(conn, table);

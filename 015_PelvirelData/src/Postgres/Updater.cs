@@ -11,7 +11,6 @@ using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Parser;
 using Pelvirel.Data.Extensions;
-using Pelvirel.Data.Expressions.Modification;
 using Pelvirel.Data.Postgres.Meta;
 
 namespace Pelvirel.Data.Postgres

@@ -53,6 +53,14 @@ public enum DbFieldType: int
 
     // Other spellings the callers use.
     NONE = Unknown, Bool = Logical, Int = Integer, Short = ShortInt, LongInt = Long, LongInteger = Long,
-    Character = String, Text = String, Decimal = Numeric, DateTime = TimeStamp, DateTime2 = TimeStampTz,
-    Interval = TimeInterval,
+    Character = String, Text = Memo, Decimal = Numeric, DateTime = TimeStamp, DateTime2 = TimeStampTz,
+    Smallint = ShortInt, Bigint = Long, AutoIncrement = AutoInc, Autoincrement = AutoInc, Timestamp = TimeStampTz,
+    Undefined = Unknown, Identifier = AutoInc, Varchar = VarChar,
+    Int16 = ShortInt, Int32 = Integer, Int64 = Long, Int2 = ShortInt, Int4 = Integer, Number = Double,
+    Char = String, CharacterBinary = Binary, Blob = Binary, TimeSpanAsTime = Time, TimeSpanAsInterval = TimeInterval,
+    UNKNOWN = Unknown, LOGICAL = Logical, BOOLEAN = Logical, NUMERIC = Numeric, DECIMAL = Numeric, DATE = Date,
+    STRING = String, TEXT = String, MEMO = Memo, BLOB = Binary, DOUBLE = Double, INTEGER = Integer, SHORTINT = ShortInt,
+    TIME = Time, TIMESTAMP = TimeStamp, DATETIME = TimeStamp, MODTIME = ModTime, AUTOINC = AutoInc, CURRENCY = Money,
+    ROWVERSION = RowVersion, PKEY = 24, AUTOINC64 = 25,
+    Interval = TimeInterval, Enum = EnumType, Object = CompositeType, Array = ArrayEnumType, UserDefined = ArrayCompositeType,
 }

@@ -87,6 +87,23 @@ public class MetaRecord
         return clone;
     }
 
+    /// <summary>
+    /// A copy with only the given fields, in the given order.
+    /// </summary>
+    public MetaRecord CloneUsingFields(IEnumerable<string> fieldNames)
+    {
+        var clone = new MetaRecord();
+        foreach (string name in fieldNames)
+        {
+            if (ordinals.TryGetValue(name, out int i))
+            {
+                clone.Add(names[i], clrTypes[i], types[i]);
+            }
+        }
+
+        return clone;
+    }
+
     internal static Type TypeOf(DbFieldType type)
     {
         switch (type)

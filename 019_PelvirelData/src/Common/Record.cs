@@ -70,9 +70,31 @@ public class Record : IRecordValues
     /// </summary>
     public bool Invalidated { get; set; }
 
+    /// <summary>
+    /// The seek this record was found by, kept for a repeated seek.
+    /// </summary>
+    internal Postgres.SeekCache Cache { get; set; }
+
+    /// <summary>
+    /// Position of the record in the page it was loaded in.
+    /// </summary>
+    public int RowIndex { get; set; }
+
     public void SetPKey(int pkey) => PKey = pkey;
 
     public void MarkAsUnchanged() => RowState = DataRowState.Unchanged;
+
+    /// <summary>
+    /// Makes the record ready to take the values of another row.
+    /// </summary>
+    public void Recycle()
+    {
+        RowState = DataRowState.Unchanged;
+        IsTouched = false;
+        Invalidated = false;
+        ValidForPaging = true;
+        Cache = null;
+    }
 
     public void MarkAsDeleted() => RowState = DataRowState.Deleted;
 
@@ -83,6 +105,16 @@ public class Record : IRecordValues
         get => GetValue(fieldName);
         set => SetValueOrAdd(fieldName, value);
     }
+
+    /// <summary>
+    /// The value in column i.
+    /// </summary>
+    public object this[int i] => i < data.Length ? ToClr(data[i]) : null;
+
+    /// <summary>
+    /// Position of the record in the index order it was read in.
+    /// </summary>
+    public int PKeyIndex { get; set; }
 
     public object GetValue(string fieldName)
     {

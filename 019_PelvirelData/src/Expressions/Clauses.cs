@@ -73,6 +73,11 @@ public class SelectFieldListExpression : Expression
     }
 
     /// <summary>
+    /// True when * (or table.*) is selected.
+    /// </summary>
+    public bool ContainsStar() => Fields.Any(f => f.Field is StarExpression || f.Field is FieldExpression fe && fe.FieldName == "*");
+
+    /// <summary>
     /// True when a selected field is an aggregate: count or a function the symbol table marks so.
     /// </summary>
     public bool IsAggregate()
@@ -123,6 +128,11 @@ public class FromExpression : Expression
     }
 
     public OwnedExpressionList<FromItemExpression> FromItems { get; }
+
+    /// <summary>
+    /// True when more than one table is read: a join or a list of from items.
+    /// </summary>
+    public bool IsJoined() => FromItems.Count > 1 || FromItems.Any(f => f is JoinFromItemExpression);
 
     public override IEnumerable<Expression> Children => FromItems;
 

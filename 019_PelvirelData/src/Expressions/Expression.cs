@@ -26,6 +26,11 @@ public abstract class Expression
     public abstract void Accept(ExpressionVisitor visitor);
 
     /// <summary>
+    /// SQL text taken as it is.
+    /// </summary>
+    public static RawExpression Raw(string sql) => new RawExpression(sql);
+
+    /// <summary>
     /// The direct children in the order they are written.
     /// </summary>
     public virtual IEnumerable<Expression> Children => Enumerable.Empty<Expression>();

@@ -206,6 +206,22 @@ public class MultiStatement : Statement
 
     public override QueryType QueryType => QueryType.Multi;
 
+    /// <summary>
+    /// Drops the statements translated away (null); one statement left is returned by itself.
+    /// </summary>
+    public Statement RemoveNullStatements()
+    {
+        for (int i = Statements.Count - 1; i >= 0; i--)
+        {
+            if (Statements[i] == null)
+            {
+                Statements.RemoveAt(i);
+            }
+        }
+
+        return Statements.Count == 1 ? Statements[0] : this;
+    }
+
     public override IEnumerable<FromItemExpression> GetFromItems() => Statements.Where(s => s != null).SelectMany(s => s.GetFromItems());
 
     public override IEnumerable<Expression> Children => Statements.Where(s => s != null);

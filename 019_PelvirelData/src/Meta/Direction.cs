@@ -16,4 +16,5 @@ public enum Direction
     Asc = Ascending,
     Desc = Descending,
     Descend = Descending,
+    Reverse = Descending,
 }

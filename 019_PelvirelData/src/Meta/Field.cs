@@ -15,7 +15,7 @@ namespace Pelvirel.Data.Meta
     /// <summary>
     ///     Represents a field in a table.
     /// </summary>
-    public class Field : IField
+    public partial class Field : IField
     {
         /// <summary>
         /// Two fields are equal when their lower-cased names match, so "Id" and "ID" count as one

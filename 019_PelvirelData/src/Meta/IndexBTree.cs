@@ -10,6 +10,11 @@ namespace Pelvirel.Data.Meta;
 /// </summary>
 public class IndexBTree : IndexBase
 {
+    /// <summary>
+    /// The index a table has before one is set.
+    /// </summary>
+    public static readonly IndexBTree Empty = new IndexBTree("");
+
     public IndexBTree(string name)
     {
         Name = name;
@@ -53,7 +58,7 @@ public class IndexBTree : IndexBase
 
     public bool Unique { get; set; }
 
-    public List<IndexField> Fields { get; } = new List<IndexField>();
+    public List<IndexField> Fields { get; set; } = new List<IndexField>();
 
     /// <summary>
     /// Read access goes through here, so that indexes defined by expression text can work out
@@ -168,6 +173,30 @@ public class IndexBTree : IndexBase
     }
 
     /// <summary>
+    /// True when the index reads any of the given fields (names are the keys).
+    /// </summary>
+    public bool ContainsUsedField(IDictionary<string, object> fields)
+    {
+        return fields != null && GetUsedFields(true).Any(f => fields.Keys.Any(k => string.Equals(f.Name, k, StringComparison.OrdinalIgnoreCase)));
+    }
+
+    /// <summary>
+    /// Adds an expression field whose type and length are given (-1 when unknown).
+    /// </summary>
+    public IndexBTree _(LambdaExpression expression, DbFieldType type, int length, Direction direction)
+    {
+        this[expression, type] = direction;
+        if (length >= 0)
+        {
+            Fields[Fields.Count - 1].Length = length;
+        }
+
+        return this;
+    }
+
+    public string ToDebugString() => ToString();
+
+    /// <summary>
     /// A copy without table, with copies of the fields.
     /// </summary>
     public static IndexBTree Clone(IndexBTree source)
@@ -262,6 +291,41 @@ public class IndexField
     /// True when the key part is a constant, which the database index leaves out.
     /// </summary>
     public bool IsConstant { get; set; }
+
+    /// <summary>
+    /// The value of this key part for a record (or for seek arguments given by name): the field,
+    /// the column the select added for an expression, or the expression evaluated.
+    /// </summary>
+    public object GetValue(IRecordValues record)
+    {
+        if (fieldName != null)
+        {
+            return record.GetValue(fieldName);
+        }
+
+        if (record is Record r && r.ContainsField(Name))
+        {
+            return r.GetValue(Name);
+        }
+
+        if (_Expression != null)
+        {
+            compiled ??= _Expression.Compile();
+            return compiled(record);
+        }
+
+        return record.GetValue(Name);
+    }
+
+    private Func<IRecordValues, object> compiled;
+
+    /// <summary>
+    /// An expression key keeps its padding (STR, PADL, …); a plain string field is compared
+    /// without trailing spaces.
+    /// </summary>
+    public bool IsExpressionPadded() => fieldName == null;
+
+    public bool IsText() => Type is DbFieldType.String or DbFieldType.VarChar or DbFieldType.CiString or DbFieldType.Memo;
 
     /// <summary>
     /// The table fields this key part reads.

@@ -183,7 +183,7 @@ public class CustomTypes
 
     public bool Contains(string name) => GetEnumType(name) != null || GetCompositeType(name) != null;
 
-    public IEnumerable<MetaEnumType> EnumTypes => enumTypes.Values;
+    public IEnumerable<MetaEnumType> GetAllEnumTypes() => enumTypes.Values;
 
-    public IEnumerable<MetaCompositeType> CompositeTypes => compositeTypes.Values;
+    public IEnumerable<MetaCompositeType> GetAllCompositeTypes() => compositeTypes.Values;
 }

@@ -22,4 +22,5 @@ public enum TriggerType
     /// Verifies modification in modification mode
     /// </summary>
     Mod = 4,
+    DeleteOnly = Delete,
 }

@@ -4,10 +4,60 @@ using Pelvirel.Data.Common;
 namespace Pelvirel.Data.Meta;
 
 /// <summary>
-/// The CLR type and ADO.NET DbType of a field type.
+/// The CLR type and ADO.NET DbType of a field type, and the field type of a CLR type (joined
+/// here from 015's Postgres/Meta/TypeConverter.cs, which is left out as a second copy).
 /// </summary>
 public static class TypeConverter
 {
+    internal static DbFieldType Convert(Type type)
+    {
+        // Unmapped types default to Text; decimal maps to Double.
+        switch (Type.GetTypeCode(type))
+        {
+            case TypeCode.Int16:
+                return DbFieldType.Short;
+            case TypeCode.Int32:
+                return DbFieldType.Int;
+            case TypeCode.Int64:
+                return DbFieldType.Long;
+            case TypeCode.Double:
+                return DbFieldType.Double;
+            case TypeCode.DateTime:
+                return DbFieldType.DateTime;
+            case TypeCode.String:
+                return DbFieldType.Text;
+            case TypeCode.Boolean:
+                return DbFieldType.Bool;
+            case TypeCode.Decimal:
+                return DbFieldType.Double;
+            case TypeCode.Object:
+#if NET6_0_OR_GREATER
+                if (type == typeof(DateOnly))
+                {
+                    return DbFieldType.Date;
+                }
+#endif
+                if (type == typeof(DateTime))
+                {
+                    return DbFieldType.DateTime;
+                }
+#if NET6_0_OR_GREATER
+                if (type == typeof(TimeOnly))
+                {
+                    return DbFieldType.Time;
+                }
+#endif
+                // TimeSpan and TimeOnly both map to Time.
+                if (type == typeof(TimeSpan))
+                {
+                    return DbFieldType.Time;
+                }
+                return DbFieldType.Text;
+            default:
+                return DbFieldType.Text;
+        }
+    }
+
     public static Type Convert(DbFieldType type) => MetaRecord.TypeOf(type);
 
     public static DbType ConvertToDbType(DbFieldType type)

@@ -103,11 +103,11 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 			case DbFieldType.Double:
 				// The invariant culture keeps 1.5 from being written as 1,5, which would read as
 				// two values.
-				s.Append(Convert.ToString(e.Value, CultureInfo.InvariantCulture.NumberFormat));
+				s.Append(System.Convert.ToString(e.Value, CultureInfo.InvariantCulture.NumberFormat));
 				s.Append("::double precision");
 				break;
 			case DbFieldType.Decimal:
-				s.Append(Convert.ToString(e.Value, CultureInfo.InvariantCulture.NumberFormat));
+				s.Append(System.Convert.ToString(e.Value, CultureInfo.InvariantCulture.NumberFormat));
 				s.Append("::numeric");
 				break;
 			case DbFieldType.Date:
@@ -116,11 +116,13 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 				// when cast to date.
 				switch (e.Value)
 				{
+#if NET6_0_OR_GREATER
 					case DateOnly dateValue:
 						// ISO form, e.g. 2024-03-07, is read the same way whatever the server's
 						// DateStyle.
 						s.Append(dateValue.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 						break;
+#endif
 					case string stringDate:
 						// A string date is inserted as is, without doubling quotes, so it must
 						// already be valid date text.

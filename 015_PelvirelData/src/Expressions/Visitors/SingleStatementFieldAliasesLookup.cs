@@ -2,8 +2,6 @@ using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Postgres.Parser;
-using OptionsProvider = Pelvirel.Data.Postgres.Parser.OptionsProvider;
-using SelectProtocolBase = Pelvirel.Data.Expressions.SelectProtocolBase;
 namespace Pelvirel.Data.Expressions.Visitors
 {
     /// <summary>

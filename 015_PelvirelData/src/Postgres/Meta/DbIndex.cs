@@ -3,6 +3,7 @@ using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Parser;
+using Factory = Pelvirel.Data.Parser.Factory;
 using Pelvirel.Data.Postgres.Parser;
 using System.Collections.Generic;
 using System.Linq;

@@ -51,10 +51,12 @@ internal static class FieldExtensions
             {
                 expr = ToPostgresDate((DateTime)dat);
             }
+#if NET6_0_OR_GREATER
             else if (o is DateOnly dao)
             {
                 expr = ToPostgresDate(dao.ToDateTime(TimeOnly.MinValue));
             }
+#endif
             else if (o is bool)
             {
                 expr = ((bool)o) ? "true" : "false";

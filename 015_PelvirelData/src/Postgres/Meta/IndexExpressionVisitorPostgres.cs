@@ -5,7 +5,7 @@ using System.Text;
 
 using Pelvirel.Data.Common;
 
-internal class IndexExpressionVisitorPostgres : ExpressionVisitor
+internal class IndexExpressionVisitorPostgres : SqlExpressionVisitor
 {
 	private Pelvirel.Data.Meta.IndexBase? index;
 	private bool ignoreDescend;
@@ -67,8 +67,11 @@ internal class IndexExpressionVisitorPostgres : ExpressionVisitor
 
 		// A string constant compared with a nullable date is parsed and rendered as a date literal
 		// instead of plain text.
-		if ((node.Left.Type == typeof(Nullable<Date>) ||
-			node.Left.Type == typeof(Nullable<DateOnly>)) &&
+		if ((node.Left.Type == typeof(Nullable<Date>)
+#if NET6_0_OR_GREATER
+			|| node.Left.Type == typeof(Nullable<DateOnly>)
+#endif
+			) &&
 			node.Right.NodeType == ExpressionType.Constant &&
 			node.Right.Type == typeof(string)
 		)
@@ -202,7 +205,7 @@ internal class IndexExpressionVisitorPostgres : ExpressionVisitor
 		return base.VisitConstant(node);
 	}
 
-	public string GetAsString()
+	public override string GetAsString()
 	{
 		return s.ToString();
 	}

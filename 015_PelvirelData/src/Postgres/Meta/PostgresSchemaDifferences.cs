@@ -7,8 +7,6 @@ using System.Linq;
 
 using static ObjectExtensions;
 using static FieldExtensions;
-using static DbFieldTypeExtensions;
-using static TableExtensions;
 using static StringExtensions;
 using System.Collections.Generic;
 using Npgsql;
