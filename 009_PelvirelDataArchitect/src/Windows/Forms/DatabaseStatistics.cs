@@ -13,6 +13,8 @@ using System.Windows.Forms;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+	using Resources = Pelvirel.Data.Architect.Properties.Resources;
+
 	public partial class DatabaseStatistics : FSDockContent
 	{
 		private Model.Database db;

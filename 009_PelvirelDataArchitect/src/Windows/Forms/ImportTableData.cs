@@ -19,6 +19,8 @@ using Database = Pelvirel.Data.Architect.Model.Database;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Resources = Pelvirel.Data.Architect.Properties.Resources;
+
     /// <summary>
     /// Dialog that handles TableData importation
     /// </summary>

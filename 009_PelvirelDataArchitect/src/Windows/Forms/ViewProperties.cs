@@ -5,6 +5,8 @@ using View = Pelvirel.Data.Architect.Model.View;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
+    using Resources = Pelvirel.Data.Architect.Properties.Resources;
+
     /// <summary>
     /// Edits one view's name and SQL and saves them by recreating the view inside a transaction.
     /// </summary>

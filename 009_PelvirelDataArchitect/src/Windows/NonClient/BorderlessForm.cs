@@ -13,6 +13,8 @@ using User = WinApi.User;
 
 namespace Pelvirel.Data.Architect.Windows.NonClient
 {
+    using Resources = Pelvirel.Data.Architect.Properties.Resources;
+
     public class BorderlessForm : Form
     {
         private const int SC_MINIMIZE = 0xF020;
