@@ -52,13 +52,11 @@ namespace Pelvirel.Windows.Forms.Grid
         }
 
         /// <summary>
-        /// What a GetCellValue2 delegate gets: the style to fill and the row it is asked for.
+        /// What a GetCellValue2 delegate gets: the style to fill and the record of the row.
         /// </summary>
         public class GetCellValue2Input
         {
             public StyleInfo Style { get; set; }
-            public int RowIndex { get; set; }
-            public int ColIndex { get; set; }
             public object Input { get; set; }
         }
 
@@ -163,6 +161,18 @@ namespace Pelvirel.Windows.Forms.Grid
             get => colSelectHeaderText ?? HeaderText;
             set => colSelectHeaderText = value;
         }
+
+        /// <summary>
+        /// A header text shown instead of HeaderText when set.
+        /// </summary>
+        public string DisplayText { get; set; }
+
+        /// <summary>
+        /// A fresh copy of the column's cell style, for reading a cell of this column outside the
+        /// grid.
+        /// </summary>
+        [JsonIgnore]
+        public StyleInfo DefaultStyle => Copy();
 
         public int Width { get; set; }
         public bool Visible { get; set; } = true;
