@@ -72,8 +72,8 @@ public class AANBREG : Table<AANBREG>
         PARTIJNR = Long("PARTIJNR");
         OORSPRONG = Short("OORSPRONG");
         // Only sets Byte when Short left no database type, keeping any type already assigned.
-        if (OORSPRONG.DbType == 0)
-            OORSPRONG.DbType = DbFieldType.Byte;
+        if (OORSPRONG.Type == 0)
+            OORSPRONG.Type = DbFieldType.Byte;
         BESTELD = String("BESTELD", 10);
         NOOT = Memo("NOOT");
         BESTCOD = String("BESTCOD");

@@ -7,7 +7,6 @@ using Pelvirel.Data.Meta;
 
 
 
-using Index = Pelvirel.Data.Meta.Index;
 namespace ZenviLio
 {
 	/// <summary>Debiteurenrecord.</summary>

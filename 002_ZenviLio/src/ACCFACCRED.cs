@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using Pelvirel.Data.Common;
-using Pelvirel.Data.Context;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio

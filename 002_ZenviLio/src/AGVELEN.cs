@@ -1,5 +1,4 @@
 using System;
-using Pelvirel.Data.Database;
 using Pelvirel.Data.Meta;
 
 

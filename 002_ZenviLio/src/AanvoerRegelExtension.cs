@@ -1,6 +1,5 @@
 using System;
 using Pelvirel.Data.Meta;
-using Index = Pelvirel.Data.Meta.Index;
 namespace ZenviLio
 {
 	/// <summary>Dit bestand bevat extra informatie bij de aanvoerregels</summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using Pelvirel.Data.Database;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio

@@ -1,7 +1,6 @@
 using System;
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Common;
-using ZenviLio.Models.Core;
 
 namespace ZenviLio
 {

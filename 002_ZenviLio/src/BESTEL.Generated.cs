@@ -1,4 +1,3 @@
-using Pelvirel.Data.Common.Core;
 using System;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;
@@ -9,7 +8,7 @@ namespace ZenviLio
 	/// Table definition for purchase lots: fields, primary key, relations and indexes are built by
 	/// InitFields, GetPrimaryKey and InitRelations rather than in the constructor.
 	/// </summary>
-	public class BESTEL : Pelvirel.Data.Meta.Table<BESTEL>
+	public partial class BESTEL : Pelvirel.Data.Meta.Table<BESTEL>
 	{
 		/// <summary>
 		/// Relation fields stay null until InitRelations has run.

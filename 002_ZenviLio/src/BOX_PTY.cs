@@ -7,7 +7,7 @@ namespace ZenviLio;
 /// <summary>
 /// Stock lots assigned to boxes, one row per lot per box.
 /// </summary>
-public class BOX_PTY : Table<BOX_PTY>
+public partial class BOX_PTY : Table<BOX_PTY>
 {
     public Relation Partij;
     public Relation Leverancier;

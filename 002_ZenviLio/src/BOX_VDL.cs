@@ -309,7 +309,7 @@ namespace ZenviLio
 			// key.
 			_PARTIJNR = Index("PARTIJNR").
 				_(BOXCOD).
-				_(XF => XF(new { PARTIJNR = PADL(STR(XF(PARTIJNR), 12),12) })).
+				_(r => PADL(STR(PARTIJNR[r], 12),12)).
 				_(VOORCOD).
 				_(ERASED);
 
@@ -319,7 +319,7 @@ namespace ZenviLio
 			_LAADMARK = Index("LAADMARK").
 				_(BOXCOD).
 				_(LAADMARK).
-				_(XF => XF(new { DEBNR = PADL(TRIM(XF(DEBNR)),6) }));
+				_(r => PADL(TRIM(DEBNR[r]),6));
 
 			// Lot and customer come first, so all distribution lines of one lot for one customer
 			// form one contiguous range of this index, split further by target stock location and
@@ -337,8 +337,8 @@ namespace ZenviLio
 			// to 6, the same as in the other expression indexes, so keys built for those can be
 			// reused here.
 			_VPARTIJNR = Index("VPARTIJNR").
-				_(XF => XF(new { VPARTIJNR = PADL(STR(XF(VPARTIJNR), 12),12) })).
-				_(XF => XF(new { DEBNR = PADL(TRIM(XF(DEBNR)),6) }));
+				_(r => PADL(STR(VPARTIJNR[r], 12),12)).
+				_(r => PADL(TRIM(DEBNR[r]),6));
 
 			_VERDEELID = Index("VERDEELID").
 				_(VERDEELID);

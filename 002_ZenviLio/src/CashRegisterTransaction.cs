@@ -3,7 +3,6 @@ namespace ZenviLio
     using Pelvirel.Data.Meta;
     using System;
     using static Pelvirel.Data.Meta.Table;
-    using static Pelvirel.Data.Helper;
     
     public partial class CashRegisterTransaction : Table<CashRegisterTransaction>
     {        

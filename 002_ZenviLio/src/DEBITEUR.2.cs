@@ -5,6 +5,8 @@ namespace ZenviLio;
 
 public partial class DEBITEUR :Table<DEBITEUR>
 {
+    // The WinSpirit property declarations repeat the fields of DEBITEUR.cs; those are the ones built.
+#if WINSPIRIT
     /// <summary>
     /// Each property on this table is a column handle that is declared here and bound to its column
     /// in InitFields. A property that is declared but never assigned there stays null, so any new
@@ -2370,6 +2372,7 @@ public partial class DEBITEUR :Table<DEBITEUR>
     public IBooleanProperty BarileFactuurExportAPIActief { get; set; }
     [WinSpiritTable]
     public IStringProperty AlgemeneHandlingOpmerking { get; set; }
+#endif
 
     /// <summary>
     /// Binds every declared property to its column, giving the name, the kind and, for text, the

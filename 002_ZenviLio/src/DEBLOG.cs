@@ -1,5 +1,4 @@
 using Pelvirel.Data.Meta;
-using Org.Florist.Server.Generated.ZenviLios;
 
 namespace ZenviLio;
 

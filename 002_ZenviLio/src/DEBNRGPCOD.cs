@@ -1,6 +1,5 @@
 using Pelvirel.Data.Meta;
 using Pelvirel.Data.Common;
-using Org.Florist.Server.Generated.ZenviLios;
 
 namespace ZenviLio;
 

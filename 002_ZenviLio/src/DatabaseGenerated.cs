@@ -1,4 +1,3 @@
-using Pelvirel.App;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;
 using System;

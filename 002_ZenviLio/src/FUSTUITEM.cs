@@ -205,24 +205,24 @@ public override void InitIndexes()
 	_DEBFUST = Index(DebFust_Index, Keyed:false)
 					._(r => PADL(TRIM((string)DEBNR[r]), 6))
 					._(FUSTCOD)
-					._(r => DTOS((Pelvirel.Date?)DATUM[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)DATUM[r]));
 	_DATUM = Index(Datum_Index, Keyed:false)
-					._(r => DTOS((Pelvirel.Date?)DATUM[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)DATUM[r]));
 	// Customer-then-date order; the VEILDATUM and REGDAT variants below repeat this shape for
 	// their own date.
 	_DEBDAT = Index(DebDat_Index, Keyed:false)
 					._(r => PADL(TRIM((string)DEBNR[r]), 6))
-					._(r => DTOS((Pelvirel.Date?)DATUM[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)DATUM[r]));
 	_VEILDATUM = Index(VeilDatum_Index, Keyed:false)
-					._(r => DTOS((Pelvirel.Date?)VEILDATUM[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)VEILDATUM[r]));
 	_DEBVEILDATUM = Index(DebVeilDatum_Index, Keyed:false)
 					._(r => PADL(TRIM((string)DEBNR[r]), 6))
-					._(r => DTOS((Pelvirel.Date?)VEILDATUM[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)VEILDATUM[r]));
 	_DEBREGDAT = Index(DebRegDat_Index, Keyed:false)
 					._(r => PADL(TRIM((string)DEBNR[r]), 6))
-					._(r => DTOS((Pelvirel.Date?)REGDAT[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)REGDAT[r]));
 	_REGDAT = Index(RegDat_Index, Keyed:false)
-					._(r => DTOS((Pelvirel.Date?)REGDAT[r]));
+					._(r => DTOS((Pelvirel.Data.Common.Date?)REGDAT[r]));
 	// Raw value, not trimmed or padded like the DEBNR indexes, so lookups must match stored
 	// spacing exactly.
 	_ORIGINALDEBNR = Index(OriginalDebNr_Index, Keyed:false)._(OriginalDebNr);

@@ -209,7 +209,7 @@ namespace ZenviLio
 			// a code stored as "7" or " 7" yields the same 4-character key. Padding also makes
 			// shorter codes sort before longer ones. The width 4 matches the field length of
 			// GBMAINNR here and in GBMAIN; change all three together.
-			_GRPMAIN = Index("GRPMAIN", false).Key(GROEPNR).Key(r => PADL(TRIM(GBMAINNR), 4));
+			_GRPMAIN = Index("GRPMAIN", false).Key(GROEPNR).Key(r => PADL(TRIM(GBMAINNR[r]), 4));
 			_GBMAINNR = Index("GBMAINNR", false).Key(GBMAINNR);
 		}
 
@@ -290,7 +290,7 @@ namespace ZenviLio
 			// This index uses the same PADL(TRIM(...), 4) expression as the GRPMAIN key in GB, so
 			// both tables build identical key values for the same group code. If either expression
 			// changes, the other must change with it.
-			_GBMAINNR = Index("GBMAINNR", false).Key(r => PADL(TRIM(GBMAINNR), 4));
+			_GBMAINNR = Index("GBMAINNR", false).Key(r => PADL(TRIM(GBMAINNR[r]), 4));
 		}
 
 		public GBMAIN()

@@ -9,4 +9,9 @@ public static class GlobalSettings
     public const int ORIGLOCATIELENGTE = 6;
 
     public static int LocatieLengte { get; set; } = 6;
+
+    /// <summary>
+    /// Width of customer and salesperson codes (DEBITEUR.DEBNRLENGTH).
+    /// </summary>
+    public static int KlantLengte { get; set; } = DEBITEUR.DEBNRLENGTH;
 }

@@ -1,7 +1,5 @@
 using Pelvirel.Data.Common;
-using static Pelvirel.Data.Common.Constants;
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.Queries;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using System;

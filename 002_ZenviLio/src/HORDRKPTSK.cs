@@ -3,9 +3,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using Pelvirel.Data;
 using Pelvirel.Data.Meta;
-using ZenviLio.Helpers;
-using ZenviLio.Helpers.Fields;
-using Enums = ZenviLio.Helpers.Enums;
 
 
 namespace ZenviLio

@@ -1,4 +1,3 @@
-using Pelvirel.Data.Base;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio

@@ -310,10 +310,10 @@ using System.Linq;
         			// 12" and " 1". If a declared width here changes, the matching field length in
         			// InitFields must change with it, or values stop lining up.
         			_INKOPERNR = Index(InkoperNr_Index)
-        				.Select(r => PADL(TRIM(INKOPERNR(r)), 6))
-        				.Select(r => PADL(TRIM(SUBNR(r)), 2))
-        				.Select(r => PADL(TRIM(KLOKNR(r)), 2))
-        				.Select(r => PADL(TRIM(ZETELNR(r)), 4))
+        				._(r => PADL(TRIM(INKOPERNR[r]), 6))
+        				._(r => PADL(TRIM(SUBNR[r]), 2))
+        				._(r => PADL(TRIM(KLOKNR[r]), 2))
+        				._(r => PADL(TRIM(ZETELNR[r]), 4))
         			;
         			// Purchaser numbers are looked up within an auction code, so VEILCOD comes
         			// before KOPERNR. Reversing the order would break prefix lookups by auction.

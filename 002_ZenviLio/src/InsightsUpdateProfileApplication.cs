@@ -83,8 +83,8 @@ namespace ZenviLio
 			base.AddForeignKeyConstraint("fk_insightsupdateprofileapplication_profile").
 				WithFields(ProfileId).
 				WithReferencesTo(
-					relationName: new RelationName("InsightsUpdateProfile", "public"),
-					referencedFields: new string[] { 
+					referencedTable: new RelationName("InsightsUpdateProfile", "public"),
+					fields: new string[] { 
 						"_pkey"
 					}
 				

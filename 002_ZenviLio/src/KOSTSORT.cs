@@ -1,8 +1,6 @@
 using System;
-using Pelvirel.Data.Context;
 using Pelvirel.Data.Meta;
 using Expression = System.Linq.Expressions.Expression;
-using static Pelvirel.Data.Common.OdbcConstants.SQL_DEFAULT_PARAM;
 namespace ZenviLio;
 /// <summary>
 /// Cost kind keyed by a 10-character KOSTCODE. The account and external code columns share that

@@ -1,8 +1,6 @@
 using System;
-using Pelvirel.Data.Context;
 using Pelvirel.Data.Meta;
 using Expression = System.Linq.Expressions.Expression;
-using static Pelvirel.Data.Common.OdbcConstants.SQL_DEFAULT_PARAM;
 namespace ZenviLio;
 
 public class KostenKortingHandling : Table<KostenKortingHandling> {

@@ -3,7 +3,6 @@ using System.Linq.Expressions;
 using Pelvirel.Data;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.MetaExtensions;
 
 namespace ZenviLio
 {

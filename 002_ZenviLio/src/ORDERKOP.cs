@@ -9,7 +9,7 @@ namespace ZenviLio
     /// and each one is only usable after the matching Init method has assigned it. A field that is
     /// declared but not assigned there keeps its default value of null.
     /// </summary>
-    public class ORDERKOP : Table<ORDERKOP>
+    public partial class ORDERKOP : Table<ORDERKOP>
     {
         /// <summary>
         /// The relations are declared here but only created in InitRelations, so they are null

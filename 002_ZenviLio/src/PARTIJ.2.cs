@@ -5,8 +5,10 @@ namespace ZenviLio;
 
  #pragma warning disable CS0169
 
-public class PARTIJ : Table<PARTIJ>
+public partial class PARTIJ : Table<PARTIJ>
 {
+	// These declarations repeat those of PARTIJ.cs; those are the ones built.
+#if PARTIJ_DECLARATIONS
 	public Relation Fust;
 	public Relation Artikel;
 	public Relation Verdelingen;
@@ -97,6 +99,7 @@ public class PARTIJ : Table<PARTIJ>
 	public FieldLong KortingsPercentage;
 
     private bool PartijTxt2IndexWijzigen;
+#endif
 	/// <summary>
 	/// The flag is only stored by the constructor; HasChildTables marks that other tables refer to
 	/// this one.

@@ -91,7 +91,7 @@ public partial class PARTIJ : Table<PARTIJ>
         // literal. Its size therefore depends on the configured value at the moment InitFields
         // runs, and that setting must be available before the table is initialised. OnToString is
         // set to "Location" here, which makes this the second field with a display setting.
-        LOCATIE = String("LOCATIE", Pelvirel.Data.GlobalSettings.LocatieLengte, OnToString: "Location");
+        LOCATIE = String("LOCATIE", GlobalSettings.LocatieLengte, OnToString: "Location");
         OPRIJS2 = Double("OPRIJS2", Dec : 2, OnToString: null);
         ORGIKOL = Integer("ORGIKOL", OnToString: null);
         MINAFPRIJS = Double("MINAFPRIJS", Dec : 2, OnToString: null);

@@ -1,5 +1,4 @@
 using Pelvirel.Data.Common;
-using Pelvirel.Data.Dynamic.Tables.Json;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio;

@@ -1,7 +1,6 @@
 using Pelvirel.Data.Meta;
 using System.Linq.Expressions;
 using ZenviLio;
-using Pelvirel.Data.Meta.Expressions;
 
 namespace ZenviLio
 {

@@ -1,4 +1,3 @@
-using Pelvirel.Data.Debug;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio;

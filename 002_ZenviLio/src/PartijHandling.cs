@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using Pelvirel.Data.Debug;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio;

@@ -1,7 +1,6 @@
 using Pelvirel.Data;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.Provider;
 using System;
 
 namespace ZenviLio

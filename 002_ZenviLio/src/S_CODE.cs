@@ -232,12 +232,12 @@ namespace ZenviLio {
 		public override void InitIndexes() {
 			// KENMERK first groups every code of one characteristic together; _SORTCOD below is
 			// the reverse order for all characteristics of one code.
-			_KENMERK = Index(IDX_KENMERK)._(r => STR(r(KENMERK), 4))._(r => STR(r(SORTCOD), 4));
-			_SORTCOD = Index(IDX_SORTCOD)._(r => STR(r(SORTCOD), 4))._(r => STR(r(KENMERK), 4));
+			_KENMERK = Index(IDX_KENMERK)._(r => STR(KENMERK[r], 4))._(r => STR(SORTCOD[r], 4));
+			_SORTCOD = Index(IDX_SORTCOD)._(r => STR(SORTCOD[r], 4))._(r => STR(KENMERK[r], 4));
 			// Search key is trimmed, padded back to 50 and upper-cased, so lookups ignore case and
 			// stray spaces; a search value must be normalised the same way to match, e.g. " rose"
 			// becomes "ROSE" padded to 50.
-			_IMPORTZOEK = Index(IDX_IMPORTZOEK)._(r => UPPER(PADR(TRIM(r(IMPORTZOEK)), 50)));
+			_IMPORTZOEK = Index(IDX_IMPORTZOEK)._(r => UPPER(PADR(TRIM(IMPORTZOEK[r]), 50)));
 			// Indexes the description as stored, without case folding.
 			_SORTTXT = Index(IDX_SORTTXT)._(SORTTXT);
 		}

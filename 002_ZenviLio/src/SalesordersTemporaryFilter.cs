@@ -29,7 +29,7 @@ namespace ZenviLio
     {
       Id = PrimaryKeyAndIndex("Id");
       // Id comes from this named sequence, so inserts should leave Id empty.
-      Id.SequenceId = "salesorderstemporaryfilter_autoinc_seq";
+      Id.SequenceId = (SequenceId)"salesorderstemporaryfilter_autoinc_seq";
       LEVCOD = String("LEVCOD", 6);
       TradeInstrument = String("TradeInstrument", 64);
       SalesInstrument = String("SalesInstrument", 64);

@@ -1,4 +1,4 @@
-using Pelvirel.Data;
+using Meta = Pelvirel.Data.Meta;
 
 namespace ZenviLio;
 

@@ -6,7 +6,7 @@ namespace ZenviLio
     /// Scheduled task per customer (DEBNR), with an optional attached file and a result recorded
     /// when done.
     /// </summary>
-    public class TAKEN : Table
+    public partial class TAKEN : Table
     {
         public TAKEN()
             : base()

@@ -1,3 +1,4 @@
+using System;
 namespace ZenviLio;
 using Pelvirel.Data.Meta;
 

@@ -26,7 +26,7 @@ public class UserBand : Table<UserBand>
 		// an existing UID in BANDWMS.
 		BANDWMS = RelationToOne<BANDWMS>("BANDWMS")
 			.WithSourceKeys(BandID)
-			.WithTargetKeys<BANDWMS>(i => i.UID);
+			.WithTargetKeys(i => i.UID);
 	}
 
 	public override void InitFields()

@@ -24,7 +24,7 @@ public class UserCreditReden : Table<UserCreditReden>
 		// entries in that pick list.
 		KIESLIJST = RelationToOne<KIESLIJST>("KIESLIJST")
 			.WithSourceKeys(KeuzeNr)
-			.WithTargetKeys<KIESLIJST>(i => i.VALUE);
+			.WithTargetKeys(i => i.VALUE);
 	}
 
 	public override void InitFields()

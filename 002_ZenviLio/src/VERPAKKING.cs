@@ -381,12 +381,12 @@ namespace ZenviLio
        // the declared width of EXDOOSNR, so an unfilled fixed-width value is kept out and lookups
        // on it never match the many blank rows.
        _EXDOOSNR = Index("EXDOOSNR")
-       .Condition(r => r[EXDOOSNR] != "                          ")
+       .Condition(r => EXDOOSNR[r] != "                          ")
        ._(EXDOOSNR)
        ;
       
        _ScopeKeyID = Index("ScopeKeyID")
-       .Condition(r => r[ScopeKeyID] > (long?)0)
+       .Condition(r => ScopeKeyID[r] > (long?)0)
        ._(ScopeKeyID)
        ;
       

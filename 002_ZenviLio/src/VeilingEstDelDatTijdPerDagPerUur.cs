@@ -1,3 +1,4 @@
+using System;
 using Pelvirel.Data.Meta;
 
 namespace ZenviLio;

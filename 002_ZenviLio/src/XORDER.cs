@@ -554,9 +554,9 @@ namespace ZenviLio
             OpLaan = Boolean("OpLaan");
             ColorNrPartij = Integer("ColorNrPartij");
             PickBlokkering = Boolean("PickBlokkering");
-            // PKEY is declared with the untyped Field factory, unlike every other column, and has
+            // PKEY is declared with the plain Field factory, unlike every other column, and has
             // its own PKEY index.
-            PKEY = Field("PKEY");
+            PKEY = Field("PKEY", DbFieldType.Integer);
             InWMSGezet = DateTime("InWMSGezet");
             UitWMSGehaalt = DateTime("UitWMSGehaalt");
             WMSAantal = Integer("WMSAantal");
@@ -691,7 +691,7 @@ namespace ZenviLio
             // The condition compares LEVERDAT with the text "0001-01-01" as the empty date, so
             // rows with that date are left out of the index. The key order is DEBNR, SUBDEB, then
             // LEVERDAT, so it serves delivery-date lookups within one debtor and sub-debtor.
-            _LEVDAT = Index("LEVDAT").Condition(r => LEVERDAT[r] != "0001-01-01")
+            _LEVDAT = Index("LEVDAT").Condition(r => LEVERDAT[r] != new Date("0001-01-01"))
                 .Add(DEBNR)
                 .Add(SUBDEB)
                 .Add(LEVERDAT);

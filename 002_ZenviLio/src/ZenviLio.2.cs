@@ -1,9 +1,7 @@
 using System;
 using System.Linq;
 using System.Linq.Expressions;
-using Pelvirel.Data.Connections;
 using Pelvirel.Data.Meta;
-using Pelvirel.Data.Meta.Providers;
 
 
 namespace ZenviLio

@@ -63,4 +63,8 @@ public enum DbFieldType: int
     TIME = Time, TIMESTAMP = TimeStamp, DATETIME = TimeStamp, MODTIME = ModTime, AUTOINC = AutoInc, CURRENCY = Money,
     ROWVERSION = RowVersion, PKEY = 24, AUTOINC64 = 25,
     Interval = TimeInterval, Enum = EnumType, Object = CompositeType, Array = ArrayEnumType, UserDefined = ArrayCompositeType,
+    // The spellings of the dictionary's tables and its wrapper generator.
+    Alfa = String, Byte = ShortInt, SmallInt = ShortInt, BigInt = Long, UInt32 = Long, DBB = Long, Float = Double,
+    Boolean = Logical, Varbinary = Raw, DateTimeOffset = TimeStampTz,
+    Nullstring = 10031, Alias_klantkort = 10032, Alias_productcode = 10033,
 }

@@ -17,4 +17,7 @@ public enum Direction
     Desc = Descending,
     Descend = Descending,
     Reverse = Descending,
+    // Further spellings the dictionary's tables use.
+    ASC = Ascending, Ascend = Ascending, Forward = Ascending, UP = Ascending, Up = Ascending,
+    Unspecified = Ascending, Undefined = Ascending, NOCASE = Ascending, DESC = Descending,
 }

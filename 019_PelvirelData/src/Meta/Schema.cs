@@ -152,7 +152,9 @@ public class Tables
             {
                 table.Schema ??= schema;
                 table.InitFields();
+                table.NameUnnamedMembers(indexes: false);
                 table.InitIndexes();
+                table.NameUnnamedMembers(indexes: true);
                 table.InitRelations();
                 table.CollectRelations();
                 table.InitConstraints();

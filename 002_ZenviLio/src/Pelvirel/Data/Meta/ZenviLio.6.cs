@@ -1,4 +1,3 @@
-using Pelvirel.Data.Meta.Abstractions;
 using ZenviLio;
 
 namespace Pelvirel.Data.Meta;

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Pelvirel.Data.Common;
-using Pelvirel.Data.Common.Meta;
 
 namespace Pelvirel.Data.Meta
 {

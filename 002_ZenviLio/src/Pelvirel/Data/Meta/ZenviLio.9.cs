@@ -1,7 +1,11 @@
+using ZenviLio;
+
 namespace Pelvirel.Data.Meta;
 
 public partial class ZenviLio : Database
 {
+    // These accessors and the flag repeat those of ZenviLio.cs, .3.cs, .6.cs and .7.cs; those are the ones built.
+#if ZENVILIO_GETTABLE
 
     /// <summary>
     /// Read only when the PARTIJ table is first built through CreatePartij; setting it after that
@@ -64,6 +68,7 @@ public partial class ZenviLio : Database
     /// </summary>
     public LoyaltyAmount LoyaltyAmount
         => (LoyaltyAmount)GetTable(nameof(LoyaltyAmount));
+#endif
 
     /// <summary>
     /// Groups the core registrations; each table is added by name with a factory, so a table

@@ -1,0 +1,63 @@
+using Pelvirel.Data.Meta;
+
+namespace ZenviLio;
+
+public partial class PARTIJ
+{
+    /// <summary>
+    /// The indexes as the typed wrapper seeks them (Seek_NAME takes the keys in index order).
+    /// </summary>
+    public override void InitIndexes()
+    {
+        _CELCOD_PARTIJTXT = Index("CELCOD_PARTIJTXT")._(BUF)._(DEVISIE)._(CELCOD)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _DEV_LOC = Index("DEV_LOC")._(BUF)._(DEVISIE)._(LOCATIE);
+        _PARTIJTXT2 = Index("PARTIJTXT2")._(BUF)._(DEVISIE)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _CELCOD2 = Index("CELCOD2")._(BUF)._(DEVISIE)._(CHRONO);
+        _CELCOD_LENGTE = Index("CELCOD_LENGTE")._(BUF)._(DEVISIE)._(CELCOD)._(ARTLEN)._(PARTIJTXT);
+        _CELCOD = Index("CELCOD")._(BUF)._(DEVISIE)._(CELCOD)._(CHRONO);
+        _BESTEL = Index("BESTEL")._(BUF)._(DEVISIE)._(BESTELPARTIJNR);
+        _CELCOD_DATUM = Index("CELCOD_DATUM")._(BUF)._(DEVISIE)._(CELCOD)._(PARTIJDAT);
+        _ARTNR = Index("ARTNR")._(BUF)._(ARTNR)._(DEVISIE);
+        _VEILGRP_PARTIJTXT = Index("VEILGRP_PARTIJTXT")._(BUF)._(DEVISIE)._(VEILGRP)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _INHRESTANT = Index("INHRESTANT")._(INHRESTANT);
+        _KLOKORD = Index("KLOKORD")._(BUF)._(DEVISIE)._(INKOPERNR)._(CHRONO);
+        _KLOKORD2 = Index("KLOKORD2")._(BUF)._(DEVISIE)._(PARTIJNR);
+        _VPARTIJNR = Index("VPARTIJNR")._(VPARTIJNR)._(DEVISIE);
+        _VEILGRP_DATUM = Index("VEILGRP_DATUM")._(BUF)._(DEVISIE)._(VEILGRP)._(PARTIJDAT);
+        _KLOKORD_PARTIJTXT = Index("KLOKORD_PARTIJTXT")._(BUF)._(DEVISIE)._(INKOPERNR)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _PARTIJ = Index("PARTIJ")._(PARTIJNR)._(DEVISIE)._(BUF);
+        _PARTIJTXT = Index("PARTIJTXT")._(BUF)._(DEVISIE)._(CELCOD)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _CELCOD2_LENGTE = Index("CELCOD2_LENGTE")._(BUF)._(DEVISIE)._(ARTLEN)._(PARTIJTXT);
+        _INETAANB = Index("INETAANB")._(BUF)._(DEVISIE)._(INETAANB);
+        _LOCATIE = Index("LOCATIE")._(BUF)._(LOCATIE)._(PARENTNR);
+        _CELCOD2_DATUM = Index("CELCOD2_DATUM")._(BUF)._(DEVISIE)._(PARTIJDAT);
+        _VEILGRP = Index("VEILGRP")._(BUF)._(DEVISIE)._(VEILGRP)._(PARTIJTXT);
+        _VEILGRP_CHRONO = Index("VEILGRP_CHRONO")._(BUF)._(DEVISIE)._(VEILGRP)._(CHRONO);
+        _SCANCODE = Index("SCANCODE")._(SCANCODE);
+        _PARTIJDAT = Index("PARTIJDAT")._(BUF)._(DEVISIE)._(CELCOD)._(PARTIJDAT)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT);
+        _PARTIJDAT2 = Index("PARTIJDAT2")._(BUF)._(DEVISIE)._(PARTIJDAT)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT);
+        _ALLPTYDAT = Index("ALLPTYDAT")._(BUF)._(PARTIJDAT)._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT);
+        _TEMPLTCODE = Index("TEMPLTCODE")._(BUF)._(DEVISIE)._(TEMPLTCODE);
+        _ALLESTXT = Index("ALLESTXT")._(PARTIJTXT)._(ARTLEN)._(GEWICHT)._(POTMAAT)._(PARTIJDAT);
+        _LEVCOD = Index("LEVCOD")._(LEVCOD)._(EXPARTIJNR)._(PARTIJNR);
+        _LEVCOD2 = Index("LEVCOD2")._(LEVCOD)._(EXPARTIJNR2)._(PARTIJNR);
+        _AANVKOPID = Index("AANVKOPID")._(AANVKOPID)._(BESTELPARTIJNR);
+        _ASSORTINR = Index("ASSORTINR")._(DEVISIE)._(ASSORTINR)._(PARTIJDAT);
+        _BESTEL2 = Index("BESTEL2")._(BESTELPARTIJNR)._(DEVISIE)._(BUF);
+        _SCANCODE2 = Index("SCANCODE2")._(SCANCODE2);
+        _BOEKETOPDR = Index("BOEKETOPDR")._(BOEKETOPDR);
+        _BOEKETDAT = Index("BOEKETDAT")._(DEADLINE);
+        _CPARTIJNR = Index("CPARTIJNR")._(CPARTIJNR);
+        _LEVCOD3 = Index("LEVCOD3")._(LEVCOD)._(EXARTNR);
+        _PARTIJNRREAL = Index("PARTIJNRREAL")._(PARTIJNR);
+        _VSINKORDID = Index("VSINKORDID")._(VSINKORDID)._(VERSCHEPID);
+        _VOORDEAD = Index("VOORDEAD")._(DEVISIE)._(DEADLINE);
+        _CREATIE = Index("CREATIE")._(CREATIE);
+        _DEVISIELEVCOD = Index("DEVISIELEVCOD")._(DEVISIE)._(LEVCOD);
+        _DEVISIECART = Index("DEVISIECART")._(DEVISIE)._(CARTNR);
+        _WSKoppelBeheer = Index("WSKoppelBeheer")._(BUF)._(DEVISIE)._(WSKoppelingsBeheerder);
+        _FDGUIDSUP = Index("FDGUIDSUP")._(LEVCOD)._(FDGUIDSUP)._(PARTIJNR);
+        _VpartijnrREAL = Index("VpartijREAL")._(VPARTIJNR);
+        _FTSPARTIJTXT = IndexFTS("FTSPARTIJTXT", PARTIJTXT);
+    }
+}
