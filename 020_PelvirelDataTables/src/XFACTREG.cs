@@ -1,4 +1,4 @@
-using static ValraTro;
+using ValraTro;
 
 namespace Pelvirel.Data.Tables;
 /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using static ValraTro;
+using ValraTro;
 
 namespace Pelvirel.Data.Tables;
 /// <summary>
