@@ -8,4 +8,6 @@ global using System.IO;
 global using System.Linq;
 global using System.Threading;
 global using System.Threading.Tasks;
-global using System.Windows.Forms;
+global using System.Collections;
+global using Pelvirel.Framework.Core.Legacy;
+global using Pelvirel.Framework.Core.Legacy.Diagnostics;

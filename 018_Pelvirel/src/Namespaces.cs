@@ -38,3 +38,5 @@ namespace Pelvirel.KeuzeBoxen { }
 namespace Pelvirel.Kolommen.KolommenILogging { }
 namespace Pelvirel.Kolommen.HyperlinkQueries { }
 namespace Pelvirel.Kolommen.CustomColumns { }
+namespace Pelvirel.Windows.Forms.Grid.Standard.FD { }
+namespace Pelvirel.Windows.Input.Ctl { }

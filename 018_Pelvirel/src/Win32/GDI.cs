@@ -6,7 +6,7 @@ namespace Win32
     /// <summary>
     /// Windows graphic device interface
     /// </summary>
-    public abstract class GDI
+    public abstract partial class GDI
     {
         #region Constants
 

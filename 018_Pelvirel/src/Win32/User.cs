@@ -7,7 +7,7 @@ namespace Win32
     /// <summary>
     /// User interface
     /// </summary>
-    public class User
+    public partial class User
     {
         #region Constants
 

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace Win32
 {
-    public class Util
+    public partial class Util
     {
 
 

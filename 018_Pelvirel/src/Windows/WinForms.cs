@@ -1,4 +1,5 @@
 using Pelvirel.Windows.Forms.Grid;
+using System.Windows.Forms;
 
 namespace Pelvirel.Windows
 {

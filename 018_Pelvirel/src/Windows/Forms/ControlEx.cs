@@ -1,4 +1,5 @@
 using System.ComponentModel;
+using System.Windows.Forms;
 using System.Diagnostics.CodeAnalysis;
 using System.Drawing.Design;
 

@@ -1,5 +1,6 @@
 using System.ComponentModel;
 using System.Resources;
+using System.Windows.Forms;
 
 namespace Pelvirel.Windows.Forms
 {

@@ -1,6 +1,7 @@
 using Pelvirel.Controls.Grid;
 using Pelvirel.Framework.Core;
 using Pelvirel.Windows.Forms.Grid;
+using Pelvirel.Grid.CustomColumns;
 using System;
 
 namespace Pelvirel.Kolommen.KolomBuilder.Builders

@@ -79,7 +79,7 @@ namespace Pelvirel.Windows.Forms.Grid
                     FColor textColor = new FColor(value.Value.Color);
                     // Shifts the letter colour towards white for a light block and black for a
                     // dark one.
-                    textColor.AddColor(textColor.Luminantie == FColor.Luminanties.Light ? Color.White : Color.Black, 2);
+                    textColor.AddColor(textColor.Luminantie == FColor.Luminanties.Licht ? Color.White : Color.Black, 2);
                     GDI.SetTextColor(hDC, textColor.Color);
                     GDI.SetBkMode(hDC, (int)TextBackGroundMode.Transparent);
                     GDI.SelectObject(hDC, DateCellPainter.FontPointer);

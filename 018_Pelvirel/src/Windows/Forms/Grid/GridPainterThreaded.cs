@@ -660,7 +660,7 @@ namespace Pelvirel.Windows.Forms.Grid {
 
                     // Luminance values other than these two keep the ForeColor set above.
                     FColor.Luminanties luminatie = new FColor(style.BackColor).Luminantie;
-                    if (luminatie == FColor.Luminanties.Dunkel) {
+                    if (luminatie == FColor.Luminanties.Donker) {
                         style.ForeColor = Color.White;
                     } else if (luminatie == FColor.Luminanties.Licht) {
                         style.ForeColor = Color.Black;
@@ -731,7 +731,7 @@ namespace Pelvirel.Windows.Forms.Grid {
         private class PainterCellThreadAction {
             private bool active = true;
             private Thread thread;
-            private Pelvirel.UI.Threading.Lock sync = new();
+            private Pelvirel.Threading.Lock sync = new();
             private ConcurrentQueue<Action> commands = new();
             private AutoResetEvent waitForAction = new(false);
             private volatile bool ready = true;

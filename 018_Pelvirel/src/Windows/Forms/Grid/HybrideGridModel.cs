@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Data;
 using System.Diagnostics;
 using Pelvirel.Collections;
+using Pelvirel.Controls;
 using Pelvirel.Drawing;
 using Pelvirel.Types;
 using Pelvirel.Windows.Forms.Grid.DarkMode;
@@ -219,9 +220,9 @@ public class HybrideGridModel : StandardGridModel
                         {
                             style.BackColor = Color.FromArgb(((style.BackColor.R * 2) + rbg.R) / 3, ((style.BackColor.G * 2) + rbg.G) / 3, ((style.BackColor.B * 2) + rbg.B) / 3);
                             FColor.Luminanties l = new FColor(style.BackColor).Luminantie;
-                            if (l == FColor.Luminanties.Dark)
+                            if (l == FColor.Luminanties.Donker)
                                 style.ForeColor = Color.White;
-                            else if (l == FColor.Luminanties.Light)
+                            else if (l == FColor.Luminanties.Licht)
                                 style.ForeColor = Color.Black;
                         }
                     }

@@ -685,7 +685,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 this.IsDataRow(cell.RowIndex))
             {
                 Keys modifiers = ModifierKeys;
-                if (this.State == GridState.Normal &&
+                if (this.State == GridState.Viewing &&
                     (modifiers & Keys.Alt) == 0 &&
                     (modifiers & (Keys.Shift | Keys.Control)) != 0)
                 {
@@ -726,7 +726,7 @@ namespace Pelvirel.Windows.Forms.Grid
             if (e.Button != MouseButtons.Left ||
                 cell != pressedCell ||
                 !this.IsDataRow(cell.RowIndex) ||
-                this.State != GridState.Normal ||
+                this.State != GridState.Viewing ||
                 !this.SelectRowsWithModifiers ||
                 !this.SelectRows)
             {

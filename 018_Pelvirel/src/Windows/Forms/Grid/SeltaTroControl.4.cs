@@ -22,7 +22,7 @@ using Pelvirel.Windows.Input.Ctl;
 using Pelvirel.Windows.Input.Ctl.MultiSpinButton;
 using Pelvirel.Windows.Progress;
 using DateTimeConv = Pelvirel.Windows.Input.Ctl.MultiSpinButton.DateTimeConv;
-using FSNumericUpDown = Pelvirel.Windows.Input.Ctl.FSNumericUpDown;
+using FSNumericUpDown = System.Windows.Forms.FSNumericUpDown;
 using FileAttributes = System.IO.FileAttributes;
 using static System.SystemExtensions2;
 
@@ -724,11 +724,11 @@ namespace Pelvirel.Windows.Forms.Grid
 			}
 			//This means the white border around the control; just in case, let's implement
 			//	2 different system border styles.. (Good thing this is a property and not a term ;)
-			if (this.BorderStyle == BorderStyle.Fixed3D)
+			if (this.BorderStyle == System.Windows.Forms.BorderStyle.Fixed3D)
 			{
 				totalkolombreedte += 4;
 			}
-			else if (this.BorderStyle == BorderStyle.FixedSingle)
+			else if (this.BorderStyle == System.Windows.Forms.BorderStyle.FixedSingle)
 			{
 				totalkolombreedte += 2;
 			}

@@ -500,11 +500,11 @@ namespace Pelvirel.Windows.Forms.Grid
 		/// <returns>True when a matching row was found; otherwise false.</returns>
 		private bool TryFindRowByColumnValue (int colId, object value, SearchCommand.MatchTypes matchType, out int rowIndex, GridSearchDirection direction = GridSearchDirection.Down, bool startOnNextRow = false, bool startFromFirstRow = false)
 		{
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValue start colId={colId}, value='{value}', matchType={matchType}, direction={direction}, startOnNextRow={startOnNextRow}, startFromFirstRow={startFromFirstRow}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValue start colId={colId}, value='{value}', matchType={matchType}, direction={direction}, startOnNextRow={startOnNextRow}, startFromFirstRow={startFromFirstRow}");
 			rowIndex = 0;
 			if (RowCount <= 0)
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryFindRowByColumnValue aborted: RowCount <= 0");
+				FTrace.WriteLine ("UIA:TryFindRowByColumnValue aborted: RowCount <= 0");
 				return false;
 			}
 
@@ -517,14 +517,14 @@ namespace Pelvirel.Windows.Forms.Grid
 			}
 			catch
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValue aborted: could not resolve colId={colId} to column index");
+				FTrace.WriteLine ($"UIA:TryFindRowByColumnValue aborted: could not resolve colId={colId} to column index");
 				return false;
 			}
 
 			// Hidden columns are never searched.
 			if (!IsColumnVisible (colIndex))
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValue aborted: column index {colIndex} not visible");
+				FTrace.WriteLine ($"UIA:TryFindRowByColumnValue aborted: column index {colIndex} not visible");
 				return false;
 			}
 
@@ -533,7 +533,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			searchCommands.Add (new SearchCommand (colId, value ?? string.Empty, matchType));
 
 			bool found = Search (searchCommands, startOnNextRow, direction, false, out rowIndex, startFromFirstRow);
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValue result found={found}, rowIndex={rowIndex}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValue result found={found}, rowIndex={rowIndex}");
 			return found;
 		}
 
@@ -552,12 +552,12 @@ namespace Pelvirel.Windows.Forms.Grid
 			bool startOnNextRow = false,
 			bool startFromFirstRow = false)
 		{
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValues start criteriaCount={criteria.Count}, direction={direction}, startOnNextRow={startOnNextRow}, startFromFirstRow={startFromFirstRow}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValues start criteriaCount={criteria.Count}, direction={direction}, startOnNextRow={startOnNextRow}, startFromFirstRow={startFromFirstRow}");
 			rowIndex = 0;
 			// No criteria means no match, not a match on every row.
 			if (RowCount <= 0 || criteria.Count == 0)
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValues aborted: RowCount={RowCount}, criteriaCount={criteria.Count}");
+				FTrace.WriteLine ($"UIA:TryFindRowByColumnValues aborted: RowCount={RowCount}, criteriaCount={criteria.Count}");
 				return false;
 			}
 
@@ -565,12 +565,12 @@ namespace Pelvirel.Windows.Forms.Grid
 			for (int i = 0; i < criteria.Count; i++)
 			{
 				var criterion = criteria[i];
-				Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValues criterion[{i}] colId={criterion.ColId}, matchType={criterion.MatchType}, value='{criterion.SearchValue}'");
+				FTrace.WriteLine ($"UIA:TryFindRowByColumnValues criterion[{i}] colId={criterion.ColId}, matchType={criterion.MatchType}, value='{criterion.SearchValue}'");
 				searchCommands.Add (new SearchCommand (criterion.ColId, criterion.SearchValue, criterion.MatchType));
 			}
 
 			bool found = Search (searchCommands, startOnNextRow, direction, false, out rowIndex, startFromFirstRow);
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValues result found={found}, rowIndex={rowIndex}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValues result found={found}, rowIndex={rowIndex}");
 			return found;
 		}
 
@@ -587,12 +587,12 @@ namespace Pelvirel.Windows.Forms.Grid
 			colId = 0;
 			searchValue = string.Empty;
 			matchType = SearchCommand.MatchTypes.Exact;
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId input='{value}'");
+			FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId input='{value}'");
 			string raw = value as string;
 			// A value that is not a string fails just like an empty one.
 			if (raw == null || string.IsNullOrWhiteSpace (raw))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: input is null/empty or not string");
+				FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: input is null/empty or not string");
 				return false;
 			}
 
@@ -602,7 +602,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			// the single and multi-criterion prefixes never match the same string.
 			if (!raw.StartsWith (prefix, StringComparison.OrdinalIgnoreCase))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: prefix not matched");
+				FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: prefix not matched");
 				return false;
 			}
 
@@ -613,7 +613,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			var parts = payload.Split (new[] { ':' }, StringSplitOptions.None);
 			if (parts.Length < 2 || !TryResolveColumnTokenToColId (parts[0], out colId))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: invalid parts or unresolved column token");
+				FTrace.WriteLine ("UIA:TryParseCellSearchAutomationId failed: invalid parts or unresolved column token");
 				return false;
 			}
 
@@ -622,21 +622,21 @@ namespace Pelvirel.Windows.Forms.Grid
 			{
 				searchValue = parts[1];
 				matchType = SearchCommand.MatchTypes.Exact;
-				Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
+				FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
 				return true;
 			}
 
 			// Format with explicit matchType.
 			if (!TryParseSearchMatchType (parts[1], out matchType))
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId failed: invalid matchType token '{parts[1]}'");
+				FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId failed: invalid matchType token '{parts[1]}'");
 				return false;
 			}
 
 			// The remaining parts are rejoined with ':', so colons survive in the value. Example:
 			// "findcell:Time:exact:12:30" searches for "12:30".
 			searchValue = string.Join (":", parts, 2, parts.Length - 2);
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
+			FTrace.WriteLine ($"UIA:TryParseCellSearchAutomationId parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
 			return true;
 		}
 
@@ -650,25 +650,25 @@ namespace Pelvirel.Windows.Forms.Grid
 		private bool TryParseCellsSearchAutomationId (object value, out System.Collections.Generic.List<CellSearchCriterion> criteria)
 		{
 			criteria = new System.Collections.Generic.List<CellSearchCriterion> ();
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId input='{value}'");
+			FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId input='{value}'");
 			string raw = value as string;
 			if (raw == null || string.IsNullOrWhiteSpace (raw))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: input is null/empty or not string");
+				FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: input is null/empty or not string");
 				return false;
 			}
 
 			const string prefix = "findcells:";
 			if (!raw.StartsWith (prefix, StringComparison.OrdinalIgnoreCase))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: prefix not matched");
+				FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: prefix not matched");
 				return false;
 			}
 
 			var payload = raw.Substring (prefix.Length);
 			if (string.IsNullOrWhiteSpace (payload))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: payload empty");
+				FTrace.WriteLine ("UIA:TryParseCellsSearchAutomationId failed: payload empty");
 				return false;
 			}
 
@@ -681,7 +681,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				var criterionTrimmed = criterionRaw.Trim ();
 				if (!TryParseCellSearchCriterion (criterionTrimmed, out var criterion))
 				{
-					Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId failed: invalid criterion '{criterionRaw}'");
+					FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId failed: invalid criterion '{criterionRaw}'");
 					// One bad criterion fails the whole id. Criteria already added stay in the
 					// list, but the false return tells the caller to ignore them.
 					return false;
@@ -689,7 +689,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				criteria.Add (criterion);
 			}
 
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId parsed criteriaCount={criteria.Count}");
+			FTrace.WriteLine ($"UIA:TryParseCellsSearchAutomationId parsed criteriaCount={criteria.Count}");
 			// A payload of only separators, such as ";;", yields no criteria and is rejected here.
 			return criteria.Count > 0;
 		}
@@ -700,10 +700,10 @@ namespace Pelvirel.Windows.Forms.Grid
 		private bool TryParseCellSearchCriterion (string criterion, out CellSearchCriterion parsed)
 		{
 			parsed = default (CellSearchCriterion);
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion input='{criterion}'");
+			FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion input='{criterion}'");
 			if (string.IsNullOrWhiteSpace (criterion))
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryParseCellSearchCriterion failed: empty criterion");
+				FTrace.WriteLine ("UIA:TryParseCellSearchCriterion failed: empty criterion");
 				return false;
 			}
 
@@ -711,7 +711,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			int colId;
 			if (parts.Length < 2 || !TryResolveColumnTokenToColId (parts[0], out colId))
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion failed: invalid token/value format in '{criterion}'");
+				FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion failed: invalid token/value format in '{criterion}'");
 				return false;
 			}
 
@@ -727,14 +727,14 @@ namespace Pelvirel.Windows.Forms.Grid
 				// Format with explicit matchType: col:matchType:value
 				if (!TryParseSearchMatchType (parts[1], out matchType))
 				{
-					Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion failed: invalid matchType token '{parts[1]}'");
+					FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion failed: invalid matchType token '{parts[1]}'");
 					return false;
 				}
 
 				searchValue = string.Join (":", parts, 2, parts.Length - 2);
 			}
 			parsed = new CellSearchCriterion (colId, searchValue, matchType);
-			Pelvirel.FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
+			FTrace.WriteLine ($"UIA:TryParseCellSearchCriterion parsed colId={colId}, matchType={matchType}, value='{searchValue}'");
 			return true;
 		}
 
@@ -759,7 +759,7 @@ namespace Pelvirel.Windows.Forms.Grid
 					if (colIndex >= 1 && colIndex <= ColCount)
 					{
 						colId = parsedColId;
-						Pelvirel.FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId resolved numeric token '{columnToken}' to colId={colId}");
+						FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId resolved numeric token '{columnToken}' to colId={colId}");
 						return true;
 					}
 				}
@@ -778,12 +778,12 @@ namespace Pelvirel.Windows.Forms.Grid
 				if (string.Equals (columnName, normalized, StringComparison.OrdinalIgnoreCase))
 				{
 					colId = GetColumnIdForAccessibility (col);
-					Pelvirel.FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId resolved name token '{columnToken}' to colId={colId}");
+					FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId resolved name token '{columnToken}' to colId={colId}");
 					return true;
 				}
 			}
 
-			Pelvirel.FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId failed to resolve token '{columnToken}'");
+			FTrace.WriteLine ($"UIA:TryResolveColumnTokenToColId failed to resolve token '{columnToken}'");
 			return false;
 		}
 
@@ -837,7 +837,7 @@ namespace Pelvirel.Windows.Forms.Grid
 		/// <returns>True when a matching row is found; otherwise false.</returns>
 		private bool TryFindRowByColumnValueFromRow (int startRowIndex, int colId, object value, SearchCommand.MatchTypes matchType, out int rowIndex)
 		{
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow start startRowIndex={startRowIndex}, colId={colId}, value='{value}', matchType={matchType}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow start startRowIndex={startRowIndex}, colId={colId}, value='{value}', matchType={matchType}");
 			rowIndex = 0;
 
 			int colIndex;
@@ -847,7 +847,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			}
 			catch
 			{
-				Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow aborted: could not resolve colId={colId}");
+				FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow aborted: could not resolve colId={colId}");
 				return false;
 			}
 
@@ -860,12 +860,12 @@ namespace Pelvirel.Windows.Forms.Grid
 				if (IsMatchForSearch (cellValue, value, matchType))
 				{
 					rowIndex = row;
-					Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow found rowIndex={rowIndex}");
+					FTrace.WriteLine ($"UIA:TryFindRowByColumnValueFromRow found rowIndex={rowIndex}");
 					return true;
 				}
 			}
 
-			Pelvirel.FTrace.WriteLine ("UIA:TryFindRowByColumnValueFromRow not found");
+			FTrace.WriteLine ("UIA:TryFindRowByColumnValueFromRow not found");
 			return false;
 		}
 
@@ -880,11 +880,11 @@ namespace Pelvirel.Windows.Forms.Grid
 			System.Collections.Generic.IReadOnlyList<CellSearchCriterion> criteria,
 			out int rowIndex)
 		{
-			Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow start startRowIndex={startRowIndex}, criteriaCount={criteria.Count}");
+			FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow start startRowIndex={startRowIndex}, criteriaCount={criteria.Count}");
 			rowIndex = 0;
 			if (criteria.Count == 0)
 			{
-				Pelvirel.FTrace.WriteLine ("UIA:TryFindRowByColumnValuesFromRow aborted: no criteria");
+				FTrace.WriteLine ("UIA:TryFindRowByColumnValuesFromRow aborted: no criteria");
 				return false;
 			}
 
@@ -899,7 +899,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				}
 				catch
 				{
-					Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow aborted: could not resolve colId={criteria[i].ColId}");
+					FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow aborted: could not resolve colId={criteria[i].ColId}");
 					return false;
 				}
 			}
@@ -923,12 +923,12 @@ namespace Pelvirel.Windows.Forms.Grid
 				if (allMatch)
 				{
 					rowIndex = row;
-					Pelvirel.FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow found rowIndex={rowIndex}");
+					FTrace.WriteLine ($"UIA:TryFindRowByColumnValuesFromRow found rowIndex={rowIndex}");
 					return true;
 				}
 			}
 
-			Pelvirel.FTrace.WriteLine ("UIA:TryFindRowByColumnValuesFromRow not found");
+			FTrace.WriteLine ("UIA:TryFindRowByColumnValuesFromRow not found");
 			return false;
 		}
 
@@ -957,7 +957,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				case SearchCommand.MatchTypes.PartOf:
 					// The search text is split on single spaces into words. The row matches unless
 					// FString.IndexOfAll returns -1 for those words.
-					matchFound = !(Pelvirel.FString.IndexOfAll (
+					matchFound = !(FString.IndexOfAll (
 						rowValueSourceString,
 						searchSourceString.Split (' '),
 						StringComparison.CurrentCulture) == -1);

@@ -45,7 +45,7 @@ namespace Pelvirel.Windows.Forms.Grid
 		/// Shared by every instance of this class, so row objects handed out by
 		/// GetCellsStyleInfoValue are reused across grids and across calls.
 		/// </summary>
-		private static Grid.GridModels.StyleInfoRowPool styleInfoPool = new Grid.GridModels.StyleInfoRowPool(100, 40);
+		private static Pelvirel.Grid.GridModels.StyleInfoRowPool styleInfoPool = new Pelvirel.Grid.GridModels.StyleInfoRowPool(100, 40);
 
 		/// <summary>
 		/// Cells[leftTopVisibleCell.ColIndex, leftTopVisibleCell.RowIndex] = currentCell in non fixed area

@@ -11,6 +11,7 @@ namespace Pelvirel.Windows.Forms.Themes
         /// Draws the non-client frame; hRgn limits the area that needs repainting.
         /// </summary>
         void OnNcPaint(nint hDC, nint hRgn);
+        void OnNcActivate(nint hDC, nint hRgn, bool active);
         /// <summary>
         /// hit tells the system which frame part lies at p, so dragging and sizing work.
         /// </summary>

@@ -6,13 +6,6 @@ using System.Windows.Forms;
 
 namespace Pelvirel.Windows.Forms.Themes
 {
-    public interface IThemedFormPainter
-    {
-        void OnNcPaint(nint hDC, nint hRgn);
-        void OnNcActivate(nint hDC, nint hRgn, bool active);
-        void OnNcHitTest(System.Drawing.Point p, out Win32.User.HitTest hit);
-    }
-
     public abstract class ThemedFormPainter : IThemedFormPainter
     {
         protected System.Windows.Forms.Form form;

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using System.Collections;
 using System.Runtime.InteropServices;
 
@@ -40,24 +41,25 @@ namespace Pelvirel.Windows.Forms.Grid
         protected int defaultRowHeight = 17;
         protected int defaultFixedRowHeight = 20;
 
-        protected readonly VScrollBar vScrollBar;
-        protected readonly HScrollBar hScrollBar;
+        private readonly Pelvirel.Windows.Forms.ScrollBar vScrollBar;
+        private readonly Pelvirel.Windows.Forms.ScrollBar hScrollBar;
 
         private int initCount;
         private bool initialized;
         private bool scrollBarsUpdating;
         private GridCell mouseOverCell = GridCell.Empty;
         private Hashtable headerStates = new Hashtable();
+        private readonly Dictionary<GridCell, object> cellStates = new Dictionary<GridCell, object>();
 
         public GridControl()
         {
             SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint | ControlStyles.Opaque | ControlStyles.Selectable | ControlStyles.ResizeRedraw, true);
             TabStop = true;
 
-            vScrollBar = new VScrollBar { Dock = DockStyle.Right, Visible = false, TabStop = false };
-            hScrollBar = new HScrollBar { Dock = DockStyle.Bottom, Visible = false, TabStop = false };
-            vScrollBar.Scroll += VScrollBar_Scroll;
-            hScrollBar.Scroll += HScrollBar_Scroll;
+            vScrollBar = new Pelvirel.Windows.Forms.ScrollBar(ScrollBarOrientation.Vertical) { Dock = DockStyle.Right, Visible = false };
+            hScrollBar = new Pelvirel.Windows.Forms.ScrollBar(ScrollBarOrientation.Horizontal) { Dock = DockStyle.Bottom, Visible = false };
+            vScrollBar.Scroll += ScrollBar_Scroll;
+            hScrollBar.Scroll += ScrollBar_Scroll;
             Controls.Add(vScrollBar);
             Controls.Add(hScrollBar);
 
@@ -182,6 +184,24 @@ namespace Pelvirel.Windows.Forms.Grid
             UpdateScrollBars();
         }
 
+        [Browsable(false)]
+        public Pelvirel.Windows.Forms.ScrollBar VerticalScrollBar => vScrollBar;
+
+        [Browsable(false)]
+        public Pelvirel.Windows.Forms.ScrollBar HorizontalScrollBar => hScrollBar;
+
+        /// <summary>A move of a scroll bar scrolls the rows or the scrolling columns by as much.</summary>
+        private void ScrollBar_Scroll(object sender, ViewportScrollEventArgs e)
+        {
+            if (model == null || e.Cancel)
+                return;
+            GridCell leftTop = model.LeftTopVisibleCell;
+            if (e.Orientation == ScrollBarOrientation.Vertical)
+                ScrollTo(leftTop.ColIndex, e.NewValue);
+            else
+                ScrollTo(e.NewValue, leftTop.RowIndex);
+        }
+
         /// <summary>The part of the client area the cells are painted in (without the scroll bars).</summary>
         [Browsable(false)]
         public Rectangle GridClientRectangle
@@ -197,8 +217,17 @@ namespace Pelvirel.Windows.Forms.Grid
             }
         }
 
+        /// <summary>Sets the scroll bars as if the grid had the given size.</summary>
+        public void UpdateScrollBars(Size size)
+        {
+            Size old = ClientSize;
+            if (size != old)
+                ClientSize = size;
+            UpdateScrollBars();
+        }
+
         /// <summary>Sets the scroll bars from the model: a vertical bar over the data rows, a horizontal one over the scrolling columns.</summary>
-        protected virtual void UpdateScrollBars()
+        public virtual void UpdateScrollBars()
         {
             if (model == null || scrollBarsUpdating)
                 return;
@@ -233,23 +262,21 @@ namespace Pelvirel.Windows.Forms.Grid
 
                 if (needV)
                 {
-                    vScrollBar.Minimum = 0;
-                    vScrollBar.Maximum = Math.Max(0, rows - 1);
+                    // The vertical value is the top row shown, the horizontal one the left scrolling column.
+                    vScrollBar.Min = model.FixedRowCount;
+                    vScrollBar.Max = model.MaxRowIndex;
                     vScrollBar.LargeChange = pageRows;
                     vScrollBar.SmallChange = 1;
-                    int top = model.LeftTopVisibleCell.RowIndex - model.FixedRowCount;
-                    vScrollBar.Value = Math.Max(0, Math.Min(top, Math.Max(0, vScrollBar.Maximum - vScrollBar.LargeChange + 1)));
+                    vScrollBar.Value = model.LeftTopVisibleCell.RowIndex;
                 }
 
                 if (needH)
                 {
-                    int scrollColumns = model.ColumnCount - model.FixedColumnCount;
-                    hScrollBar.Minimum = 0;
-                    hScrollBar.Maximum = Math.Max(0, scrollColumns - 1);
+                    hScrollBar.Min = model.FixedColumnCount;
+                    hScrollBar.Max = model.ColumnCount - 1;
                     hScrollBar.LargeChange = 1;
                     hScrollBar.SmallChange = 1;
-                    int left = model.LeftTopVisibleCell.ColIndex - model.FixedColumnCount;
-                    hScrollBar.Value = Math.Max(0, Math.Min(left, hScrollBar.Maximum));
+                    hScrollBar.Value = model.LeftTopVisibleCell.ColIndex;
                 }
             }
             finally
@@ -300,6 +327,16 @@ namespace Pelvirel.Windows.Forms.Grid
                 e.Graphics.ReleaseHdc(hDC);
             }
         }
+
+        /// <summary>Repaints one cell that a cell model has put in another state (pressed, highlighted, dragged).</summary>
+        public virtual void InvalidateCell(GridCell cell, object state)
+        {
+            cellStates[cell] = state;
+            InvalidateCell(cell);
+        }
+
+        /// <summary>The state a cell model last gave the cell, or null.</summary>
+        public object GetCellState(GridCell cell) => cellStates.TryGetValue(cell, out object state) ? state : null;
 
         /// <summary>Repaints one cell.</summary>
         public virtual void InvalidateCell(GridCell cell)

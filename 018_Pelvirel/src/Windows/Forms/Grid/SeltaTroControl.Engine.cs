@@ -1,0 +1,352 @@
+using System.Collections;
+using System.Windows.Forms;
+
+namespace Pelvirel.Windows.Forms.Grid
+{
+    /// <summary>The states the SeltaTro key handling compares the grid's state with.</summary>
+    public enum GridGridState
+    {
+        None = GridState.Viewing,
+        Editing = GridState.Editing,
+        Selecting = GridState.Selecting
+    }
+
+    /// <summary>
+    /// The members of the SeltaTro grid that its other parts use and none of them declares: the sort
+    /// and selection state, the styles, the row refreshes, setting cell values and the key hooks.
+    /// </summary>
+    public partial class SeltaTroControl
+    {
+        private bool selectRowsEnabled;
+
+        #region Sort state
+
+        /// <summary>The columns sorted on (0-based model indices), first key first; null when not sorted.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public System.Collections.IntCollection SortedColumnsIndices => sortedColumnsIndices;
+
+        /// <summary>The direction (HeaderState.SortOrders) of each sorted column.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ArrayList SortedColumnOrder => sortedColumnOrder ??= new ArrayList();
+
+        /// <summary>True while Ctrl is held: a header click then adds its column to the sort.</summary>
+        private bool CtrlKeyDown => IsControlKeyDown;
+
+        #endregion
+
+        #region Filter
+
+        /// <summary>The filters on the columns, kept by the model.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ColumnFilters ColumnFilters => model?.GetColumnFilters(new ColumnFilters.GridFilterFuncs
+        {
+            GetColIndexByColID = ColIDToColIndex,
+            GetRowIndexByRowValue = RowValueToRowIndex
+        });
+
+        /// <summary>The text the grid's filter box last filtered on.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string TekstFilter { get; set; }
+
+        private void PreRefreshFilterReset() => SortedPreRefreshFilterReset();
+
+        private void PostRefreshFilterReset() => SortedPostRefreshFilterReset();
+
+        #endregion
+
+        #region Styles
+
+        /// <summary>The style of the header cells.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public StyleInfo HeaderStyle => model?.HeaderStyle ?? headerStyleBeforeModel;
+        private readonly StyleInfo headerStyleBeforeModel = new StyleInfo();
+
+        /// <summary>The style every cell starts from.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public StyleInfo TableStyle => model?.GridStyle ?? gridStyle;
+
+        /// <summary>Grid lines are drawn when the table style has a default border.</summary>
+        [Browsable(false)]
+        public bool HasGridLines => TableStyle.Borders.Default.IsValid;
+
+        [DefaultValue(System.Windows.Forms.BorderStyle.None)]
+        public System.Windows.Forms.BorderStyle BorderStyle { get; set; } = System.Windows.Forms.BorderStyle.None;
+
+        #endregion
+
+        #region Selection
+
+        /// <summary>Rows can be selected (space, Ctrl/Shift click).</summary>
+        [DefaultValue(false)]
+        public bool SelectRows
+        {
+            get => selectRowsEnabled;
+            set => selectRowsEnabled = value;
+        }
+
+        private bool lSelectRows => selectRowsEnabled;
+
+        /// <summary>null until the selection manager was set; false keeps an existing selection from a modifier click.</summary>
+        [Browsable(false)]
+        public bool? RowSelectionUsesModifiers { get; set; }
+
+        /// <summary>The row values of the selected rows.</summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ArrayList SelectedRows => model?.SelectieManager.GetSelectedRowValues() ?? new ArrayList();
+
+        /// <summary>The row values of the selected rows, as a list of its own.</summary>
+        public List<int> GetSelectedRowValues() => SelectedRows.Cast<int>().ToList();
+
+        public void SelectRow(int rowValue)
+        {
+            if (model == null || model.SelectieManager.IsSelected(rowValue))
+                return;
+            model.SelectieManager.SelectRow(rowValue);
+            OnSelectedRowsChanged(new RowEventArgs(rowValue, RowEventArgs.Actions.Add));
+            Invalidate();
+        }
+
+        public void DeselectRow(int rowValue)
+        {
+            if (model == null || !model.SelectieManager.IsSelected(rowValue))
+                return;
+            model.SelectieManager.DeselectRow(rowValue);
+            OnSelectedRowsChanged(new RowEventArgs(rowValue, RowEventArgs.Actions.Remove));
+            Invalidate();
+        }
+
+        public void ClearSelecties()
+        {
+            if (model == null)
+                return;
+            bool had = model.SelectieManager.GetSelectedRowValues().Count > 0;
+            model.SelectieManager.Clear();
+            if (had)
+                OnSelectedRowsChanged(new RowEventArgs(-1, RowEventArgs.Actions.Clear));
+            Invalidate();
+        }
+
+        /// <summary>Selects or deselects one row; true when that changed the selection.</summary>
+        private bool SetRowSelected(int rowIndex, int rowValue, bool selected, bool raiseEvent)
+        {
+            if (model == null || model.SelectieManager.IsSelected(rowValue) == selected)
+                return false;
+            if (selected)
+                model.SelectieManager.SelectRow(rowValue);
+            else
+                model.SelectieManager.DeselectRow(rowValue);
+            InvalidateRow(rowIndex);
+            if (raiseEvent)
+                OnSelectedRowsChanged(new RowEventArgs(rowValue, selected ? RowEventArgs.Actions.Add : RowEventArgs.Actions.Remove));
+            return true;
+        }
+
+        /// <summary>The current data row.</summary>
+        [Browsable(false)]
+        public int SelectedRow => model?.CurrentCell.RowIndex ?? -1;
+
+        public int GetCurrentRowIndex() => model?.CurrentCell.RowIndex ?? -1;
+
+        #endregion
+
+        #region Moving and refreshing
+
+        /// <summary>While set, moving rows (touch scrolling) raises no row events.</summary>
+        [Browsable(false)]
+        public bool SuspendMoved { get; set; }
+
+        /// <summary>Moves the current row by a number of rows, as a touch drag does.</summary>
+        private void MoveCurrentRowStatic(int rows)
+        {
+            if (model == null || rows == 0)
+                return;
+            bool suspended = Suspend;
+            Suspend = SuspendMoved || suspended;
+            try
+            {
+                MoveCurrentCellTo(Math.Max(0, model.CurrentCell.ColIndex), model.CurrentCell.RowIndex + rows, true);
+            }
+            finally
+            {
+                Suspend = suspended;
+            }
+        }
+
+        /// <summary>Repaints the current row.</summary>
+        public void RefreshCurrentRow()
+        {
+            if (model != null)
+            {
+                model.ResetCurrentCellValueCache();
+                InvalidateRow(model.CurrentCell.RowIndex);
+            }
+        }
+
+        /// <summary>Reads the rows again and makes rowIndex current.</summary>
+        public void RefreshRows(int rowIndex)
+        {
+            RefreshRows(rowIndex, model?.RowCount ?? 0, true);
+        }
+
+        /// <summary>Reads the rows again (rows of them), makes index current (kept in range when withRangeCheck) and repaints.</summary>
+        public void RefreshRows(int index, int rows, bool withRangeCheck)
+        {
+            RefreshRows(index, rows, withRangeCheck, true);
+        }
+
+        public void RefreshRows(int index, int rows, bool withRangeCheck, bool raiseRowChanged)
+        {
+            if (model == null)
+                return;
+            model.RowCount = rows;
+            model.ResetCurrentCellValueCache();
+            if (rows > 0)
+            {
+                int row = withRangeCheck ? Math.Max(model.FixedRowCount, Math.Min(index, model.MaxRowIndex)) : Math.Max(model.FixedRowCount, index);
+                row = Math.Min(row, model.MaxRowIndex);
+                bool suspended = Suspend;
+                Suspend = suspended || !raiseRowChanged;
+                try
+                {
+                    model.MoveTo(Math.Max(0, model.CurrentCell.ColIndex), row);
+                    ScrollCellInView(model.CurrentCell);
+                }
+                finally
+                {
+                    Suspend = suspended;
+                }
+            }
+            UpdateScrollBars();
+            Invalidate();
+            OnGridRowsRefreshed(EventArgs.Empty);
+        }
+
+        /// <summary>Reads the rows again, repainting when redraw is set.</summary>
+        public void RefreshRows(bool redraw)
+        {
+            if (model == null)
+                return;
+            model.ResetCurrentCellValueCache();
+            UpdateScrollBars();
+            if (redraw)
+                Invalidate();
+            OnGridRowsRefreshed(EventArgs.Empty);
+        }
+
+        public void RefreshDataSource(int rowIndex) => RefreshDataSource(rowIndex, true);
+
+        /// <summary>Reads the data source again and makes rowIndex current.</summary>
+        public void RefreshDataSource(int rowIndex, bool redraw)
+        {
+            if (model == null)
+                return;
+            ((HybrideGridModel)model).DataSource = m_VirtualDataSource ?? new DefaultFSProvider();
+            int rows = (m_VirtualDataSource ?? new DefaultFSProvider()).GetRowCount();
+            model.ResetSortInfo();
+            if (redraw)
+                RefreshRows(rowIndex, rows, true);
+            else
+                model.RowCount = rows;
+        }
+
+        /// <summary>Closes the editor of the current cell and takes its value.</summary>
+        public bool EndEditCell() => EndEditCell(false);
+
+        #endregion
+
+        #region Values
+
+        /// <summary>Gives the cell (rowIndex, model column colIndex) a new value through the data source.</summary>
+        public void SetCellValue(int rowIndex, int colIndex, object value)
+        {
+            ChangeCellValue(colIndex, rowIndex, value);
+        }
+
+        public void SetCellValue(int rowIndex, int colIndex, int value) => SetCellValue(rowIndex, colIndex, (object)value);
+
+        /// <summary>Validates a value for a cell and sets it; newValue is what the cell holds afterwards.</summary>
+        public bool ValidateAndSetNewValue(int colIndex, int rowIndex, object value, out object newValue)
+        {
+            bool set = ChangeCellValue(colIndex, rowIndex, value);
+            newValue = model?.GetCellValueRaw(colIndex, rowIndex);
+            return set;
+        }
+
+        /// <summary>Gives the current cell a new value; endEdit also closes its editor.</summary>
+        public void SetCurrentCellValue(object value, bool endEdit)
+        {
+            if (model == null || model.CurrentCell.IsEmpty)
+                return;
+            if (IsEditing)
+                CancelEdit();
+            ChangeCellValue(model.CurrentCell.ColIndex, model.CurrentCell.RowIndex, value);
+        }
+
+        #endregion
+
+        #region Keys, zoom and columns
+
+        /// <summary>The keys the grid's features handle before the grid itself (none besides F3 here).</summary>
+        private void PreKeyDowns(KeyEventArgs e)
+        {
+            if (e.Control && (e.KeyCode == Keys.Add || e.KeyCode == Keys.Oemplus))
+            {
+                ZoomBy(1.1f);
+                e.Handled = true;
+            }
+            else if (e.Control && (e.KeyCode == Keys.Subtract || e.KeyCode == Keys.OemMinus))
+            {
+                ZoomBy(1 / 1.1f);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>The keys left after the features: the grid's own handling.</summary>
+        private void RestVanDeKeyDowns(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+        }
+
+        private void ZoomBy(float factor)
+        {
+            if (model == null)
+                return;
+            zoomFactor = factor;
+            ScaleControlByMouseWheel(new SizeF(factor, factor), BoundsSpecified.None);
+        }
+
+        /// <summary>Zooms the grid's fonts and column widths by factor.</summary>
+        private void ScaleControlByMouseWheel(SizeF factor, BoundsSpecified specified)
+        {
+            if (model == null)
+                return;
+            model.ZoomFactor *= factor.Width;
+            if (model.ColumnStyles != null)
+                foreach (ColumnStyleInfo column in model.ColumnStyles)
+                    column.Zoom = model.ZoomFactor;
+            DefaultRowHeight = Math.Max(8, (int)Math.Round(DefaultRowHeight * factor.Height));
+            DefaultFixedRowHeight = Math.Max(8, (int)Math.Round(DefaultFixedRowHeight * factor.Height));
+            model.UpdateAfterColumnWidthChanges();
+            UpdateScrollBars();
+            Invalidate();
+        }
+
+        /// <summary>The frame-rate counter in the context menu: toggles showing the fetch time per cell.</summary>
+        private void FpsCounter_Click(object sender, EventArgs e)
+        {
+            if (model == null)
+                return;
+            model.showTicksPerCell = !model.showTicksPerCell;
+            Invalidate();
+        }
+
+        /// <summary>Forgets the stored column visibilities.</summary>
+        private void ResetColVisibilities()
+        {
+            m_colVisibilities.Clear();
+            m_colVisibilitiesXML.Clear();
+        }
+
+        #endregion
+    }
+}
