@@ -39,9 +39,11 @@ internal class PagingSeekingWhereExpressionBuilder
     public bool Backwards { get; set; }
 
     /// <summary>
-    /// The position itself is included (&gt;=); false gives the records strictly before or after.
+    /// The position itself is included (&gt;=). By default the records strictly after (or
+    /// before) it are given: the position carries the _pkey of a row (paging goes on after the
+    /// last row read), or 0 / int.MaxValue for a key (no row has those).
     /// </summary>
-    public bool IncludeSeekValues { get; set; } = true;
+    public bool IncludeSeekValues { get; set; }
 
     /// <summary>
     /// The index fields the position is given for (parameters @field_index and @pkey).

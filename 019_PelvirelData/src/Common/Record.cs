@@ -47,9 +47,26 @@ public class Record : IRecordValues
 
     public int Length => data.Length;
 
-    public int PKey { get; private set; }
+    private int? pkey;
+    private long? version;
 
-    public long Version { get; set; }
+    /// <summary>
+    /// The primary key: as set, or else the _pkey column of the row read.
+    /// </summary>
+    public int PKey
+    {
+        get => pkey ?? (GetValue("_pkey") is object v ? System.Convert.ToInt32(v) : 0);
+        private set => pkey = value;
+    }
+
+    /// <summary>
+    /// The row version: as set, or else the _version column of the row read.
+    /// </summary>
+    public long Version
+    {
+        get => version ?? (GetValue("_version") is object v ? System.Convert.ToInt64(v) : 0);
+        set => version = value;
+    }
 
     public bool IsEmpty { get; private set; }
 
@@ -89,6 +106,8 @@ public class Record : IRecordValues
     /// </summary>
     public void Recycle()
     {
+        pkey = null;
+        version = null;
         RowState = DataRowState.Unchanged;
         IsTouched = false;
         Invalidated = false;
