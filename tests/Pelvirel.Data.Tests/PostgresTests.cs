@@ -32,6 +32,20 @@ public class ARTIKEL : Table<ARTIKEL>
 }
 
 /// <summary>
+/// The next version of ARTIKEL: one field more.
+/// </summary>
+public class ARTIKEL_V2 : ARTIKEL
+{
+    public FieldString KLEUR;
+
+    public override void InitFields()
+    {
+        base.InitFields();
+        KLEUR = String("KLEUR", 10, "wit");
+    }
+}
+
+/// <summary>
 /// A fresh database on the test cluster (PELVIREL_TEST_PGHOST/PORT/PASSWORD), with the default
 /// functions and the ARTIKEL table.
 /// </summary>
@@ -69,14 +83,14 @@ public sealed class PostgresFixture : IDisposable
     }
 }
 
-public class PostgresTests : IClassFixture<PostgresFixture>
+/// <summary>
+/// Each test gets a database of its own.
+/// </summary>
+public class PostgresTests : IDisposable
 {
-    private readonly PostgresFixture db;
+    private readonly PostgresFixture db = new PostgresFixture();
 
-    public PostgresTests(PostgresFixture db)
-    {
-        this.db = db;
-    }
+    public void Dispose() => db.Dispose();
 
     [Fact]
     public void CreateDatabase_InsertDefaultFunctions_GivesTheFunctionsTheCodeCalls()
@@ -131,5 +145,114 @@ public class PostgresTests : IClassFixture<PostgresFixture>
         Assert.Equal("Lelie", ((string)t.GetValue("NAAM")).TrimEnd());
         Assert.False(t.Seek("B9", false, false));
         conn.Close();
+    }
+
+    private static PostgresDbTable Filled(PostgresDbConnection conn)
+    {
+        var t = conn.OpenTable(CreateArtikel(conn));
+        Put(t, "C3", "Tulp", 30);
+        Put(t, "A1", "Roos", 10);
+        Put(t, "B2", "Lelie", 20);
+        return t;
+    }
+
+    [Fact]
+    public void AlterTable_FromSchemaDifference_AddsFieldAndKeepsRows()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        var next = new Database();
+        next.Public = new Schema(next) { Name = "public" };
+        next.Add("ARTIKEL", () => new ARTIKEL_V2());
+
+        var difference = new Pelvirel.Data.Postgres.Meta.PostgresSchemaDifferences().GetDifferences(next.Public, conn.Database.Public);
+        var altered = Assert.Single(difference.AlteredTables);
+        Assert.Equal("KLEUR", Assert.Single(altered.AddedFields).Name);
+        Assert.Equal(PostgresDbResult.Ok, PostgresDbFunctions.AlterTable(conn, altered, false, false));
+
+        Assert.Equal(3L, conn.CommandExecuteScalar<long>("select count(*) from artikel"));
+        Assert.Equal("wit", conn.CommandExecuteScalar<string>("select kleur from artikel where code = 'A1'"));
+        conn.Close();
+    }
+
+    [Fact]
+    public void OpenQueryTable_RunsAdsSqlTranslatedToPostgres()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+
+        var q = conn.OpenQueryTable("SELECT CODE, NAAM FROM ARTIKEL WHERE VOORRAAD >= 20 ORDER BY CODE");
+        Assert.True(q.GoTop());
+        var names = new System.Collections.Generic.List<string>();
+        while (!q.Eof)
+        {
+            names.Add(((string)q.GetValue("NAAM")).TrimEnd());
+            q.Skip(1);
+        }
+
+        Assert.Equal(new[] { "Lelie", "Tulp" }, names);
+        conn.Close();
+    }
+
+    [Fact]
+    public void NotifyFromChangeTrigger_ReachesListener()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        Assert.Equal(PostgresDbResult.Ok, PostgresDbFunctions.CreateTable(conn, conn.Database.Public.Tables.Get<ARTIKEL>(), fhisbak: true));
+        PostgresDbFunctions.ChangeNotifyTriggers(conn, conn.Database, conn.Database, true);
+        var received = new System.Collections.Concurrent.BlockingCollection<DbNotification>();
+        var listener = conn.CreateListener();
+        listener.Channel = "changes";
+        listener.OnNotificationHandler = n => received.Add(n);
+        listener.Start();
+        try
+        {
+            Put(t, "D4", "Iris", 5);
+            Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
+            Assert.Equal("artikel", notification.Payload);
+        }
+        finally
+        {
+            listener.Stop();
+            conn.Close();
+        }
+    }
+
+    [Fact]
+    public void Copy_LoadsCsv()
+    {
+        var conn = db.Connect();
+        var model = CreateArtikel(conn);
+        string csv = System.IO.Path.GetTempFileName();
+        System.IO.File.WriteAllText(csv, "code,naam,voorraad\nE5,Anjer,7\nF6,Dahlia,8\n");
+        try
+        {
+            PostgresDbFunctions.PopulateTableFromCsvUsingStdin(conn, "artikel", csv);
+        }
+        finally
+        {
+            System.IO.File.Delete(csv);
+        }
+
+        Assert.Equal(15L, conn.CommandExecuteScalar<long>("select sum(voorraad) from artikel"));
+        conn.Close();
+    }
+
+    [Fact]
+    public void RecordLock_HeldByOneConnection_IsRefusedToAnother()
+    {
+        var conn1 = db.Connect();
+        var t1 = Filled(conn1);
+        t1.SetOrder("CODE");
+        Assert.True(t1.Seek("B2", false, false));
+        int recno = t1.RecNo;
+        Assert.True(t1.RLock(recno));
+
+        var conn2 = db.Connect();
+        var t2 = conn2.OpenTable(conn2.Database.Public.Tables.Get<ARTIKEL>());
+        Assert.False(t2.RLock(recno, 1, 0));
+        conn2.Close();
+        conn1.Close();
     }
 }

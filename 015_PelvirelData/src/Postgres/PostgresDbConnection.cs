@@ -1129,13 +1129,13 @@ public class PostgresDbConnection
                     }
                 }
                 catch (ThreadAbortException) { }
-                catch (TaskCanceledException) { }
+                catch (OperationCanceledException) { }
                 catch (AggregateException ae)
                 {
                     // Cancellation, and an aborted socket operation caused by closing the
                     // connection, are the expected ways the loop ends. Any other error is rethrown
                     // on this thread, and an unhandled exception on a thread ends the process.
-                    if (!(ae.InnerException is TaskCanceledException) &&
+                    if (!(ae.InnerException is OperationCanceledException) &&
                         !((ae.InnerException?.InnerException as SocketException)?.SocketErrorCode == SocketError.OperationAborted))
                         throw;
                 }

@@ -67,7 +67,7 @@ namespace Pelvirel.Data.Postgres
                     // The Database table is probably closing.
                     // Do nothing
                 }
-                catch (TaskCanceledException)
+                catch (OperationCanceledException)
                 {
                     // The Database table is probably closing.
                     // Do nothing
@@ -76,7 +76,7 @@ namespace Pelvirel.Data.Postgres
                 {
                     switch (ice.InnerException)
                     {
-                        case TaskCanceledException _:
+                        case OperationCanceledException _:
                             // The Database table is probably closing.
                             // Do nothing
                             break;
