@@ -70,7 +70,7 @@ namespace ZenviLio
 		public override void InitIndexes()
 		{
 			_BARCODE = Index("BARCODE").With(BARCODE, Direction.ASC);
-			_DEBNR = Index("DEBNR");
+			_DEBNR = Index("DEBNR").With(DEBNR, Direction.ASC).With(SLOTPLT_, Direction.ASC);
 			_SLOTPLT = Index("SLOTPLT").With(SLOTPLT_, Direction.ASC);
 			_DATUM = Index("DATUM").With(DATUM, Direction.ASC);
 			_T_DATUM = Index("T_DATUM").With(T_DATUM, Direction.ASC);

@@ -46,7 +46,10 @@ public static class IndexBTreeForms
         public IndexBTree _C(object value)
         {
             var r = System.Linq.Expressions.Expression.Parameter(typeof(IRecordValues), "r");
-            index[System.Linq.Expressions.Expression.Lambda<Func<IRecordValues, object>>(System.Linq.Expressions.Expression.Constant(value, typeof(object)), r), DbFieldType.Unknown] = Direction.Ascending;
+            index[System.Linq.Expressions.Expression.Lambda<Func<IRecordValues, object>>(System.Linq.Expressions.Expression.Constant(value, typeof(object)), r), DbFieldType.String] = Direction.Ascending;
+            IndexField constant = index.Fields[index.Fields.Count - 1];
+            constant.IsConstant = true;
+            constant.Length = value?.ToString().Length ?? 0;
             return index;
         }
 
