@@ -37,7 +37,7 @@ namespace Pelvirel.Drawing
 			else
 				v = cache[c];
 
-			return v;
+			return (IntPtr)v;
 		}
 
 		public virtual void Dispose()

@@ -235,6 +235,11 @@ namespace Win32
 
     public partial class User
     {
+        /// <summary>DrawText with its format as DrawTextFormat bits.</summary>
+        public static int DrawText(IntPtr hdc, string lpStr, int nCount, ref RECT lpRect, uint wFormat) => DrawText(hdc, lpStr, nCount, ref lpRect, unchecked((int)wFormat));
+
+        public static int DrawTextW(IntPtr hdc, string lpStr, int nCount, ref RECT lpRect, uint wFormat) => DrawTextW(hdc, lpStr, nCount, ref lpRect, unchecked((int)wFormat));
+
         /// <summary>DrawText: the prefix character is not drawn and no underline appears.</summary>
         public const int DT_HIDEPREFIX = 1048576;
 
@@ -259,6 +264,23 @@ namespace Win32
 
     public abstract partial class GDI
     {
+        /// <summary>DeleteObject for a handle the caches keep as an int.</summary>
+        public static int DeleteObject(int hObject) => DeleteObject((IntPtr)hObject);
+
+        /// <summary>GetDeviceCaps indices under the names the library uses.</summary>
+        public static class GDI_DEVICECAPS
+        {
+            public const int BITSPIXEL = 12;
+            public const int PLANES = 14;
+        }
+
+        /// <summary>ExtTextOut option flags.</summary>
+        public static class ExtTextOutFlags
+        {
+            public const int ETO_OPAQUE = 2;
+            public const int ETO_CLIPPED = 4;
+        }
+
         /// <summary>Pen styles under their short names.</summary>
         public static class PS
         {
@@ -272,48 +294,20 @@ namespace Win32
 
     public partial class Util
     {
-        /// <summary>Hands a key-down on to a control as its own WM_KEYDOWN.</summary>
-        public static void SendKeyDownMessage(Control control, KeyEventArgs e)
-        {
-            SendKey(control, 0x100, (int)e.KeyCode);
-        }
+        // The grid's styles give alignment as Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment,
+        // whose values are those of Windows Forms' HorizontalAlignment.
 
-        /// <summary>Hands a key-up on to a control as its own WM_KEYUP.</summary>
-        public static void SendKeyUpMessage(Control control, KeyEventArgs e)
-        {
-            SendKey(control, 0x101, (int)e.KeyCode);
-        }
+        public static void ExtTextOut(IntPtr hdc, int x, int y, RECT clip, string str, Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment alignment) =>
+            ExtTextOut(hdc, x, y, clip, str, (HorizontalAlignment)alignment);
 
-        /// <summary>Hands a typed character on to a control as its own WM_CHAR.</summary>
-        public static void SendKeyPressMessage(Control control, KeyPressEventArgs e)
-        {
-            SendKey(control, User.WM_CHAR, e.KeyChar);
-        }
+        public static void ExtTextOutVerticalCenter(IntPtr hdc, int x, int y, System.Drawing.Rectangle clip, string str, Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment alignment) =>
+            ExtTextOutVerticalCenter(hdc, x, y, clip, str, (HorizontalAlignment)alignment);
 
-        private static void SendKey(Control control, int msg, int wParam)
-        {
-            if (control == null || control.IsDisposed)
-                return;
-            Message m = Message.Create(control.Handle, msg, (IntPtr)wParam, IntPtr.Zero);
-            KeySender.Send(control, ref m);
-        }
+        public static void ExtTextOutWordWrap(IntPtr hdc, int x, int y, System.Drawing.Rectangle clip, string str, Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment alignment) =>
+            ExtTextOutWordWrap(hdc, x, y, clip, str, (HorizontalAlignment)alignment);
 
-        /// <summary>Runs a message through the control's window procedure.</summary>
-        private sealed class KeySender : NativeWindow
-        {
-            public static void Send(Control control, ref Message m)
-            {
-                var sender = new KeySender();
-                sender.AssignHandle(control.Handle);
-                try
-                {
-                    sender.DefWndProc(ref m);
-                }
-                finally
-                {
-                    sender.ReleaseHandle();
-                }
-            }
-        }
+        public static void ExtTextOutAuto(IntPtr hdc, int x, int y, System.Drawing.Rectangle clip, string str, Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment alignment) =>
+            ExtTextOutAuto(hdc, x, y, clip, str, (HorizontalAlignment)alignment);
     }
+
 }

@@ -200,13 +200,13 @@ namespace Pelvirel.Grid.CustomColumns
         private void SetControlBackground()
         {
             this.BackColor = Color.FromArgb(157, 203, 239);
-            this.BorderStyle = BorderStyle.FixedSingle;
+            this.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         }
 
         private void ResetControlBackground()
         {
             this.BackColor = Color.Transparent;
-            this.BorderStyle = BorderStyle.None;
+            this.BorderStyle = System.Windows.Forms.BorderStyle.None;
         }
 
         private void CTRL_CustomColumn_MouseClick(object sender, MouseEventArgs e)

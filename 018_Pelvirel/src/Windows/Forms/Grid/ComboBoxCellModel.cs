@@ -74,7 +74,7 @@ namespace Pelvirel.Windows.Forms.Grid
             // The width leaves 14 px free on the right, e.g. 94 px of bounds gives an 80 px box.
             box = new()
             {
-                BorderStyle = BorderStyle.None,
+                BorderStyle = System.Windows.Forms.BorderStyle.None,
                 BackColor = cellStyle.BackColor,
                 AutoSize = true,
                 Size = new Size(cellBounds.Width - 14, cellBounds.Height),
@@ -94,7 +94,7 @@ namespace Pelvirel.Windows.Forms.Grid
             // The text at edit start, the reference for HasValueChanged.
             originalValue = box.Text;
 
-            box.TextAlign = cellStyle.TextAlignment;
+            box.TextAlign = (System.Windows.Forms.HorizontalAlignment)cellStyle.TextAlignment;
             grid.Controls.Add(box);
 
             box.KeyDown += new KeyEventHandler(box_KeyDown);

@@ -142,7 +142,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
 
             box = new RichCellTextBox();
-            box.BorderStyle = BorderStyle.None;
+            box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             box.BackColor = cellStyle.BackColor;
             box.AutoSize = true;
             box.Size = cellBounds.Size;

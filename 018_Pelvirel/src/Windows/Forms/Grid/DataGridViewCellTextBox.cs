@@ -142,7 +142,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
 
             box = new CellTextBox();
-            box.BorderStyle = BorderStyle.None;
+            box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             box.BackColor = cellStyle.BackColor;
             box.AutoSize = true;
             box.Font = cellStyle.Font.GetFont().Font;
@@ -179,8 +179,8 @@ namespace Pelvirel.Windows.Forms.Grid
             box.SetEditBounds(GridCellTextLayout.GetSingleLineEditBounds(editHostBounds, textBounds, box));
 
             originalValue = box.Text;
-            box.TextAlign = cellStyle.TextAlignment;
-            box.CharacterCasing = cellStyle.CharacterCasing;
+            box.TextAlign = (System.Windows.Forms.HorizontalAlignment)cellStyle.TextAlignment;
+            box.CharacterCasing = (System.Windows.Forms.CharacterCasing)cellStyle.CharacterCasing;
             // MaxLength 0 or less means no limit, so the box keeps its default.
             if (cellStyle.MaxLength > 0)
                 box.MaxLength = cellStyle.MaxLength;

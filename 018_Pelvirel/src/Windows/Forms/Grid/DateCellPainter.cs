@@ -41,7 +41,7 @@ namespace Pelvirel.Windows.Forms.Grid
             {
                 if (_FontPointer == IntPtr.Zero)
                 {
-                    Font font = new Font("CONSOLAS", 10);
+                    System.Drawing.Font font = new System.Drawing.Font("CONSOLAS", 10);
                     _FontPointer = font.ToHfont();
                 }
                 return _FontPointer;

@@ -1,3 +1,4 @@
+using HorzAlignment = Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -33,7 +33,7 @@ internal static class FontExtensions
 
         public WinformsFont(FGridFont font)
         {
-            _font = new WinFont(font.FontFamilyName ?? font.Family, font.Size, font.Style);
+            _font = new WinFont(font.FontFamilyName ?? font.Family, font.Size, (System.Drawing.FontStyle)font.Style);
             FontHandle = _font.ToHfont();
         }
 

@@ -1,3 +1,4 @@
+using HorzAlignment = Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment;
 using System.Diagnostics;
 using System.Drawing;
 using System.Windows.Forms;
@@ -66,7 +67,7 @@ namespace Pelvirel.Windows.Forms.Grid
             cellBounds.Offset(cellStyle.TextAlignment != HorzAlignment.Left ? 1 : 0, 0);
 
             box = new CellTextBox();
-            box.BorderStyle = BorderStyle.None;
+            box.BorderStyle = System.Windows.Forms.BorderStyle.None;
 
             box.BackColor = cellStyle.BackColor;
             box.AutoSize = true;
@@ -88,7 +89,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             originalValue = box.Text;
 
-            box.TextAlign = cellStyle.TextAlignment;
+            box.TextAlign = (System.Windows.Forms.HorizontalAlignment)cellStyle.TextAlignment;
             grid.Controls.Add(box);
             box.KeyDown += new KeyEventHandler(box_KeyDown);
             box.KeyPress += new KeyPressEventHandler(box_KeyPress);

@@ -59,7 +59,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             message = new Message();
             message.HWnd = this.Handle;
-            message.Msg = Win32.WM_CHAR;
+            message.Msg = Win32.User.WM_CHAR;
             message.WParam = new IntPtr(key);
 
             // WM_CHAR runs through WndProc at once, bypassing the message queue.

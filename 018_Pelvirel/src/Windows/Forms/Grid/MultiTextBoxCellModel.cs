@@ -69,7 +69,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			}
 
 			box = new MultiCellTextBox();
-			box.BorderStyle = BorderStyle.None;
+			box.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			box.BackColor = cellStyle.BackColor;
 			box.AutoSize = true;
 			box.Size = cellBounds.Size;
@@ -91,7 +91,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
 			originalValue = box.Text;
 
-			box.TextAlign = cellStyle.TextAlignment;
+			box.TextAlign = (System.Windows.Forms.HorizontalAlignment)cellStyle.TextAlignment;
 
 			box.Parent = grid;
 			box.KeyDown += new KeyEventHandler(box_KeyDown);

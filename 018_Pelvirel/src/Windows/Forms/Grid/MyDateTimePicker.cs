@@ -53,7 +53,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
             set
             {
-                this.defaultBackground = Win32.User.GetClassLong(this.Handle, Win32.GCL.GCL_HBRBACKGROUND);
+                this.defaultBackground = (IntPtr)Win32.User.GetClassLong(this.Handle, Win32.GCL.GCL_HBRBACKGROUND);
 
                 base.BackColor = value;
                 IntPtr wndBrush = Win32.GDI.CreateSolidBrush(Win32.Util.RGB(value));

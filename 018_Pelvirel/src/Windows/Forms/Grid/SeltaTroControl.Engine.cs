@@ -69,9 +69,6 @@ namespace Pelvirel.Windows.Forms.Grid
         [Browsable(false)]
         public bool HasGridLines => TableStyle.Borders.Default.IsValid;
 
-        [DefaultValue(System.Windows.Forms.BorderStyle.None)]
-        public System.Windows.Forms.BorderStyle BorderStyle { get; set; } = System.Windows.Forms.BorderStyle.None;
-
         #endregion
 
         #region Selection

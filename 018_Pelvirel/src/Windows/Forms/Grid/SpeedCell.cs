@@ -237,7 +237,7 @@ namespace Pelvirel.Windows.Forms.Grid
         {
             Win32.RECT rc = new Win32.RECT(leftTop.X, leftTop.Y, size.Width, size.Height);
 
-            if (style.BackColorRGB != GridCellPainter.defaultBackColor)
+            if (style.BackColorRGB != defaultBackColor)
             {
                 IntPtr hbrush = brushCache.GetBrush(style.BackColorRGB);
                 Win32.User.FillRect(hDC, ref rc, hbrush);
@@ -255,7 +255,7 @@ namespace Pelvirel.Windows.Forms.Grid
             Win32.POINT pt;
             if (style.Borders.Top.IsValid)
             {
-                Win32.GDI.SelectObject(hDC, (style.Borders.Top.ColorRGB != GridCellPainter.defaultLineColor ?
+                Win32.GDI.SelectObject(hDC, (style.Borders.Top.ColorRGB != defaultLineColor ?
                     penCache.GetPen(style.Borders.Top.ColorRGB) : hpenBorder));
                 for (int i = 0; i < style.Borders.Top.Width; i++)
                 {
@@ -265,7 +265,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
             if (style.Borders.Left.IsValid)
             {
-                Win32.GDI.SelectObject(hDC, (style.Borders.Left.ColorRGB != GridCellPainter.defaultLineColor ?
+                Win32.GDI.SelectObject(hDC, (style.Borders.Left.ColorRGB != defaultLineColor ?
                     penCache.GetPen(style.Borders.Left.ColorRGB) : hpenBorder));
                 // A left width of -1 draws one line just outside the cell, at X - 1 and starting
                 // at Y - 1.
@@ -285,7 +285,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
             if (style.Borders.Right.IsValid)
             {
-                Win32.GDI.SelectObject(hDC, (style.Borders.Right.ColorRGB != GridCellPainter.defaultLineColor ?
+                Win32.GDI.SelectObject(hDC, (style.Borders.Right.ColorRGB != defaultLineColor ?
                    penCache.GetPen(style.Borders.Right.ColorRGB) : hpenBorder));
                 for (int i = 0; i < style.Borders.Right.Width; i++)
                 {
@@ -295,7 +295,7 @@ namespace Pelvirel.Windows.Forms.Grid
             }
             if (style.Borders.Bottom.IsValid)
             {
-                Win32.GDI.SelectObject(hDC, (style.Borders.Bottom.ColorRGB != GridCellPainter.defaultLineColor ?
+                Win32.GDI.SelectObject(hDC, (style.Borders.Bottom.ColorRGB != defaultLineColor ?
                    penCache.GetPen(style.Borders.Bottom.ColorRGB) : hpenBorder));
                 for (int i = 0; i < style.Borders.Bottom.Width; i++)
                 {

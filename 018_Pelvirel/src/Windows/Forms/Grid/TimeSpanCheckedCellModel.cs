@@ -73,7 +73,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				box = null;
 			}
 			this.box = new CellTextBox();
-			box.BorderStyle = BorderStyle.None;
+			box.BorderStyle = System.Windows.Forms.BorderStyle.None;
 			box.BackColor = cellStyle.BackColor;
 			box.AutoSize = true;
 			box.Size = cellBounds.Size;
@@ -90,8 +90,8 @@ namespace Pelvirel.Windows.Forms.Grid
 			// Recorded after formatting so the edit text is compared with the same formatted
 			// string.
 			this.originalValue = box.Text;
-			box.TextAlign = cellStyle.TextAlignment;
-			box.CharacterCasing = cellStyle.CharacterCasing;
+			box.TextAlign = (System.Windows.Forms.HorizontalAlignment)cellStyle.TextAlignment;
+			box.CharacterCasing = (System.Windows.Forms.CharacterCasing)cellStyle.CharacterCasing;
 			if (cellStyle.MaxLength > 0)
 			{
 				box.MaxLength = cellStyle.MaxLength;

@@ -235,7 +235,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 foreach (string item in this.txtZoek.Text.Split(' '))
 				{
 					if (item.TrimEnd() != "")
-						sl.Add(new SearchCommand((int)cbHeaderNames.SelectedValue, item, (cbHeleWoord.Checked) ? SearchCommand.MatchTypes.ExacteOvereenstemming : SearchCommand.MatchTypes.Gedeeltelijk));
+						sl.Add(new SearchCommand((int)cbHeaderNames.SelectedValue, item, (cbHeleWoord.Checked) ? SearchCommand.MatchTypes.Exact : SearchCommand.MatchTypes.PartOf));
 				}
 				this.Cursor = Cursors.WaitCursor;
 				if ((sl.Count > 0) && (grid.Search(sl, startOnNextRow)))

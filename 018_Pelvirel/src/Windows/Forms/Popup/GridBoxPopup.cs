@@ -30,7 +30,7 @@ namespace Pelvirel.Windows.Forms.Popup
             this.box = GetNewPopupGridControl();
             this.box.BeginInit();
             this.box.Dock = DockStyle.Fill;
-            this.box.BorderStyle = BorderStyle.None;
+            this.box.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.box.ListBoxSelectionMode = SelectionMode.One;
             this.box.CellClick += new GridCellClickEventHandler(box_CellClick);
 
@@ -55,6 +55,9 @@ namespace Pelvirel.Windows.Forms.Popup
 
 
         #region value seeking
+
+        /// <summary>Preselects the entry matching txt, without handing back the corrected text.</summary>
+        public bool SeekValueText(string txt) => SeekValueText(txt, out _);
 
         public virtual bool SeekValueText(string txt, out string correction)
         {

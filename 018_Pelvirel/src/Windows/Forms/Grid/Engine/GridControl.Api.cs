@@ -26,6 +26,57 @@ namespace Pelvirel.Windows.Forms.Grid
         protected bool allowResizeColumns = true;
         protected bool showContextMenu = true;
 
+        #region Data provider
+
+        /// <summary>The provider of a grid that reads its cells from an IGridDataProvider (not a virtual data source).</summary>
+        protected IGridDataProvider dataProvider;
+
+        /// <summary>
+        /// Lets the grid read its cells from a provider: the model is built over it (when the grid has
+        /// none yet) and takes its row and column counts; the grid is laid out and painted again.
+        /// </summary>
+        public void SetGridProvider(IGridDataProvider provider)
+        {
+            dataProvider = provider;
+            if (model == null)
+            {
+                Initialize();
+                if (model == null)
+                    return;
+            }
+            model.DataProvider = provider;
+            int rows = provider.GetRowCount();
+            model.RowCount = provider is NonVirtualDataProvider ? Math.Max(0, rows - model.FixedRowCount) : rows;
+            model.ColumnCount = provider.GetColumnCount();
+            model.Initialize();
+            model.ViewportSize = GridClientRectangle.Size;
+            UpdateScrollBars();
+            Invalidate();
+        }
+
+        /// <summary>False keeps the grid from taking the focus when clicked (a popup list).</summary>
+        [DefaultValue(true)]
+        public bool ReceiveFocus
+        {
+            get => receiveFocus;
+            set
+            {
+                receiveFocus = value;
+                SetStyle(ControlStyles.Selectable, value);
+                TabStop = value;
+            }
+        }
+        private bool receiveFocus = true;
+
+        [DefaultValue(System.Windows.Forms.BorderStyle.None)]
+        public System.Windows.Forms.BorderStyle BorderStyle { get; set; } = System.Windows.Forms.BorderStyle.None;
+
+        /// <summary>How many rows a list-like grid lets the user select.</summary>
+        [DefaultValue(SelectionMode.One)]
+        public SelectionMode ListBoxSelectionMode { get; set; } = SelectionMode.One;
+
+        #endregion
+
         #region Looks
 
         [DefaultValue(false)]

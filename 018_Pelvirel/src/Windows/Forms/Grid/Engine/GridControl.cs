@@ -173,9 +173,26 @@ namespace Pelvirel.Windows.Forms.Grid
         [Browsable(false)]
         public bool IsInitialized => initialized && model != null;
 
-        /// <summary>Builds the model; the grids override it with their own model and data source.</summary>
+        /// <summary>
+        /// Builds the model: a StandardGridModel over the grid's data provider (a default one until
+        /// SetGridProvider gives another). The SeltaTro grids override it with their own model and data source.
+        /// </summary>
         protected virtual void Initialize()
         {
+            if (model != null)
+                return;
+            IGridDataProvider provider = dataProvider ?? new DefaultGridProvider();
+            model = new StandardGridModel(this, provider);
+            model.RowCount = provider.GetRowCount();
+            model.ColumnCount = provider.GetColumnCount();
+            model.FixedRowCount = fixedRowCount;
+            model.FixedColumnCount = 0;
+            model.DefaultFixedRowHeight = defaultFixedRowHeight;
+            model.DefaultRowHeight = defaultRowHeight;
+            model.Initialize();
+            model.SetGridPainter(painter);
+            painter.GridModel = model;
+            model.ViewportSize = ClientSize;
         }
 
         /// <summary>Gives the scroll bars the model's ranges (in cells) and shows those that are needed.</summary>

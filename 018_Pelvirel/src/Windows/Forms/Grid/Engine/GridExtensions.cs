@@ -76,3 +76,48 @@ namespace Pelvirel.Windows.Forms.Grid
         }
     }
 }
+
+namespace Pelvirel.Windows.Forms.Grid
+{
+    /// <summary>
+    /// What the grid keeps beside two types of 003 that have no place for it: the Windows font made for
+    /// a grid font (Tag), and the row a computed column's value is asked for (GetCellValue2Input.RowIndex).
+    /// </summary>
+    public static class ViewTypeExtensions
+    {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Pelvirel.Application.Views.GridControl.Styles.Font, object> fontTags =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Pelvirel.Application.Views.GridControl.Styles.Font, object>();
+
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ColumnStyleInfo.GetCellValue2Input, object> inputRows =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ColumnStyleInfo.GetCellValue2Input, object>();
+
+        extension(Pelvirel.Application.Views.GridControl.Styles.Font font)
+        {
+            /// <summary>The Windows font the painters made for this font, or null.</summary>
+            public object Tag
+            {
+                get => fontTags.TryGetValue(font, out object tag) ? tag : null;
+                set
+                {
+                    fontTags.Remove(font);
+                    if (value != null)
+                        fontTags.Add(font, value);
+                }
+            }
+        }
+
+        extension(ColumnStyleInfo.GetCellValue2Input input)
+        {
+            /// <summary>The grid row the value is asked for.</summary>
+            public int RowIndex
+            {
+                get => inputRows.TryGetValue(input, out object row) ? (int)row : 0;
+                set
+                {
+                    inputRows.Remove(input);
+                    inputRows.Add(input, value);
+                }
+            }
+        }
+    }
+}

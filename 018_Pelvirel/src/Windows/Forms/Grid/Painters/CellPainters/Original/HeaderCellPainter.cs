@@ -106,7 +106,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
                     // run.
                     using (Graphics g = Graphics.FromHdc(hDC))
                     {
-                        Font font = this.FontFromGridFont(((StyleInfo)style).Font, FontStyle.Bold);
+                        System.Drawing.Font font = this.FontFromGridFont(((StyleInfo)style).Font, System.Drawing.FontStyle.Bold);
                         g.DrawString(@"X", font, Brushes.Black, x, y + 1);
                     }
                 }
@@ -114,7 +114,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
                 {
                     using (Graphics g = Graphics.FromHdc(hDC))
                     {
-                        g.DrawImage(Resources.filter, x, y + 4, 8, 8);
+                        g.DrawImage(Pelvirel.Resources.filter, x, y + 4, 8, 8);
                     }
                 }
             }
