@@ -12,3 +12,4 @@ internal static class Net48StringExtensions
     }
 }
 #endif
+

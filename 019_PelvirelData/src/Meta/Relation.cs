@@ -143,4 +143,9 @@ public record RelationName(string Name, string Schema = null)
     }
 
     public override string ToString() => Schema != null ? Schema + "." + Name : Name;
+
+    /// <summary>
+    /// A table name without schema.
+    /// </summary>
+    public static implicit operator RelationName(string name) => new RelationName(name);
 }

@@ -1,4 +1,3 @@
-using Pelvirel.Data.Configuration.Dictionary.Records;
 using Npgsql;
 using Npgsql.NameTranslation;
 
