@@ -19,6 +19,9 @@ namespace Pelvirel.Windows.Forms.Grid
     {
         private bool selectRowsEnabled;
 
+        /// <summary>The SeltaTro grid keeps its columns in m_Columns.</summary>
+        protected override ColumnStyleInfoCollection ColumnCollection => m_Columns;
+
         #region Sort state
 
         /// <summary>The columns sorted on (0-based model indices), first key first; null when not sorted.</summary>
@@ -138,6 +141,27 @@ namespace Pelvirel.Windows.Forms.Grid
             return true;
         }
 
+        /// <summary>Keeps ActiveRowValue the row value of the current row whenever the current cell moves.</summary>
+        protected override void OnCurrentCellMoved(GridCurrentCellMovedEventArgs e)
+        {
+            UpdateActiveRowValue();
+            base.OnCurrentCellMoved(e);
+        }
+
+        protected override void OnActiveRowChanged(GridRowChangedEventArgs e)
+        {
+            UpdateActiveRowValue();
+            base.OnActiveRowChanged(e);
+        }
+
+        private void UpdateActiveRowValue()
+        {
+            int row = model?.CurrentCell.RowIndex ?? -1;
+            m_ActiveRowValue = model != null && row >= model.FixedRowCount && row <= model.MaxRowIndex && model.RowCount > 0
+                ? model.GetRowValue(row)
+                : -1;
+        }
+
         /// <summary>The current data row.</summary>
         [Browsable(false)]
         public int SelectedRow => model?.CurrentCell.RowIndex ?? -1;
@@ -207,6 +231,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 {
                     model.MoveTo(Math.Max(0, model.CurrentCell.ColIndex), row);
                     ScrollCellInView(model.CurrentCell);
+                    UpdateActiveRowValue();
                 }
                 finally
                 {
@@ -232,18 +257,85 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public void RefreshDataSource(int rowIndex) => RefreshDataSource(rowIndex, true);
 
-        /// <summary>Reads the data source again and makes rowIndex current.</summary>
+        /// <summary>
+        /// Reads the data source again: it defines the columns (the grid's own columns stay when it
+        /// defines none), the saved column settings are laid over them, the model takes the columns and
+        /// the row count, and rowIndex becomes the current row. Without redraw only the model is updated.
+        /// </summary>
         public void RefreshDataSource(int rowIndex, bool redraw)
         {
+            IVirtualDataSource source = m_VirtualDataSource ?? new DefaultFSProvider();
+
+            var defined = new ColumnStyleInfoCollection();
+            source.DefineColumns(defined);
+            if (defined.Count > 0)
+            {
+                m_Columns.Clear();
+                foreach (ColumnStyleInfo column in defined)
+                    m_Columns.Add(column);
+            }
+            ExtraKolommen?.DefineColumns(m_Columns);
+            ApplyColumnSettings();
+
             if (model == null)
-                return;
-            ((HybrideGridModel)model).DataSource = m_VirtualDataSource ?? new DefaultFSProvider();
-            int rows = (m_VirtualDataSource ?? new DefaultFSProvider()).GetRowCount();
-            model.ResetSortInfo();
-            if (redraw)
-                RefreshRows(rowIndex, rows, true);
+            {
+                Initialize();
+            }
             else
-                model.RowCount = rows;
+            {
+                var hybride = (HybrideGridModel)model;
+                hybride.DataSource = source;
+                hybride.Styles = m_Columns;
+                model.ColumnCount = m_Columns.VisibleCount;
+                model.FixedColumnCount = m_Columns.FrozenAndVisibleCount;
+                model.RowCount = source.GetRowCount();
+                model.ResetSortInfo();
+                model.Initialize(true);
+                model.ViewportSize = GridClientRectangle.Size;
+            }
+            ClearHeaderStates();
+            OnColumnsChanged(EventArgs.Empty);
+
+            if (redraw)
+                RefreshRows(Math.Max(model.FixedRowCount, rowIndex), model.RowCount, true);
+            else
+                model.ResetCurrentCellValueCache();
+        }
+
+        /// <summary>
+        /// Lays the saved settings over the columns the data source defined: from the XML layout (by
+        /// header ID) the place, width (-1 keeps the defined width), visibility and flags; from the
+        /// byte settings (by column number) the place, visibility and skip. The columns are then put
+        /// in their order and numbered again.
+        /// </summary>
+        private void ApplyColumnSettings()
+        {
+            if (m_colVisibilitiesXML.Count == 0 && m_colVisibilities.Count == 0)
+                return;
+
+            for (int i = 0; i < m_Columns.Count; i++)
+            {
+                ColumnStyleInfo column = m_Columns[i];
+                if (m_colVisibilitiesXML[column.HeaderId] is XmlColumn xml)
+                {
+                    column.Position = xml.Position;
+                    if (xml.Width >= 0)
+                        column.Width = xml.Width;
+                    column.Visible = xml.Visible;
+                    column.Skip = xml.Skip;
+                    column.HotKeyHide = xml.HotKeyHide;
+                    column.FlagColumnReadOnly = xml.FlagColumnReadOnly;
+                    column.Search = xml.Search;
+                }
+                else if (m_colVisibilities[i + 1] is SeltaTroColumnInfo info)
+                {
+                    column.Position = info.Position;
+                    column.Visible = info.Visible;
+                    column.Skip = info.Skip;
+                }
+            }
+            m_Columns.Sort();
+            m_Columns.ResetPositions();
         }
 
         /// <summary>Closes the editor of the current cell and takes its value.</summary>

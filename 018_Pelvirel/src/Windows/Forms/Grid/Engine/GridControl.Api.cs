@@ -124,12 +124,12 @@ namespace Pelvirel.Windows.Forms.Grid
         #region Rows and columns
 
         /// <summary>The columns of the grid (all of them, shown or not).</summary>
-        public ColumnStyleInfoCollection GetColumns() => m_Columns;
+        public ColumnStyleInfoCollection GetColumns() => ColumnCollection;
 
         /// <summary>The column with the given ID, or null.</summary>
         public ColumnStyleInfo GetColumnStyle(int colId)
         {
-            foreach (ColumnStyleInfo column in m_Columns)
+            foreach (ColumnStyleInfo column in ColumnCollection)
                 if (column.ID == colId)
                     return column;
             return null;
@@ -174,7 +174,7 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <summary>The ID of the column with the given header ID; -1 when there is none.</summary>
         public int HeaderIDToColID(string headerId)
         {
-            foreach (ColumnStyleInfo column in m_Columns)
+            foreach (ColumnStyleInfo column in ColumnCollection)
                 if (column.HeaderId == headerId)
                     return column.ID;
             return -1;
@@ -194,7 +194,7 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <summary>Makes the column at a 1-based grid position current in the current row.</summary>
         public void MoveCurrentColTo(int position)
         {
-            MoveCurrentCellTo(position - 1, Math.Max(CurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
+            MoveCurrentCellTo(position - 1, Math.Max(ModelCurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
         }
 
         /// <summary>Moves the current cell; startEdit also opens the editor of the new cell.</summary>
@@ -313,7 +313,7 @@ namespace Pelvirel.Windows.Forms.Grid
         [Browsable(false)]
         public CellModel EditingCellModel => editingCellModel;
 
-        public bool StartEditCell() => StartEditCell(CurrentCell);
+        public bool StartEditCell() => StartEditCell(ModelCurrentCell);
 
         /// <summary>
         /// Opens the editor of a cell (the cell model its style's CellType names). A read-only grid or
@@ -401,8 +401,8 @@ namespace Pelvirel.Windows.Forms.Grid
         public virtual void StartSelecting()
         {
             State = GridState.Selecting;
-            if (model != null && !CurrentCell.IsEmpty)
-                model.SelectionRange = new GridCellRangeSelection(CurrentCell, CurrentCell);
+            if (model != null && !ModelCurrentCell.IsEmpty)
+                model.SelectionRange = new GridCellRangeSelection(ModelCurrentCell, ModelCurrentCell);
         }
 
         private int sizingColumn = -1;

@@ -103,9 +103,15 @@ namespace Pelvirel.Windows.Forms.Grid
 
         #region Current cell
 
-        /// <summary>The current cell, (-1, -1) before the grid holds any.</summary>
+        /// <summary>
+        /// The current cell as the grid's callers count it: the column as 1-based grid position (the
+        /// model's column + 1), the row as the model's row; (-1, -1) before the grid holds any.
+        /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public GridCell CurrentCell => model?.CurrentCell ?? GridCell.Empty;
+        public GridCell CurrentCell => model == null || model.CurrentCell.IsEmpty ? GridCell.Empty : new GridCell(model.CurrentCell.ColIndex + 1, model.CurrentCell.RowIndex);
+
+        /// <summary>The current cell of the model (0-based column).</summary>
+        protected GridCell ModelCurrentCell => model?.CurrentCell ?? GridCell.Empty;
 
         /// <summary>
         /// Makes (colIndex, rowIndex) the current cell: CurrentCellMoving may cancel it; then the model
@@ -157,7 +163,7 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <summary>Moves the current cell by a number of columns and rows.</summary>
         public bool MoveCurrentCell(int deltaColumn, int deltaRow)
         {
-            GridCell cell = CurrentCell;
+            GridCell cell = ModelCurrentCell;
             if (cell.IsEmpty)
                 return MoveCurrentCellTo(0, model?.FixedRowCount ?? 1, true);
             return MoveCurrentCellTo(cell.ColIndex + deltaColumn, cell.RowIndex + deltaRow, true);
@@ -167,10 +173,10 @@ namespace Pelvirel.Windows.Forms.Grid
         public void MoveDown() => MoveCurrentCell(0, 1);
         public void MoveLeft() => MoveCurrentCell(-1, 0);
         public void MoveRight() => MoveCurrentCell(1, 0);
-        public void GoLeft() => MoveCurrentCellTo(0, Math.Max(CurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
-        public void GoRight() => MoveCurrentCellTo((model?.ColumnCount ?? 1) - 1, Math.Max(CurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
-        public void GoTop() => MoveCurrentCellTo(Math.Max(0, CurrentCell.ColIndex), model?.FixedRowCount ?? 1, true);
-        public void GoBottom() => MoveCurrentCellTo(Math.Max(0, CurrentCell.ColIndex), model?.MaxRowIndex ?? 1, true);
+        public void GoLeft() => MoveCurrentCellTo(0, Math.Max(ModelCurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
+        public void GoRight() => MoveCurrentCellTo((model?.ColumnCount ?? 1) - 1, Math.Max(ModelCurrentCell.RowIndex, model?.FixedRowCount ?? 1), true);
+        public void GoTop() => MoveCurrentCellTo(Math.Max(0, ModelCurrentCell.ColIndex), model?.FixedRowCount ?? 1, true);
+        public void GoBottom() => MoveCurrentCellTo(Math.Max(0, ModelCurrentCell.ColIndex), model?.MaxRowIndex ?? 1, true);
         public void PageDown() => MoveCurrentCell(0, Math.Max(1, model?.GetVerticalScrollPageSize() ?? 1));
         public void PageUp() => MoveCurrentCell(0, -Math.Max(1, model?.GetVerticalScrollPageSize() ?? 1));
 
@@ -486,10 +492,10 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <summary>Selects the current row; the grids that select rows override it.</summary>
         public virtual void SelectCurrentRow()
         {
-            if (model == null || CurrentCell.IsEmpty)
+            if (model == null || ModelCurrentCell.IsEmpty)
                 return;
-            model.SelectionRange = new GridCellRangeSelection(GridCellRange.Row(CurrentCell.RowIndex));
-            InvalidateRow(CurrentCell.RowIndex);
+            model.SelectionRange = new GridCellRangeSelection(GridCellRange.Row(ModelCurrentCell.RowIndex));
+            InvalidateRow(ModelCurrentCell.RowIndex);
         }
 
         /// <summary>The width all columns take, with the vertical scroll bar when asked.</summary>

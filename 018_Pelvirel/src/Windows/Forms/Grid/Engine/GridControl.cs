@@ -35,7 +35,10 @@ namespace Pelvirel.Windows.Forms.Grid
 
         protected GridModel model;
         protected IGridPainter painter;
-        protected ColumnStyleInfoCollection m_Columns = new ColumnStyleInfoCollection();
+        private readonly ColumnStyleInfoCollection ownColumns = new ColumnStyleInfoCollection();
+
+        /// <summary>The grid's columns; a grid that keeps its own collection returns that.</summary>
+        protected virtual ColumnStyleInfoCollection ColumnCollection => ownColumns;
 
         protected int fixedRowCount = 1;
         protected int defaultRowHeight = 17;
@@ -94,7 +97,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
         /// <summary>The columns the grid shows, in order.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public ColumnStyleInfoCollection GridColumns => m_Columns;
+        public ColumnStyleInfoCollection GridColumns => ColumnCollection;
 
         /// <summary>The scale of the screen against 96 dpi: column widths are multiplied by its Width.</summary>
         [Browsable(false)]

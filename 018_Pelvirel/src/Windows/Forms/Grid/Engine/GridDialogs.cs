@@ -111,7 +111,7 @@ namespace Pelvirel.Windows.Forms.Grid
             ShowInTaskbar = false;
             ClientSize = new Size(360, 200);
             GridCell cell = grid.CurrentCell;
-            box.Text = Convert.ToString(grid.GetCellValueRaw(cell.ColIndex, cell.RowIndex));
+            box.Text = Convert.ToString(grid.GetCellValueRaw(cell.ColIndex - 1, cell.RowIndex));
             var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
             Controls.Add(box);
             Controls.Add(ok);

@@ -1,0 +1,118 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Pelvirel.Grid.Controls;
+using Pelvirel.Windows.Forms.Grid;
+using Xunit;
+
+namespace Pelvirel.UILibrary.Tests
+{
+    public class SeltaTroGridTests
+    {
+        [Fact]
+        public void SortsTheRowsOnAColumnBothWays()
+        {
+            var grid = Grids.Create(new PeopleSource());
+
+            grid.Sort(new System.Collections.IntCollection { 2 }, new ArrayList { HeaderState.SortOrders.Ascending });
+            Assert.Equal(new object[] { 10, 20, 30, 40, 50 }, Grids.Column(grid, 2));
+            Assert.Equal("Anna", grid.GetCellValueRaw(0, 1));
+
+            grid.Sort(new System.Collections.IntCollection { 2 }, new ArrayList { HeaderState.SortOrders.Descending });
+            Assert.Equal(new object[] { 50, 40, 30, 20, 10 }, Grids.Column(grid, 2));
+        }
+
+        [Fact]
+        public void SearchMovesTheCurrentCellToTheRowHoldingTheValue()
+        {
+            var grid = Grids.Create(new PeopleSource());
+            grid.MoveTo(1, 1);
+
+            grid.Search("eva", false, true, GridSearchDirection.Down);
+
+            Assert.Equal(3, grid.CurrentCell.RowIndex);
+            Assert.Equal(3, grid.ActiveRowValue);
+
+            // Nothing after the last match: the current cell stays where it is.
+            grid.Search("zoë", false, true, GridSearchDirection.Down);
+            Assert.Equal(3, grid.CurrentCell.RowIndex);
+        }
+
+        [Fact]
+        public void ColumnFilterKeepsOnlyTheMatchingRowsAndClearingBringsThemBack()
+        {
+            var grid = Grids.Create(new PeopleSource());
+            int cityId = grid.HeaderIDToColID("Plaats");
+
+            grid.FilterOnText("Gouda", cityId);
+
+            Assert.Equal(2, grid.RowCount);
+            Assert.All(Grids.Column(grid, 1), city => Assert.Equal("Gouda", city));
+            Assert.Equal(new object[] { "Anna", "Dirk" }, Grids.Column(grid, 0));
+
+            grid.HardResetFilter();
+            Assert.Equal(5, grid.RowCount);
+        }
+
+        [Fact]
+        public void ColumnLayoutIsSavedAndRestored()
+        {
+            var grid = Grids.Create(new PeopleSource());
+            grid.GetColumns()[2].Width = 123;
+            grid.GetColumns()[1].Visible = false;
+            string xml = grid.GetColumnSettingsXML();
+
+            var other = Grids.Create(new PeopleSource());
+            other.SetColumnSettingsXML(new List<ColumnsUserXml> { new ColumnsUserXml("tester", xml) });
+            other.RefreshDataSource(true);
+
+            ColumnStyleInfo amount = other.GetColumns().First(c => c.HeaderId == "Bedrag");
+            ColumnStyleInfo city = other.GetColumns().First(c => c.HeaderId == "Plaats");
+            Assert.Equal(123, amount.Width);
+            Assert.False(city.Visible);
+            Assert.Equal(2, other.ColCount);
+            Assert.True(other.ColumnSettingsAreSet);
+        }
+
+        [Fact]
+        public void TotalsFooterSumsAColumn()
+        {
+            var source = new PeopleSource();
+            var grid = Grids.Create(source);
+            var footer = new Footer { Size = new System.Drawing.Size(400, 20) };
+            footer.AttachToGrid(grid);
+            ColumnStyleInfo amount = grid.GetColumns().First(c => c.HeaderId == "Bedrag");
+            var total = new ColumnTotaal
+            {
+                TotalenGrid = footer,
+                GetTotaal = () => Enumerable.Range(1, grid.RowCount).Sum(r => (int)grid.GetCellValueRaw(2, r)),
+            };
+            amount.GetWinforms().ColumnTotaal = total;
+
+            using (var bitmap = new System.Drawing.Bitmap(400, 20))
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+                footer.PaintFooter(graphics);
+
+            Assert.Equal(150, TotalOf(total));
+
+            // After a filter the footer sums only the rows left.
+            grid.FilterOnText("Utrecht", grid.HeaderIDToColID("Plaats"));
+            footer.RefreshRow();
+            using (var bitmap = new System.Drawing.Bitmap(400, 20))
+            using (var graphics = System.Drawing.Graphics.FromImage(bitmap))
+                footer.PaintFooter(graphics);
+            Assert.Equal(80, TotalOf(total));
+        }
+
+        /// <summary>The totals footer with its paint pass callable on a bitmap.</summary>
+        private sealed class Footer : SeltaTroTotalen
+        {
+            public void PaintFooter(System.Drawing.Graphics graphics) =>
+                OnPaint(new System.Windows.Forms.PaintEventArgs(graphics, ClientRectangle));
+        }
+
+        private static object TotalOf(ColumnTotaal total) =>
+            typeof(ColumnTotaal).GetProperty("Totaal", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(total);
+    }
+}
