@@ -7,3 +7,5 @@ global using System.Linq;
 global using System.Threading;
 global using System.Threading.Tasks;
 global using System.Windows.Forms;
+// FString and the other helpers the code names unqualified.
+global using Pelvirel.Framework.Core.Legacy;

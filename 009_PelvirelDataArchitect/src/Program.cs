@@ -14,7 +14,6 @@ using Pelvirel.UILibrary;
 using NuGet.Versioning;
 using Velopack;
 using Velopack.Logging;
-using Button = Pelvirel.UILibrary.Controls.Button;
 
 namespace Pelvirel.Data.Architect
 {

@@ -9,7 +9,7 @@ using Pelvirel.Data.Meta;
 using Pelvirel.Framework.Core;
 using Pelvirel.Windows.Forms.Grid;
 using Pelvirel.Windows.Forms.Popup;
-using FString = Pelvirel.FString;
+using FString = Pelvirel.Framework.Core.Legacy.FString;
 
 namespace Pelvirel.Data.Architect.Model;
 

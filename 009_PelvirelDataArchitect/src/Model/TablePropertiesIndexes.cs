@@ -156,7 +156,7 @@ class TablePropertiesIndexes : EditableGrid<TablePropertiesIndexes.Index>
     {
         if (colIndex == (int) Cols.Name)
         {
-            valid = Pelvirel.FString.IsSet(validatingValue);
+            valid = FString.IsSet(validatingValue);
             validatingValue = validatingValue.ToUpper();
             int i = items.IndexOf(p => p.Name == validatingValue);
             // Grid rows are 1-based because of the header row, so item i sits at row i + 1. A

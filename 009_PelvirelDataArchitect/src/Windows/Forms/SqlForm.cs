@@ -969,7 +969,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         private void cbTableAutocomplete_Validating(object sender, CancelEventArgs e)
         {
             // Focus cannot leave the box while it holds text that is not a table name.
-            e.Cancel = Pelvirel.FString.IsSet(cbTableAutocomplete.Text) && !database.Tables.ChildTables.ContainsKey(cbTableAutocomplete.Text);
+            e.Cancel = FString.IsSet(cbTableAutocomplete.Text) && !database.Tables.ChildTables.ContainsKey(cbTableAutocomplete.Text);
         }
 
         private void cbTableAutocomplete_KeyUp(object sender, KeyEventArgs e)
