@@ -791,6 +791,11 @@ namespace Pelvirel
 
 			return activeDbUsers;
 		}
+#if !NET
+/// <summary>On net10.0 IDbConnection routes this to OpenTable(string); net48 has no default interface members.</summary>
+Pelvirel.Framework.Server.Data.IDbTable Pelvirel.Framework.Server.Data.IDbIsamConnection.OpenTable(string tableName) => OpenTable(tableName);
+#endif
+
 
 		IReadOnlyList<Framework.Server.Data.IDbActiveUser> Framework.Server.Data.IDbIsamConnection.GetActiveUsers()
 		{

@@ -75,6 +75,11 @@ namespace Pelvirel
 			return decorated.GetActiveUsers(path);
 		}
 
+#if !NET
+		/// <summary>On net10.0 IDbConnection routes this to OpenTable(string); net48 has no default interface members.</summary>
+		Pelvirel.Framework.Server.Data.IDbTable Pelvirel.Framework.Server.Data.IDbIsamConnection.OpenTable(string tableName) => OpenTable(tableName);
+#endif
+
 		public IReadOnlyList<Pelvirel.Framework.Server.Data.IDbActiveUser> GetActiveUsers()
 		{
 			return decorated.GetActiveUsers();

@@ -317,6 +317,9 @@ namespace Pelvirel
         /// <returns></returns>
         DbListener CreateListener();
 
+#if NET
+        // net48 has no default interface members: there DbConnectionDefaults supplies the three
+        // public ones as extensions, and each connection implements IDbIsamConnection.OpenTable.
         /// <summary>
         ///     Open a table with no padding based on configured padding already.
         /// </summary>
@@ -362,5 +365,6 @@ namespace Pelvirel
         void SetModSettings(int? modtype, bool fhisbak, string modinfo, string? userid)
         {
         }
+#endif
     }
 }

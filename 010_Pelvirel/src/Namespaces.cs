@@ -8,11 +8,9 @@ namespace Pelvirel.Linq.Expressions { }
 namespace Pelvirel.Data.New { }
 namespace Pelvirel.Data.Common.Internal { }
 namespace Pelvirel.Data.Common.Extensions { }
-namespace Pelvirel.Data.Postgres.Tracing { }
 namespace Pelvirel.Data.Postgres.DatabaseAccess { }
 namespace Pelvirel.Framework.Core.Security { }
 namespace Pelvirel.Framework.Core.Diagnostiek { }
 namespace Pelvirel.Framework.Core.Legacy.Domein { }
-namespace Pelvirel.Framework.Core.Legacy.Linq.Extensions { }
 namespace Pelvirel.Framework.Server.Data.Core { }
 namespace Pelvirel.Framework.Server.Data.FLUPs { }

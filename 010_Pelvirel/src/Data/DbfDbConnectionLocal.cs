@@ -424,6 +424,11 @@ internal class DbfDbConnectionLocal : IDbConnectionLocal
     /// <summary>
     /// This is the explicit IDbIsamConnection form, which takes no path. It also throws.
     /// </summary>
+#if !NET
+    /// <summary>On net10.0 IDbConnection routes this to OpenTable(string); net48 has no default interface members.</summary>
+    Pelvirel.Framework.Server.Data.IDbTable Pelvirel.Framework.Server.Data.IDbIsamConnection.OpenTable(string tableName) => OpenTable(tableName);
+#endif
+
     IReadOnlyList<IDbActiveUser> IDbIsamConnection.GetActiveUsers()
     {
         throw new NotImplementedException();

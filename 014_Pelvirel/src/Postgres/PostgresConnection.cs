@@ -50,6 +50,11 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 	/// </summary>
 	internal PostgresDbConnection _ => conn;
 
+	/// <summary>
+	/// The purge hands this connection to the PostgresDbFunctions that take the underlying one.
+	/// </summary>
+	public static implicit operator PostgresDbConnection(PostgresConnection connection) => connection?.conn;
+
 
 	public static void EnableConnectionPooling()
 	{
@@ -212,7 +217,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 	/// </summary>
 	internal void PurgeAlterTable(TableDifference modifiedTable, bool onlinePurge)
 	{
-		bool success = PostgresDbFunctions.BeginTransactionWithLockTable(conn, modifiedTable.New, lockMaxMilliSeconds: 8500, sleepOnLockMilliSeconds: 20, timeBetweenLocks: 50);
+		bool success = PostgresDbFunctions.BeginTransactionWithLockTable(conn, modifiedTable.New, 8500, 20, 50);
 		if (success)
 		{
 			try
@@ -977,12 +982,12 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
         var primaryKeyIndex = modifiedTable.New.GetPrimaryKeyFieldIndex();
 
         // index should be kept, but table will define constraint on primary key with deferred constrainst to enable swapping
-        modifiedTable.AddedIndexes.Remove(primaryKeyIndex);
+        modifiedTable.AddedIndexes.Remove(primaryKeyIndex.Name);
 
         // The index name must match the name CreateIndex gives it, which is "<table>_<index>" in
         // lower case, because the constraint is bound to that index.
         var indexName = modifiedTable.New.Name.ToLower() + "_" + primaryKeyIndex.NameLower;
-        PostgresDbFunctions.CreateIndex(conn, primaryKeyIndex, true);
+        PostgresDbFunctions.CreateIndex(conn, primaryKeyIndex, true, null);
         PostgresDbFunctions.AlterTableAddUniqueConstraintUsingIndex(conn, modifiedTable.New, indexName, indexName);
     }
 
@@ -1004,6 +1009,11 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
     /// <summary>
     /// The interface version passes an empty dictionary path, which GetActiveUsers ignores.
     /// </summary>
+#if !NET
+    /// <summary>On net10.0 IDbConnection routes this to OpenTable(string); net48 has no default interface members.</summary>
+    Pelvirel.Framework.Server.Data.IDbTable Pelvirel.Framework.Server.Data.IDbIsamConnection.OpenTable(string tableName) => OpenTable(tableName);
+#endif
+
     IReadOnlyList<Framework.Server.Data.IDbActiveUser> Pelvirel.Framework.Server.Data.IDbIsamConnection.GetActiveUsers()
     {
         return this.GetActiveUsers(string.Empty);

@@ -857,7 +857,7 @@ namespace Pelvirel.Postgres
 
         public override AdsFieldType FieldType(string uFieldName)
         {
-            return _.FieldType(uFieldName);
+            return Data.Common.TypeConverter.Convert(_.FieldType(uFieldName));
         }
 
         public override void Flush()

@@ -3,23 +3,23 @@ using Pelvirel.Data.Postgres.Tracing;
 namespace Pelvirel.Postgres
 {
     /// <summary>
-    /// Thin facade over database tracing. Toggle returns whatever Trace.Toggle reports.
+    /// Thin facade over database tracing. Toggle flips Trace.Enabled and returns the new state.
     /// </summary>
     public static class PostgresTracing
     {
         public static void Enable()
         {
-            Trace.Enable();
+            Trace.Enabled = true;
         }
 
         public static void Disable()
         {
-            Trace.Disable();
+            Trace.Enabled = false;
         }
 
         public static bool Toggle()
         {
-            return Trace.Toggle();
+            return Trace.Enabled = !Trace.Enabled;
         }
     }
 }

@@ -224,20 +224,20 @@ namespace Pelvirel.Server
                 // Otherwise each subscription's events are ANDed and the subscriptions are ORed.
                 if (Subscriptions.Values.Any(s => s.TableEvents.Count == 0) == false)
                 {
-                    var multinaryFilter = new MultinaryExpression { Operator = Operator.OR };
+                    var multinaryFilter = new MultinaryExpression { Operator = Operator.Or };
                     foreach (var subscription in Subscriptions.Values)
                     {
-                        var multinary = new MultinaryExpression { Operator = Operator.AND };
+                        var multinary = new MultinaryExpression { Operator = Operator.And };
                         foreach (var tableEvent in subscription.TableEvents)
                         {
-                            multinary.AddOperand(
+                            multinary.Operands.Add(
                                 Factory.Binary(
                                     Factory.Field(tableEvent.FieldName),
                                     Operator.Equal,
                                     Factory.Constant(tableEvent.FieldValue)));
                         }
                         if (multinary.Operands.Any())
-                            multinaryFilter.AddOperand(multinary);
+                            multinaryFilter.Operands.Add(multinary);
                     }
                     if (multinaryFilter.Operands.Any())
                         filter = multinaryFilter;

@@ -6,6 +6,7 @@ using Npgsql.Internal;
 using System;
 using System.IO;
 using System.Threading;
+using Pelvirel.Framework.Core.Legacy.Diagnostics;
 using Config = Pelvirel.Data.Postgres.Entity.Configuration;
 
 namespace Pelvirel.Postgres;

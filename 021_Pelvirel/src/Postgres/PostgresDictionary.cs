@@ -5,6 +5,7 @@ using Pelvirel.Data.Postgres;
 using Pelvirel.Linq;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Pelvirel.Postgres
 {

@@ -1,3 +1,4 @@
+using Pelvirel.Data;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Postgres;
 using Npgsql;

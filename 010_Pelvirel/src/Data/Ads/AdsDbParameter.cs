@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.Common;
 
@@ -87,7 +88,7 @@ class AdsDbParameter : DbParameter
 				case DateTime t:
 					_query.SetTimeStamp(ParameterName, t);
 					break;
-				case Pelvirel.Date d:
+				case Pelvirel.Data.Common.Date d:
 					_query.SetDate(ParameterName, d);
 					break;
 				case bool b:

@@ -70,7 +70,7 @@ namespace Pelvirel.Data.Importing
 				// Char.
 				foreach(var item in csvparser.ReadFields())
 				{
-					table.Add(new(item.ToUpper(), DbFieldType.Char));
+					table.Add(new Field(item.ToUpper(), DbFieldType.Char));
 				}
 			}
 			return table;

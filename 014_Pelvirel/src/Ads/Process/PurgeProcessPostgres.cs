@@ -159,7 +159,7 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
             newDictionary.Public.Tables.Remove("CONFIG");
         }
 
-        conn.InitializeBeforePurge();
+        conn._.InitializeBeforePurge();
     }
 
     //  Wijzigingen na purge
@@ -423,7 +423,7 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
         }
 
         // Here the grouping is by the table's string form, while the drop pass groups by the table
-        // object. The string key is converted back with (RelationName) for the emptiness check.
+        // object. The emptiness check takes the table of the group's first constraint.
         foreach (var constraintGroup in constraints.GroupBy(c => c.Table.ToString()).OrderBy(g => g.Key).ToList())
         {
             ProgressFeedback.OnActionInfo(PurgeProcess.Actions.DoPurge_AddNewTable_Constraints, constraintGroup.Key, ActionState.Start);
@@ -431,7 +431,7 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
             // The emptiness check is done once per table, before its constraints are added. A
             // failure is only swallowed and traced when the table holds rows. On an empty table
             // the exception propagates and stops the purge.
-            bool isTableNotEmpty = !PostgresDbFunctions.IsTableEmpty(conn, (RelationName)constraintGroup.Key);
+            bool isTableNotEmpty = !PostgresDbFunctions.IsTableEmpty(conn, constraintGroup.First().Table);
 
             foreach (var constraint in constraintGroup)
             {

@@ -3,7 +3,6 @@ using Pelvirel.Data.Expressions;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Runtime.InteropServices.ObjectiveC;
 using System.Text;
 
 namespace Pelvirel.Data.Builders

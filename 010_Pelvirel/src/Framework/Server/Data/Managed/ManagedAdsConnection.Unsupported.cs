@@ -53,4 +53,9 @@ public sealed partial class ManagedAdsConnection
     }
 
     public IDbTableProvider NewDbTableProvider() => new DbTableProvider(this);
+
+#if !NET
+    /// <summary>On net10.0 IDbConnection routes this to OpenTable(string); net48 has no default interface members.</summary>
+    IDbTable IDbIsamConnection.OpenTable(string tableName) => OpenTable(tableName);
+#endif
 }
