@@ -9,6 +9,7 @@ internal class TestDatabase : Database
 
 	public TestDatabase()
 		{
+		Public = new Schema(this) { Name = "public" };
 		// Registers a factory, so the table is built only when first requested.
 		Add("TEST", () => new Test());
 		}
