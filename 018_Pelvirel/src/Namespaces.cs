@@ -33,7 +33,7 @@ namespace Pelvirel.GridControl.Gfx { }
 namespace Pelvirel.Grid.Controls.Extensions { }
 namespace Pelvirel.Controls.Extensions { }
 namespace Pelvirel.Controls.Forms { }
-namespace Pelvirel.Validation { }
+
 namespace Pelvirel.KeuzeBoxen { }
 namespace Pelvirel.Kolommen.KolommenILogging { }
 namespace Pelvirel.Kolommen.HyperlinkQueries { }

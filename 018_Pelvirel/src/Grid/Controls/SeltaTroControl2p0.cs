@@ -1,3 +1,4 @@
+using Pelvirel.Library;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

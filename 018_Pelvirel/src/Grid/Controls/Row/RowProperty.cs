@@ -7,6 +7,7 @@ using Pelvirel.Settings.Lookup;
 using Pelvirel.Controls.Extensions;
 using Pelvirel.Validation;
 using Newtonsoft.Json.Serialization;
+using CommunityToolkit.Mvvm.ComponentModel;
 
 namespace Pelvirel.Grid.Controls.Row;
 

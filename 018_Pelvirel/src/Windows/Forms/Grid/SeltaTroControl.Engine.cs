@@ -64,13 +64,69 @@ namespace Pelvirel.Windows.Forms.Grid
         public StyleInfo HeaderStyle => model?.HeaderStyle ?? headerStyleBeforeModel;
         private readonly StyleInfo headerStyleBeforeModel = new StyleInfo();
 
-        /// <summary>The style every cell starts from.</summary>
+        /// <summary>The style every cell starts from; setting it gives the grid that style.</summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
-        public StyleInfo TableStyle => model?.GridStyle ?? gridStyle;
+        public StyleInfo TableStyle
+        {
+            get => model?.GridStyle ?? gridStyle;
+            set
+            {
+                gridStyle = value;
+                if (model != null)
+                    model.GridStyle = value;
+                Invalidate();
+            }
+        }
 
-        /// <summary>Grid lines are drawn when the table style has a default border.</summary>
-        [Browsable(false)]
-        public bool HasGridLines => TableStyle.Borders.Default.IsValid;
+        /// <summary>Grid lines are drawn when the table style has a default border of GridLineColor.</summary>
+        [DefaultValue(true)]
+        public bool HasGridLines
+        {
+            get => TableStyle.Borders.Default.IsValid;
+            set
+            {
+                StyleInfo style = TableStyle;
+                style.Borders.Default = value ? new LineStyle(1, GridLineColor) : LineStyle.Empty;
+                Invalidate();
+            }
+        }
+
+
+        /// <summary>Raised with the row added to or removed from the selection.</summary>
+        public event EventHandler<RowEventArgs> SelectedRowsChanged2;
+
+        /// <summary>Raised when the whole selection was cleared.</summary>
+        public event Action SelectionCleared;
+
+        protected override void OnSelectedRowsChanged(EventArgs e)
+        {
+            base.OnSelectedRowsChanged(e);
+            if (e is RowEventArgs rowEvent)
+            {
+                SelectedRowsChanged2?.Invoke(this, rowEvent);
+                if (rowEvent.Action == RowEventArgs.Actions.Clear)
+                    SelectionCleared?.Invoke();
+            }
+        }
+
+        /// <summary>Gives the header of the column with ID colId another text.</summary>
+        public void SetHeaderText(int colId, string text)
+        {
+            ColumnStyleInfo column = GetColumnStyle(colId);
+            if (column == null)
+                return;
+            column.HeaderText = text;
+            int index = ColIDToColIndex(colId);
+            if (index >= 0 && model?.ColumnStyles != null)
+            {
+                model.ColumnStyles[index].HeaderText = text;
+                model.ResetCurrentCellValueCache();
+                RefreshRange(GridCellRange.Cell(0, index));
+            }
+        }
+
+        /// <summary>Reads the current row again and repaints it.</summary>
+        public void RefreshActiveRow() => RefreshCurrentRow();
 
         #endregion
 
