@@ -13,7 +13,7 @@ for proj in tests/*/*.csproj; do
   name=$(basename "$proj" .csproj)
   if grep -q '<TargetFramework>net48</TargetFramework>' "$proj"; then
     dll=$(ls "$(dirname "$proj")"/bin/Debug/net48/"$name".dll)
-    out=$(cd "$(dirname "$dll")" && xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner/xunit.console.exe" "$name.dll" -noshadow -parallel none 2>&1); rc=$?
+    out=$(cd "$(dirname "$dll")" && timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner/xunit.console.exe" "$name.dll" -noshadow -parallel none 2>&1); rc=$?
     echo "$out"
     line=$(echo "$out" | grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" | tail -1)
     t=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); e=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')
