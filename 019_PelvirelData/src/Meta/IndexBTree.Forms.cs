@@ -70,22 +70,18 @@ public static class IndexBTreeForms
         public IndexBTree On(Field field, params Field[] more) => index.Keys(field, more);
         public IndexBTree On(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree At(Field field, Direction direction = Direction.Ascending) => index._(field, direction);
-        public IndexBTree At(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree I(Field field, Direction direction = Direction.Ascending) => index._(field, direction);
         public IndexBTree I(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree F(Field field, Direction direction = Direction.Ascending) => index._(field, direction);
         public IndexBTree F(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree Field(Field field, Direction direction = Direction.Ascending) => index._(field, direction);
         public IndexBTree Field(Field field, bool descending) => index._(field, descending ? Direction.Descending : Direction.Ascending);
-        public IndexBTree Field(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree By(Field field, Direction direction = Direction.Ascending) => index._(field, direction);
         public IndexBTree By(Expression<Func<IRecordValues, object>> key, Direction direction = Direction.Ascending) => index.WithKeys(key, direction);
         public IndexBTree Asc(Field field) => index._(field, Direction.Ascending);
-        public IndexBTree Asc(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key, Direction.Ascending);
         public IndexBTree Ascending(Field field) => index._(field, Direction.Ascending);
         public IndexBTree Ascending(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key, Direction.Ascending);
         public IndexBTree Desc(Field field, Direction direction = Direction.Descending) => index._(field, direction);
-        public IndexBTree Desc(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key, Direction.Descending);
         public IndexBTree DescExpr(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key, Direction.Descending);
         public IndexBTree AddExpression(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key, Direction.Ascending);
         public IndexBTree AddFields(Field field, params Field[] more) => index.Keys(field, more);
@@ -93,9 +89,7 @@ public static class IndexBTreeForms
         public IndexBTree Integer(Field field) => index._(field);
         public IndexBTree Long(Field field) => index._(field);
         public IndexBTree Short(Field field) => index._(field);
-        public IndexBTree Date(Field field) => index._(field);
         public IndexBTree Date(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key);
-        public IndexBTree String(Field field) => index._(field);
         public IndexBTree String(Expression<Func<IRecordValues, object>> key) => index.WithKeys(key);
 
         /// <summary>Marks the index unique and adds its keys: Index().Unique(A, B).</summary>
@@ -104,9 +98,6 @@ public static class IndexBTreeForms
             index.Unique = true;
             return index.Keys(field, more);
         }
-
-        /// <summary>Written before each key (Index("X").Min().Field(A)); the keys keep the ascending order.</summary>
-        public IndexBTree Min() => index;
 
         /// <summary>The index expression in ADS form, key parts joined with +.</summary>
         public string GetExpressionAds()
