@@ -1,5 +1,6 @@
 using System.Runtime.InteropServices;
 using static Pelvirel.Controls.Forms.Win_EventsLogger;
+using Win_EventsLogger = Pelvirel.Controls.Forms.Win_EventsLogger;
 
 namespace ALRATO;
 

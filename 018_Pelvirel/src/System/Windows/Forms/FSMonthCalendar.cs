@@ -7,6 +7,9 @@ using System.Drawing;
 using Pelvirel.Drawing;
 
 namespace System.Windows.Forms;
+
+using Point = System.Drawing.Point;
+using Size = System.Drawing.Size;
 public static class CheckStateExtensions
 {
     /// <summary>

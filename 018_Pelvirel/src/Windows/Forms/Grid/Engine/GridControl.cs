@@ -394,6 +394,16 @@ namespace Pelvirel.Windows.Forms.Grid
                     InvalidateCell(new GridCell(col, row));
         }
 
+        /// <summary>Reads a column again and repaints it (all rows shown).</summary>
+        public void RefreshColumn(int colIndex)
+        {
+            if (model == null || colIndex < 0 || colIndex >= model.ColumnCount)
+                return;
+            model.ResetCurrentCellValueCache();
+            Rectangle bounds = model.GetGridCellBoundary(new GridCell(colIndex, 0));
+            Invalidate(new Rectangle(bounds.Left, 0, bounds.Width, ClientSize.Height));
+        }
+
         /// <summary>Repaints the whole row rowIndex.</summary>
         public void InvalidateRow(int rowIndex)
         {
