@@ -45,6 +45,29 @@ namespace WeifenLuo.WinFormsUI.Docking
 
             ColorPalette = new DockPanelColorPalette(new Palette(background, window, text, accent, border));
             ToolStripRenderer = new VisualStudioToolStripRenderer(ColorPalette);
+            UsePlainFactories();
+        }
+
+        /// <summary>
+        /// The panes, captions, tab strips, splitters and indicators are DockPanelSuite's own plain ones
+        /// (those of the theme a DockPanel starts with), so a dock panel with this theme lays out and
+        /// docks its contents.
+        /// </summary>
+        private void UsePlainFactories()
+        {
+            System.Type plainThemeType = typeof(ThemeBase).Assembly.GetType("WeifenLuo.WinFormsUI.Docking.DefaultTheme");
+            if (plainThemeType == null)
+                return;
+            var plainTheme = (ThemeBase)System.Activator.CreateInstance(plainThemeType, nonPublic: true);
+            foreach (System.Reflection.PropertyInfo factory in typeof(DockPanelExtender).GetProperties())
+            {
+                if (factory.CanRead && factory.CanWrite && factory.Name.EndsWith("Factory"))
+                {
+                    object plain = factory.GetValue(plainTheme.Extender);
+                    if (plain != null)
+                        factory.SetValue(Extender, plain);
+                }
+            }
         }
 
         /// <summary>Fills a DockPanelColorPalette from the theme's colours.</summary>
