@@ -1,4 +1,5 @@
 using System;
+using Convert = System.Convert;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;

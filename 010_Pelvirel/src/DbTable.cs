@@ -1,6 +1,7 @@
 namespace Pelvirel
 {
     using System;
+    using Convert = System.Convert;
     using System.Collections;
     using System.Collections.Generic;
     using System.Data;

@@ -1,4 +1,5 @@
 using System;
+using Convert = System.Convert;
 using System.Linq;
 using System.Data;
 using System.Data.Common;

@@ -3,6 +3,7 @@ using Pelvirel.Data.Common;
 using Pelvirel.Domein;
 using dBASE.NET;
 using System;
+using Convert = System.Convert;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;

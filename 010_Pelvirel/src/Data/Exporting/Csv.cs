@@ -1,4 +1,5 @@
 using System;
+using Convert = System.Convert;
 using Pelvirel.Business;
 using Pelvirel.Data.Common;
 using Pelvirel.Domein;
