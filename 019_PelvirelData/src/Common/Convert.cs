@@ -209,7 +209,7 @@ public static class Convert
         return result;
     }
 
-    internal static DbFieldType ToDbFieldType(Property property) => ToDbFieldType(property.PropertyInfo);
+    internal static DbFieldType ToDbFieldType(this Property property) => ToDbFieldType(property.PropertyInfo);
     /// <summary>
     /// Nullable property types such as int? have TypeCode.Object and map to Unknown. Decimal is
     /// reported as Double here.
@@ -237,7 +237,7 @@ public static class Convert
     /// <summary>
     /// Unlike ToDbFieldType, decimal keeps DbType.Decimal.
     /// </summary>
-    internal static DbType ToDbType(Type type)
+    internal static DbType ToDbType(this Type type)
     {
         switch (Type.GetTypeCode(type))
         {
@@ -304,7 +304,11 @@ public static class Convert
             case DbFieldType.Logical: return typeof(bool);
             case DbFieldType.Integer: return typeof(int);
             case DbFieldType.Double: return typeof(double);
+#if NET6_0_OR_GREATER
             case DbFieldType.Date: return typeof(DateOnly);
+#else
+            case DbFieldType.Date: return typeof(DateTime);
+#endif
             case DbFieldType.TimeStamp: return typeof(DateTime);
             case DbFieldType.ShortInt: return typeof(short);
             case DbFieldType.Memo: return typeof(string);

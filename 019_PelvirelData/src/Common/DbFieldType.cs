@@ -62,7 +62,7 @@ public enum DbFieldType: int
     STRING = String, TEXT = String, MEMO = Memo, BLOB = Binary, DOUBLE = Double, INTEGER = Integer, SHORTINT = ShortInt,
     TIME = Time, TIMESTAMP = TimeStamp, DATETIME = TimeStamp, MODTIME = ModTime, AUTOINC = AutoInc, CURRENCY = Money,
     ROWVERSION = RowVersion, PKEY = 24, AUTOINC64 = 25,
-    Interval = TimeInterval, Enum = EnumType, Object = CompositeType, Array = ArrayEnumType, UserDefined = ArrayCompositeType,
+    Interval = TimeInterval, Enum = EnumType, PostgresEnum = EnumType, Ltree = LTree, Currency = Money, Object = CompositeType, Array = ArrayEnumType, UserDefined = ArrayCompositeType,
     // The spellings of the dictionary's tables and its wrapper generator.
     Alfa = String, Byte = ShortInt, SmallInt = ShortInt, BigInt = Long, UInt32 = Long, DBB = Long, Float = Double,
     Boolean = Logical, Varbinary = Raw, DateTimeOffset = TimeStampTz,

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq.Expressions;
 using System.Collections.Concurrent;
 using System.Reflection;
 using Pelvirel.Core;
@@ -294,7 +296,7 @@ public class DbContext : IDisposable {
     }
 
     public EntityEntry Entry(object entity) => ChangeTracker.Entry(entity);
-    internal EntityEntry EntryWithoutDetectChanges(object entity) => ChangeTracker.Entry(entity, updateFromEntity: false);
+    internal EntityEntry EntryWithoutDetectChanges(object entity) => ChangeTracker.Entry(entity, detectChanges: false);
 
     /// <summary>
     /// Runs the action again after each DbUpdateConcurrencyException. With retries 5 it runs up to

@@ -1,3 +1,6 @@
+using LinqKit;
+using System.Data;
+using System.Linq.Expressions;
 using System.Collections;
 using Pelvirel.Data.Entities.Metadata;
 using Pelvirel.Data.Entities.Query.Internal;

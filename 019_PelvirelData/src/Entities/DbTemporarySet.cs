@@ -1,3 +1,5 @@
+using System.Data;
+using System.Linq.Expressions;
 using System.Collections;
 using Pelvirel.Data.Entities.Query.Internal;
 

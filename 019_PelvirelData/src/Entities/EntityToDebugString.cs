@@ -9,7 +9,7 @@ namespace Pelvirel.Data.Entities
 		/// Prints only primary key fields, for example "Order { Id: 5, Line: 2 }". With no key
 		/// fields the result is "Order {  }", and a null entity gives "&lt;null&gt;".
 		/// </summary>
-		public static string ToDebugString(EntityType type, object? entity)
+		public static string ToDebugString(this EntityType type, object? entity)
 		{
 			if(entity == null)
 			{

@@ -2,6 +2,7 @@ using System.Data;
 using Pelvirel.Data.Entities.ChangeTracking;
 using Pelvirel.Data.Entities.Updating;
 using Pelvirel.Data.Entities.Updating.Internal;
+using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Visitors;
 
 namespace Pelvirel.Data.Entities;

@@ -1,3 +1,4 @@
+using System.Data;
 namespace Pelvirel.Data.Entities;
 
 /// <summary>

@@ -64,6 +64,12 @@ public class SelectFieldListExpression : Expression
 
     public OwnedExpressionList<SelectFieldExpression> Fields { get; }
 
+    public void AppendFields(params Expression[] fields)
+    {
+        foreach (var field in fields)
+            Fields.Add(new SelectFieldExpression(field));
+    }
+
     /// <summary>
     /// True when a field is selected under this name, by alias or as a plain field, ignoring case.
     /// </summary>
@@ -134,6 +140,8 @@ public class FromExpression : Expression
     /// </summary>
     public bool IsJoined() => FromItems.Count > 1 || FromItems.Any(f => f is JoinFromItemExpression);
 
+    public FromItemAliasExpression GetFirstFromItemAlias() => FromItems.Select(f => f.GetFirstFromItemAlias()).FirstOrDefault(a => a != null);
+
     public override IEnumerable<Expression> Children => FromItems;
 
     public override void ReplaceChild(Expression child, Expression replacement) => ReplaceInList(FromItems, child, replacement);
@@ -146,6 +154,16 @@ public class FromExpression : Expression
 /// </summary>
 public abstract class FromItemExpression : Expression
 {
+    /// <summary>
+    /// The item itself when it has an alias; of a join, the first aliased item on its left.
+    /// </summary>
+    public FromItemAliasExpression GetFirstFromItemAlias() => this switch
+    {
+        FromItemAliasExpression alias => alias,
+        JoinFromItemExpression join => join.Left?.GetFirstFromItemAlias() ?? join.Right?.GetFirstFromItemAlias(),
+        _ => null,
+    };
+
 }
 
 /// <summary>

@@ -13,6 +13,8 @@ public abstract class Expression
 {
     public Expression Parent { get; set; }
 
+    public void SetParent(Expression parent) => Parent = parent;
+
     /// <summary>
     /// The value type where the node knows it (constants, functions, casts); Unknown otherwise.
     /// </summary>

@@ -48,7 +48,7 @@ public static class Factory
     /// <summary>
     /// nullif(e, 0): a zero value becomes null.
     /// </summary>
-    public static FunctionExpression ZeroToNull(Expression e, DbFieldType type) => new FunctionExpression("nullif", e, Constant(0, type)) { Type = type };
+    public static Expression ZeroToNull(Expression e, DbFieldType type) => new FunctionExpression("nullif", e, Constant(0, type)) { Type = type };
 
     public static SelectFieldListExpression SelectFieldConstant(object value)
     {

@@ -54,7 +54,7 @@ public enum Operator:int
     Gt = Greater, Ge = GreaterEquals, GreaterEqual = GreaterEquals,
     Lt = Smaller, Le = SmallerEquals, SmallerEqual = SmallerEquals,
     Div = Divide, Concat = Concatenate, StringConcatenate = Concatenate,
-    Minus = Subtract, UnaryMinus = Subtract, BeginsWith = Like, NotBeginsWith = NotLike,
+    Minus = Subtract, UnaryMinus = Subtract, BeginsWith = Like, NotBeginsWith = NotLike, Matches = Like,
 }
 
 /// <summary>

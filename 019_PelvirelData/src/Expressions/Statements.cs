@@ -37,6 +37,11 @@ public class SelectStatement : SingleStatement
     private UnionExpression union;
     private OrderByExpression orderBy;
 
+    /// <summary>
+    /// An empty SELECT with a field list and a FROM clause to fill.
+    /// </summary>
+    public static SelectStatement Create() => new SelectStatement { Selection = new SelectFieldListExpression(), From = new FromExpression() };
+
     public SelectFieldListExpression Selection { get => selection; set => selection = Adopt(value); }
     public FromExpression From { get => from; set => from = Adopt(value); }
     public WhereExpression Where { get => where; set => where = Adopt(value); }

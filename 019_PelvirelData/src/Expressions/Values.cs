@@ -122,6 +122,12 @@ public class MultinaryExpression : Expression, IExpressionOperation
 
     public OwnedExpressionList<Expression> Operands { get; }
 
+    public void AddOperands(IEnumerable<Expression> operands)
+    {
+        foreach (var operand in operands)
+            Operands.Add(operand);
+    }
+
     public override IEnumerable<Expression> Children => Operands;
 
     public override void ReplaceChild(Expression child, Expression replacement) => ReplaceInList(Operands, child, replacement);

@@ -9,6 +9,7 @@ public enum RelationType
     /// A single record of the parent
     /// </summary>
     ToOne,
+    SourceToOne = ToOne,
     /// <summary>
     /// Multiple records of the child
     /// </summary>

@@ -414,7 +414,7 @@ public partial class Table : ITable
     /// </summary>
     public static string STRZERO(object number, int length, int decimals)
     {
-        return Convert.ToDecimal(number).ToString("N" + decimals.ToString()).PadLeft(length, '0');
+        return System.Convert.ToDecimal(number).ToString("N" + decimals.ToString()).PadLeft(length, '0');
     }
 
     /// <summary>

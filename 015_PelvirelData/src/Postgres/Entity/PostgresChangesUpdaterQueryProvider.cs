@@ -254,7 +254,7 @@ namespace Pelvirel.Data.Postgres.Entity
 			batch.AddStatement(ust);
 		}
 
-		private string GetEmptyValue(Meta.Field field)
+		private string GetEmptyValue(Pelvirel.Data.Meta.Field field)
 		{
 			// Field types not listed here throw.
 			return field.Type switch
@@ -268,7 +268,7 @@ namespace Pelvirel.Data.Postgres.Entity
 			};
 		}
 
-		private string ToSqlValue(object entityPropertyValue, Meta.Field field = null)
+		private string ToSqlValue(object entityPropertyValue, Pelvirel.Data.Meta.Field field = null)
 		{
 			if (entityPropertyValue == null) return "null";
 
@@ -299,8 +299,10 @@ namespace Pelvirel.Data.Postgres.Entity
 					return "'" + g.ToString() + "'::uuid";
 				case IValueConvertible c:
 					return ToSqlValue(c.ConvertToProvider(), field);
+#if NET6_0_OR_GREATER
 				case DateOnly d:
 					return "'" + d.ToString("yyyy-MM-dd") + "'::date";
+#endif
 				case Date d:
 					return "'" + d.ToString("yyyy-MM-dd") + "'::date";
 				case DateTime d:

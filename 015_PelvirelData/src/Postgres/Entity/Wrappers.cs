@@ -28,14 +28,14 @@ namespace Pelvirel.Data.Postgres.Entity
 
 		internal void Lock()
 		{
-			(_connection as IDbConnectionLockable).Lock();
+			(_connection as IDbConnectionLockable)?.Lock();
 			// Taking the lock while a command is still marked current is treated as an error.
 			CheckLock();
 		}
 
 		internal void Unlock()
 		{
-			(_connection as IDbConnectionLockable).Unlock();
+			(_connection as IDbConnectionLockable)?.Unlock();
 		}
 
 		protected override Database.DbTransactionWrapper BeginDbTransaction(IsolationLevel isolationLevel)

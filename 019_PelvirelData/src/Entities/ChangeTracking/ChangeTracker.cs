@@ -9,6 +9,7 @@ using Pelvirel.Data.Entities.Changes;
 using Pelvirel.Data.Entities.Metadata;
 using Pelvirel.Data.Entities.Query.Internal;
 using Pelvirel.Data.Expressions;
+using Expression = System.Linq.Expressions.Expression;
 
 namespace Pelvirel.Data.Entities.ChangeTracking
 {

@@ -63,7 +63,7 @@ internal sealed class ComplexType : ModelType
         // Precedence: a ComplexTypeColumn attribute on the owning property matching this name,
         // then [Column] on the field, then a table alias, then the plain name.
         string mappedName = columnAttributes.FirstOrDefault(a => a.PropertyName == propertyInfo.Name)?.Name ?? propertyInfo.GetCustomAttribute<ColumnAttribute>()?.Name;
-        if (mappedName == null && entityType.Kind == EntityTypeKinds.Default)
+        if (mappedName == null && entityType.Kind == EntityTypeKinds.Normal)
         {
             var table = entityType.GetTable();
             // A name from an alias is lower-cased. The final fallback keeps the property's own

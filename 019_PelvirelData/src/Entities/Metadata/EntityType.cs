@@ -13,7 +13,8 @@ using Pelvirel.Data.Entities.Compiling;
 using Pelvirel.Data.Entities.Query;
 using Pelvirel.Data.Entities.Query.Internal;
 using Pelvirel.Data.Meta;
-using static ObjectExtensions;
+using Pelvirel.Data.Common;
+using static Pelvirel.ObjectExtensions;
 
 namespace Pelvirel.Data.Entities.Metadata
 {
@@ -346,7 +347,7 @@ namespace Pelvirel.Data.Entities.Metadata
         private Action<object, EntityKey> _primaryKeyWriter;
         private IEntityComparer _entityComparer;
 
-        public Navigation Find(PropertyInfo propertyInfo, EntityType parentEntityType)
+        public Navigation Find(PropertyInfo propertyInfo, EntityType parentEntityType = null)
         {
             if(propertyInfo.DeclaringType != Type)
                 throw new ArgumentOutOfRangeException($"PropertyInfo '{propertyInfo}' is not part of type '{Type}'.");

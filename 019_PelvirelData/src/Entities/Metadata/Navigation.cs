@@ -35,6 +35,14 @@ internal class Navigation : INavigation
     /// </summary>
     public bool HasKeys => SourceKey != null;
 
+    /// <summary>
+    /// A navigation without keys, such as the root of a query.
+    /// </summary>
+    public Navigation(EntityType source, EntityType target, PropertyInfo propertyInfo, bool onMany)
+        : this(source, target, propertyInfo, onMany, null, null, null, false, true, false)
+    {
+    }
+
     public Navigation(EntityType source, EntityType target, PropertyInfo propertyInfo, bool onMany, Meta.Field[]? sourceKey, Meta.Field[]? targetKey, string inversePropertyName, bool cascadeDelete, bool constraintsInDatabase, bool ignoreFKeyWithDefaultValue)
     {
         Source = source;

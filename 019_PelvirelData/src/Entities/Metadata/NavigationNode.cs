@@ -9,7 +9,7 @@ using System.Reflection;
 using System.Text;
 using Pelvirel.Data;
 using Pelvirel.Data.Expressions;
-using Attribute = Pelvirel.Data.Expressions.Attribute;
+using Expression = System.Linq.Expressions.Expression;
 
 namespace Pelvirel.Data.Entities.Metadata;
 

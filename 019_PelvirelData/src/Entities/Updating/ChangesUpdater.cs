@@ -1,4 +1,4 @@
-using Pelvirel.Data.Convert;
+using Pelvirel.Data.Common;
 using System.Data;
 using Pelvirel.Data.Entities.Updating.Internal;
 using Pelvirel.Data.Expressions.Internal;
@@ -82,7 +82,7 @@ namespace Pelvirel.Data.Entities.Updating
 						}
 						else if ( parameterValues[i] is Enum )
 						{
-							p.Value = (int)(Enum)parameterValues[i]!;
+							p.Value = Convert.ToInt32(parameterValues[i]);
 						}
 						else
 							p.Value = parameterValues[i] ?? DBNull.Value;

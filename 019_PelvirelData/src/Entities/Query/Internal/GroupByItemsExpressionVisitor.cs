@@ -1,5 +1,6 @@
 using Pelvirel.Data.Expressions;
 using System.Linq.Expressions;
+using ExpressionVisitor = System.Linq.Expressions.ExpressionVisitor;
 
 namespace Pelvirel.Data.Entities.Query.Internal;
 

@@ -3,6 +3,7 @@ using Pelvirel.Data.Expressions;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using ParameterExpression = System.Linq.Expressions.ParameterExpression;
 using System.Reflection;
 
 namespace Pelvirel.Data.Entities.Query.Internal;

@@ -1,3 +1,4 @@
+using System.Threading;
 namespace Pelvirel.Data.Entities.Query.Internal;
 
 public interface IAsyncQueryProvider : IQueryProvider

@@ -1,3 +1,4 @@
+using Pelvirel.Data.Common;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -43,9 +44,13 @@ namespace Pelvirel.Data.Entities.Query.Internal
 
         protected ObjectReader _currentChildReader = null;
         protected static Type DateType = typeof(Date);
+#if NET6_0_OR_GREATER
         protected static Type DateOnlyType = typeof(DateOnly);
+#endif
         protected static Type TimeType = typeof(Time);
+#if NET6_0_OR_GREATER
         protected static Type TimeOnlyType = typeof(TimeOnly);
+#endif
 
         /// <summary>
         /// These count as primitive alongside CLR primitives. CreateProjectionReader also treats
@@ -191,6 +196,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
                         }
                         return;
                     case TypeCode.DateTime:
+#if NET6_0_OR_GREATER
                         if (propertyType == DateOnlyType)
                         {
                             // A null becomes MinValue instead of failing the unbox. DBNull is not
@@ -203,6 +209,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
                             _entityFieldConverters[i] = (o) => o == null ? TimeOnly.MinValue : TimeOnly.FromDateTime((DateTime)o);
                             return;
                         }
+#endif
                         if (propertyType == DateType)
                         {
                             _entityFieldConverters[i] = (o) => (Date)(DateTime)o;
@@ -398,6 +405,14 @@ namespace Pelvirel.Data.Entities.Query.Internal
 
         internal virtual void AddCached(CachedEntityReader cachedEntityReader)
         {
+        }
+
+        /// <summary>
+        /// The number of columns this reader and its child readers take from a row.
+        /// </summary>
+        internal virtual int CountEntityFieldsIncludingDescendants()
+        {
+            return 1;
         }
 
         internal virtual string GetDebugStateInvalidCast()

@@ -1,3 +1,4 @@
+using Pelvirel.Data.Common;
 using System;
 using System.Data;
 using Pelvirel.Data.Entities.Metadata;

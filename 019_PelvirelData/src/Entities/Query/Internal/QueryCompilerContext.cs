@@ -11,7 +11,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
     /// </summary>
     internal class QueryCompilerContext
     {
-        internal QueryCompilerContext(NavigationNode rootNode, IQueryCompiler compiler, QueryCompilerContext parent)
+        internal QueryCompilerContext(NavigationNode rootNode, IQueryCompiler compiler, QueryCompilerContext parent = null)
         {
             RootNode = rootNode;
             Compiler = compiler;

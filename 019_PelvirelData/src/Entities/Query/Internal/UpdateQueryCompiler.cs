@@ -7,6 +7,7 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using ParameterExpression = System.Linq.Expressions.ParameterExpression;
 using Expression = System.Linq.Expressions.Expression;
+using ExpressionVisitor = System.Linq.Expressions.ExpressionVisitor;
 using BinaryExpression = Pelvirel.Data.Expressions.BinaryExpression;
 
 namespace Pelvirel.Data.Entities.Query.Internal

@@ -12,6 +12,7 @@ using Pelvirel.Data.Expressions.Collections;
 using ExpressionType = System.Linq.Expressions.ExpressionType;
 using FieldExpression = Pelvirel.Data.Expressions.FieldExpression;
 using BinaryExpression = Pelvirel.Data.Expressions.BinaryExpression;
+using ParameterExpression = System.Linq.Expressions.ParameterExpression;
 
 namespace Pelvirel.Data.Entities.Query.Internal
 {

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
 using Expression = System.Linq.Expressions.Expression;
+using ExpressionVisitor = System.Linq.Expressions.ExpressionVisitor;
 using ParameterExpression = System.Linq.Expressions.ParameterExpression;
 
 namespace Pelvirel.Data.Entities.Query.Internal

@@ -1,4 +1,4 @@
-using Pelvirel.Data.Convert;
+using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
 using Pelvirel.Data.Expressions.Internal;
 using Pelvirel.Data.Expressions.Visitors;

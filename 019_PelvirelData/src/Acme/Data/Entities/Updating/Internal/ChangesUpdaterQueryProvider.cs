@@ -1,9 +1,12 @@
-using Acme.Data.Common;
-using Acme.Data.Entities.ChangeTracking;
-using Acme.Data.Entities.Metadata;
-using Acme.Data.Expressions;
+using Pelvirel.Data.Common;
+using Pelvirel.Data.Entities.ChangeTracking;
+using Pelvirel.Data.Entities.Metadata;
+using Pelvirel.Data.Expressions;
+#if !NETCOREAPP
+using Pelvirel.Data.Meta; // HasSequenceId, an extension on net48
+#endif
 
-namespace Acme.Data.Entities.Updating.Internal;
+namespace Pelvirel.Data.Entities.Updating.Internal;
 
 /// <summary>
 /// Builds the SQL batches for one compare result. The first batch holds resets, inserts, updates
