@@ -260,6 +260,9 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <summary>The value a cell shows.</summary>
         public object GetCellValue(int colIndex, int rowIndex) => model?.GetCellValue(colIndex, rowIndex);
 
+        /// <summary>The style a cell is painted with (row first, then model column).</summary>
+        public StyleInfo GetCellValueStyle(int rowIndex, int colIndex) => model?.GetFinalizedCellStyleInfo(colIndex, rowIndex);
+
         /// <summary>The value of a cell as the data source gives it.</summary>
         public object GetCellValueRaw(int colIndex, int rowIndex) => model?.GetCellValueRaw(colIndex, rowIndex);
 
@@ -383,6 +386,21 @@ namespace Pelvirel.Windows.Forms.Grid
             if (moveToNextCell)
                 MoveDown();
             return true;
+        }
+
+        /// <summary>
+        /// Ends the edit as the grid does on its own (leaving the cell): true when the editor is closed,
+        /// false when the value was refused; with throwException a refusal throws instead.
+        /// </summary>
+        public bool AutoEndEditCell(bool throwException)
+        {
+            if (!IsEditing || !editingCellModel.AllowAutoEndEdit)
+                return !IsEditing;
+            if (EndEditCell(false))
+                return true;
+            if (throwException)
+                throw new InvalidOperationException("The value of the cell being edited was not accepted.");
+            return false;
         }
 
         /// <summary>Closes the editor without taking its value.</summary>
