@@ -126,8 +126,9 @@ namespace Pelvirel.Windows.Forms.Grid
 					if(value != null && value.ToString().ToUpper().IndexOf(filterPiece.ToUpper()) > -1)
 					{
 						// A sortable data source identifies rows by record number, so that is
-						// stored; otherwise the plain row index is stored.
-						int rowIdentifier = model.GetVirtualDataSource() is ISortableDataSource2 ? recordNumInCachedFilter : rowIndex;
+						// stored; otherwise the plain row index is stored, except for a row taken
+						// from earlier filtered records, whose record already is that row.
+						int rowIdentifier = model.GetVirtualDataSource() is ISortableDataSource2 || inCachedRecords || inPreFilteredRecords ? recordNumInCachedFilter : rowIndex;
 						// A record matching more than one piece is added only once; the first
 						// matching piece wins.
 						if(newFiltersRecords.Any(s => s.Record == rowIdentifier))
