@@ -4,6 +4,8 @@ using Pelvirel.Data.Queries;
 
 namespace Pelvirel.Data.Architect.Model
 {
+    using Parameter = Pelvirel.Data.Queries.Parameter;
+
     /// <summary>
     /// A query of the SQL editor: its text, dialect, cursor choice and parameter values, kept in a
     /// .sql file. The settings are written as leading comment lines, so the file stays plain SQL.

@@ -8,6 +8,8 @@ using System.Collections.Generic;
 
 namespace Pelvirel.Data.Architect.Model
 {
+    using Parameter = Pelvirel.Data.Queries.Parameter;
+
     /// <summary>
     /// Grid source for query parameters with columns Name, Data Type and Value; grid rows are
     /// 1-based, the parameter list is 0-based.

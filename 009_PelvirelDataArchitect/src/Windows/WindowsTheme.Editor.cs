@@ -13,7 +13,8 @@ namespace Pelvirel.Data.Architect.Windows
         {
             if (!DarkModeThemeApplier.IsDarkModeEnabled)
                 return;
-            for (int i = 0; i < editor.Styles.Count; i++)
+            // Scintilla has 256 styles.
+            for (int i = 0; i < 256; i++)
                 editor.Styles[i].BackColor = DarkModeColors.Background;
             editor.Styles[Style.Default].ForeColor = DarkModeColors.TextPrimary;
         }

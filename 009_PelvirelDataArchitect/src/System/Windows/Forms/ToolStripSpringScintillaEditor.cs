@@ -7,6 +7,7 @@ using ScintillaNET;
 
 namespace System.Windows.Forms
 {
+    using FontStyle = System.Drawing.FontStyle;
     using Size = System.Drawing.Size;
 
     [ToolStripItemDesignerAvailability(ToolStripItemDesignerAvailability.ToolStrip)]
