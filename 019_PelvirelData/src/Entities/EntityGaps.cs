@@ -35,20 +35,26 @@ namespace Pelvirel.Data.Entities
 
         internal DatabaseFacade(DbContext context) => _context = context;
 
-        public IDbTransaction CurrentTransaction { get; private set; }
+        private IDbTransaction _transaction;
+
+        /// <summary>
+        /// The transaction begun here until it is committed or rolled back, also when that is done
+        /// on the transaction itself.
+        /// </summary>
+        public IDbTransaction CurrentTransaction => _transaction?.Connection != null ? _transaction : null;
 
         public IDbTransaction BeginTransaction()
         {
             if (CurrentTransaction != null)
                 throw new InvalidOperationException("A transaction is already active.");
 
-            return CurrentTransaction = _context.OpenConnection().BeginTransaction();
+            return _transaction = _context.OpenConnection().BeginTransaction();
         }
 
         public void CommitTransaction()
         {
             var tx = CurrentTransaction ?? throw new InvalidOperationException("No transaction is active.");
-            CurrentTransaction = null;
+            _transaction = null;
             tx.Commit();
             tx.Dispose();
         }
@@ -59,7 +65,7 @@ namespace Pelvirel.Data.Entities
             if (tx == null)
                 return;
 
-            CurrentTransaction = null;
+            _transaction = null;
             tx.Rollback();
             tx.Dispose();
         }

@@ -187,11 +187,14 @@ namespace Pelvirel.Data.Postgres.Entity.Database
 		public override DataTable GetSchemaTable() => _reader.GetSchemaTable();
 		public override void Close() => _reader.Close();
 
+		/// <summary>
+		/// Disposes the wrapped reader without calling Close (DbDataReader.Dispose would), so a
+		/// derived reader tells Close and Dispose apart.
+		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing)
 				_reader.Dispose();
-			base.Dispose(disposing);
 		}
 	}
 
@@ -208,10 +211,24 @@ namespace Pelvirel.Data.Postgres.Entity.Database
 
 		public override IsolationLevel IsolationLevel => Inner.IsolationLevel;
 
-		protected override System.Data.Common.DbConnection DbConnection => WrappingConnection ?? Inner.Connection;
+		private bool _completed;
 
-		public override void Commit() => Inner.Commit();
-		public override void Rollback() => Inner.Rollback();
+		/// <summary>
+		/// Null once the transaction is committed or rolled back (the ADO.NET rule).
+		/// </summary>
+		protected override System.Data.Common.DbConnection DbConnection => _completed ? null : WrappingConnection ?? Inner.Connection;
+
+		public override void Commit()
+		{
+			Inner.Commit();
+			_completed = true;
+		}
+
+		public override void Rollback()
+		{
+			Inner.Rollback();
+			_completed = true;
+		}
 
 		protected override void Dispose(bool disposing)
 		{

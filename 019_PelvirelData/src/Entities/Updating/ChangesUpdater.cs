@@ -214,6 +214,9 @@ namespace Pelvirel.Data.Entities.Updating
 				}
 				catch ( DbConstraintViolationException )
 				{
+					// The reader is closed first: the connection takes no other command while it
+					// is open.
+					reader.Close();
 					if ( ownedTransaction )
 						tx!.Rollback();
 

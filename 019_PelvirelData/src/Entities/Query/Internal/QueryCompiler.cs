@@ -153,7 +153,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
         case "Count":
           if (call.Arguments.Count > 1)
             AddCondition(call.Arguments[1]);
-          _select.Selection.Fields.Add(new SelectFieldExpression(new CountExpression()));
+          _select.Selection.Fields.Add(new SelectFieldExpression(new CountExpression() { Operand = new StarExpression() }));
           _select.OrderBy = null;
           _reader = new PrimitiveFromObjectReader(_context, _root, call.Method.ReturnType);
           break;

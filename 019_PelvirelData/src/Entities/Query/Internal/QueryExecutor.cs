@@ -7,6 +7,8 @@ namespace Pelvirel.Data.Entities.Query.Internal
 {
     internal class QueryExecutor
     {
+        private static readonly object rootParent = new object();
+
         /// <summary>
         /// Runs the command and adds each newly built root entity to entities. Repeated rows for
         /// the same entity add nothing.
@@ -60,7 +62,8 @@ namespace Pelvirel.Data.Entities.Query.Internal
                             // Go back to column 0 for every row, because values are taken by
                             // advancing Position.
                             recordReader.Restart();
-                            reader.Read(null, recordReader);
+                            // The reader reports an entity only to a non-null parent.
+                            reader.Read(rootParent, recordReader);
                         }
                         while (recordReader.NextRecord());
 
