@@ -24,6 +24,33 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void ClickingAColumnHeaderSortsOnItAndClickingAgainTurnsTheOrderRound()
+        {
+            var grid = new ClickableGrid { Issortable = true, Size = new System.Drawing.Size(400, 200) };
+            grid.VirtualDataSource = new PeopleSource();
+            System.Drawing.Point header = grid.GetXYByCell(new GridCell(2, 0));
+            header.Offset(10, 5);
+
+            grid.ClickAt(header);
+            Assert.Equal(new object[] { 10, 20, 30, 40, 50 }, Grids.Column(grid, 2));
+
+            System.Threading.Thread.Sleep(System.Windows.Forms.SystemInformation.DoubleClickTime + 50);
+            grid.ClickAt(header);
+            Assert.Equal(new object[] { 50, 40, 30, 20, 10 }, Grids.Column(grid, 2));
+        }
+
+        /// <summary>A SeltaTro grid that can be clicked at a point of its client area.</summary>
+        private sealed class ClickableGrid : SeltaTroControl
+        {
+            public void ClickAt(System.Drawing.Point point)
+            {
+                var e = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, point.X, point.Y, 0);
+                OnMouseDown(e);
+                OnMouseUp(e);
+            }
+        }
+
+        [Fact]
         public void SearchMovesTheCurrentCellToTheRowHoldingTheValue()
         {
             var grid = Grids.Create(new PeopleSource());

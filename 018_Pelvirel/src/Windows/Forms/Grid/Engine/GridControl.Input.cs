@@ -12,6 +12,11 @@ namespace Pelvirel.Windows.Forms.Grid
         protected GridCellInfo mouseDownCell = GridCellInfo.Empty;
         protected DateTime lastMouseUpTime = DateTime.MinValue;
         private GridCell lastClickCell = GridCell.Empty;
+        private Point mouseDownPoint;
+        private bool dragStarted;
+        private CellModel hoverCellModel;
+        private Rectangle hoverBounds;
+        private StyleInfo hoverStyle;
 
         #region Events
 
@@ -388,11 +393,28 @@ namespace Pelvirel.Windows.Forms.Grid
         protected override void OnMouseMove(MouseEventArgs e)
         {
             base.OnMouseMove(e);
+
+            // A press that moves further than the drag size starts a drag in the pressed cell's model
+            // (moving a header, a range selection).
+            if (e.Button != MouseButtons.None && !mouseDownCell.IsEmpty && !dragStarted && State == GridState.Viewing)
+            {
+                Size drag = SystemInformation.DragSize;
+                if (Math.Abs(e.X - mouseDownPoint.X) > drag.Width || Math.Abs(e.Y - mouseDownPoint.Y) > drag.Height)
+                {
+                    dragStarted = true;
+                    Rectangle pressedBounds = mouseDownCell.Bounds;
+                    CellModelAt(mouseDownCell.Cell, pressedBounds, out StyleInfo pressedStyle)?
+                        .OnMouseDrag(e, Relative(mouseDownPoint, pressedBounds), Relative(e.Location, pressedBounds), pressedBounds, pressedStyle);
+                }
+            }
+
             GridCell cell = PointToGridCell(e.Location, out Rectangle bounds);
             if (cell != mouseOverCell)
             {
                 GridCell old = mouseOverCell;
                 mouseOverCell = cell;
+                hoverCellModel?.OnMouseLeave(hoverBounds, hoverStyle);
+                hoverCellModel = null;
                 if (!old.IsEmpty)
                     InvalidateCell(old);
                 if (!cell.IsEmpty)
@@ -400,10 +422,37 @@ namespace Pelvirel.Windows.Forms.Grid
                     InvalidateCell(cell);
                     if (model != null)
                         model.CellBelowMouse = new GridCellInfo(cell, bounds.Location, bounds);
+                    hoverCellModel = CellModelAt(cell, bounds, out hoverStyle);
+                    hoverBounds = bounds;
+                    hoverCellModel?.OnMouseEnter(bounds, hoverStyle);
                     OnMouseEnterGridCell(new GridCellInfo(cell, bounds.Location, bounds), bounds);
                 }
             }
+            if (!cell.IsEmpty && e.Button == MouseButtons.None)
+                hoverCellModel?.OnMouseMove(e, Relative(e.Location, bounds), bounds, hoverStyle);
         }
+
+        /// <summary>The cell model of a cell (the one its style's CellType names), or null when its type has none.</summary>
+        private CellModel CellModelAt(GridCell cell, Rectangle bounds, out StyleInfo style)
+        {
+            style = null;
+            if (model == null || cell.IsEmpty)
+                return null;
+            try
+            {
+                style = model.GetFinalizedCellStyleInfo(cell.ColIndex, cell.RowIndex);
+                if (style == null)
+                    return null;
+                return cellModelFactory.GetCellModel(this, new GridCellInfo(cell, bounds.Location, bounds, style), style);
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>A point of the client area in the coordinates of a cell.</summary>
+        private static Point Relative(Point point, Rectangle cellBounds) => new Point(point.X - cellBounds.X, point.Y - cellBounds.Y);
 
         protected override void OnMouseLeave(EventArgs e)
         {
@@ -427,14 +476,19 @@ namespace Pelvirel.Windows.Forms.Grid
         protected virtual void OnMouseDownGridCell(GridCell cell, Point position, Rectangle cellBounds, MouseEventArgs e)
         {
             mouseDownCell = new GridCellInfo(cell, position, cellBounds);
+            mouseDownPoint = position;
+            dragStarted = false;
             if (model != null && cell.RowIndex >= model.FixedRowCount && (e.Button == MouseButtons.Left || e.Button == MouseButtons.Right))
                 MoveCurrentCellTo(cell.ColIndex, cell.RowIndex, true);
+            CellModelAt(cell, cellBounds, out StyleInfo style)?.OnMouseDown(e, Relative(position, cellBounds), cellBounds, style);
         }
 
         /// <summary>A release on the cell that was pressed is a click; a second one soon after on the same cell a double click.</summary>
         protected virtual void OnMouseUpGridCell(MouseEventArgs e, GridCell cell, Point position, Rectangle cellBounds)
         {
-            if (mouseDownCell.IsEmpty || mouseDownCell.Cell != cell)
+            CellModel cellModel = CellModelAt(cell, cellBounds, out StyleInfo style);
+            cellModel?.OnMouseUp(e, Relative(position, cellBounds), cellBounds, style);
+            if (mouseDownCell.IsEmpty || mouseDownCell.Cell != cell || dragStarted)
                 return;
 
             DateTime now = DateTime.Now;
@@ -442,6 +496,11 @@ namespace Pelvirel.Windows.Forms.Grid
             lastMouseUpTime = doubleClick ? DateTime.MinValue : now;
             lastClickCell = cell;
             mouseDownCell = GridCellInfo.Empty;
+
+            if (doubleClick)
+                cellModel?.OnDoubleClick(e, cellBounds, style);
+            else
+                cellModel?.OnClick(e, cellBounds, style);
 
             var args = new GridCellClickEventArgs(cell.RowIndex, cell.ColIndex, e);
             if (doubleClick)
