@@ -293,7 +293,29 @@ namespace Pelvirel.Windows.Forms.Grid
             base.OnKeyPress(e);
             if (!e.Handled)
                 OnCurrentCellKeyPress(e);
+            if (e.Handled || IsEditing)
+                return;
+
+            // A typed character goes to the current cell's model, which may open its editor; the
+            // character then goes on into the editor.
+            CellModel cellModel = CurrentCellModel();
+            if (cellModel == null)
+                return;
+            cellModel.OnKeyPress(e);
+            if (IsEditing)
+                editingCellModelOrNull()?.OnKeyPress(new KeyPressEventArgs(e.KeyChar));
         }
+
+        /// <summary>The cell model of the current cell, or null.</summary>
+        private CellModel CurrentCellModel()
+        {
+            GridCell cell = ModelCurrentCell;
+            if (model == null || cell.IsEmpty)
+                return null;
+            return CellModelAt(cell, model.GetGridCellBoundary(cell), out _);
+        }
+
+        private CellModel editingCellModelOrNull() => IsEditing ? EditingCellModel : null;
 
         /// <summary>
         /// The grid's own keys: the arrows, Page Up/Down, Home/End (with Ctrl to the first or last row)
@@ -333,8 +355,14 @@ namespace Pelvirel.Windows.Forms.Grid
                 case Keys.Tab:
                     if (e.Shift) MoveLeft(); else MoveRight();
                     break;
+                case Keys.F2:
+                    if (!StartEditCell())
+                        return;
+                    break;
                 default:
                     OnCurrentCellKeyDown(e);
+                    if (!e.Handled && !IsEditing)
+                        CurrentCellModel()?.OnKeyDown(e);
                     return;
             }
             e.Handled = true;
