@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
+using Pelvirel.Data.Common;
+using Pelvirel.Data.Meta;
+using Pelvirel.Dictionary.CodeGenerators;
+using Xunit;
+
+namespace Pelvirel.Dictionary.Tests;
+
+public class SchemaTests
+{
+    [Fact]
+    public void EveryRegisteredTableIsBuiltWithItsKeyAndIndexes()
+    {
+        var db = new Pelvirel.Data.Meta.ZenviLio();
+
+        var tables = db.Public.Tables.GetAll().ToList();
+
+        Assert.True(tables.Count > 1000, $"{tables.Count} tables");
+        Assert.All(tables, t =>
+        {
+            Assert.NotEmpty(t.GetAllFields());
+            Assert.True(!t.NoPkeyField || t.GetPrimaryKey().Length > 0, t.Name + " has no primary key");
+            Assert.All(t.GetAllFields(), f => Assert.True(f.Name[0] != (char)1, t.Name + " has a field without a name"));
+            Assert.All(t.GetAllIndexes(), i =>
+            {
+                Assert.NotEmpty(i.Fields);
+                Assert.All(i.Fields, k => Assert.True(k.FieldName == null || t.GetField(k.FieldName) != null, $"{t.Name}.{i.Name} keys {k.FieldName}"));
+            });
+        });
+        Assert.All(new[] { "BOX_PTY", "TAKEN", "BESTEL", "ORDERKOP", "PARTIJ" }, n => Assert.NotEmpty(db.Public.Tables.Get(n).GetAllIndexes()));
+    }
+
+    [Fact]
+    public void FieldsAndIndexesWithoutANameTakeTheirMembersName()
+    {
+        var comm = new Pelvirel.Data.Meta.ZenviLio().Public.Tables.Get("COMM");
+
+        Assert.Equal(DbFieldType.Integer, comm.GetField("MEDIUM").Type);
+        Assert.Equal(8, comm.GetField("INUSERID").Length);
+    }
+
+    private static HashSet<string> Properties(string code) => new(Regex.Matches(code,
+        @"public (\w+(?:\[\])?) (\w+)\s*\{\s*get\s*(?:\{\s*return|=>)\s*(?:base\.|this\.)?FieldGet").Select(m => m.Groups[2].Value + ":" + m.Groups[1].Value));
+
+    [Fact]
+    public void TheGeneratedWrapperHasTheProperties020Holds()
+    {
+        string dir = AppContext.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(dir, "020_PelvirelDataTables")))
+        {
+            dir = Path.GetDirectoryName(dir);
+        }
+
+        string code = StronglyTypedDbTableGenerator.Write("CEL");
+
+        var expected = Properties(File.ReadAllText(Path.Combine(dir, "020_PelvirelDataTables", "src", "CEL.cs")));
+        Assert.NotEmpty(expected);
+        Assert.Equal(expected.OrderBy(p => p), Properties(code).OrderBy(p => p));
+    }
+}
