@@ -51,7 +51,11 @@ internal sealed class TestServer : IDisposable
     {
         Client.Dispose();
         server.Stop();
-        loop.ContinueWith(_ => { }).Wait(TimeSpan.FromSeconds(5));
+        // Stopping ends the listener loop normally (a fault would throw here).
+        if (!loop.Wait(TimeSpan.FromSeconds(5)))
+        {
+            throw new TimeoutException("The server loop did not end after Stop.");
+        }
     }
 
     private sealed class PasswordAuthorization : IAuthorizationService

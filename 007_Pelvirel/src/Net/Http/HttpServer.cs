@@ -50,9 +50,10 @@ namespace Pelvirel.Net.Http
                 {
                     request = await listener.GetContextAsync();
                 }
-                catch (HttpListenerException)
+                catch (Exception exc) when (exc is HttpListenerException || exc is ObjectDisposedException)
                 {
-                    // HttpListenerException is thrown when the server is stopped. 
+                    // HttpListenerException (ObjectDisposedException on the managed listener) is thrown
+                    // when the server is stopped. 
                     // Since that is normal operation, catch the exception and exit the while loop.
                 }
                 if (request != null)
