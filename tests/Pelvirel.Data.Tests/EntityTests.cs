@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Linq;
 using Pelvirel.Data.Entities;
@@ -49,6 +50,31 @@ public class Bestelregel
     public long ID { get; set; }
     public long ARTIKELID { get; set; }
     public int AANTAL { get; set; }
+}
+
+/// <summary>
+/// ARTIKEL with its order lines.
+/// </summary>
+[Table("ARTIKEL")]
+public class ArtikelMetRegels
+{
+    public long ID { get; set; }
+    public string CODE { get; set; }
+    [RelationName("REGELS")]
+    public List<Bestelregel> Regels { get; set; }
+}
+
+/// <summary>
+/// BESTELREGEL with the ARTIKEL it points at.
+/// </summary>
+[Table("BESTELREGEL")]
+public class BestelregelMetArtikel
+{
+    public long ID { get; set; }
+    public long ARTIKELID { get; set; }
+    public int AANTAL { get; set; }
+    [RelationName("ARTIKEL")]
+    public Artikel Artikel { get; set; }
 }
 
 public class ShopContext : DbContext
@@ -130,6 +156,32 @@ public class EntityTests : IDisposable
             Assert.Equal(5, byCode(ctx, "APPEL").VOORRAAD);
             Assert.Equal(3, byCode(ctx, "PEER").VOORRAAD);
             Assert.Null(byCode(ctx, "KIWI"));
+        }
+    }
+
+    [Fact]
+    public void Include_ReadsTheNavigations_WithTheIncludeFilter()
+    {
+        using (var ctx = new ShopContext())
+        {
+            var peer = new Artikel { CODE = "PEER", NAAM = "Peer", VOORRAAD = 3 };
+            var appel = new Artikel { CODE = "APPEL", NAAM = "Appel", VOORRAAD = 5 };
+            ctx.AddRange([peer, appel]);
+            ctx.SaveChanges();
+            ctx.AddRange([new Bestelregel { ARTIKELID = peer.ID, AANTAL = 1 }, new Bestelregel { ARTIKELID = peer.ID, AANTAL = 2 }, new Bestelregel { ARTIKELID = appel.ID, AANTAL = 3 }]);
+            ctx.SaveChanges();
+        }
+
+        using (var ctx = new ShopContext())
+        {
+            var artikelen = ctx.Set<ArtikelMetRegels>().Include(a => a.Regels.Where(r => r.AANTAL > 1)).OrderBy(a => a.CODE).ToList();
+            Assert.Equal(new[] { "APPEL", "PEER" }, artikelen.Select(a => a.CODE.TrimEnd()));
+            Assert.Equal(new[] { 3 }, artikelen[0].Regels.Select(r => r.AANTAL));
+            Assert.Equal(new[] { 2 }, artikelen[1].Regels.Select(r => r.AANTAL));
+
+            var regel = ctx.Set<BestelregelMetArtikel>().Include(b => b.Artikel).Where(b => b.Artikel.CODE == "APPEL").First();
+            Assert.Equal(3, regel.AANTAL);
+            Assert.Equal("Appel", regel.Artikel.NAAM.TrimEnd());
         }
     }
 

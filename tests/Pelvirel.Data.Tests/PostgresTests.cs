@@ -29,6 +29,16 @@ public class ARTIKEL : Table<ARTIKEL>
     {
         _CODE = Index("CODE")._(CODE, Direction.Asc);
     }
+
+    /// <summary>
+    /// The order lines of the entity tests (EntityTests.cs).
+    /// </summary>
+    public Relation REGELS;
+
+    public override void InitRelations()
+    {
+        REGELS = RelationToMany<BESTELREGEL>().WithTargetKeys(b => b.ARTIKELID).WithDisabledForeignKeyConstraints();
+    }
 }
 
 /// <summary>

@@ -10,8 +10,10 @@ namespace Pelvirel.Data.Entities.Query.Internal
   /// Turns a LINQ query over one entity set into a SELECT statement and the reader that makes
   /// entities (or a count, or an any-flag) of its rows. Handles Where, OrderBy/ThenBy(Descending),
   /// Skip, Take, First/FirstOrDefault/Single/SingleOrDefault, Any, Count, AsTracking/AsNoTracking
-  /// and a Select of the entity itself; other calls throw. The parameters of a compiled query
-  /// become SQL parameters.
+  /// and a Select of the entity itself; other calls throw. Navigations (Include, or a to-one
+  /// navigation used in a condition) are left-joined, an included one with its filter, and read
+  /// into the entities' navigation properties. The parameters of a compiled query become SQL
+  /// parameters.
   /// </summary>
   internal class QueryCompiler : IQueryCompiler
   {
@@ -27,6 +29,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
     private int _limit;
     private int _offset;
     private int _subqueryAliasCount;
+    private bool _joinsToMany;
 
     public QueryCompiler(NavigationNode navigationRoot, DbContext dbcontext, QueryCompilerContext parent = null)
     {
@@ -56,7 +59,10 @@ namespace Pelvirel.Data.Entities.Query.Internal
       VisitQuery(query);
       if (_reader == null)
         _reader = CreateEntityReader();
-      if (_limit > 0)
+      // With a to-many join an entity spans several rows: the limit is kept while reading.
+      if (_joinsToMany && _offset > 0)
+        throw new NotImplementedException("Skip with an included collection is not (yet) implemented.");
+      if (_limit > 0 && !_joinsToMany)
         _select.Limit = _limit;
       if (_offset > 0)
         _select.Offset = _offset;
@@ -85,10 +91,6 @@ namespace Pelvirel.Data.Entities.Query.Internal
 
     private void Initialize()
     {
-      // Includes (child nodes other than owned ones) need joins that are not written yet.
-      if (_navigationRoot.GetChildren().Any())
-        throw new NotImplementedException("Include is not (yet) implemented.");
-
       _context = new QueryContext() { DbContext = _dbcontext };
       _rootFromTable = new TableNameFromItemExpression() { TableName = _root.TableName, Alias = GetRelationNameTarget(_navigationRoot) };
       _navigationRoot.FromTableExpression = _rootFromTable;
@@ -98,6 +100,43 @@ namespace Pelvirel.Data.Entities.Query.Internal
         From = new FromExpression(),
       };
       _select.From.FromItems.Add(_rootFromTable);
+      AddJoins(_navigationRoot);
+    }
+
+    /// <summary>
+    /// A to-many navigation reached only through member access (Any, Count) is not joined: the
+    /// value extractor gives it a subquery of its own.
+    /// </summary>
+    private static bool IsJoined(NavigationNode node) => !(node.Navigation.OnMany && node.NoFieldSelection);
+
+    private void AddJoins(NavigationNode parent)
+    {
+      foreach (var node in parent.GetChildren().Where(IsJoined))
+      {
+        var navigation = node.Navigation;
+        if (navigation.Target.IsOwned)
+          throw new NotImplementedException("Owned entities are not (yet) implemented.");
+
+        var table = new TableNameFromItemExpression() { TableName = navigation.Target.TableName, Alias = GetRelationNameTarget(node) };
+        node.FromTableExpression = table;
+        var condition = CreateJoinCondition(navigation, parent.GetFromTableExpression(), table);
+        if (node.WhereExpressions != null)
+        {
+          foreach (var where in node.WhereExpressions)
+          {
+            var body = where is System.Linq.Expressions.LambdaExpression lambda ? lambda.Body : GetLambda(where).Body;
+            condition = Factory.And(condition, ValueExpressionExtractor.Extract(body, _compilerContext.With(node)));
+          }
+          _compilerContext.With(_navigationRoot);
+        }
+
+        var left = _select.From.FromItems[0];
+        _select.From.FromItems.RemoveAt(0);
+        _select.From.FromItems.Add(new JoinFromItemExpression() { JoinType = JoinType.LeftOuterJoin, Left = left, Right = table, Condition = condition });
+        _joinsToMany |= navigation.OnMany;
+
+        AddJoins(node);
+      }
     }
 
     /// <summary>
@@ -168,6 +207,8 @@ namespace Pelvirel.Data.Entities.Query.Internal
         case "AsNoTracking":
           _context.IsTracking = false;
           break;
+        case "Include":
+          break; // joined in Initialize from the navigation tree
         default:
           throw new NotImplementedException("Linq method '" + call.Method.Name + "' is not (yet) implemented.");
       }
@@ -206,14 +247,65 @@ namespace Pelvirel.Data.Entities.Query.Internal
     /// </summary>
     private ObjectReader CreateEntityReader()
     {
-      foreach (var field in _root.Fields)
-        _select.Selection.Fields.Add(new SelectFieldExpression(GetField(_rootFromTable, field.MappedName)));
-      if (_root.FieldsArray != null)
-        foreach (var array in _root.FieldsArray)
-          for (int i = 0; i < array.Length; i++)
-            _select.Selection.Fields.Add(new SelectFieldExpression(new FieldExpression(_rootFromTable, array.GetFieldName(i))));
+      AddFields(_root, _rootFromTable);
+      var reader = _root.CreateEntityReader(_context);
+      AddNavigationReaders(_navigationRoot, reader);
+      return reader;
+    }
 
-      return _root.CreateEntityReader(_context);
+    private void AddFields(EntityType entityType, FromItemAliasExpression table)
+    {
+      foreach (var field in entityType.Fields)
+        _select.Selection.Fields.Add(new SelectFieldExpression(GetField(table, field.MappedName)));
+      if (entityType.FieldsArray != null)
+        foreach (var array in entityType.FieldsArray)
+          for (int i = 0; i < array.Length; i++)
+            _select.Selection.Fields.Add(new SelectFieldExpression(new FieldExpression(table, array.GetFieldName(i))));
+    }
+
+    /// <summary>
+    /// Each joined navigation's columns follow its parent's, in the order its reader takes them;
+    /// an included collection is sorted by the include's OrderBy once its parent is read.
+    /// </summary>
+    private void AddNavigationReaders(NavigationNode parent, EntityReader parentReader)
+    {
+      foreach (var node in parent.GetChildren().Where(IsJoined))
+      {
+        var navigation = node.Navigation;
+        if (!node.NoFieldSelection)
+          AddFields(navigation.Target, node.FromTableExpression);
+
+        var reader = navigation.Target.CreateEntityReader(_context, !node.NoFieldSelection);
+        reader.NavigationNode = node;
+        if (!string.IsNullOrEmpty(navigation.InversePropertyName))
+        {
+          var ipi = navigation.Target.Type.GetProperty(navigation.InversePropertyName);
+          if (ipi != null)
+            reader.SetInverseProperty(navigation.Target.Find(ipi).Property);
+        }
+
+        var setter = navigation.Property.PropertyInfo;
+        if (navigation.OnMany)
+        {
+          parentReader.AddListProperty(setter);
+          if (!node.NoFieldSelection)
+          {
+            reader.OnEntityRead = navigation.Source.GetCollectionAdder(setter);
+            if (node.OrderByExpression?.Count > 0)
+            {
+              var sorter = (INavigationCollectionSorter)Activator.CreateInstance(typeof(NavigationCollectionSorter<>).MakeGenericType(navigation.Target.Type), node.OrderByExpression);
+              reader.OnParentEntityReadDone = parentEntity => sorter.Sort(setter.GetValue(parentEntity));
+            }
+          }
+        }
+        else if (!node.NoFieldSelection)
+        {
+          reader.OnEntityRead = navigation.Source.GetSetter(setter);
+        }
+
+        parentReader.Add(reader);
+        AddNavigationReaders(node, reader);
+      }
     }
 
     private static Expressions.Expression GetField(FromItemAliasExpression table, string mappedName)
