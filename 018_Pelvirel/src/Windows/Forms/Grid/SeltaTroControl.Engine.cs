@@ -182,6 +182,23 @@ namespace Pelvirel.Windows.Forms.Grid
             Invalidate();
         }
 
+        /// <summary>Selects the loaded rows that carry these row values; values no loaded row carries are skipped.</summary>
+        public void SelectRowsByRowValues(System.Collections.IntCollection records)
+        {
+            bool changed = false;
+            foreach (int rowValue in records)
+            {
+                int rowIndex = RowValueToRowIndex(rowValue);
+                if (rowIndex >= 0)
+                    changed |= SetRowSelected(rowIndex, rowValue, selected: true, raiseEvent: true);
+            }
+            if (changed)
+                Invalidate();
+        }
+
+        /// <summary>Moves the keyboard focus to the grid.</summary>
+        public void SetFocus() => Focus();
+
         /// <summary>Selects or deselects one row; true when that changed the selection.</summary>
         private bool SetRowSelected(int rowIndex, int rowValue, bool selected, bool raiseEvent)
         {
