@@ -30,7 +30,13 @@ public class LicensingTests
         public ILicenseSessionManager LicenseSessionManager => this;
         public IUser User => null;
         public string GetSessionIdentification() => "test";
-        public Task ClaimLegacyLicensing() => Task.CompletedTask;
+        public int LegacyClaims { get; private set; }
+
+        public Task ClaimLegacyLicensing()
+        {
+            LegacyClaims++;
+            return Task.CompletedTask;
+        }
 
         public bool IsLicensingEnabled() => true;
         public bool ShouldLicensingProblemsBeIgnored() => false;
@@ -72,5 +78,20 @@ public class LicensingTests
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Contains("Hello Bob", await response.Content.ReadAsStringAsync());
         Assert.Equal(new[] { "Tests.Greeting" }, session.Claims);
+    }
+
+    [Theory]
+    [InlineData("Greet", 1)]
+    [InlineData("FreeGreet", 0)]
+    public async Task An_interactor_without_a_feature_claims_legacy_licensing_unless_excluded(string interactor, int legacyClaims)
+    {
+        var session = new LicensedSession();
+        using var server = new TestServer(session);
+
+        var response = await server.Client.PostAsync("api/Tests/Api/" + interactor, new StringContent("{\"name\":\"Bob\"}", Encoding.UTF8, "application/json"));
+
+        Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+        Assert.Equal(legacyClaims, session.LegacyClaims);
+        Assert.Empty(session.Claims);
     }
 }
