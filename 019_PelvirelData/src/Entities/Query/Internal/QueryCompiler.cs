@@ -124,7 +124,8 @@ namespace Pelvirel.Data.Entities.Query.Internal
         {
           foreach (var where in node.WhereExpressions)
           {
-            var body = where is System.Linq.Expressions.LambdaExpression lambda ? lambda.Body : GetLambda(where).Body;
+            // A filter is kept as its lambda, or as the body of a lambda a call returned.
+            var body = where.NodeType is System.Linq.Expressions.ExpressionType.Lambda or System.Linq.Expressions.ExpressionType.Quote ? GetLambda(where).Body : where;
             condition = Factory.And(condition, ValueExpressionExtractor.Extract(body, _compilerContext.With(node)));
           }
           _compilerContext.With(_navigationRoot);
