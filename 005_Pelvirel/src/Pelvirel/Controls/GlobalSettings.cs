@@ -49,6 +49,13 @@ namespace Pelvirel.Controls
         public static Color NavigatorKnopKleur1 => ValraTro.GlobalSettings.NavigatorKnopKleur1;
         public static Color NavigatorKnopKleur2 => ValraTro.GlobalSettings.NavigatorKnopKleur2;
 
+        /// <summary>Grid selections use fixed colours with light borders instead of the system highlight.</summary>
+        public static bool lNormalColours;
+        /// <summary>After a sort the grid moves back to the row that was current before it.</summary>
+        public static bool NaSorterenRegelBehouden = true;
+        /// <summary>The grid searchers search when Enter is pressed, not on every typed letter.</summary>
+        public static bool AlleenZoekenMetEnter;
+
         public static bool AlternatiefPDAKeyboard;
         public static bool lPalmTop;
         /// <summary>Whether commercial fields are shown; a boolean.</summary>

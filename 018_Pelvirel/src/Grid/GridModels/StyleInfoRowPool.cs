@@ -37,7 +37,7 @@ namespace Pelvirel.Grid.GridModels
                     _pool[i].Cells[j] = new Pelvirel.Windows.Forms.Grid.StyleInfoCell();
 
                     _pool[i].CellsStyleInfoPool[j] = new StyleInfo();
-                    _pool[i].CellsStyleInfoPool[j].gridFontPooled = PooledGridFont.Create();
+                    _pool[i].CellsStyleInfoPool[j].gridFontPooled = new Windows.Forms.Grid.GridFont();
                 }
 
                 for (int j = 0; j < nonFixedColumnCount; j++)
@@ -45,7 +45,7 @@ namespace Pelvirel.Grid.GridModels
                     _pool[i].CellsNonFixed[j] = new Pelvirel.Windows.Forms.Grid.StyleInfoCell();
 
                     _pool[i].CellsNonFixedStyleInfoPool[j] = new StyleInfo();
-                    _pool[i].CellsNonFixedStyleInfoPool[j].gridFontPooled = PooledGridFont.Create();
+                    _pool[i].CellsNonFixedStyleInfoPool[j].gridFontPooled = new Windows.Forms.Grid.GridFont();
                 }
             }
         }

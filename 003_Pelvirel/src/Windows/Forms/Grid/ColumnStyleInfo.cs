@@ -58,6 +58,8 @@ namespace Pelvirel.Windows.Forms.Grid
         {
             public StyleInfo Style { get; set; }
             public object Input { get; set; }
+            /// <summary>The grid row the value is asked for.</summary>
+            public int RowIndex { get; set; }
         }
 
         /// <summary>
@@ -182,6 +184,8 @@ namespace Pelvirel.Windows.Forms.Grid
         public bool HotKeyHide { get; set; }
         public bool FlagColumnReadOnly { get; set; }
         public bool Search { get; set; }
+        /// <summary>Whether the user may sort the column by its header.</summary>
+        public bool Sortable { get; set; } = true;
 
         /// <summary>
         /// A column the cursor stops on when it is entered: the opposite of Skip.
@@ -218,6 +222,42 @@ namespace Pelvirel.Windows.Forms.Grid
         public CellValueValidateDelegateWithInputObject CellValueValidateWithInputObject { get; set; }
         [JsonIgnore]
         public Func<F3KeyStrokeParams, object> F3KeyStroke { get; set; }
+
+        /// <summary>
+        /// Copies the cell style and, onto another column, the column's settings and delegates.
+        /// </summary>
+        public override void CopyTo(StyleInfo s)
+        {
+            base.CopyTo(s);
+            if (s is not ColumnStyleInfo c || ReferenceEquals(c, this))
+                return;
+            c.ColumnStyleInfoType = ColumnStyleInfoType;
+            c.ID = ID;
+            c.Position = Position;
+            c.HeaderText = HeaderText;
+            c.headerId = headerId;
+            c.colSelectHeaderText = colSelectHeaderText;
+            c.DisplayText = DisplayText;
+            c.Width = Width;
+            c.Visible = Visible;
+            c.Frozen = Frozen;
+            c.Persistent = Persistent;
+            c.Zoom = Zoom;
+            c.HotKeyHide = HotKeyHide;
+            c.FlagColumnReadOnly = FlagColumnReadOnly;
+            c.Search = Search;
+            c.Sortable = Sortable;
+            c.Extension = Extension;
+            c.ToolTip = ToolTip;
+            c.GetCellValue = GetCellValue;
+            c.GetCellValueWithInputObject = GetCellValueWithInputObject;
+            c.GetCellValue2 = GetCellValue2;
+            c.CellValueSet = CellValueSet;
+            c.CellValueSetWithInputObject = CellValueSetWithInputObject;
+            c.CellValueValidate = CellValueValidate;
+            c.CellValueValidateWithInputObject = CellValueValidateWithInputObject;
+            c.F3KeyStroke = F3KeyStroke;
+        }
 
         /// <summary>
         /// A copy with the same column settings, style and delegates.

@@ -669,7 +669,6 @@ public class HybrideGridModel : StandardGridModel
     public override void GetColumnStyleInfo(int ColIndex, ColumnStyleInfo style)
     {
         colStyles![ColIndex].CopyTo(style);
-        ColumnStyleInfoCopy.CopyColumnMembers(colStyles[ColIndex], style);
     }
 
     public ColumnStyleInfoCollection Styles

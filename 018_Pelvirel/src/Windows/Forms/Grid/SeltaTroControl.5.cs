@@ -926,7 +926,7 @@ public partial class SeltaTroControl : GridControl, IHelp, IIniFunctions
     {
         // The GridFont is built from family name, size and style, then SetFont applies the full
         // font.
-        GridFont gridFont = new(new(font.FontFamily.Name, font.Size, (Pelvirel.Application.Views.GridControl.Styles.FontStyle)font.Style));
+        GridFont gridFont = new(new(font.FontFamily.Name, font.Size, font.Style));
         gridFont.SetFont(font);
         gridStyle.Font = gridFont;
     }

@@ -18,6 +18,11 @@ namespace Pelvirel.Application.Views.GridControl.Styles
             Style = style;
         }
 
+        /// <summary>A font with a Windows Forms font style; the flags are the same.</summary>
+        public Font(string family, float size, System.Drawing.FontStyle style) : this(family, size, (FontStyle)style)
+        {
+        }
+
        //
        // Summary:
        //     Returns/sets if whether the text painted with this font have a horizontal line
