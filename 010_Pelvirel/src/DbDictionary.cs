@@ -19,7 +19,7 @@ namespace Pelvirel
 			return DbConnectionFactory._instance.NewDictionary(connDataPath + "pelvirel.add");
 		}
 
-		public static Dictionary GetDictionary(Database db, uint adsServerVersion)
+		public static Ads.Dictionary GetDictionary(Database db, uint adsServerVersion)
 		{
 			// These types are left out for server versions below 8, along with any index that uses
 			// them.
@@ -29,7 +29,7 @@ namespace Pelvirel
 				{ Data.Common.DbFieldType.ModTime, true }
 			};
 
-			Dictionary dictionary = new Dictionary();
+			Ads.Dictionary dictionary = new Ads.Dictionary();
 			dictionary.Tables = new DictionaryTables();
 
 			foreach (Table table in db.Public.Tables.GetAll())

@@ -8,6 +8,7 @@ namespace Pelvirel.Linq.Expressions { }
 namespace Pelvirel.Data.New { }
 namespace Pelvirel.Data.Common.Internal { }
 namespace Pelvirel.Data.Common.Extensions { }
+namespace Pelvirel.Data.Entities.Updating.SqlGeneration { }
 namespace Pelvirel.Data.Postgres.DatabaseAccess { }
 namespace Pelvirel.Framework.Core.Security { }
 namespace Pelvirel.Framework.Core.Diagnostiek { }

@@ -1602,9 +1602,9 @@ namespace Pelvirel.Data
                     return AdsFieldType.Logical;
                 case DbfFieldType.Memo:
                     return AdsFieldType.Memo;
-                case DbfFieldType.Varchar:
+                case DbfFieldType.VarChar:
                     return AdsFieldType.VarChar;
-                case DbfFieldType.Varbinary:
+                case DbfFieldType.VarBinary:
                     return AdsFieldType.Binary;
                 case DbfFieldType.AutoIncrement:
                     return AdsFieldType.AutoInc;
@@ -2192,7 +2192,7 @@ namespace Pelvirel.Data
                 var metaField = new Meta.Field(field.Name, ToMetaFieldType(field))
                 {
                     Length = (int)field.Length,
-                    Decimals = field.Precision
+                    Decimals = (ushort)field.Precision
                 };
                 metaTable.Add(metaField);
             }
@@ -2267,23 +2267,21 @@ namespace Pelvirel.Data
             switch (order.KeyType)
             {
                 case DbFieldType.Character:
-                case DbFieldType.Varchar:
-                case DbFieldType.CiCharacter:
+                case DbFieldType.VarChar:
+                case DbFieldType.CiString:
                     return NormalizeStringSeekValue(order, value.ToString());
                 case DbFieldType.Integer:
                     return Convert.ToInt32(value);
                 case DbFieldType.Short:
                     return Convert.ToInt16(value);
                 case DbFieldType.BigInt:
-                case DbFieldType.Serial:
+                case DbFieldType.AutoInc:
                     return Convert.ToInt64(value);
                 case DbFieldType.Double:
-                case DbFieldType.Float:
                 case DbFieldType.Decimal:
                     return Convert.ToDouble(value);
                 case DbFieldType.Date:
                 case DbFieldType.DateTime:
-                case DbFieldType.TimeStamp:
                     return value is DateTime dateTime ? dateTime : Convert.ToDateTime(value);
                 case DbFieldType.Boolean:
                     return Convert.ToBoolean(value);
@@ -2340,23 +2338,21 @@ namespace Pelvirel.Data
             switch (order.KeyType)
             {
                 case DbFieldType.Character:
-                case DbFieldType.Varchar:
-                case DbFieldType.CiCharacter:
+                case DbFieldType.VarChar:
+                case DbFieldType.CiString:
                     return string.CompareOrdinal(left.ToString(), right.ToString());
                 case DbFieldType.Integer:
                     return Convert.ToInt32(left).CompareTo(Convert.ToInt32(right));
                 case DbFieldType.Short:
                     return Convert.ToInt16(left).CompareTo(Convert.ToInt16(right));
                 case DbFieldType.BigInt:
-                case DbFieldType.Serial:
+                case DbFieldType.AutoInc:
                     return Convert.ToInt64(left).CompareTo(Convert.ToInt64(right));
                 case DbFieldType.Double:
-                case DbFieldType.Float:
                 case DbFieldType.Decimal:
                     return Convert.ToDouble(left).CompareTo(Convert.ToDouble(right));
                 case DbFieldType.Date:
                 case DbFieldType.DateTime:
-                case DbFieldType.TimeStamp:
                     return Convert.ToDateTime(left).CompareTo(Convert.ToDateTime(right));
                 case DbFieldType.Boolean:
                     return Convert.ToBoolean(left).CompareTo(Convert.ToBoolean(right));
@@ -2589,16 +2585,15 @@ namespace Pelvirel.Data
             switch (order.KeyType)
             {
                 case DbFieldType.Character:
-                case DbFieldType.Varchar:
-                case DbFieldType.CiCharacter:
+                case DbFieldType.VarChar:
+                case DbFieldType.CiString:
                     return GetStringKeyBytes(key?.ToString(), order.CdxKeyLength, order.CdxFillByte);
                 case DbFieldType.Double:
-                case DbFieldType.Float:
                 case DbFieldType.Decimal:
                 case DbFieldType.Integer:
                 case DbFieldType.Short:
                 case DbFieldType.BigInt:
-                case DbFieldType.Serial:
+                case DbFieldType.AutoInc:
                     return GetNumericKeyBytes(ConvertToDouble(key));
                 default:
                     return GetStringKeyBytes(key?.ToString(), order.CdxKeyLength, order.CdxFillByte);
@@ -2653,12 +2648,11 @@ namespace Pelvirel.Data
             switch (indexField.Type)
             {
                 case DbFieldType.Double:
-                case DbFieldType.Float:
                 case DbFieldType.Decimal:
                 case DbFieldType.Integer:
                 case DbFieldType.Short:
                 case DbFieldType.BigInt:
-                case DbFieldType.Serial:
+                case DbFieldType.AutoInc:
                     return 8;
                 case DbFieldType.Boolean:
                     return 1;
@@ -2673,7 +2667,7 @@ namespace Pelvirel.Data
         /// </summary>
         private static byte GetCdxFillByte(DbFieldType fieldType)
         {
-            return fieldType == DbFieldType.Character || fieldType == DbFieldType.Varchar || fieldType == DbFieldType.CiCharacter
+            return fieldType == DbFieldType.Character || fieldType == DbFieldType.VarChar || fieldType == DbFieldType.CiString
                 ? (byte)0x20
                 : (byte)0x00;
         }
@@ -2903,9 +2897,9 @@ namespace Pelvirel.Data
                     return DbFieldType.Double;
                 case DbfFieldType.Currency:
                     return DbFieldType.Decimal;
-                case DbfFieldType.Varchar:
-                    return DbFieldType.Varchar;
-                case DbfFieldType.Varbinary:
+                case DbfFieldType.VarChar:
+                    return DbFieldType.VarChar;
+                case DbfFieldType.VarBinary:
                     return DbFieldType.Image;
                 case DbfFieldType.AutoIncrement:
                     return DbFieldType.Integer;

@@ -1,3 +1,4 @@
+using System.Linq;
 using Pelvirel.Data.Entities.Updating;
 
 namespace Pelvirel.Data.Ads;
@@ -15,7 +16,7 @@ class AdsChangesUpdaterQueryProvider
 			0, 0, 0, 0, 0, 0
 		];
 		// This reverses the little-endian bytes, so recno 1 becomes bytes 0,0,0,0,0,1.
-		System.BitConverter.GetBytes(recno).Reverse().ToArray().CopyTo(nul, 2);
+		System.BitConverter.GetBytes(recno).AsEnumerable().Reverse().ToArray().CopyTo(nul, 2);
 		return System.Convert.ToBase64String(nul)[2..];
 	}
 

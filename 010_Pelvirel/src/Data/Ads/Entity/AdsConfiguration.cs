@@ -65,7 +65,7 @@ class Config : IEntityFrameworkProvider, IDisposable
 		return _conn ?? new AdsDbConnection(new AdsConnection(_dataPath, _serverType, "ADSSYS", Pelvirel.DbConnection.GetBriwenPassword()));
 	}
 
-	public Pelvirel.Data.Expressions.Visitors.ExpressionVisitor GetQueryExpressionToStringCompiler()
+	public Pelvirel.Data.Expressions.ExpressionVisitor GetQueryExpressionToStringCompiler()
 	{
 		return new Pelvirel.Data.Expressions.Visitors.AdsExpressionToStringVisitor()
 		{
@@ -145,7 +145,7 @@ class Config : IEntityFrameworkProvider, IDisposable
 				case Pelvirel.Data.Common.DbFieldType.BigInt:
 					type = $"double({des.Decimals})";
 					break;
-				case Pelvirel.Data.Common.DbFieldType.Bit:
+				case Pelvirel.Data.Common.DbFieldType.Logical:
 					type = "logical";
 					break;
 			}

@@ -25,7 +25,7 @@ namespace Pelvirel.Data.Expressions.Visitors
 		public override void Visit(BinaryExpression e)
 		{
 			// DateTime subtraction is rewritten to the number of minutes between the two dates.
-			if (e.Left.GetFieldType() == DbFieldType.DateTime && e.Operator == Operator.Subtract)
+			if (e.Left.Type == DbFieldType.DateTime && e.Operator == Operator.Subtract)
 			{
 				// TIMESTAMPDIFF(minute, right, left) yields left minus right. For example, 10:30
 				// minus 10:00 gives 30.
@@ -37,7 +37,7 @@ namespace Pelvirel.Data.Expressions.Visitors
 		public override void Visit(ConstExpression e)
 		{
 			// convert TimeSpan constant to a number of minutes
-			if (e.Type == _ConstType.TimeSpan)
+			if (e.Value is TimeSpan)
 			{
 				// Matches the minute-based date subtraction. For example, 1 h 30 min 30 s gives
 				// 90, since fractions are truncated.

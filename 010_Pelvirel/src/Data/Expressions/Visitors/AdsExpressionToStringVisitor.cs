@@ -175,7 +175,7 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
     public override void Visit(SelectFieldListExpression e)
     {
         if (e.Distinct) s.Append("distinct ");
-        var flds = e.Fields;
+        IEnumerable<SelectFieldExpression> flds = e.Fields;
 
         // With IgnoreSelectedFields, plain field references without an alias are left out.
         // Computed or aliased selections stay.
@@ -212,7 +212,7 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
         merge?.Selection?.ContainsField("");
         // Fields of the merged query are appended after this query's own fields, each after a
         // comma, whatever the WrapAsSingleField setting is.
-        var mergedFields = merge?.Selection
+        IEnumerable<SelectFieldExpression> mergedFields = merge?.Selection
             ?.Fields;
         if (IgnoreSelectedFields) mergedFields = merge?.Selection?
             .Fields.Where(f => !ignoreSelectedField(f));
@@ -382,9 +382,6 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
                 break;
             case Operator.Modulo:
                 op = " % ";
-                break;
-            case Operator.Equal:
-                op = " = ";
                 break;
             case Operator.Equals:
                 op = " = ";
@@ -1190,7 +1187,7 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
 
     public override void Visit(DefaultExpression e)
     {
-        e.Default.Accept(this);
+        e.Value.Accept(this);
     }
 
 }

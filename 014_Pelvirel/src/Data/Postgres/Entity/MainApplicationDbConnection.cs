@@ -17,7 +17,7 @@ public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbC
     private PostgresDbConnection _postgresDbConnection;
     private System.Data.Common.DbConnection _conn;
     private bool _closable;
-    private DbTransaction _tx;
+    private System.Data.Common.DbTransaction _tx;
     private Lock _lock;
 
     public MainApplicationDbConnection(IDbConnection conn, bool closable = false)
@@ -57,10 +57,10 @@ public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbC
     /// The requested isolation level is not passed on. The transaction is kept so IsInTransaction
     /// can report it.
     /// </summary>
-    protected override DbTransaction BeginDbTransaction(System.Data.IsolationLevel isolationLevel)
+    protected override System.Data.Common.DbTransaction BeginDbTransaction(System.Data.IsolationLevel isolationLevel)
     {
         _postgresDbConnection.BeginTransaction();
-        return _tx = (DbTransaction)_postgresDbConnection.GetTransaction();
+        return _tx = (System.Data.Common.DbTransaction)_postgresDbConnection.GetTransaction();
     }
 
     /// <summary>
@@ -79,7 +79,7 @@ public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbC
         }
     }
 
-    protected override DbCommand CreateDbCommand() => _conn.CreateCommand();
+    protected override System.Data.Common.DbCommand CreateDbCommand() => _conn.CreateCommand();
     protected override void Dispose(bool disposing)
     {
         if (!disposing)
