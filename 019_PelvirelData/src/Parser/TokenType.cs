@@ -53,6 +53,8 @@ namespace Pelvirel.Data.Parser
         Percentage = 42,
         Dot = 43,
         Between = 44,
+        // Read by the Postgres filter transformer; no tokenizer here gives them.
+        Assignment = 45, FieldName, Name, Function, Variable, Argument,
         IsNot = Greater
     }
 }

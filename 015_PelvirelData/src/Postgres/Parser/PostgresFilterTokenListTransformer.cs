@@ -26,7 +26,7 @@ internal class PostgresFilterTokenListTransformer
             Token t = tokens[i];
             switch (t.Type)
             {
-                case TokenType.STRING:
+                case TokenType.String:
                     {
                         Token token1 = tokens[i - 1];
                         if (Tokenizer.IsCompare(token1.Type))
@@ -51,32 +51,32 @@ internal class PostgresFilterTokenListTransformer
                                 continue;
                             }
 
-                            if (token1.Type == TokenType.EQUALS)
+                            if (token1.Type == TokenType.Equal)
                             {
                                 // For example, name = 'AB' on a longer column becomes name LIKE
                                 // 'AB%'. Any % in the value is escaped so it matches only itself.
-                                tokens[i - 1] = Token.New(TokenType.LIKE);
+                                tokens[i - 1] = Token.New(TokenType.Like);
                                 t.Value = t.Value[..^1].Replace("%", @"\%") + "%'";
                             }
-                            else if(token1.Type == TokenType.NOT_EQUALS)
+                            else if(token1.Type == TokenType.Unequal)
                             {
-                                tokens[i - 1] = Token.New(TokenType.NOT_LIKE);
+                                tokens[i - 1] = Token.New(TokenType.NotLike);
                                 t.Value = t.Value[..^1].Replace("%", @"\%") + "%'";
                             }
                         }
                         break;
                     }
 
-                case TokenType.NULL:
+                case TokenType.Null:
                     {
                         Token token1 = tokens[i - 1];
                         if (Tokenizer.IsCompare(token1.Type))
                         {
-                            if(token1.Type == TokenType.EQUALS)
+                            if(token1.Type == TokenType.Equal)
                             {
                                 // = null becomes IS null, because in SQL = NULL is never true. !=
                                 // null is left unchanged.
-                                tokens[i - 1] = Token.New(TokenType.IS);
+                                tokens[i - 1] = Token.New(TokenType.Is);
                             }
                         }
                         break;
@@ -95,17 +95,17 @@ internal class PostgresFilterTokenListTransformer
         {
             switch (t.Type)
             {
-                case TokenType.PLUS: builder.Append(" + "); break;
-                case TokenType.AND: builder.Append(" and "); break;
-                case TokenType.COMMA: builder.Append(", "); break;
-                case TokenType.DIVIDE: builder.Append(" / "); break;
-                case TokenType.ASSIGNMENT:
-                case TokenType.EQUALS: builder.Append(" = "); break;
-                case TokenType.FALSE: builder.Append("false"); break;
-                case TokenType.FIELDNAME: builder.Append(t.Value); break;
-                case TokenType.GREATER: builder.Append(" > "); break;
-                case TokenType.GREATER_EQUALS: builder.Append(" >= "); break;
-                case TokenType.IDENTIFIER:
+                case TokenType.Add: builder.Append(" + "); break;
+                case TokenType.And: builder.Append(" and "); break;
+                case TokenType.Comma: builder.Append(", "); break;
+                case TokenType.Divide: builder.Append(" / "); break;
+                case TokenType.Assignment:
+                case TokenType.Equal: builder.Append(" = "); break;
+                case TokenType.False: builder.Append("false"); break;
+                case TokenType.FieldName: builder.Append(t.Value); break;
+                case TokenType.Greater: builder.Append(" > "); break;
+                case TokenType.GreaterEqual: builder.Append(" >= "); break;
+                case TokenType.Identifier:
                     {
                         // SUBSTR is given the public. prefix so the function from the public
                         // schema is used.
@@ -117,28 +117,29 @@ internal class PostgresFilterTokenListTransformer
                         builder.Append(t.Value);
                         break;
                     }
-                case TokenType.NUMBER: builder.Append(t.Value); break;
-                case TokenType.MULTIPLY: builder.Append("*"); break;
-                case TokenType.NOT: builder.Append("not "); break;
-                case TokenType.OR: builder.Append(" or "); break;
-                case TokenType.RIGHT_PARENTHESIS: builder.Append(")"); break;
-                case TokenType.LEFT_PARENTHESIS: builder.Append("("); break;
-                case TokenType.STRING: builder.Append(t.Value); break;
-                case TokenType.LESS: builder.Append(" < "); break;
-                case TokenType.LESS_EQUALS: builder.Append(" <= "); break;
-                case TokenType.NAME: builder.Append(t.Value); break;
-                case TokenType.MINUS: builder.Append(" - "); break;
-                case TokenType.TRUE: builder.Append("true"); break;
-                case TokenType.LIKE: builder.Append(" like "); break;
-                case TokenType.ILIKE: builder.Append(" ilike "); break;
-                case TokenType.FUNCTION:
-                case TokenType.VARIABLE:
-                case TokenType.ARGUMENT: builder.Append(t.Value); break;
-                case TokenType.NULL: builder.Append("null"); break;
-                case TokenType.IS: builder.Append(" is "); break;
-                case TokenType.NOT_EQUALS: builder.Append(" != "); break;
-                case TokenType.NOT_LIKE: builder.Append(" not like "); break;
-                case TokenType.NOT_ILIKE: builder.Append(" not ilike "); break;
+                case TokenType.Integer:
+                case TokenType.Float: builder.Append(t.Value); break;
+                case TokenType.Multiply: builder.Append("*"); break;
+                case TokenType.Not: builder.Append("not "); break;
+                case TokenType.Or: builder.Append(" or "); break;
+                case TokenType.ParenthesisClose: builder.Append(")"); break;
+                case TokenType.ParenthesisOpen: builder.Append("("); break;
+                case TokenType.String: builder.Append(t.Value); break;
+                case TokenType.Smaller: builder.Append(" < "); break;
+                case TokenType.SmallerEqual: builder.Append(" <= "); break;
+                case TokenType.Name: builder.Append(t.Value); break;
+                case TokenType.Minus: builder.Append(" - "); break;
+                case TokenType.True: builder.Append("true"); break;
+                case TokenType.Like: builder.Append(" like "); break;
+                case TokenType.ILike: builder.Append(" ilike "); break;
+                case TokenType.Function:
+                case TokenType.Variable:
+                case TokenType.Argument: builder.Append(t.Value); break;
+                case TokenType.Null: builder.Append("null"); break;
+                case TokenType.Is: builder.Append(" is "); break;
+                case TokenType.Unequal: builder.Append(" != "); break;
+                case TokenType.NotLike: builder.Append(" not like "); break;
+                case TokenType.NotILike: builder.Append(" not ilike "); break;
             }
         }
 
