@@ -1,0 +1,64 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Pelvirel.Business;
+using Pelvirel.Data.Exporting;
+using Pelvirel.Data.Importing;
+using Pelvirel.Domein;
+using Xunit;
+
+namespace Pelvirel.AdsServer.Library.Tests;
+
+public class CsvTests : IClassFixture<PostgresDataFolder>
+{
+    private readonly PostgresDataFolder folder;
+
+    public CsvTests(PostgresDataFolder folder)
+    {
+        this.folder = folder;
+    }
+
+    private static List<string> Rows(DbTable table)
+    {
+        var rows = new List<string>();
+        for (table.GoTop(); !table.Eof && rows.Count < 100; table.Skip())
+            rows.Add(table.FieldGetC("CODE").TrimEnd() + "|" + table.FieldGetC("NAAM").TrimEnd() + "|" + table.FieldGetI("VOORRAAD"));
+        rows.Sort();
+        return rows;
+    }
+
+    [Fact]
+    public void TableExportedToCsv_ImportedIntoAnother_GivesTheSameRows()
+    {
+        using var conn = folder.Open();
+        var source = conn.OpenTable("ARTIKEL");
+        foreach (var (code, naam, voorraad) in new[] { ("E1", "Eik", 3), ("E2", "Es; \"groot\"", 40) })
+        {
+            Assert.True(source.Append());
+            source.FieldPut("CODE", code);
+            source.FieldPut("NAAM", naam);
+            source.FieldPut("VOORRAAD", voorraad);
+            source.Flush();
+        }
+
+        var csv = Path.Combine(folder.DataPath, "artikel.csv");
+        using (var writer = new StreamWriter(csv))
+        {
+            var export = DbTableToCsv.Create(source, new CsvWriter(writer, ";"));
+            export.TableName = false;
+            export.Export();
+        }
+
+        var target = conn.OpenTable("ARTIKELKOPIE");
+        var reader = new CSVSourceReader(csv);
+        var sourceFields = reader.GetMetaTable().GetAllFields().Where(f => f.Name is "CODE" or "NAAM" or "VOORRAAD").ToList();
+        var targetMeta = ((Pelvirel.Postgres.PostgresConnection)conn.GetUndecoratedConnection()).GetDatabase().Public.Tables.Get("ARTIKELKOPIE");
+        var targetFields = sourceFields.Select(f => targetMeta.GetField(f.Name)).ToList();
+        var import = new BusinessProcessCancelFeedbackContainer();
+        DbTableWriter.Write(import, target, reader, targetFields, sourceFields, 100);
+
+        Assert.Equal(Rows(source), Rows(target));
+        source.Close();
+        target.Close();
+    }
+}

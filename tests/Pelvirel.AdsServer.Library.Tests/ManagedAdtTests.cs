@@ -1,0 +1,51 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace Pelvirel.AdsServer.Library.Tests;
+
+public class ManagedAdtTests : IDisposable
+{
+    private readonly string folder = Path.Combine(Path.GetTempPath(), "pelvirel_adt_" + Guid.NewGuid().ToString("N").Substring(0, 8)) + Path.DirectorySeparatorChar;
+
+    public ManagedAdtTests()
+    {
+        Directory.CreateDirectory(folder);
+        AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+    }
+
+    public void Dispose() => Directory.Delete(folder, true);
+
+    [Fact]
+    public void LocalAdtFile_WrittenAndReadBackThroughTheManagedReader()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("klant.adt", new[]
+        {
+            new AdsField("CODE", AdsFieldType.String, 6, 0),
+            new AdsField("NAAM", AdsFieldType.String, 20, 0),
+            new AdsField("AANTAL", AdsFieldType.Integer, 4, 0),
+        }, true);
+        Assert.True(table.Append());
+        table.FieldPut("CODE", "K1");
+        table.FieldPut("NAAM", "Bakker");
+        table.FieldPut("AANTAL", 12);
+        Assert.True(table.Append());
+        table.FieldPut("CODE", "K2");
+        table.FieldPut("NAAM", "Visser");
+        table.FieldPut("AANTAL", 7);
+        table.Close();
+
+        Assert.True(File.Exists(Path.Combine(folder, "klant.adt")));
+        var again = conn.OpenTable("klant.adt");
+        Assert.Equal(2, again.RecCount);
+        Assert.True(again.GoTop());
+        Assert.Equal("K1", again.FieldGetC("CODE").TrimEnd());
+        Assert.Equal("Bakker", again.FieldGetC("NAAM").TrimEnd());
+        Assert.Equal(12, again.FieldGetI("AANTAL"));
+        Assert.True(again.Skip());
+        Assert.Equal("Visser", again.FieldGetC("NAAM").TrimEnd());
+        Assert.Equal(7, again.FieldGetI("AANTAL"));
+        again.Close();
+    }
+}
