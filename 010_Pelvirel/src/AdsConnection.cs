@@ -125,9 +125,9 @@ namespace Pelvirel
 			// een slash achter komen, die vergeten we vaak bij Queries te zetten
 			if (cDataPath.Length > 0)
 			{
-				if (!cDataPath.EndsWith("\\"))
+				if (!cDataPath.EndsWith("\\") && !cDataPath.EndsWith("/"))
 				{
-					cDataPath = cDataPath + "\\";
+					cDataPath = cDataPath + Path.DirectorySeparatorChar;
 				}
 			}
 		} //Init
@@ -514,7 +514,7 @@ namespace Pelvirel
 				DbTable table = this.OpenTable(tabel);
 				// The time stamp in the file name keeps repeated backups on the same day apart,
 				// for example KLANT.251231.143005.adt.
-				table.CopyDB(recoveryMap + "\\" + tabel + "." + Framework.Core.Legacy.FDate.MyTodayTime().ToString("ddMMyy.HHmmss") + ".adt");
+				table.CopyDB(Path.Combine(recoveryMap, tabel) + "." + Framework.Core.Legacy.FDate.MyTodayTime().ToString("ddMMyy.HHmmss") + ".adt");
 				table.Close();
 			}
 		}

@@ -137,7 +137,7 @@ namespace Pelvirel
 				{
 					if (string.IsNullOrEmpty(DataPath))
 					{
-						text = Directory.GetCurrentDirectory() + "\\" + text;
+						text = System.IO.Path.Combine(Directory.GetCurrentDirectory(), text);
 					}
 					else
 					{
@@ -180,7 +180,7 @@ namespace Pelvirel
 				}
 				else
 				{
-					cFullPath = text + "\\" + cFullPath;
+					cFullPath = System.IO.Path.Combine(text, cFullPath);
 				}
 			}
 		}
@@ -204,7 +204,7 @@ namespace Pelvirel
 			{
 				if (string.IsNullOrEmpty(DataPath) || DataPath.Length == 0)
 				{
-					cFileName = Directory.GetCurrentDirectory() + "\\" + cFileName;
+					cFileName = System.IO.Path.Combine(Directory.GetCurrentDirectory(), cFileName);
 				}
 				else
 				{

@@ -1075,7 +1075,7 @@ namespace Pelvirel
         {
             if (ini.Trim().ToUpperInvariant() != "FSSYSTEM")
             {
-                var folders = Path.GetDirectoryName(fileName).Split('\\');
+                var folders = Path.GetDirectoryName(fileName).Split('\\', '/');
                 return folders[folders.Length - 1];
             }
             return "";

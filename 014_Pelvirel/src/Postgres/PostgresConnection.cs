@@ -653,7 +653,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 
     private string GetUserIdFromIniFilePath(string path)
     {
-        var pathParts = path.Split('\\');
+        var pathParts = path.Split('\\', '/');
         if (pathParts.Length > 2 && pathParts[pathParts.Length - 3].EqualsCI("ini"))
         {
             var userIdFromPath = pathParts[pathParts.Length - 2].ToUpper();
