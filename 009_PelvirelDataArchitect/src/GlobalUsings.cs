@@ -7,5 +7,6 @@ global using System.Linq;
 global using System.Threading;
 global using System.Threading.Tasks;
 global using System.Windows.Forms;
-// FString and the other helpers the code names unqualified.
+// FString, FPath, FDirectory and the other core helpers the code names unqualified.
 global using Pelvirel.Framework.Core.Legacy;
+global using Pelvirel.Framework.Core.IO;

@@ -356,7 +356,7 @@ namespace Pelvirel.Data.Architect
 
             if (createNewDatabase)
             {
-                Connection connection = new Connection()
+                Model.Connection connection = new Model.Connection()
                 {
                     DisplayName = displayName,
                     DataPath = dataPath,
@@ -370,7 +370,7 @@ namespace Pelvirel.Data.Architect
             if (importDebugDatabase)
             {
                 Database database = new Database();
-                database.Connection = new Connection();
+                database.Connection = new Model.Connection();
                 database.Connection.DataPath = dataPath;
                 database.Connection.Postgres = true;
 

@@ -8,6 +8,7 @@ using Pelvirel.Data.Architect.Windows.Forms;
 using Pelvirel.IO;
 using Pelvirel.Linq.Extensions;
 using Pelvirel.Postgres;
+using Path = System.IO.Path;
 
 namespace Pelvirel.Data.Architect.Model;
 

@@ -10,6 +10,7 @@ using Pelvirel.Framework.Core;
 using Pelvirel.Windows.Forms.Grid;
 using Pelvirel.Windows.Forms.Popup;
 using FString = Pelvirel.Framework.Core.Legacy.FString;
+using HorizontalAlignment = Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment;
 
 namespace Pelvirel.Data.Architect.Model;
 

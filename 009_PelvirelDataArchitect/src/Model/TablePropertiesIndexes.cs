@@ -10,6 +10,7 @@ using Pelvirel.Data.Meta.Sql;
 using Pelvirel.Linq.Extensions;
 using Pelvirel.Windows.Forms.Grid;
 using Pelvirel.Windows.Forms.Popup;
+using HorizontalAlignment = Pelvirel.Application.Views.GridControl.Styles.HorizontalAlignment;
 
 namespace Pelvirel.Data.Architect.Model;
 

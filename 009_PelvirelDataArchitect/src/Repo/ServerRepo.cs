@@ -8,6 +8,8 @@ using Connection = Pelvirel.Data.Architect.Model.Connection;
 
 namespace Pelvirel.Data.Architect.Repo;
 
+using Server = Pelvirel.Data.Architect.Model.Server;
+
 class ServerRepo {
     static Servers servers = null;
 

@@ -36,7 +36,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 info.Password ??= DbConnection.GetBriwenPassword();
                 metaDatabase.Info = info;
 
-                var tables = metaDatabase.Public.Tables
+                var tables = metaDatabase.Public.Tables.GetAll()
                     .Where(t => tableFilter.Count == 0 || tableFilter.Any(f => f.Equals(t.Name, StringComparison.OrdinalIgnoreCase)))
                     .Where(t => File.Exists(Path.Combine(importFolder, t.Name + "_1.csv")))
                     .ToList();

@@ -9,10 +9,10 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
     public partial class NewDatabase : UserControl, IObjectInfoContent
     {
-        Connection model;
+        Model.Connection model;
         ObjectInfo objectInfo;
 
-        internal NewDatabase(ObjectInfo objectInfo, Connection model)
+        internal NewDatabase(ObjectInfo objectInfo, Model.Connection model)
         {
             this.objectInfo = objectInfo;
             this.model = model;
@@ -24,7 +24,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             BindTo(model);
         }
 
-        public void BindTo(Connection model)
+        public void BindTo(Model.Connection model)
         {
             errorProvider.Clear();
 

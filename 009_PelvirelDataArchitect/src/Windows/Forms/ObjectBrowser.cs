@@ -12,6 +12,7 @@ using System.IO;
 using WeifenLuo.WinFormsUI.Docking;
 using Pelvirel.Data.Architect.Windows.Forms;
 using View = Pelvirel.Data.Architect.Model.View;
+using Path = System.IO.Path;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {

@@ -13,6 +13,8 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using Table = Pelvirel.Data.Architect.Model.Table;
+using Convert = System.Convert;
+using FontStyle = System.Drawing.FontStyle;
 
 namespace Pelvirel.Data.Architect.Windows.Forms
 {
@@ -511,7 +513,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
         private void exportToNewCsvToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            tableView.ExportToCsv(toExistingTable: false);
+            tableView.ExportToCsv(append: false);
         }
 
         private void grid_CellDoubleClick(object sender, GridCellClickEventArgs e)
