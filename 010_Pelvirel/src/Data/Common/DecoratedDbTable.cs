@@ -34,6 +34,13 @@ namespace Pelvirel.Data.Common
         }
 
         /// <summary>
+        /// Starts with nothing wrapped; Set gives the inner table later.
+        /// </summary>
+        public DecoratedDbTable()
+        {
+        }
+
+        /// <summary>
         /// Swaps the inner table for the calls that follow. State such as the current record,
         /// filter, order, scopes and locks belongs to the inner table, so it does not move across
         /// to the new one. Reads made after the swap reflect the new table's position. Locks taken
