@@ -215,7 +215,7 @@ namespace Pelvirel.Data.Migration
             prepend = false;
             // _pkey and _version always follow the prefix columns and come before the regular
             // fields; WriteRecord writes values in the same order.
-            writer.Write($"_pkey;{DbFieldType.INTEGER},_version;{DbFieldType.BIGINT}");
+            writer.Write($"_pkey;{DbFieldType.INTEGER},_version;{DbFieldType.Bigint}");
             prepend = true;
 
             foreach (Field field in fields)
@@ -235,7 +235,7 @@ namespace Pelvirel.Data.Migration
         {
             // Alleen kolommen voor de blob-file
 
-            writer_blob?.Write($"_pkey;{DbFieldType.INTEGER},_version;{DbFieldType.BIGINT}");
+            writer_blob?.Write($"_pkey;{DbFieldType.INTEGER},_version;{DbFieldType.Bigint}");
 
             bool prepend = true;
             foreach (AdsField field in fields_blob)
@@ -473,11 +473,11 @@ namespace Pelvirel.Data.Migration
                             // replaced by the column default, or by an empty value (NULL) when
                             // there is no default.
                             var selectedValue = (double)value;
-                            if (metaField?.Type == DbFieldType.BIGINT)
+                            if (metaField?.Type == DbFieldType.Bigint)
                             {
                                 try
                                 {
-                                    txtValue = Convert.ToInt64(selectedValue).ToString();
+                                    txtValue = System.Convert.ToInt64(selectedValue).ToString();
                                 }
                                 catch (OverflowException _)
                                 {

@@ -267,7 +267,7 @@ internal class PostgresTableImporter
                 Log($"Start CREATE INDEX {ix.Name} {c++}/{table.Indexes.Count}");
                 try
                 {
-                  PostgresDbFunctions.CreateIndex(Connection, ix);
+                  PostgresDbFunctions.CreateIndex(Connection, ix, false, "");
                 }
                 catch (PostgresDbException ex)
                 {

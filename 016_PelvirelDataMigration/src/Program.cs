@@ -173,7 +173,8 @@ internal static class Program
     {
         var admin = PostgresDbConnection.CreateAdminConnection(info, info.Password);
         admin.Open();
-        if (!PostgresDbFunctions.ExistsDatabase(admin, info.Database))
+        var create = !PostgresDbFunctions.ExistsDatabase(admin, info.Database);
+        if (create)
         {
             Trace.WriteLine($"Creating database {info.Database}...");
             PostgresDbFunctions.CreateDatabase(admin, info.Database);
@@ -186,6 +187,9 @@ internal static class Program
 
         var connection = new PostgresDbConnection(meta, info.UserId, info.Password);
         connection.Open();
+        // A new database gets the schemas and functions every database has (fhisbak, triggers, locks).
+        if (create)
+            PostgresDbFunctions.InsertDefaultFunctions(connection);
         var index = 0;
         foreach (var (metaTable, csvFilenameBase) in tables)
         {

@@ -1,0 +1,94 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using Npgsql;
+using Xunit;
+
+namespace Pelvirel.Data.Migration.Tests;
+
+public class MigrationTests
+{
+    private static string Env(string name, string fallback)
+        => Environment.GetEnvironmentVariable(name) is { Length: > 0 } value ? value : fallback;
+
+    private static readonly string Host = Env("PELVIREL_TEST_PGHOST", "127.0.0.1");
+    private static readonly string Port = Env("PELVIREL_TEST_PGPORT", "5432");
+    private static readonly string Password = Env("PELVIREL_TEST_PGPASSWORD", "postgres");
+
+    /// <summary>
+    /// Starts the tool as the README says: dotnet Pelvirel.Data.Migration.dll &lt;arguments&gt;.
+    /// </summary>
+    private static (int ExitCode, string Output) Run(string workFolder, params string[] args)
+    {
+        var start = new ProcessStartInfo("dotnet") { WorkingDirectory = workFolder, RedirectStandardOutput = true, RedirectStandardError = true };
+        start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Pelvirel.Data.Migration.dll"));
+        foreach (var arg in args)
+            start.ArgumentList.Add(arg);
+        using var process = Process.Start(start)!;
+        var error = process.StandardError.ReadToEndAsync();
+        var output = process.StandardOutput.ReadToEnd() + error.Result;
+        process.WaitForExit();
+        return (process.ExitCode, output);
+    }
+
+    /// <summary>
+    /// A managed ADT table of 150 rows goes to two CSV batches (test mode holds 100 rows a batch) and from
+    /// them into a new PostgreSQL database, every row intact.
+    /// </summary>
+    [Fact]
+    public void ExportsAdtTableToCsvBatchesAndImportsThemIntoNewDatabase()
+    {
+        var work = Directory.CreateTempSubdirectory("migration").FullName;
+        var data = Path.Combine(work, "data");
+        var csv = Path.Combine(work, "csv");
+        Directory.CreateDirectory(data);
+
+        AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+        var local = DbConnection.CreateLocal(data);
+        var table = local.CreateFreeTable(Path.Combine(data, "TEST.adt"),
+            new[] { new AdsField("A", AdsFieldType.Integer, 4, 0), new AdsField("B", AdsFieldType.Integer, 4, 0) }, true);
+        for (var i = 1; i <= 150; i++)
+        {
+            table.Append();
+            table.FieldPut("A", i);
+            table.FieldPut("B", i * 10);
+            table.Commit();
+        }
+        table.Close();
+
+        var export = Run(work, "export", data, csv, "-test");
+        Assert.True(export.ExitCode == 0, export.Output);
+        Assert.True(File.Exists(Path.Combine(csv, "Test_2.csv")));
+        Assert.False(File.Exists(Path.Combine(csv, "Test_3.csv")));
+
+        var database = "migration_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        var admin = $"Host={Host};Port={Port};Username=postgres;Password={Password}";
+        try
+        {
+            var import = Run(work, "import", csv, database, "-test", "-remote", "-server:" + Host, "-port:" + Port, "-password:" + Password);
+            Assert.True(import.ExitCode == 0, import.Output);
+
+            using var pg = new NpgsqlConnection(admin + ";Database=" + database);
+            pg.Open();
+            using var cmd = new NpgsqlCommand("select a, b, _pkey from test order by a", pg);
+            using var reader = cmd.ExecuteReader();
+            var rows = 0;
+            while (reader.Read())
+            {
+                rows++;
+                Assert.Equal(rows, Convert.ToInt32(reader.GetValue(0)));
+                Assert.Equal(rows * 10, Convert.ToInt32(reader.GetValue(1)));
+                Assert.Equal(rows, Convert.ToInt32(reader.GetValue(2)));
+            }
+            Assert.Equal(150, rows);
+        }
+        finally
+        {
+            NpgsqlConnection.ClearAllPools();
+            using var pg = new NpgsqlConnection(admin + ";Database=postgres");
+            pg.Open();
+            using var drop = new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{database}\" WITH (FORCE)", pg);
+            drop.ExecuteNonQuery();
+        }
+    }
+}
