@@ -11,6 +11,8 @@ public enum AdsServerOption : ushort
 {
     /// <summary>No special options.</summary>
     ADS_DEFAULT = 0x0000,
+    /// <summary>The name the purge and dictionary code give ADS_DEFAULT.</summary>
+    None = ADS_DEFAULT,
 
     /// <summary>
     /// Bit 0x0001; it can be ORed with any of the other flags without overlapping them.

@@ -19,6 +19,9 @@ public static class GlobalSettings
     /// <summary>When true, AdsConnection keeps a separate handle to the backup folder.</summary>
     public static bool UseBackupHandle { get; set; }
 
+    /// <summary>The Advantage server type the purge connects with; local until the host sets it.</summary>
+    public static AdsServerType ServerType { get; set; } = AdsServerType.LocalServer;
+
     /// <summary>When true, DBF tables are opened with the ANSI character set instead of OEM.</summary>
     public static bool DBFAnsi { get; set; }
 

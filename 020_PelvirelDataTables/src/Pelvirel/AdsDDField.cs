@@ -43,7 +43,7 @@ namespace Pelvirel
 				ushort  type=0,
 						length=sizeof(ushort);
 				ACE32.Assert(ACE32.AdsDDGetFieldProperty(dictionary.ConnHandle,table.Name,name,
-					307,ref type,ref length));
+					307,out type,ref length));
 				return (int)type;
 			}
 		}
@@ -58,7 +58,7 @@ namespace Pelvirel
 				ushort  type=0,
 					length=sizeof(ushort);
 				ACE32.Assert(ACE32.AdsDDGetFieldProperty(dictionary.ConnHandle,table.Name,name,
-					306,ref type,ref length));
+					306,out type,ref length));
 				return (AdsFieldType)type;
 			}
 		}

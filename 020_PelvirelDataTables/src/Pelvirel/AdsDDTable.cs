@@ -33,7 +33,7 @@ namespace Pelvirel
                 ArrayList arr = new ArrayList();
                 foreach (string fld in ACE32.AdsDDGetObjects(
                     dictionary.ConnHandle,
-                    AdsDDObjectType.ADS_DD_FIELD,
+                    AdsDDObjectType.Field,
                     name))
                 {
                     arr.Add(new AdsDDField(dictionary, this, fld));

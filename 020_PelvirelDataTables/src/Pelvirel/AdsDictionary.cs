@@ -10,6 +10,8 @@ using Pelvirel.Collections.Generic;
 using Pelvirel.Business;
 using Pelvirel.Data.Meta;
 using Pelvirel.Ads.Process;
+using Pelvirel.Framework.Core.Legacy;
+using Pelvirel.Framework.Core.Legacy.Diagnostics;
 
 
 namespace Pelvirel;
@@ -35,7 +37,7 @@ public class AdsDictionary : IDbDictionary
 
     public string[] GetTables()
     {
-        return ACE32.AdsDDGetObjects(m_connHandle, AdsDDObjectType.DD_TABLE, (string)null)!;
+        return ACE32.AdsDDGetObjects(m_connHandle, AdsDDObjectType.Table, (string)null)!;
     }
 
     public AdsDDTable[] Tables
@@ -383,7 +385,7 @@ public class AdsDictionary : IDbDictionary
             tableName,
             currentObjectName,
             ref currentObjectNameSize,
-            ref findHandle);
+            out findHandle);
 
         ACE32.Assert(ret);
 
@@ -402,7 +404,7 @@ public class AdsDictionary : IDbDictionary
                   tableName,
                   field.Name,
                   (ushort)306,
-                  ref propVal,
+                  out propVal,
                   ref propSize));
             field.Type = (AdsFieldType)propVal;
 
@@ -414,7 +416,7 @@ public class AdsDictionary : IDbDictionary
                   tableName,
                   field.Name,
                   (ushort)307,
-                  ref propVal,
+                  out propVal,
                   ref propSize));
             field.Length = (int)propVal;
 
@@ -426,7 +428,7 @@ public class AdsDictionary : IDbDictionary
                   tableName,
                   field.Name,
                   (ushort)308,
-                  ref propVal,
+                  out propVal,
                   ref propSize));
             field.Decimal = propVal;
 
@@ -597,7 +599,7 @@ public class AdsDictionary : IDbDictionary
           m_connHandle,
           tableName.Trim().ToUpper(),
           (ushort)204,
-          ref val,
+          out val,
           ref valSize);
         // Any non-zero status, not only "not found", makes this return false.
         return status == 0;
@@ -651,7 +653,7 @@ public class AdsDictionary : IDbDictionary
          connection.Handle,
          oldName,
          newName,
-         ACE32.DictionaryObjects.DD_TABLE,
+         ACE32.DictionaryObjects.ADS_DD_TABLE_OBJECT,
          0);
 
         ACE32.Assert(status);
@@ -690,7 +692,7 @@ public class AdsDictionary : IDbDictionary
         {
             try
             {
-                var fld = new Field(velden.Name, velden.Type)
+                var fld = new Field(velden.Name, Data.Common.TypeConverter.Convert(velden.Type))
                 {
                     Length = velden.Length,
                     Decimals = (ushort)velden.Decimal,

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Text;
 using Pelvirel.Business;
@@ -8,6 +9,10 @@ using Pelvirel.Domein;
 using Pelvirel.Diagnostics;
 using Pelvirel.IO;
 using Pelvirel.Linq;
+using Pelvirel.Data.Meta;
+using Pelvirel.Framework.Core.Legacy;
+using File = System.IO.File;
+using Path = System.IO.Path;
 using TypeConverter = Pelvirel.Data.Common.TypeConverter;
 
 namespace Pelvirel.Ads.Process
@@ -21,7 +26,7 @@ namespace Pelvirel.Ads.Process
         private string productionPath;
         private string productionDictionary;
         public string TempPath;
-        private Data.Meta.Dictionary newDictionary;
+        private Ads.Dictionary newDictionary;
         private DictionaryChanges dictionaryChanges;
 
         public ProgressInfoFeedback ProgressFeedbackSecondary;
@@ -30,7 +35,7 @@ namespace Pelvirel.Ads.Process
         /// The path gets a trailing separator here; the dictionary path is kept as given and later
         /// has ".add" stripped when the dictionary is compared.
         /// </summary>
-        public PurgeProcess(string productionDatabasePath, string productionDatabaseDictionary, Data.Meta.Dictionary newDictionary)
+        public PurgeProcess(string productionDatabasePath, string productionDatabaseDictionary, Ads.Dictionary newDictionary)
         {
             productionPath = FString.AddSlash(productionDatabasePath);
             productionDictionary = productionDatabaseDictionary;
@@ -372,11 +377,11 @@ namespace Pelvirel.Ads.Process
         {
             ProgressFeedback.OnActionInfo(Actions.Reindex, table, ActionState.Start);
 
-            ACE32.AdsDDSetTableProperty_UInt16(conn.Handle, table, ACE32.ADS_DD_TP_AUTOCREATE, ref pov, 2, ACE32.ADS_DEFAULT, null);
+            ACE32.AdsDDSetTableProperty_UInt16(conn.Handle, table, ACE32.ADS_DD_TABLE_AUTO_CREATE, ref pov, 2, ACE32.ADS_DEFAULT, null);
             conn.OpenTable(table);
 
             pov = 0;
-            ACE32.AdsDDSetTableProperty_UInt16(conn.Handle, table, ACE32.ADS_DD_TP_AUTOCREATE, ref pov, 2, ACE32.ADS_DEFAULT, null);
+            ACE32.AdsDDSetTableProperty_UInt16(conn.Handle, table, ACE32.ADS_DD_TABLE_AUTO_CREATE, ref pov, 2, ACE32.ADS_DEFAULT, null);
         }
 
         /// <summary>
@@ -676,7 +681,7 @@ namespace Pelvirel.Ads.Process
                     ushort unused3 = 0;
                     // The length includes one extra character for the terminating null.
                     var length = (ushort)( field.DefaultValue.ToString().Length + 1 );
-                    var result = ACE32.AdsDDSetFieldProperty_String(conn.Handle, modifiedTable.Name, field.Name, ACE32.ADS_DD_FP_DEFVALUE, new StringBuilder(field.DefaultValue), length, 4, ref unused3);
+                    var result = ACE32.AdsDDSetFieldProperty_String(conn.Handle, modifiedTable.Name, field.Name, (ushort)ACE32.ADS_DD_FIELD_DEFAULT_VALUE, new StringBuilder(field.DefaultValue), length, 4, ref unused3);
 
                     if (result != 0)
                     {
