@@ -27,13 +27,13 @@ namespace Pelvirel.Data.Migration
         public void Export()
         {
             // Create subdir
-            Directory.CreateDirectory(DestinationPath + "\\Ini");
+            Directory.CreateDirectory(Path.Combine(DestinationPath, "Ini"));
 
             // All three writers stay open for the whole export and are shared by the per-table
             // methods below.
-            writer_fsini = File.CreateText(DestinationPath + "\\Ini\\fsini.csv");
-            writer_columns = File.CreateText(DestinationPath + "\\Ini\\columns.csv");
-            writer_control = File.CreateText(DestinationPath + "\\Ini\\control.csv");
+            writer_fsini = File.CreateText(Path.Combine(DestinationPath, "Ini", "fsini.csv"));
+            writer_columns = File.CreateText(Path.Combine(DestinationPath, "Ini", "columns.csv"));
+            writer_control = File.CreateText(Path.Combine(DestinationPath, "Ini", "control.csv"));
 
             // Header regels schrijven
             writer_fsini.WriteLine("iniid,userid,sectie,item,waarde");
@@ -41,30 +41,30 @@ namespace Pelvirel.Data.Migration
             writer_control.WriteLine("userid,id,data");
 
             // FSSYSTEM.DBF exporteren naar FSINI
-            if (File.Exists(DataPath + "\\FSSYSTEM.DBF"))
+            if (File.Exists(Path.Combine(DataPath, "FSSYSTEM.DBF")))
             {
                 Trace.WriteLine("Exporting FSSYSTEM...");
 
-                var system = Connection.OpenTable(DataPath + "\\FSSYSTEM.DBF");
+                var system = Connection.OpenTable(Path.Combine(DataPath, "FSSYSTEM.DBF"));
                 // Global settings rows get an empty userid.
                 ExportToFSINI("FSSYSTEM", "", system);
                 system.Close();
             }
 
             // FS_HT.DBF exporteren naar FSINI
-            if (File.Exists(DataPath + "\\FS_HT.DBF"))
+            if (File.Exists(Path.Combine(DataPath, "FS_HT.DBF")))
             {
                 Trace.WriteLine("Exporting FS_HT...");
 
-                var system = Connection.OpenTable(DataPath + "\\FS_HT.DBF");
+                var system = Connection.OpenTable(Path.Combine(DataPath, "FS_HT.DBF"));
                 ExportToFSINI("FS_HT", "", system);
                 system.Close();
             }
 
             // Individuele gebruikers
-            if (Directory.Exists(DataPath + "\\Ini"))
+            if (Directory.Exists(Path.Combine(DataPath, "Ini")))
             {
-                foreach (string subDir in Directory.EnumerateDirectories(DataPath + "\\Ini"))
+                foreach (string subDir in Directory.EnumerateDirectories(Path.Combine(DataPath, "Ini")))
                 {
                     // The folder name, uppercased, becomes the userid for every row from that
                     // folder.
@@ -72,7 +72,7 @@ namespace Pelvirel.Data.Migration
                     Console.WriteLine("Exporting INI\\" + userid + "...");
 
                     // Path to files
-                    string userIni = DataPath + "\\Ini\\" + userid + "\\";
+                    string userIni = Path.Combine(DataPath, "Ini", userid) + Path.DirectorySeparatorChar;
 
                     // COLUMNS.ADT exporteren naar COLUMNS.CSV
                     if (File.Exists(userIni + "columns.adt"))

@@ -25,9 +25,9 @@ namespace Pelvirel.Data.Migration
         public void Export()
         {
             // Create subdir
-            Directory.CreateDirectory(DestinationPath + "\\Views");
+            Directory.CreateDirectory(Path.Combine(DestinationPath, "Views"));
 
-            writer_views = File.CreateText(DestinationPath + "\\Views\\views.csv");
+            writer_views = File.CreateText(Path.Combine(DestinationPath, "Views", "views.csv"));
 
             // Header regels schrijven
             writer_views.WriteLine("name,view_stmt,comment");

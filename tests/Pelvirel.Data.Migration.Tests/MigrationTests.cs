@@ -89,6 +89,31 @@ public class MigrationTests
             pg.Open();
             using var drop = new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{database}\" WITH (FORCE)", pg);
             drop.ExecuteNonQuery();
+            Directory.Delete(work, true);
         }
+    }
+}
+
+public class CsvValueTests
+{
+    /// <summary>
+    /// The CSV values PostgreSQL's COPY reads back: NULL stays empty and unquoted, strings are trimmed, lose
+    /// NUL characters and double their quotes, so an empty string stays distinct from NULL.
+    /// </summary>
+    [Fact]
+    public void ValueToCsvString_WritesValuesInPostgresCsvForm()
+    {
+        string Csv(AdsFieldType type, object value) => AdsTableExporter.ValueToCsvString(new AdsField("F", type, 10, 2), value, null, null);
+
+        Assert.Equal("", Csv(AdsFieldType.String, null));
+        Assert.Equal("\"\"", Csv(AdsFieldType.String, "   "));
+        Assert.Equal("\"ab\"\"c\"", Csv(AdsFieldType.CIString, "  ab\"c\0 "));
+        Assert.Equal("t", Csv(AdsFieldType.Logical, true));
+        Assert.Equal("f", Csv(AdsFieldType.Logical, false));
+        Assert.Equal("2026-12-14", Csv(AdsFieldType.Date, new DateTime(2026, 12, 14, 13, 5, 0)));
+        Assert.Equal("2026-12-14 13:05:09", Csv(AdsFieldType.Timestamp, new DateTime(2026, 12, 14, 13, 5, 9, 120)));
+        Assert.Equal("0001-01-01 00:00:00+00", Csv(AdsFieldType.Timestamp, DateTime.MinValue));
+        Assert.Equal("1234.5", Csv(AdsFieldType.Double, 1234.5));
+        Assert.Equal("\\x0aff", Csv(AdsFieldType.Binary, new byte[] { 0x0a, 0xff }));
     }
 }
