@@ -49,20 +49,4 @@ public class ManagedAdtTests : IDisposable
         again.Close();
     }
 
-    [Fact]
-    public void IniFileSpec_StoresAValueAndReadsItBack()
-    {
-        var conn = DbConnection.CreateLocal(folder);
-        var path = Path.Combine(folder, "FS-TEST.DBF");
-        IniFileSpec.CreateNewIniFile(path, conn);
-
-        var spec = new IniFileSpec(path, conn);
-        spec.WriteString("SETUP", "KLEUR", "BLAUW");
-        spec.Close();
-
-        var again = new IniFileSpec(path, conn);
-        Assert.Equal("BLAUW", again.GetString("SETUP", "KLEUR", "ROOD", false));
-        Assert.Equal("ROOD", again.GetString("SETUP", "ONBEKEND", "ROOD", false));
-        again.Close();
-    }
 }

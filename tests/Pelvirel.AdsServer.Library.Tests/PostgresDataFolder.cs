@@ -87,16 +87,13 @@ public sealed class PostgresDataFolder : IDisposable
     {
         var admin = PostgresDbConnection.CreateAdminConnection(Host, Port, Password);
         admin.Open();
-        admin.ExecuteNonQuery($"CREATE DATABASE \"{DatabaseName}\"");
+        PostgresDbFunctions.CreateDatabase(admin, DatabaseName, false, true);
         admin.Close();
 
         var meta = new TestDatabase();
         var conn = PostgresDbConnection.CreateManagementConnection(Host, DatabaseName, Port, Password);
         conn.Open();
         PostgresDbFunctions.InsertDefaultFunctions(conn);
-        conn.ExecuteNonQuery("CREATE SCHEMA IF NOT EXISTS ini; CREATE SCHEMA IF NOT EXISTS fhisbak; CREATE SCHEMA IF NOT EXISTS meta;"
-            + "CREATE TABLE IF NOT EXISTS meta.\"column\" (schema text, tablename text, name text, length integer, decimals integer, \"notnull\" boolean);"
-            + "CREATE TABLE IF NOT EXISTS meta.index (schema text, tablename text, name text, direction boolean);");
         PostgresDbFunctions.CreateTable(conn, meta.Public.Tables.Get<ARTIKEL>());
         PostgresDbFunctions.CreateTable(conn, meta.Public.Tables.Get<ARTIKEL>(), true);
         PostgresDbFunctions.CreateTable(conn, meta.Public.Tables.Get<ARTIKELKOPIE>());

@@ -106,4 +106,21 @@ public class PostgresTableTests : IClassFixture<PostgresDataFolder>
         Assert.True(table.Seek("D2"));
         table.Close();
     }
+
+    [Fact]
+    public void IniFileSpec_StoresAValueAndReadsItBack()
+    {
+        using var conn = folder.Open();
+        // A path under ini\<user>\ names a settings id (FS_TEST) of that user in ini.fsini.
+        var path = folder.DataPath + @"ini\JAN\FS-TEST.DBF";
+
+        var spec = new IniFileSpec(path, conn);
+        spec.WriteString("SETUP", "KLEUR", "BLAUW");
+        spec.Close();
+
+        var again = new IniFileSpec(path, conn);
+        Assert.Equal("BLAUW", again.GetString("SETUP", "KLEUR", "ROOD", false));
+        Assert.Equal("ROOD", again.GetString("SETUP", "ONBEKEND", "ROOD", false));
+        again.Close();
+    }
 }

@@ -54,7 +54,7 @@ namespace Pelvirel.Data.Postgres
 
         /// <summary>
         /// Seek keys are always prefixed, and the seek is exact whatever exactSeek says. Example:
-        /// {"NAAM", x} becomes {"INIID", iniid, "USERID", userid, "NAAM", x}.
+        /// {"SECTIE", s, "ITEM", i} becomes {"INIID", iniid, "USERID", userid, "SECTIE", s, "ITEM", i}.
         /// </summary>
         internal override IEnumerable<Common.FieldValue> ParseSeekArgs(object[] args, bool includeMissingFields = true, bool exactSeek = false)
         {

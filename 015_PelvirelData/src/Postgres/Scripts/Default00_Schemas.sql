@@ -9,3 +9,6 @@ CREATE TABLE IF NOT EXISTS fhisbak.audit
     _modtype text DEFAULT current_setting('fs.modtype', true),
     _modtime timestamp DEFAULT now()
 );
+
+-- The settings schema: ini.fsini, ini.columns and ini.control (the meta database's Ini tables).
+CREATE SCHEMA IF NOT EXISTS ini;

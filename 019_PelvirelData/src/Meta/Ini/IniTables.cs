@@ -2,13 +2,14 @@ namespace Pelvirel.Data.Meta.Ini;
 
 /// <summary>
 /// ini.fsini: the settings of the program, per settings id (INIID) and user, one row per
-/// setting name with its value.
+/// section (SECTIE) and item (ITEM) with its value, as IniFileSpec reads and writes them.
 /// </summary>
 public class FSINI : Table
 {
     public FieldString INIID;
     public FieldString USERID;
-    public FieldString NAAM;
+    public FieldString SECTIE;
+    public FieldString ITEM;
     public FieldMemo WAARDE;
 
     public IndexBTree _INIID;
@@ -22,13 +23,16 @@ public class FSINI : Table
     {
         INIID = String("INIID", 20);
         USERID = String("USERID", 8);
-        NAAM = String("NAAM", 60);
+        SECTIE = String("SECTIE", 30);
+        ITEM = String("ITEM", 30);
         WAARDE = Memo("WAARDE");
     }
 
     public override void InitIndexes()
     {
-        _INIID = Index("INIID")._(INIID)._(USERID)._(NAAM);
+        _INIID = Index("INIID")._(INIID)._(USERID)._(SECTIE)._(ITEM);
+        // CopyUserIniSettings inserts "on conflict on constraint fsini_unique".
+        UniqueConstraints.Add("fsini_unique", new UniqueConstraint(this, "fsini_unique", INIID, USERID, SECTIE, ITEM));
     }
 }
 
