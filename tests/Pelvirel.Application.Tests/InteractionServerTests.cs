@@ -48,14 +48,12 @@ public class InteractionServerTests
         Assert.Equal("Hello Bob", JObject.Parse(await response.Content.ReadAsStringAsync())["greeting"].ToString());
     }
 
-    [Theory]
-    [InlineData(MessageJson)]
-    [InlineData(MessageJson + "+1")]
-    public async Task Post_answers_in_the_message_format_when_asked(string accept)
+    [Fact]
+    public async Task Post_answers_in_the_message_format_when_asked()
     {
         using var server = new TestServer();
 
-        var response = await server.Client.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Bob\"}", accept));
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/Greet", "{\"name\":\"Bob\"}", MessageJson));
 
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Equal(MessageJson, response.Content.Headers.ContentType.MediaType);

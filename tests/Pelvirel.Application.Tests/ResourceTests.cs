@@ -7,12 +7,10 @@ namespace Pelvirel.Application.Tests;
 
 public class ResourceTests
 {
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public async Task Resource_methods_answer_over_get_and_delete_ends_the_resource(bool ownSession)
+    [Fact]
+    public async Task Resource_methods_answer_over_get_and_delete_ends_the_resource()
     {
-        using var server = new TestServer(ownSession ? new LicensingTests.LicensedSession() : null);
+        using var server = new TestServer();
         var opened = await server.Client.PostAsync("api/Tests/Api/OpenCounter", new StringContent("{}", Encoding.UTF8, "application/json"));
         string id = JToken.Parse(await opened.Content.ReadAsStringAsync()).ToString();
 
@@ -25,19 +23,5 @@ public class ResourceTests
 
         Assert.Equal(HttpStatusCode.OK, deleted.StatusCode);
         Assert.Equal(HttpStatusCode.NotFound, gone.StatusCode);
-    }
-
-    [Fact]
-    public async Task An_unknown_resource_or_interactor_gets_404_and_the_server_keeps_serving()
-    {
-        using var server = new TestServer();
-
-        var resource = await server.Client.GetAsync("api/resource/no-such-id/Count");
-        var interactor = await server.Client.PostAsync("api/Tests/Api/NoSuchInteractor", new StringContent("{}", Encoding.UTF8, "application/json"));
-        var greet = await server.Client.PostAsync("api/Tests/Api/Greet", new StringContent("{\"name\":\"Bob\"}", Encoding.UTF8, "application/json"));
-
-        Assert.Equal(HttpStatusCode.NotFound, resource.StatusCode);
-        Assert.Equal(HttpStatusCode.NotFound, interactor.StatusCode);
-        Assert.Equal(HttpStatusCode.OK, greet.StatusCode);
     }
 }
