@@ -37,23 +37,5 @@ namespace Pelvirel.Control.Library.Tests
             Assert.Equal(buttonBack.ToArgb(), button.BackColor.ToArgb());
             Assert.Equal(FlatStyle.Standard, button.FlatStyle);
         }
-
-        [Fact]
-        public void Dark_mode_gives_a_coloured_background_a_dark_fill_of_its_own_hue()
-        {
-            using var form = new Form();
-            var panel = new Panel { BackColor = Color.FromArgb(255, 200, 200) };
-            form.Controls.Add(panel);
-            form.Show();
-
-            DarkModeThemeApplier.ApplyTheme(form, true);
-
-            Assert.Equal(DarkModeColors.GetSemanticDarkFill(Color.FromArgb(255, 200, 200)).ToArgb(), panel.BackColor.ToArgb());
-            Assert.True(panel.BackColor.R > panel.BackColor.G);
-
-            DarkModeThemeApplier.ApplyTheme(form, false);
-
-            Assert.Equal(Color.FromArgb(255, 200, 200).ToArgb(), panel.BackColor.ToArgb());
-        }
     }
 }

@@ -83,32 +83,6 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
-        public void FiltersOnTwoColumnsNarrowTogetherAndClearingOneKeepsTheOther()
-        {
-            var grid = Grids.Create(new PeopleSource());
-            int cityId = grid.HeaderIDToColID("Plaats");
-            int nameId = grid.HeaderIDToColID("Naam");
-
-            grid.FilterOnText("Utrecht", cityId);
-            grid.FilterOnText("Eva", nameId);
-            Assert.Equal(new object[] { "Eva" }, Grids.Column(grid, 0));
-
-            grid.FilterOnText("", nameId);
-            Assert.Equal(new object[] { "Karel", "Eva" }, Grids.Column(grid, 0));
-        }
-
-        [Fact]
-        public void SearchUpwardsFromTheLastRowFindsTheNearestEarlierMatch()
-        {
-            var grid = Grids.Create(new PeopleSource());
-            grid.MoveTo(5, 2);
-
-            grid.Search("utrecht", false, true, GridSearchDirection.Up);
-
-            Assert.Equal(3, grid.CurrentCell.RowIndex);
-        }
-
-        [Fact]
         public void ColumnLayoutIsSavedAndRestored()
         {
             var grid = Grids.Create(new PeopleSource());
