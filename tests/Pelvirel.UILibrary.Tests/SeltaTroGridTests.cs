@@ -83,6 +83,21 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void FiltersOnTwoColumnsNarrowTogetherAndClearingOneKeepsTheOther()
+        {
+            var grid = Grids.Create(new PeopleSource());
+            int cityId = grid.HeaderIDToColID("Plaats");
+            int nameId = grid.HeaderIDToColID("Naam");
+
+            grid.FilterOnText("Utrecht", cityId);
+            grid.FilterOnText("Eva", nameId);
+            Assert.Equal(new object[] { "Eva" }, Grids.Column(grid, 0));
+
+            grid.FilterOnText("", nameId);
+            Assert.Equal(new object[] { "Karel", "Eva" }, Grids.Column(grid, 0));
+        }
+
+        [Fact]
         public void ColumnLayoutIsSavedAndRestored()
         {
             var grid = Grids.Create(new PeopleSource());
