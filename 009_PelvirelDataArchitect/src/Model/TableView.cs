@@ -449,14 +449,14 @@ namespace Pelvirel.Data.Architect.Model
             var hiddenColumns = gridControl.GetColumns().Where(c => !c.Visible).ToDictionary(c => c.HeaderId);
 
             // The appending row has no record number and fails Goto, so it is skipped.
-            foreach (var recno in gridControl.SelectedRowsOrActiveRow)
+            foreach (int recno in gridControl.SelectedRowsOrActiveRow)
             {
                 if (dbTable.Goto(recno))
                 {
                     // The values are indexed by structure position, the same way tableFields is
                     // indexed below.
                     var record = new object[dbTable.DBStructCache.Length];
-                    dbTable.GetRecordKeepNullValues(record, withExtraMetaData: true);
+                    dbTable.GetRecordKeepNullValues(record, true);
                     records.Add(record);
                 }
             }
@@ -589,7 +589,7 @@ namespace Pelvirel.Data.Architect.Model
             if (MessageBox.Show("Are you sure to delete all selected records?", "Confirm delete",
                                     MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning) == DialogResult.Yes)
             {
-                foreach (var recno in gridControl.SelectedRowsOrActiveRow)
+                foreach (int recno in gridControl.SelectedRowsOrActiveRow)
                 {
                     if (dbTable.Goto(recno))
                     {
@@ -699,7 +699,7 @@ namespace Pelvirel.Data.Architect.Model
                             DbTable t = null;
                             
                             if(modelTable.Database == null)
-                                t = LocalTablesRepo.GetConn().OpenTableAbs(dbTable.FileName, readOnly: false, exclusive: false);
+                                t = LocalTablesRepo.GetConn().OpenTableAbs(dbTable.FileName, lSharedMode: true, lReadOnlyMode: false);
                             else
                                 t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
@@ -792,7 +792,7 @@ namespace Pelvirel.Data.Architect.Model
         {
             if(appendingRecord == null)
             {
-                foreach (var recno in gridControl.SelectedRowsOrActiveRow)
+                foreach (int recno in gridControl.SelectedRowsOrActiveRow)
                 {
                     // Record number 0 is the appending row (see GetRowValue) and has nothing to
                     // lock or unlock.
@@ -812,7 +812,7 @@ namespace Pelvirel.Data.Architect.Model
             // Locking is ignored while a record is being appended.
             if(appendingRecord == null)
             {
-                foreach (var recno in gridControl.SelectedRowsOrActiveRow)
+                foreach (int recno in gridControl.SelectedRowsOrActiveRow)
                 {
                     if (recno > 0)
                     {
@@ -1151,7 +1151,7 @@ namespace Pelvirel.Data.Architect.Model
                 return;
             }
 
-            CopyRecords(dbTable, gridControl.SelectedRowsOrActiveRow.ToList());
+            CopyRecords(dbTable, gridControl.SelectedRowsOrActiveRow.Cast<int>().ToList());
         }
 
         internal static void CopyRecords(DbTable table, IEnumerable<int> recnos)
@@ -1617,7 +1617,7 @@ namespace Pelvirel.Data.Architect.Model
                     orderDirection = ListSortDirection.Ascending;
                 }
                 // All rows are redrawn, because reversing the order changes every row.
-                gridControl.RefreshRows(1, (gridControl).RowCount);
+                gridControl.RefreshRows(1, (gridControl).RowCount, true);
             }
 
             return orderDirection;
