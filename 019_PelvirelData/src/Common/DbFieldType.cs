@@ -60,11 +60,18 @@ public enum DbFieldType: int
     Char = String, CharacterBinary = Binary, Blob = Binary, TimeSpanAsTime = Time, TimeSpanAsInterval = TimeInterval,
     UNKNOWN = Unknown, LOGICAL = Logical, BOOLEAN = Logical, NUMERIC = Numeric, DECIMAL = Numeric, DATE = Date,
     STRING = String, TEXT = String, MEMO = Memo, BLOB = Binary, DOUBLE = Double, INTEGER = Integer, SHORTINT = ShortInt,
-    TIME = Time, TIMESTAMP = TimeStamp, DATETIME = TimeStamp, MODTIME = ModTime, AUTOINC = AutoInc, CURRENCY = Money,
+    TIME = Time, TIMESTAMP = TimeStamp, DATETIME = TimeStampTz, MODTIME = ModTime, AUTOINC = AutoInc, CURRENCY = Money,
     ROWVERSION = RowVersion, PKEY = 24, AUTOINC64 = 25,
     Interval = TimeInterval, Enum = EnumType, PostgresEnum = EnumType, Ltree = LTree, Currency = Money, Object = CompositeType, Array = ArrayEnumType, UserDefined = ArrayCompositeType,
     // The spellings of the dictionary's tables and its wrapper generator.
     Alfa = String, Byte = ShortInt, SmallInt = ShortInt, BigInt = Long, UInt32 = Long, DBB = Long, Float = Double,
     Boolean = Logical, Varbinary = Raw, DateTimeOffset = TimeStampTz,
     Nullstring = 10031, Alias_klantkort = 10032, Alias_productcode = 10033,
+    // The Advantage-style spellings of the Data Architect; where one switch lists two of them they
+    // stand for different types (BINARY beside BLOB, CLOB beside MEMO, CDATETIME beside TIMESTAMP,
+    // and DATETIME above, the zoned timestamp, beside TIMESTAMP).
+    CHAR = String, VARCHAR = VarChar, NCHAR = NChar, NVARCHAR = NVarChar, VARCHAR_FOX = VarCharFox, NMEMO = NMemo, CLOB = NMemo,
+    BOOL = Logical, INT = Integer, INT16 = ShortInt, INT32 = Integer, INT64 = Long, SMALLINT = ShortInt, LONGLONG = Long, FLOAT = Double,
+    CDATE = CompactDate, CDATETIME = ModTime, DATE_TIME = TimeStamp, DATE_TIME_UTC = TimeStampTz, GUID = Guid, JSON = Json, JSONB = Jsonb,
+    BINARY = Image, VARBINARY = Raw, Gen = Image, VarbinaryMemo = Binary, COUNTER = AutoInc, VERSION = RowVersion, VISUAL_TIMESTAMP = ModTime,
 }

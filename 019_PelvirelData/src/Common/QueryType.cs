@@ -14,4 +14,6 @@ public enum QueryType
     /// <summary>SQL statements are executed as they are.</summary>
     Raw,
     SELECT = Select, INSERT = Insert, UPDATE = Update, DELETE = Delete, MULTISTATEMENT = Multi, RAW = Raw,
+    // Raw text run as written (DDL such as CREATE, a procedure call) yields its rows like a select.
+    QUERY_TYPE_SELECT = Select, QUERY_TYPE_PROCEDURE = Raw, Create = Raw,
 }

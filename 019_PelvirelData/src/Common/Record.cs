@@ -41,6 +41,11 @@ public class Record : IRecordValues
         return new Record(metaRecord) { RowState = DataRowState.Added };
     }
 
+    /// <summary>
+    /// A new record without a layout: each field is added by the first SetValueOrAdd of it.
+    /// </summary>
+    public static Record NewDynamic() => New(new MetaRecord());
+
     public MetaRecord Meta { get; private set; }
 
     public object[] Data => data;

@@ -20,4 +20,5 @@ public enum Direction
     // Further spellings the dictionary's tables use.
     ASC = Ascending, Ascend = Ascending, Forward = Ascending, UP = Ascending, Up = Ascending,
     Unspecified = Ascending, Undefined = Ascending, NOCASE = Ascending, DESC = Descending,
+    ASCENDING = Ascending, DESCENDING = Descending,
 }

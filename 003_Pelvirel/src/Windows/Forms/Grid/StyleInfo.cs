@@ -71,7 +71,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public bool CheckBoxHas3States { get; set; }
 
-        public enum ColumnTypes { Standaard, DebiteurKolom };
+        public enum ColumnTypes { Standaard, DebiteurKolom, Counter };
 
         internal GridFont gridFontPooled = null;
 

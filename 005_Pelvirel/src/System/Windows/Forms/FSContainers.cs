@@ -38,6 +38,9 @@ namespace System.Windows.Forms
 
     public class FSDateTimePicker : DateTimePicker
     {
+        /// <summary>The picked date with its time of day, as the designers set it.</summary>
+        [Localizable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
+        public DateTime ValueAsTime { get => Value; set => Value = value; }
     }
 
     public class FSFlowLayoutPanel : FlowLayoutPanel

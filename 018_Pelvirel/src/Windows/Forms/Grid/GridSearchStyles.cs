@@ -7,6 +7,9 @@ namespace Pelvirel.Windows.Forms.Grid
     {
         Default,
         Lean,
-        Extended
+        Extended,
+        // Lean searches the chosen column on every keystroke; Extended lays all columns out.
+        Incremental = Lean,
+        MultiColumnHorizontal = Extended
     }
 }

@@ -6,6 +6,9 @@ namespace Pelvirel.Windows.Forms.Grid
     public enum SeltaTroStyle
     {
         Default,
-        ReadOnly
+        ReadOnly,
+        // Looks the designers name; FSStyle makes only ReadOnly read-only.
+        Modern = Default,
+        Flat = Default
     }
 }

@@ -191,6 +191,8 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public string ColIDToHeaderText(int colId) => GetColumnStyle(colId)?.HeaderText;
 
+        public ColumnStyleInfo ColIDToColStyle(int colId) => GetColumnStyle(colId);
+
         /// <summary>Makes the column at a 1-based grid position current in the current row.</summary>
         public void MoveCurrentColTo(int position)
         {
