@@ -77,7 +77,7 @@ internal class MultiDatabaseSqlDataView : IVirtualDataSource
 
         foreach (var field in fields)
         {
-            columns.Add(GetColStyleInfo(new Field(field.FieldName, field.FieldType)
+            columns.Add(GetColStyleInfo(new Field(field.FieldName, Pelvirel.Data.Common.TypeConverter.Convert(field.FieldType))
             {
                 Length = (int)field.FieldLen,
                 Decimals = field.FieldDec

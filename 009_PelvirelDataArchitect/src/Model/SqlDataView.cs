@@ -37,7 +37,7 @@ namespace Pelvirel.Data.Architect.Model
         {
             foreach (var field in table.GetDBStruct(false, false))
             {
-                columns.Add(this.GetColStyleInfo(new Data.Meta.Field(field.FieldName, field.FieldType)
+                columns.Add(this.GetColStyleInfo(new Data.Meta.Field(field.FieldName, Pelvirel.Data.Common.TypeConverter.Convert(field.FieldType))
                 {
                     Length = (int)field.FieldLen,
                     Decimals = field.FieldDec

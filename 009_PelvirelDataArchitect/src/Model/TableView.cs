@@ -255,7 +255,7 @@ namespace Pelvirel.Data.Architect.Model
 
             foreach (var tableField in tableAdsFields)
             {
-                var field = new Field(tableField.FieldName, tableField.FieldType)
+                var field = new Field(tableField.FieldName, Pelvirel.Data.Common.TypeConverter.Convert(tableField.FieldType))
                 {
                     Length = (int)tableField.FieldLen,
                     Decimals = tableField.FieldDec
@@ -567,7 +567,7 @@ namespace Pelvirel.Data.Architect.Model
                         continue;
                     }
 
-                    sb.Append(Pelvirel.Data.Common.Convert.ToSqlValue(tableField.FieldType, record[index]));
+                    sb.Append(Pelvirel.Data.Common.Convert.ToSqlValue(Pelvirel.Data.Common.TypeConverter.Convert(tableField.FieldType), record[index]));
                 }
 
                 sb.Append(")");

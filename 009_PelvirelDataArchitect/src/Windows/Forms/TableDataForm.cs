@@ -547,7 +547,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                             {
                                 // Text memos go through the grid. Binary memos skip the grid and
                                 // write the bytes straight through the data source.
-                                grid.SetCellValue(e.RowIndex, e.ColIndex, newText, false, false);
+                                grid.SetCellValue(e.RowIndex, e.ColIndex, newText);
                             }
                             else
                             {
