@@ -182,6 +182,17 @@ internal class IndexExpressionVisitorPostgres : SqlExpressionVisitor
 		return node;
 	}
 
+	protected override Expression VisitMember(MemberExpression node)
+	{
+		// A static member (e.g. GlobalSettings.LocatieLengte) is written as its current value.
+		if (node.Expression == null)
+		{
+			return VisitConstant(Expression.Constant(Expression.Lambda(node).Compile().DynamicInvoke(), node.Type));
+		}
+
+		return base.VisitMember(node);
+	}
+
 	protected override Expression VisitConstant(ConstantExpression node)
 	{
 		if (node.Type == typeof(string))

@@ -83,6 +83,7 @@ internal static class IndexExtensions
 			case Common.DbFieldType.DateTime:
 			case Common.DbFieldType.DateTime2:
 				return "timestampdesc_op";
+			case Common.DbFieldType.String:
 			case Common.DbFieldType.Text:
 				return "textdesc_op";
 			case Common.DbFieldType.Money:

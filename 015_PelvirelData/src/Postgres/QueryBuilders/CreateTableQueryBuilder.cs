@@ -132,11 +132,12 @@ public class PostgresDbPublicCreateTableQueryBuilder : PostgresDbCreateTableQuer
     }
 
     /// <summary>
-    /// External columns are left out here because they live in the _blob table.
+    /// External columns are left out here because they live in the _blob table; a _version field
+    /// (AddVersion) is left out because AppendDefaultFieldDefs writes that column.
     /// </summary>
     protected override IList<Field> GetFields()
     {
-        return table.Fields.Values.Where(f => !f.External && !f.IsMod).ToList();
+        return table.Fields.Values.Where(f => !f.External && !f.IsMod && !f.Name.EqualsCI("_version")).ToList();
     }
 
     protected override void AppendFieldDefAutoInc(Field f, bool first = false)
