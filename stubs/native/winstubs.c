@@ -70,6 +70,7 @@ EXPORT int32_t FrameRect(HANDLE hdc, const RECT *rect, HANDLE brush) { return TR
 EXPORT int32_t GetClassLong(HANDLE hwnd, int32_t index) { return 0; }
 EXPORT BOOL GetClientRect(HANDLE hwnd, RECT *rect) { memset(rect, 0, sizeof *rect); return TRUE; }
 EXPORT HANDLE GetDC(HANDLE hwnd) { return NULL; }
+EXPORT int32_t GetSystemMetrics(int32_t index) { return 0; }
 EXPORT HANDLE GetDCEx(HANDLE hwnd, HANDLE clip, int32_t flags) { return NULL; }
 EXPORT HANDLE GetWindowDC(HANDLE hwnd) { return NULL; }
 EXPORT HANDLE GetFocus(void) { return NULL; }
