@@ -1,7 +1,9 @@
 # Sourced: starts a throwaway PostgreSQL cluster on 127.0.0.1 and exports the settings the tests read.
 export PELVIREL_TEST_PGHOST="${PELVIREL_TEST_PGHOST:-127.0.0.1}"
 export PELVIREL_TEST_PGPORT="${PELVIREL_TEST_PGPORT:-5432}"
-export PELVIREL_TEST_PGPASSWORD="${PELVIREL_TEST_PGPASSWORD:-postgres}"
+# The program connects as postgres with the admin password it chooses itself (DbConnection.GetBriwenPassword;
+# no v2.pass/v3.pass beside the test binaries, so its first version): the cluster is set up to match.
+export PELVIREL_TEST_PGPASSWORD="${PELVIREL_TEST_PGPASSWORD:-<PASSWORD_A_V1_PLACEHOLDER>}"
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)
 PGDATA_CI=$(mktemp -d /tmp/pgci.XXXXXX)
 chown postgres "$PGDATA_CI"

@@ -1,7 +1,7 @@
 -- The btree operator classes of descending index fields ("descend(x) int4desc_op", see
--- IndexExtensions): each is for the type descend() returns for that field type, and compares in
--- reverse (strategy 1 is >), through a support function that calls the type's own compare with
--- its arguments swapped.
+-- IndexExtensions): each is for the type descend() returns for that field type. descend() already
+-- turns the order round, so each class orders its values as the type itself does, and the paging
+-- queries' row comparisons on descend(field) can use the index.
 DO $$
 DECLARE
     c record;
@@ -17,10 +17,8 @@ BEGIN
         ('timestampdesc_op', 'double precision', 'btfloat8cmp'),
         ('textdesc_op', 'bytea', 'byteacmp')) AS v(name, typ, cmp)
     LOOP
-        EXECUTE format('CREATE OR REPLACE FUNCTION public.%s_desc(a %s, b %s) RETURNS integer LANGUAGE sql IMMUTABLE STRICT AS ''SELECT %s(b, a)''',
-            c.cmp, c.typ, c.typ, c.cmp);
         IF NOT EXISTS (SELECT 1 FROM pg_opclass o JOIN pg_am m ON m.oid = o.opcmethod WHERE o.opcname = c.name AND m.amname = 'btree') THEN
-            EXECUTE format('CREATE OPERATOR CLASS public.%s FOR TYPE %s USING btree AS OPERATOR 1 >, OPERATOR 2 >=, OPERATOR 3 =, OPERATOR 4 <=, OPERATOR 5 <, FUNCTION 1 public.%s_desc(%s, %s)',
+            EXECUTE format('CREATE OPERATOR CLASS public.%s FOR TYPE %s USING btree AS OPERATOR 1 <, OPERATOR 2 <=, OPERATOR 3 =, OPERATOR 4 >=, OPERATOR 5 >, FUNCTION 1 %s(%s, %s)',
                 c.name, c.typ, c.cmp, c.typ, c.typ);
         END IF;
     END LOOP;
