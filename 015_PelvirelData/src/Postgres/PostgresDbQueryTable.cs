@@ -330,7 +330,7 @@ public abstract partial class PostgresDbTable
         public bool OrderKeyGoto(int tableOffset)
         {
             CheckReadIfNeeded();
-            return MoveTo(tableOffset - 1);
+            return MoveTo(tableOffset);
         }
 
         public int OrderKeyNo() => page.Index + 1;
@@ -483,7 +483,8 @@ public abstract partial class PostgresDbTable
 
         public void OnTableClosed()
         {
-            page.Reset();
+            // The rows read stay readable: screens close the query once it has run and then show
+            // its result.
         }
 
         public void ResetCache()
