@@ -101,6 +101,10 @@ public class DatabaseConnectionInfo
                 if (connectionString.Length > 0)
                 {
                     info.ConnectionString = connectionString;
+                    // The server it names is also where the admin logins go.
+                    var builder = new Npgsql.NpgsqlConnectionStringBuilder(connectionString);
+                    info.Server = builder.Host ?? info.Server;
+                    info.Port = builder.Port;
                 }
             }
         }
