@@ -329,6 +329,7 @@ public abstract partial class PostgresDbTable
 
         public bool OrderKeyGoto(int tableOffset)
         {
+            // PostgresDbTable.OrderKeyGoto has already made the 1-based position a 0-based offset.
             CheckReadIfNeeded();
             return MoveTo(tableOffset);
         }
