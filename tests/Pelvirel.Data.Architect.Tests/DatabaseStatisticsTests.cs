@@ -11,9 +11,7 @@ namespace Pelvirel.Data.Architect.Tests
         [Fact]
         public void Statistics_show_a_row_for_each_table()
         {
-            using var db = new TestDatabase(
-                "CREATE TABLE orders (_pkey serial PRIMARY KEY, name varchar(20));" +
-                "CREATE TABLE lines (_pkey serial PRIMARY KEY, qty int)");
+            using var db = new TestDatabase();
             using var main = new Main();
             using var statistics = new DatabaseStatistics();
             statistics.Initialize(db.Model);

@@ -2,12 +2,51 @@ using System;
 using System.IO;
 using Npgsql;
 using Pelvirel.Data.Architect.Model;
+using Pelvirel.Data.Meta;
+using Pelvirel.Data.Postgres;
 
 namespace Pelvirel.Data.Architect.Tests
 {
+    public class ORDERS : Table<ORDERS>
+    {
+        public FieldString NAME;
+
+        public ORDERS() { Name = "ORDERS"; }
+
+        public override void InitFields()
+        {
+            NAME = String("NAME", 20);
+        }
+    }
+
+    public class LINES : Table<LINES>
+    {
+        public FieldInteger QTY;
+
+        public LINES() { Name = "LINES"; }
+
+        public override void InitFields()
+        {
+            QTY = Integer("QTY");
+        }
+    }
+
+    /// <summary>
+    /// The schema of the test databases: ORDERS and LINES in public.
+    /// </summary>
+    public class OrdersDatabase : Pelvirel.Data.Meta.Database
+    {
+        public OrdersDatabase()
+        {
+            Public = new Schema(this) { Name = "public" };
+            Add("ORDERS", () => new ORDERS());
+            Add("LINES", () => new LINES());
+        }
+    }
+
     /// <summary>
     /// A small database on the test PostgreSQL cluster (PELVIREL_TEST_PGHOST / _PGPORT /
-    /// _PGPASSWORD) with a data path folder whose postgres.txt names it, dropped at the end; Model
+    /// _PGPASSWORD), made with the program's own CreateDatabase and CreateTable, with a data path folder whose postgres.txt names it, dropped at the end; Model
     /// is the database as the object browser opens it.
     /// </summary>
     public sealed class TestDatabase : IDisposable
@@ -15,21 +54,33 @@ namespace Pelvirel.Data.Architect.Tests
         public readonly string Name = "architect_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly string folder;
         private readonly string server;
-        internal readonly Database Model;
+        internal readonly Model.Database Model;
 
-        public TestDatabase(string sql)
+        public TestDatabase(string sql = null)
         {
             var host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
             var port = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT") ?? "5432";
             var password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
             server = $"Host={host};Port={port};Username=postgres;Password={password}";
-            Execute(server + ";Database=postgres", $"CREATE DATABASE {Name}");
-            Execute(server + ";Database=" + Name, sql);
+            // Made as the program makes a database: with its default functions.
+            var admin = PostgresDbConnection.CreateAdminConnection(host, int.Parse(port), password);
+            admin.Open();
+            PostgresDbFunctions.CreateDatabase(admin, Name, drop: true, createRoles: false);
+            admin.Close();
+            var management = PostgresDbConnection.CreateManagementConnection(host, Name, int.Parse(port), password);
+            management.Open();
+            PostgresDbFunctions.InsertDefaultFunctions(management);
+            var meta = new OrdersDatabase();
+            PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<ORDERS>());
+            PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<LINES>());
+            management.Close();
+            if (sql != null)
+                Execute(server + ";Database=" + Name, sql);
 
             folder = Path.Combine(Path.GetTempPath(), Name);
             Directory.CreateDirectory(folder);
             File.WriteAllText(Path.Combine(folder, "postgres.txt"), server + ";Database=" + Name);
-            Model = Database.New(new Connection
+            Model = Architect.Model.Database.New(new Connection
             {
                 DisplayName = Name,
                 DataPath = folder,
