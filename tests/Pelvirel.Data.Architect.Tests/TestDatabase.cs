@@ -73,6 +73,7 @@ namespace Pelvirel.Data.Architect.Tests
             var meta = new OrdersDatabase();
             PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<ORDERS>());
             PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<LINES>());
+            PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<ORDERS>(), true);
             management.Close();
             if (sql != null)
                 Execute(server + ";Database=" + Name, sql);

@@ -675,7 +675,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     {
                         schemaDiff.AlteredTables.Add(modelTable.Name, tableDiff);
                         // Free tables are not renamed through the dictionary.
-                        if (!modelTable.IsFreeTable && (tableDiff.Old.Name != tableDiff.New.Name))
+                        if (!modelTable.IsFreeTable && !string.Equals(tableDiff.Old.Name, tableDiff.New.Name, StringComparison.OrdinalIgnoreCase))
                         {
                             dict.RenameTable(tableDiff.Old.Name, tableDiff.New.Name);
                             modelTable.TableName = tableDiff.New.Name;
