@@ -189,16 +189,16 @@ class Database:TreeObject {
 
     internal void AddNewTable(Table modelTable) {
 		modelTable.Node = modelTable.CreateNode();
-        // Inserts the new table before the first one whose name sorts after it. If IndexOf finds
-        // no match, Insert is given whatever index it returns.
+        // Inserts the new table before the first one whose name sorts after it, or last when none
+        // does.
         int index = Tables.ChildTables.Items.IndexOf(t => string.Compare(t.Name, modelTable.Name)>0);
-		Tables.Node.Nodes.Insert(index, modelTable.Node);
+		Tables.Node.Nodes.Insert(index < 0 ? Tables.Node.Nodes.Count : index, modelTable.Node);
     }
 
     internal void AddNewView(View view) {
 		view.Node = view.CreateNode();
         int index = Views.ChildViews.Items.IndexOf(t => t.Name.CompareTo(view.Name)>0);
-		Views.Node.Nodes.Insert(index, view.Node);
+		Views.Node.Nodes.Insert(index < 0 ? Views.Node.Nodes.Count : index, view.Node);
     }
 
     internal bool IsPostgres() {
