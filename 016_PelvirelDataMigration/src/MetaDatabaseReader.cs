@@ -38,7 +38,7 @@ internal static class MetaDatabaseReader
   {
     if (FString.IsSet(dataAdtPath))
     {
-      // Trailing separators are stripped so the "\\Bin\\" concatenations below never produce a
+      // Trailing separators are stripped so the paths combined below never get a
       // doubled separator.
       dataAdtPath = dataAdtPath!.TrimEnd('\\')
         .TrimEnd('/');
@@ -50,27 +50,27 @@ internal static class MetaDatabaseReader
       Directory.CreateDirectory("Dictionary");
 
       // The Bravora file set is checked first; the Pelvirel set is used only when it is absent.
-      if (File.Exists(dataAdtPath + "\\Bin\\Bravora.Dictionary.dll"))
+      if (File.Exists(Path.Combine(dataAdtPath, "Bin", "Bravora.Dictionary.dll")))
       {
-        File.Copy(dataAdtPath + "\\Bin\\Bravora.Dictionary.dll",
-            "Dictionary\\Bravora.Dictionary.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Bravora AdsServer Library.dll",
-            "Dictionary\\Bravora AdsServer Library.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Bravora Library.dll",
-            "Dictionary\\Bravora Library.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Pelvirel.Data.Common.dll",
-          @"Dictionary\Pelvirel.Data.Common.dll", true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Bravora.Dictionary.dll"),
+            Path.Combine("Dictionary", "Bravora.Dictionary.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Bravora AdsServer Library.dll"),
+            Path.Combine("Dictionary", "Bravora AdsServer Library.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Bravora Library.dll"),
+            Path.Combine("Dictionary", "Bravora Library.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Pelvirel.Data.Common.dll"),
+          Path.Combine("Dictionary", "Pelvirel.Data.Common.dll"), true);
       }
-      else if (File.Exists(dataAdtPath + "\\Bin\\Pelvirel.Dictionary.dll"))
+      else if (File.Exists(Path.Combine(dataAdtPath, "Bin", "Pelvirel.Dictionary.dll")))
       {
-        File.Copy(dataAdtPath + "\\Bin\\Pelvirel.Dictionary.dll",
-            "Dictionary\\Pelvirel.Dictionary.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Pelvirel AdsServer Library.dll",
-            "Dictionary\\Pelvirel AdsServer Library.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Pelvirel Library.dll",
-            "Dictionary\\Pelvirel Library.dll", true);
-        File.Copy(dataAdtPath + "\\Bin\\Pelvirel.Data.Common.dll",
-          @"Dictionary\Pelvirel.Data.Common.dll", true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Pelvirel.Dictionary.dll"),
+            Path.Combine("Dictionary", "Pelvirel.Dictionary.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Pelvirel AdsServer Library.dll"),
+            Path.Combine("Dictionary", "Pelvirel AdsServer Library.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Pelvirel Library.dll"),
+            Path.Combine("Dictionary", "Pelvirel Library.dll"), true);
+        File.Copy(Path.Combine(dataAdtPath, "Bin", "Pelvirel.Data.Common.dll"),
+          Path.Combine("Dictionary", "Pelvirel.Data.Common.dll"), true);
       }
       else
         throw new ArgumentOutOfRangeException("DataAdtPath",
@@ -80,14 +80,14 @@ internal static class MetaDatabaseReader
 
     // Without a path, whatever a previous run left in 'Dictionary' is reused; the Pelvirel
     // libraries win if both sets are present.
-    if (File.Exists(@"Dictionary\Pelvirel.Dictionary.dll"))
+    if (File.Exists(Path.Combine("Dictionary", "Pelvirel.Dictionary.dll")))
     {
       // Pelvirel.Dictionary.dll is loaded ahead of the AdsServer library that is returned.
-      Assembly.LoadFrom(@"Dictionary\Pelvirel.Dictionary.dll");
-      return Assembly.LoadFrom(@"Dictionary\Pelvirel AdsServer Library.dll");
+      Assembly.LoadFrom(Path.Combine("Dictionary", "Pelvirel.Dictionary.dll"));
+      return Assembly.LoadFrom(Path.Combine("Dictionary", "Pelvirel AdsServer Library.dll"));
     }
-    else if (File.Exists(@"Dictionary\Bravora.Dictionary.dll"))
-      return Assembly.LoadFrom(@"Dictionary\Bravora AdsServer Library.dll");
+    else if (File.Exists(Path.Combine("Dictionary", "Bravora.Dictionary.dll")))
+      return Assembly.LoadFrom(Path.Combine("Dictionary", "Bravora AdsServer Library.dll"));
     else
       throw new Exception("First copy a recent Pelvirel.Dictionary.dll to " +
                           Environment.CurrentDirectory + @"\Dictionary\.");

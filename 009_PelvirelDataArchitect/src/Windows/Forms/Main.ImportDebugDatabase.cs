@@ -50,6 +50,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     connection.Open();
                     try
                     {
+                        var batches = 0;
+                        while (File.Exists(Path.Combine(importFolder, $"{table.Name}_{batches + 1}.csv")))
+                            batches++;
                         var importer = new PostgresTableImporter
                         {
                             MetaTable = table,
@@ -58,6 +61,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                             CsvFilenameBase = Path.Combine(importFolder, table.Name),
                             TableIndex = Interlocked.Increment(ref index),
                             TotalTables = tables.Count,
+                            TotalBatches = batches,
                             RemoteServer = remote,
                         };
                         if (importer.Import())

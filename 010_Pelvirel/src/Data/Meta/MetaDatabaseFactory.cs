@@ -18,7 +18,7 @@ namespace Pelvirel.Data.Meta
 
         public static Database ReadFrom(string dataPath)
         {
-            var conn= new AdsConnection(dataPath, AdsServerType.Local);
+            var conn = DbConnection.CreateLocal(dataPath);
             var res = BuildMetaDatabase(conn);
             conn.Close();
             return res;
