@@ -400,6 +400,8 @@ namespace Pelvirel.Data.Architect
             // Keep double in the database inexact
             FsMath.decimals = -1;
             PostgresConnectionFactory.UseUnknownDatabase = true;
+            // The program has no host: the meta database of a bin folder (--importdebugdb) is built by the dictionary's builder
+            Pelvirel.Data.Meta.MetaDatabaseFactory.SetMetaDatabaseBuilder(new Pelvirel.Data.Meta.PelvirelMetaDatabaseBuilder());
         }
 
         /// <summary>

@@ -1,48 +1,47 @@
 using System;
 using System.IO;
-using Pelvirel.Data.Architect.Model;
-using Pelvirel.Data.Meta;
+using System.IO.Compression;
 using Xunit;
 
 namespace Pelvirel.Data.Architect.Tests
 {
-    public class OrdersMetaDatabaseBuilder : IMetaDatabaseBuilder
-    {
-        public Pelvirel.Data.Meta.Database BuildMetaDatabase(MetaDatabaseOptions options) => new OrdersDatabase();
-    }
-
     /// <summary>
-    /// --importdebugdb's import as Program runs it: a CSV folder loaded into the database of the
-    /// data path, the meta database read from a bin folder holding the built libraries.
+    /// --importdebugdb run as the program is started: a CSV folder loaded into the database of the
+    /// data path, the meta database read from the Backoffice.zip Program names. Its file server is
+    /// this machine: under MONO_IOMAP=all the UNC path is
+    /// /fileserver.example/updates/binzip_dotnet_postgres/Latest/Backoffice.zip, which this test fills
+    /// with the built libraries and an empty FSSYSTEM.DBF, and leaves there.
     /// </summary>
     public class ImportDebugDatabaseTests
     {
+        private const string BackofficeZip = "/fileserver.example/updates/binzip_dotnet_postgres/Latest/Backoffice.zip";
+
         [Fact]
-        public void Csv_folder_is_imported_into_the_database_of_the_data_path()
+        public void Importdebugdb_loads_a_csv_folder_into_the_database_of_the_data_path()
         {
-            AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
-            MetaDatabaseFactory.SetMetaDatabaseBuilder(new OrdersMetaDatabaseBuilder());
             var work = Path.Combine(Path.GetTempPath(), "architect_import_" + Guid.NewGuid().ToString("N").Substring(0, 8));
-            var bin = Path.Combine(work, "Bin");
+            var backoffice = Path.Combine(work, "Backoffice");
             var csv = Path.Combine(work, "csv");
-            Directory.CreateDirectory(bin);
+            Directory.CreateDirectory(Path.Combine(backoffice, "Bin"));
             Directory.CreateDirectory(csv);
             var here = AppDomain.CurrentDomain.BaseDirectory;
             foreach (var file in new[] { "Pelvirel.Dictionary.dll", "Pelvirel AdsServer Library.dll", "Pelvirel Library.dll" })
-                File.Copy(Path.Combine(here, file), Path.Combine(bin, file));
-            File.Copy(Path.Combine(here, "Pelvirel.Data.dll"), Path.Combine(bin, "Pelvirel.Data.Common.dll"));
-            // The settings ReadFrom reads beside Bin: an empty FSSYSTEM.DBF.
-            IniFileSpec.CreateNewIniFile(Path.Combine(work, "FSSYSTEM.DBF"), DbConnection.CreateLocal(work));
-            File.WriteAllText(Path.Combine(csv, "ORDERS_1.csv"), "name\n\"Roos\"\n\"Tulp\"\n");
+                File.Copy(Path.Combine(here, file), Path.Combine(backoffice, "Bin", file));
+            File.Copy(Path.Combine(here, "Pelvirel.Data.dll"), Path.Combine(backoffice, "Bin", "Pelvirel.Data.Common.dll"));
+            AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+            IniFileSpec.CreateNewIniFile(Path.Combine(backoffice, "FSSYSTEM.DBF"), DbConnection.CreateLocal(backoffice));
+            Directory.CreateDirectory(Path.GetDirectoryName(BackofficeZip));
+            File.Delete(BackofficeZip);
+            ZipFile.CreateFromDirectory(backoffice, BackofficeZip);
+            File.WriteAllText(Path.Combine(csv, "KOSTTYPE_1.csv"), "typeid,omschr\n1,\"Huur\"\n2,\"Energie\"\n");
 
             using var db = new TestDatabase();
             try
             {
-                var database = new Model.Database { Connection = new Connection { DataPath = db.Model.Connection.DataPath, Postgres = true } };
-                Windows.Forms.Main.ExecuteImportDebugDatabase(database,
-                    new Windows.Forms.ImportDebugDatabaseInput { BinFolder = work, Threads = 1, ImportFolder = csv }, true);
+                var output = ProgramStartTests.Run("--importdebugdb", "--datapath", "\"" + db.Model.Connection.DataPath + "\"",
+                    "--csvFolder", "\"" + csv + "\"", "--threads", "1");
 
-                Assert.Equal(2L, db.Scalar("SELECT count(*) FROM orders WHERE name IN ('Roos', 'Tulp')"));
+                Assert.True(db.Scalar("SELECT count(*) FROM kosttype WHERE omschr IN ('Huur', 'Energie')") is 2L, output);
             }
             finally
             {
