@@ -100,6 +100,10 @@ internal class DatabaseRepo
             // the restore is expected to supply.
             if (!prepareForRestore)
             {
+                // the functions and grants go into the new database, not the admin one
+                connectDatabaseDbQ.Close();
+                connectDatabaseDbQ = PostgresDbConnection.CreateConnection(dbConnInfo);
+                connectDatabaseDbQ.Open();
                 PostgresDbFunctions.InsertDefaultFunctions(connectDatabaseDbQ);
                 PostgresDbFunctions.GrantAllToUser(connectDatabaseDbQ, "fsuser");
             }

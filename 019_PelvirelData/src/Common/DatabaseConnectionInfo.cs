@@ -100,9 +100,13 @@ public class DatabaseConnectionInfo
                 string connectionString = File.ReadAllText(postgresTxt).Trim();
                 if (connectionString.Length > 0)
                 {
-                    info.ConnectionString = connectionString;
-                    // The server it names is also where the admin logins go.
+                    // The server it names is also where the admin logins go; a string naming no
+                    // database reaches the folder's, as the admin login creates it.
                     var builder = new Npgsql.NpgsqlConnectionStringBuilder(connectionString);
+                    if (string.IsNullOrEmpty(builder.Database))
+                        builder.Database = info.Database;
+                    info.Database = builder.Database;
+                    info.ConnectionString = builder.ConnectionString;
                     info.Server = builder.Host ?? info.Server;
                     info.Port = builder.Port;
                 }
