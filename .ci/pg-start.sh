@@ -10,7 +10,4 @@ chown postgres "$PGDATA_CI"
 echo "$PELVIREL_TEST_PGPASSWORD" > "$PGDATA_CI.pw"; chown postgres "$PGDATA_CI.pw"
 su postgres -s /bin/sh -c "$PGBIN/initdb -D $PGDATA_CI/data -U postgres --auth-local=trust --auth-host=scram-sha-256 --pwfile=$PGDATA_CI.pw" >/dev/null
 su postgres -s /bin/sh -c "$PGBIN/pg_ctl -D $PGDATA_CI/data -l $PGDATA_CI/log -w -o \"-h $PELVIREL_TEST_PGHOST -p $PELVIREL_TEST_PGPORT -k /tmp -c max_connections=300\" start" >/dev/null
-if [ -f tests/pg-setup.sql ]; then
-  PGPASSWORD="$PELVIREL_TEST_PGPASSWORD" psql -q -v ON_ERROR_STOP=1 -h "$PELVIREL_TEST_PGHOST" -p "$PELVIREL_TEST_PGPORT" -U postgres -d postgres -f tests/pg-setup.sql >/dev/null
-fi
 pg_stop_ci() { su postgres -s /bin/sh -c "$PGBIN/pg_ctl -D $PGDATA_CI/data -m fast stop" >/dev/null 2>&1 || true; }
