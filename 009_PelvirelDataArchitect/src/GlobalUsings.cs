@@ -10,3 +10,5 @@ global using System.Windows.Forms;
 // FString, FPath, FDirectory and the other core helpers the code names unqualified.
 global using Pelvirel.Framework.Core.Legacy;
 global using Pelvirel.Framework.Core.IO;
+// IndexOf(predicate), which the callers take from Pelvirel.Linq.Extensions.
+global using Pelvirel.Framework.Core.Legacy.Linq.Extensions;

@@ -112,11 +112,11 @@ namespace Pelvirel.Common.Server.Data
     }
 }
 
-
-namespace Pelvirel.Data.Meta.Sql
+namespace Pelvirel.Linq.Extensions
 {
     /// <summary>
-    /// Callers name this namespace in a using directive; nothing else of it is used yet.
+    /// Callers name this namespace in a using directive; the IndexOf they call is the AdsServer
+    /// Library's (Pelvirel.Framework.Core.Legacy.Linq.Extensions, a global using).
     /// </summary>
     internal static class NamespaceMarker
     {

@@ -17,23 +17,18 @@ namespace Pelvirel.Data.Architect.Tests
     {
         private readonly string name = "architect_newdb_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly string folder;
-        private readonly string server;
         private const string BackofficeZip = "/fileserver.example/updates/binzip_dotnet_postgres/Latest/Backoffice.zip";
 
         public CommandLineJobTests()
         {
-            var host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
-            var port = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT") ?? "5432";
-            var password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
-            server = $"Host={host};Port={port};Username=postgres;Password={password}";
             folder = Path.Combine(Path.GetTempPath(), name);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "postgres.txt"), server);
+            File.WriteAllText(Path.Combine(folder, "postgres.txt"), TestDatabase.Server);
         }
 
         private object Scalar(string sql, string database = "postgres")
         {
-            using var connection = new NpgsqlConnection(server + ";Database=" + database);
+            using var connection = new NpgsqlConnection(TestDatabase.Server + ";Database=" + database);
             connection.Open();
             using var command = new NpgsqlCommand(sql, connection);
             command.Parameters.AddWithValue("name", name);

@@ -15,37 +15,24 @@ namespace Pelvirel.Data.Architect.Tests
     {
         private readonly string name = "architect_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly string folder;
-        private readonly string server;
 
         public ObjectBrowserConnectionTests()
         {
-            var host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
-            var port = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT") ?? "5432";
-            var password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
-            server = $"Host={host};Port={port};Username=postgres;Password={password}";
-            Execute(server + ";Database=postgres", $"CREATE DATABASE {name}");
-            Execute(server + ";Database=" + name,
+            TestDatabase.Execute(TestDatabase.Server + ";Database=postgres", $"CREATE DATABASE {name}");
+            TestDatabase.Execute(TestDatabase.Server + ";Database=" + name,
                 "CREATE TABLE orders (_pkey serial PRIMARY KEY, name varchar(20));" +
                 "CREATE VIEW open_orders AS SELECT * FROM orders");
 
             // The data path folder names the database; its postgres.txt tells where the server is.
             folder = Path.Combine(Path.GetTempPath(), name);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "postgres.txt"), server + ";Database=" + name);
-        }
-
-        private static void Execute(string connectionString, string sql)
-        {
-            using var connection = new NpgsqlConnection(connectionString);
-            connection.Open();
-            using var command = new NpgsqlCommand(sql, connection);
-            command.ExecuteNonQuery();
+            File.WriteAllText(Path.Combine(folder, "postgres.txt"), TestDatabase.Server + ";Database=" + name);
         }
 
         public void Dispose()
         {
             NpgsqlConnection.ClearAllPools();
-            Execute(server + ";Database=postgres", $"DROP DATABASE IF EXISTS {name} WITH (FORCE)");
+            TestDatabase.Execute(TestDatabase.Server + ";Database=postgres", $"DROP DATABASE IF EXISTS {name} WITH (FORCE)");
             Directory.Delete(folder, true);
         }
 
@@ -57,7 +44,7 @@ namespace Pelvirel.Data.Architect.Tests
                 DisplayName = name,
                 DataPath = folder,
                 LocalServer = true,
-                Login = new Login { Username = "postgres", Password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres" },
+                Login = new Login { Username = "postgres", Password = TestDatabase.Password },
             };
             var database = Database.New(connection);
 

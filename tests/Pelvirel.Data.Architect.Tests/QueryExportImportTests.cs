@@ -73,10 +73,6 @@ namespace Pelvirel.Data.Architect.Tests
     /// </summary>
     public class QueryExportImportTests : IDisposable
     {
-        private static readonly string Host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
-        private static readonly int Port = int.TryParse(Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT"), out var p) ? p : 5432;
-        private static readonly string Password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
-
         private readonly List<Database> databases = new List<Database>();
 
         public QueryExportImportTests()
@@ -89,13 +85,13 @@ namespace Pelvirel.Data.Architect.Tests
         private static Database Create(params (string Code, string Naam)[] rows)
         {
             var name = "architect_archc_" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var admin = PostgresDbConnection.CreateAdminConnection(Host, Port, Password);
+            var admin = PostgresDbConnection.CreateAdminConnection(TestDatabase.Host, TestDatabase.Port, TestDatabase.Password);
             admin.Open();
             PostgresDbFunctions.CreateDatabase(admin, name, false, true);
             admin.Close();
 
             var meta = new PlantDatabase();
-            var conn = PostgresDbConnection.CreateManagementConnection(Host, name, Port, Password);
+            var conn = PostgresDbConnection.CreateManagementConnection(TestDatabase.Host, name, TestDatabase.Port, TestDatabase.Password);
             conn.Open();
             PostgresDbFunctions.InsertDefaultFunctions(conn);
             foreach (var table in new Pelvirel.Data.Meta.Table[] { meta.Public.Tables.Get<PLANT>(), meta.Public.Tables.Get<PLANTKOPIE>() })
@@ -108,15 +104,14 @@ namespace Pelvirel.Data.Architect.Tests
 
             var folder = Path.Combine(Path.GetTempPath(), name);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "postgres.txt"),
-                $"Host={Host};Port={Port};Database={name};Username=postgres;Password={Password}");
+            File.WriteAllText(Path.Combine(folder, "postgres.txt"), TestDatabase.Server + ";Database=" + name);
 
             var database = Database.New(new Connection
             {
                 DisplayName = name,
                 DataPath = folder,
                 LocalServer = true,
-                Login = new Login { Username = "postgres", Password = Password },
+                Login = new Login { Username = "postgres", Password = TestDatabase.Password },
             });
             var plant = database.GetRepo().GetConnection(false).OpenTable("PLANT");
             foreach (var (code, naam) in rows)
@@ -136,7 +131,7 @@ namespace Pelvirel.Data.Architect.Tests
             foreach (var database in databases)
             {
                 Directory.Delete(database.Connection.DataPath, true);
-                var admin = PostgresDbConnection.CreateAdminConnection(Host, Port, Password);
+                var admin = PostgresDbConnection.CreateAdminConnection(TestDatabase.Host, TestDatabase.Port, TestDatabase.Password);
                 admin.Open();
                 admin.ExecuteNonQuery($"DROP DATABASE IF EXISTS \"{database.Name}\" WITH (FORCE)");
                 admin.Close();

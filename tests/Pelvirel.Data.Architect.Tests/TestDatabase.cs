@@ -51,23 +51,25 @@ namespace Pelvirel.Data.Architect.Tests
     /// </summary>
     public sealed class TestDatabase : IDisposable
     {
+        // The test cluster, for every test that uses it.
+        internal static readonly string Host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
+        internal static readonly int Port = int.Parse(Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT") ?? "5432");
+        internal static readonly string Password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
+        /// <summary>The cluster's connection string without a database.</summary>
+        internal static readonly string Server = $"Host={Host};Port={Port};Username=postgres;Password={Password}";
+
         public readonly string Name = "architect_test_" + Guid.NewGuid().ToString("N").Substring(0, 8);
         private readonly string folder;
-        private readonly string server;
         internal readonly Model.Database Model;
 
         public TestDatabase(string sql = null)
         {
-            var host = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGHOST") ?? "127.0.0.1";
-            var port = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPORT") ?? "5432";
-            var password = Environment.GetEnvironmentVariable("PELVIREL_TEST_PGPASSWORD") ?? "postgres";
-            server = $"Host={host};Port={port};Username=postgres;Password={password}";
             // Made as the program makes a database: with its default functions.
-            var admin = PostgresDbConnection.CreateAdminConnection(host, int.Parse(port), password);
+            var admin = PostgresDbConnection.CreateAdminConnection(Host, Port, Password);
             admin.Open();
             PostgresDbFunctions.CreateDatabase(admin, Name, drop: true, createRoles: false);
             admin.Close();
-            var management = PostgresDbConnection.CreateManagementConnection(host, Name, int.Parse(port), password);
+            var management = PostgresDbConnection.CreateManagementConnection(Host, Name, Port, Password);
             management.Open();
             PostgresDbFunctions.InsertDefaultFunctions(management);
             var meta = new OrdersDatabase();
@@ -76,21 +78,21 @@ namespace Pelvirel.Data.Architect.Tests
             PostgresDbFunctions.CreateTable(management, meta.Public.Tables.Get<ORDERS>(), true);
             management.Close();
             if (sql != null)
-                Execute(server + ";Database=" + Name, sql);
+                Execute(Server + ";Database=" + Name, sql);
 
             folder = Path.Combine(Path.GetTempPath(), Name);
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, "postgres.txt"), server + ";Database=" + Name);
+            File.WriteAllText(Path.Combine(folder, "postgres.txt"), Server + ";Database=" + Name);
             Model = Architect.Model.Database.New(new Connection
             {
                 DisplayName = Name,
                 DataPath = folder,
                 LocalServer = true,
-                Login = new Login { Username = "postgres", Password = password },
+                Login = new Login { Username = "postgres", Password = Password },
             });
         }
 
-        private static void Execute(string connectionString, string sql)
+        internal static void Execute(string connectionString, string sql)
         {
             using var connection = new NpgsqlConnection(connectionString);
             connection.Open();
@@ -103,7 +105,7 @@ namespace Pelvirel.Data.Architect.Tests
         /// </summary>
         public object Scalar(string sql)
         {
-            using var connection = new NpgsqlConnection(server + ";Database=" + Name);
+            using var connection = new NpgsqlConnection(Server + ";Database=" + Name);
             connection.Open();
             using var command = new NpgsqlCommand(sql, connection);
             return command.ExecuteScalar();
@@ -112,7 +114,7 @@ namespace Pelvirel.Data.Architect.Tests
         public void Dispose()
         {
             NpgsqlConnection.ClearAllPools();
-            Execute(server + ";Database=postgres", $"DROP DATABASE IF EXISTS {Name} WITH (FORCE)");
+            Execute(Server + ";Database=postgres", $"DROP DATABASE IF EXISTS {Name} WITH (FORCE)");
             Directory.Delete(folder, true);
         }
     }

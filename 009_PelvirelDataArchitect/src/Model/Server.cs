@@ -11,8 +11,6 @@ namespace Pelvirel.Data.Architect.Model
 
         public string HostName { get; set; }
 
-        public int Port { get; set; }
-
         public Databases Databases { get; } = new Databases();
 
         /// <summary>
@@ -40,7 +38,6 @@ namespace Pelvirel.Data.Architect.Model
             {
                 Id = GetServerId(info),
                 HostName = info.Server,
-                Port = info.Port,
                 Name = info.Server,
             };
         }

@@ -7,9 +7,7 @@ namespace WinApi
     internal enum HIT
     {
         TRANSPARENT = -1,
-        NOWHERE = 0,
         CLIENT = 1,
-        CAPTION = 2,
         BOTTOMRIGHT = 17,
     }
 }

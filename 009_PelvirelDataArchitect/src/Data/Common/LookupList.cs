@@ -26,10 +26,6 @@ namespace Pelvirel.Data.Common
         /// </summary>
         public IReadOnlyList<E> Items => items;
 
-        public int Count => items.Count;
-
-        public E this[int index] => items[index];
-
         public void Add(E item)
         {
             items.Add(item);

@@ -445,8 +445,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             menuThemeLight.Checked = preference == ThemeMode.Light;
             menuThemeDark.Checked = preference == ThemeMode.Dark;
 
-            // The system setting is not read here, so System shows light.
-            bool dark = preference == ThemeMode.Dark;
+            bool dark = WindowsTheme.IsDark(preference);
             DarkModeThemeApplier.ApplyTheme(this, dark);
             ObjectBrowser.Instance?.ApplyTreeIcons(dark);
         }

@@ -31,8 +31,6 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             Main.Instance?.Theme?.ApplyTo(toolStrip);
         }
 
-        internal Control Content => content;
-
         /// <summary>
         /// Shows the control that <paramref name="create"/> makes for this panel. With
         /// <paramref name="onlyIfShown"/> (a selection changing in the browser) nothing happens
