@@ -50,7 +50,7 @@ internal class PostgresDbDictionaryReader
 
         foreach (string name in names.Where(n => Tables == null || Tables.Any(t => t.EqualsCI(n))))
         {
-            Table table = ReadTable(conn, target, name);
+            Table table = ReadMetaTable(conn, target, name);
             if (table != null)
             {
                 target.Tables.Add(table);
@@ -64,11 +64,6 @@ internal class PostgresDbDictionaryReader
     /// The model of one table, or null when the table does not exist.
     /// </summary>
     public static Table ReadMetaTable(PostgresDbConnection conn, Schema schema, string tableName)
-    {
-        return ReadTable(conn, schema, tableName);
-    }
-
-    private static Table ReadTable(PostgresDbConnection conn, Schema schema, string tableName)
     {
         string schemaName = schema?.Name ?? "public";
         var table = new Table { Name = tableName.ToLowerInvariant(), Schema = schema };

@@ -37,8 +37,6 @@ public abstract partial class PostgresDbQueryTable : PostgresDbTable
 
     public abstract QueryType Type { get; }
 
-    public Statement Statement => statement;
-
     public override IEnumerable<Data.Meta.Field> DBStruct
     {
         get
@@ -76,10 +74,6 @@ public abstract partial class PostgresDbQueryTable : PostgresDbTable
         return strategy?.GetMetaRecord() ?? new MetaRecord();
     }
 
-    protected override void InitTable()
-    {
-    }
-
     /// <summary>
     /// Runs the statement (reading starts here, or on the first access).
     /// </summary>
@@ -101,11 +95,6 @@ public abstract partial class PostgresDbQueryTable : PostgresDbTable
     {
         conn = conn.GetThreadSafeConnection();
     }
-
-    /// <summary>
-    /// The number of rows read.
-    /// </summary>
-    protected int GetPageSize() => strategy?.GetCurrentPageSize() ?? 0;
 
     /// <summary>
     /// The statement as PostgreSQL text.

@@ -13,7 +13,8 @@ public abstract partial class PostgresDbTable
 public abstract partial class PostgresDbQueryTable
 {
     /// <summary>
-    /// The table has a connection of its own, closed with the table.
+    /// The flag the opener passes to OpenQueryTable/OpenRawQueryTable (DbFactory stores it); the
+    /// table itself does not act on it.
     /// </summary>
     public bool HasDedicatedConnection { get; set; }
 

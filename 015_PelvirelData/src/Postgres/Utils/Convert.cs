@@ -81,7 +81,7 @@ internal static class Convert
 
 /// <summary>
 /// The Convert the files of Pelvirel.Data.Postgres name: the PostgreSQL conversions of
-/// Utils.Convert, and the System.Convert conversions they use.
+/// Utils.Convert, and the System.Convert conversions they call (ToInt32, ToString).
 /// </summary>
 namespace Pelvirel.Data.Postgres
 {
@@ -91,19 +91,7 @@ namespace Pelvirel.Data.Postgres
 
         public static object ToPostgresValue(NpgsqlDbType type, object value) => Utils.Convert.ToPostgresValue(type, value);
 
-        public static bool ToBoolean(object value) => System.Convert.ToBoolean(value);
-
-        public static decimal ToDecimal(object value) => System.Convert.ToDecimal(value);
-
-        public static double ToDouble(object value) => System.Convert.ToDouble(value);
-
-        public static short ToInt16(object value) => System.Convert.ToInt16(value);
-
         public static int ToInt32(object value) => System.Convert.ToInt32(value);
-
-        public static long ToInt64(object value) => System.Convert.ToInt64(value);
-
-        public static string ToString(object value) => System.Convert.ToString(value);
 
         public static string ToString(object value, IFormatProvider provider) => System.Convert.ToString(value, provider);
     }
