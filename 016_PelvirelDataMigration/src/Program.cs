@@ -105,12 +105,21 @@ internal static class Program
     /// <summary>
     /// The meta tables to move: those named with -table, else all of them, that have a file found by fileOf.
     /// </summary>
-    private static List<(Table Table, string File)> SelectTables(Database meta, List<string> tableNames, Func<Table, string> fileOf)
+    internal static List<(Table Table, string File)> SelectTables(Database meta, List<string> tableNames, Func<Table, string> fileOf)
         => meta.Public.Tables.GetAll()
             .Where(t => tableNames.Count == 0 || tableNames.Any(n => n.Equals(t.Name, StringComparison.OrdinalIgnoreCase)))
             .Select(t => (Table: t, File: fileOf(t)))
             .Where(t => t.File != null)
             .ToList();
+
+    /// <summary>The number of batch files csvFilenameBase_1.csv, _2.csv, … in a row.</summary>
+    internal static int CountBatches(string csvFilenameBase)
+    {
+        var batches = 0;
+        while (File.Exists($"{csvFilenameBase}_{batches + 1}.csv"))
+            batches++;
+        return batches;
+    }
 
     private static void Export(string dataPath, string csvFolder, List<string> tableNames, TableRecordFilters filters, TablePkeyStartValues pkeyStarts, int? batchSize)
     {
@@ -193,9 +202,6 @@ internal static class Program
         var index = 0;
         foreach (var (metaTable, csvFilenameBase) in tables)
         {
-            var batches = 0;
-            while (File.Exists($"{csvFilenameBase}_{batches + 1}.csv"))
-                batches++;
             var importer = new PostgresTableImporter
             {
                 MetaTable = metaTable,
@@ -204,7 +210,7 @@ internal static class Program
                 CsvFilenameBase = csvFilenameBase,
                 TableIndex = ++index,
                 TotalTables = tables.Count,
-                TotalBatches = batches,
+                TotalBatches = CountBatches(csvFilenameBase),
                 LimitBatches = limitBatches,
                 RemoteServer = remote,
                 SkipCreateIndexes = skipIndexes,

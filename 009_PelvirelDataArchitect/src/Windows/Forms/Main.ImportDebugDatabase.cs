@@ -36,32 +36,28 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 info.Password ??= DbConnection.GetBriwenPassword();
                 metaDatabase.Info = info;
 
-                var tables = metaDatabase.Public.Tables.GetAll()
-                    .Where(t => tableFilter.Count == 0 || tableFilter.Any(f => f.Equals(t.Name, StringComparison.OrdinalIgnoreCase)))
-                    .Where(t => File.Exists(Path.Combine(importFolder, t.Name + "_1.csv")))
-                    .ToList();
+                var tables = Pelvirel.Data.Migration.Program.SelectTables(metaDatabase, tableFilter,
+                    t => File.Exists(Path.Combine(importFolder, t.Name + "_1.csv")) ? Path.Combine(importFolder, t.Name) : null);
                 Trace.WriteLine($"Importing {tables.Count} tables from '{importFolder}' with {threads} threads.");
 
                 int index = 0;
                 PostgresTableImporter.TablesCompleted = 0;
-                Parallel.ForEach(tables, new ParallelOptions { MaxDegreeOfParallelism = threads }, table =>
+                Parallel.ForEach(tables, new ParallelOptions { MaxDegreeOfParallelism = threads }, selected =>
                 {
+                    var (table, csvFilenameBase) = selected;
                     var connection = new PostgresDbConnection(metaDatabase, info.UserId, info.Password);
                     connection.Open();
                     try
                     {
-                        var batches = 0;
-                        while (File.Exists(Path.Combine(importFolder, $"{table.Name}_{batches + 1}.csv")))
-                            batches++;
                         var importer = new PostgresTableImporter
                         {
                             MetaTable = table,
                             Connection = connection,
                             TableName = table.Name,
-                            CsvFilenameBase = Path.Combine(importFolder, table.Name),
+                            CsvFilenameBase = csvFilenameBase,
                             TableIndex = Interlocked.Increment(ref index),
                             TotalTables = tables.Count,
-                            TotalBatches = batches,
+                            TotalBatches = Pelvirel.Data.Migration.Program.CountBatches(csvFilenameBase),
                             RemoteServer = remote,
                         };
                         if (importer.Import())
