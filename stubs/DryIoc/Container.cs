@@ -184,7 +184,6 @@ public interface IRegistrator
 
 public interface IContainer : IRegistrator, IResolverContext
 {
-    Rules Rules { get; }
 }
 
 /// <summary>Instances kept by one scope (or, for singletons, by the container).</summary>
@@ -249,13 +248,13 @@ public class Container : IContainer
     private readonly Registry _registry;
     private readonly ReuseScope? _ownScope;
 
-    public Container(Rules? rules = null, IScopeContext? scopeContext = null)
+    public Container(Rules rules, IScopeContext? scopeContext)
     {
-        _registry = new Registry(rules ?? Rules.Default, scopeContext);
+        _registry = new Registry(rules, scopeContext);
         _registry.Root = this;
     }
 
-    public Container(Func<Rules, Rules> configure, IScopeContext? scopeContext = null)
+    public Container(Func<Rules, Rules> configure, IScopeContext? scopeContext)
         : this(configure(Rules.Default), scopeContext)
     {
     }
@@ -266,7 +265,7 @@ public class Container : IContainer
         _ownScope = ownScope;
     }
 
-    public Rules Rules => _registry.Rules;
+    private Rules Rules => _registry.Rules;
 
     public IScopeContext? ScopeContext => _registry.ScopeContext;
 
@@ -389,12 +388,10 @@ public class Container : IContainer
         }
 
         if (Rules.ConcreteTypeDynamicRegistrations && IsConcreteClass(serviceType) && SelectConstructor(serviceType) is not null)
-            return _registry.Closed.GetOrAdd((DynamicMarker, serviceType), key => new ReflectionFactory(key.Closed, Reuse.Transient));
+            return new ReflectionFactory(serviceType, Reuse.Transient);
 
         return null;
     }
-
-    private static readonly Factory DynamicMarker = new DelegateFactory(_ => null!);
 
     private static bool IsConcreteClass(Type type)
         => type.IsClass && !type.IsAbstract && !type.ContainsGenericParameters && !type.IsArray && type != typeof(string)

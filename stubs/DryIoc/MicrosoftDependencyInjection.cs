@@ -52,11 +52,11 @@ public static class DryIocAdapter
 /// <summary>Lets a generic host build its services into the given container.</summary>
 public class DryIocServiceProviderFactory : IServiceProviderFactory<IContainer>
 {
-    private readonly IContainer? _container;
+    private readonly IContainer _container;
     private readonly Func<IRegistrator, ServiceDescriptor, bool>? _registerDescriptor;
 
-    public DryIocServiceProviderFactory(IContainer? container = null,
-        Func<IRegistrator, ServiceDescriptor, bool>? registerDescriptor = null)
+    public DryIocServiceProviderFactory(IContainer container,
+        Func<IRegistrator, ServiceDescriptor, bool>? registerDescriptor)
     {
         _container = container;
         _registerDescriptor = registerDescriptor;
@@ -64,7 +64,7 @@ public class DryIocServiceProviderFactory : IServiceProviderFactory<IContainer>
 
     public IContainer CreateBuilder(IServiceCollection services)
     {
-        IContainer container = (_container ?? new Container()).WithDependencyInjectionAdapter();
+        IContainer container = _container.WithDependencyInjectionAdapter();
         container.Populate(services, _registerDescriptor);
         return container;
     }

@@ -85,9 +85,3 @@ public class StampIt : Interactor<GreetRequest, Stamp>
 {
     public override Task<Stamp> Handle(GreetRequest request) => Task.FromResult(new Stamp { Text = request.Name });
 }
-
-/// <summary>POST /api/Tests/Api/FreeGreet: explicitly outside the licence system.</summary>
-[Excluded]
-public class FreeGreet : Greet
-{
-}
