@@ -1,6 +1,7 @@
 // Stand-in for ScintillaNET (not served): the Scintilla editor as a plain multi-line text box. It
 // keeps the text, the caret and selection, the search target, styles and margins as settings, brace
-// matching, an autocomplete list and the events the callers use; there is no syntax colouring.
+// matching, an autocomplete list and the events the callers use; there is no syntax colouring (so
+// keywords and lit braces are not kept).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -10,19 +11,17 @@ using System.Windows.Forms;
 namespace ScintillaNET
 {
     public enum BorderStyle { None, FixedSingle, Fixed3D }
-    public enum WrapMode { None, Word, Char, Whitespace }
-    public enum Phases { One, Two, Multiple }
-    public enum Technology { Default, DirectWrite, DirectWriteRetain, DirectWriteDC }
-    public enum IndentView { None, Real, LookForward, LookBoth }
+    public enum WrapMode { None, Word }
+    public enum Phases { One }
+    public enum Technology { DirectWrite }
+    public enum IndentView { LookBoth }
     public enum Command { Null = 2172 }
 
-    [Flags]
-    public enum SearchFlags { None = 0, WholeWord = 2, MatchCase = 4, WordStart = 0x00100000, Regex = 0x00200000, Posix = 0x00400000 }
+    /// <summary>Only None is asked for: a search that ignores case.</summary>
+    public enum SearchFlags { None = 0 }
 
     public class CharAddedEventArgs : EventArgs
     {
-        public CharAddedEventArgs(int ch) => Char = ch;
-        public int Char { get; }
     }
 
     public class UpdateUIEventArgs : EventArgs
@@ -42,9 +41,7 @@ namespace ScintillaNET
             public const int Default = 0;
             public const int Comment = 1;
             public const int CommentLine = 2;
-            public const int Number = 4;
             public const int Word = 5;
-            public const int String = 6;
             public const int Character = 7;
             public const int Operator = 10;
             public const int Word2 = 16;
@@ -110,7 +107,6 @@ namespace ScintillaNET
     {
         public const int InvalidPosition = -1;
 
-        private readonly Dictionary<int, string> keywords = new Dictionary<int, string>();
         private readonly Dictionary<Keys, Command> commandKeys = new Dictionary<Keys, Command>();
         private ListBox autoCompleteList;
         private int autoCompleteStart;
@@ -169,11 +165,6 @@ namespace ScintillaNET
         public int TargetEnd { get; set; }
         public int AutoCMaxHeight { get; set; } = 5;
 
-        /// <summary>The braces lit by BraceHighlight (or InvalidPosition), and the unmatched one of BraceBadLight.</summary>
-        public int HighlightedBrace1 { get; private set; } = InvalidPosition;
-        public int HighlightedBrace2 { get; private set; } = InvalidPosition;
-        public int BadBrace { get; private set; } = InvalidPosition;
-
         public int TextLength => Text.Length;
 
         /// <summary>The caret: the end of the selection the user is moving.</summary>
@@ -218,8 +209,8 @@ namespace ScintillaNET
         public void ClearAll() => Text = string.Empty;
 
         /// <summary>
-        /// Searches the target (TargetStart to TargetEnd; an end before the start searches backwards).
-        /// On a match the target becomes the match and its start is returned, otherwise -1.
+        /// Searches the target (TargetStart to TargetEnd; an end before the start searches backwards),
+        /// ignoring case. On a match the target becomes the match and its start is returned, otherwise -1.
         /// </summary>
         public int SearchInTarget(string text)
         {
@@ -228,7 +219,7 @@ namespace ScintillaNET
             string all = Text;
             int start = Math.Max(0, Math.Min(TargetStart, all.Length));
             int end = Math.Max(0, Math.Min(TargetEnd, all.Length));
-            var comparison = (SearchFlags & SearchFlags.MatchCase) != 0 ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase;
+            const StringComparison comparison = StringComparison.OrdinalIgnoreCase;
             int found;
             if (end >= start)
             {
@@ -242,8 +233,6 @@ namespace ScintillaNET
                 if (found >= 0 && found < end)
                     found = -1;
             }
-            while (found >= 0 && (SearchFlags & SearchFlags.WholeWord) != 0 && !IsWholeWord(all, found, text.Length))
-                found = end >= start ? all.IndexOf(text, found + 1, comparison) : (found == 0 ? -1 : all.LastIndexOf(text, found - 1, comparison));
             if (found >= 0)
             {
                 TargetStart = found;
@@ -251,9 +240,6 @@ namespace ScintillaNET
             }
             return found;
         }
-
-        private static bool IsWholeWord(string all, int index, int length) =>
-            (index == 0 || !char.IsLetterOrDigit(all[index - 1])) && (index + length >= all.Length || !char.IsLetterOrDigit(all[index + length]));
 
         public int GetCharAt(int position) => position >= 0 && position < TextLength ? Text[position] : 0;
 
@@ -306,20 +292,15 @@ namespace ScintillaNET
 
         public void BraceHighlight(int position1, int position2)
         {
-            HighlightedBrace1 = position1;
-            HighlightedBrace2 = position2;
-            BadBrace = InvalidPosition;
         }
 
         public void BraceBadLight(int position)
         {
-            BadBrace = position;
-            HighlightedBrace1 = HighlightedBrace2 = InvalidPosition;
         }
 
-        public void SetKeywords(int set, string words) => keywords[set] = words ?? string.Empty;
-
-        public string GetKeywords(int set) => keywords.TryGetValue(set, out string words) ? words : string.Empty;
+        public void SetKeywords(int set, string words)
+        {
+        }
 
         public void AssignCmdKey(Keys keyDefinition, Command sciCommand) => commandKeys[keyDefinition] = sciCommand;
 
@@ -374,7 +355,7 @@ namespace ScintillaNET
         }
 
         /// <summary>Replaces the typed part of the word with the chosen one.</summary>
-        public void AutoCComplete()
+        private void AutoCComplete()
         {
             if (!AutoCActive || autoCompleteList.SelectedItem == null)
                 return;
@@ -424,16 +405,16 @@ namespace ScintillaNET
         {
             base.OnKeyPress(e);
             if (!e.Handled && !char.IsControl(e.KeyChar))
-                BeginInvokeCharAdded(e.KeyChar);
+                BeginInvokeCharAdded();
         }
 
-        private void BeginInvokeCharAdded(char ch)
+        private void BeginInvokeCharAdded()
         {
             // The character is in the text only after the key press has been handled.
             if (IsHandleCreated)
-                BeginInvoke(new Action(() => CharAdded?.Invoke(this, new CharAddedEventArgs(ch))));
+                BeginInvoke(new Action(() => CharAdded?.Invoke(this, new CharAddedEventArgs())));
             else
-                CharAdded?.Invoke(this, new CharAddedEventArgs(ch));
+                CharAdded?.Invoke(this, new CharAddedEventArgs());
         }
 
         protected override void OnTextChanged(EventArgs e)

@@ -18,24 +18,12 @@ namespace Microsoft.Office.Interop.Word
 
         public void Quit(ref object SaveChanges, ref object OriginalFormat, ref object RouteDocument)
         {
-            Documents.Clear();
         }
     }
 
     public class Documents
     {
-        private readonly System.Collections.Generic.List<Document> documents = new System.Collections.Generic.List<Document>();
-
-        public int Count => documents.Count;
-
-        public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible)
-        {
-            var document = new Document();
-            documents.Add(document);
-            return document;
-        }
-
-        internal void Clear() => documents.Clear();
+        public Document Add(ref object Template, ref object NewTemplate, ref object DocumentType, ref object Visible) => new Document();
     }
 
     public class Document

@@ -61,25 +61,19 @@ namespace System.Windows.Forms
     public enum SystemColorMode
     {
         Classic,
-        System,
         Dark
     }
 
     /// <summary>
-    /// Application.SetColorMode, which net48 lacks: it records the mode for the whole process,
-    /// where the dark mode code reads it back as Application.ColorMode.
+    /// Application.SetColorMode, which net48 lacks. net48's forms have no colour mode of their own
+    /// (the dark mode recolours each control), so there is nothing to set.
     /// </summary>
     public static class ApplicationColorModeExtensions
     {
-        private static SystemColorMode colorMode = SystemColorMode.Classic;
-
         extension(Application)
         {
-            public static SystemColorMode ColorMode => colorMode;
-
             public static void SetColorMode(SystemColorMode systemColorMode)
             {
-                colorMode = systemColorMode;
             }
         }
     }

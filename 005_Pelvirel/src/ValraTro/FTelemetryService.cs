@@ -12,19 +12,13 @@ namespace ValraTro.Azure.ApplicationInsights
     }
 
     /// <summary>
-    /// Reports user actions to the program's telemetry. The program sets Sink; without one the
-    /// actions only go to the trace.
+    /// Reports user actions; with no telemetry service here they go to the trace.
     /// </summary>
     public static class FTelemetryService
     {
-        public static Action<TrackEventArgs> Sink;
-
         public static void TrackEvent(TrackEventArgs args)
         {
-            if (Sink != null)
-                Sink(args);
-            else
-                FTrace.WriteLine("{0} ({1:N0} ms)", args.Name, args.Duration);
+            FTrace.WriteLine("{0} ({1:N0} ms)", args.Name, args.Duration);
         }
     }
 }

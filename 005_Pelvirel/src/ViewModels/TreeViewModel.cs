@@ -21,11 +21,6 @@ namespace Pelvirel_Control_Library.ViewModels.FSCommonControls.TreeViewMVVM
             children.CollectionChanged += (sender, e) => CollectionChanged?.Invoke(this, e);
         }
 
-        public TreeNodeViewModel(string name) : this()
-        {
-            this.name = name;
-        }
-
         public event NotifyCollectionChangedEventHandler CollectionChanged;
 
         [ObservableProperty]
@@ -54,18 +49,11 @@ namespace Pelvirel_Control_Library.ViewModels.FSCommonControls.TreeViewMVVM
         /// </summary>
         public TreeNodeViewModel Parent { get; private set; }
 
-        /// <summary>
-        /// Anything the program keeps on the node.
-        /// </summary>
-        public object Tag { get; set; }
-
         public Action EnsureVisible { get; set; } = () => { };
         public Action BeginUpdate { get; set; } = () => { };
         public Action EndUpdate { get; set; } = () => { };
 
         public int Count => children.Count;
-
-        public TreeNodeViewModel this[int index] => children[index];
 
         public void Add(TreeNodeViewModel child)
         {

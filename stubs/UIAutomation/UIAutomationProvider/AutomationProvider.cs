@@ -8,12 +8,8 @@ namespace System.Windows.Automation.Provider
 {
     public enum ProviderOptions
     {
-        ClientSideProvider = 1,
         ServerSideProvider = 2,
-        NonClientAreaProvider = 4,
-        OverrideProvider = 8,
-        ProviderOwnsSetFocus = 16,
-        UseComThreading = 32
+        OverrideProvider = 8
     }
 
     public enum NavigateDirection

@@ -5,7 +5,7 @@ using System;
 
 namespace System.Windows.Automation
 {
-    public class AutomationIdentifier : IComparable
+    public class AutomationIdentifier
     {
         internal AutomationIdentifier(int id, string programmaticName)
         {
@@ -16,7 +16,6 @@ namespace System.Windows.Automation
         public int Id { get; }
         public string ProgrammaticName { get; }
 
-        public int CompareTo(object obj) => obj is AutomationIdentifier other ? Id.CompareTo(other.Id) : 1;
         public override string ToString() => ProgrammaticName;
     }
 
@@ -66,9 +65,7 @@ namespace System.Windows.Automation
 
     public enum RowOrColumnMajor
     {
-        RowMajor,
-        ColumnMajor,
-        Indeterminate
+        RowMajor
     }
 
     public enum ScrollAmount
@@ -90,12 +87,10 @@ namespace System.Windows.Automation
     public class ElementNotAvailableException : InvalidOperationException
     {
         public ElementNotAvailableException() : base("The element is not available.") { }
-        public ElementNotAvailableException(string message) : base(message) { }
     }
 
     public class ElementNotEnabledException : InvalidOperationException
     {
         public ElementNotEnabledException() : base("The element is not enabled.") { }
-        public ElementNotEnabledException(string message) : base(message) { }
     }
 }

@@ -32,20 +32,11 @@ namespace Pelvirel.Expressions
 
     /// <summary>
     /// Builds a filter from typed text over the texts of an item: every word must be found
-    /// (case-insensitive) in one of the texts, and a word written as -word must be found in none.
+    /// (case-insensitive) in one of the texts.
     /// </summary>
     public class FSUltraSearch<T>
     {
-        public const string NotModifier = "-";
-
         private readonly List<Expression<Func<T, string>>> selectors = new List<Expression<Func<T, string>>>();
-
-        public FSUltraSearchContext Context { get; } = new FSUltraSearchContext();
-
-        public FSUltraSearch()
-        {
-            Context.Options.Add(new Optie(NotModifier, "Niet", NotModifier + "tekst", "Alleen wat de tekst niet bevat"));
-        }
 
         /// <summary>
         /// Adds a text of the item the words are looked for in.
@@ -68,8 +59,7 @@ namespace Pelvirel.Expressions
             Expression body = null;
             foreach (var typed in words)
             {
-                bool negated = typed.StartsWith(NotModifier) && typed.Length > NotModifier.Length;
-                string word = (negated ? typed.Substring(NotModifier.Length) : typed).ToUpperInvariant();
+                string word = typed.ToUpperInvariant();
                 Expression found = null;
                 foreach (var selector in selectors)
                 {
@@ -80,8 +70,7 @@ namespace Pelvirel.Expressions
                             nameof(string.Contains), Type.EmptyTypes, Expression.Constant(word)));
                     found = found == null ? contains : Expression.OrElse(found, contains);
                 }
-                Expression condition = negated ? Expression.Not(found) : found;
-                body = body == null ? condition : Expression.AndAlso(body, condition);
+                body = body == null ? found : Expression.AndAlso(body, found);
             }
             return Expression.Lambda<Func<T, bool>>(body, item);
         }

@@ -5,19 +5,7 @@ namespace Pelvirel.Domein
     /// </summary>
     public class KeyValue
     {
-        public KeyValue()
-        {
-        }
-
-        public KeyValue(object key, string value)
-        {
-            Key = key;
-            Value = value;
-        }
-
         public object Key { get; set; }
         public string Value { get; set; }
-
-        public override string ToString() => Value;
     }
 }

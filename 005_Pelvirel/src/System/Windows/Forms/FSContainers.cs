@@ -54,10 +54,8 @@ namespace System.Windows.Forms
     public abstract class FSControlItem
     {
         public event EventHandler LostFocus;
-        public event EventHandler ValueChangedOrActivated;
 
         protected void OnLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
-        protected void OnValueChangedOrActivated() => ValueChangedOrActivated?.Invoke(this, EventArgs.Empty);
 
         public virtual string ControlText => "";
         public virtual string HelpTekst { get => ""; set { } }

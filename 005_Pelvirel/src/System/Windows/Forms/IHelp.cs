@@ -24,17 +24,15 @@ namespace System.Windows.Forms
         string HelpTekst { get; set; }
         object HelpButtonCtrl { get; set; }
         Func<IIniSettingsCtrl> GetIniSettingsCtrl { get; set; }
-        void ShowHelpButton(bool visible);
     }
 
     /// <summary>
-    /// A control the user enters a value in: GetValue/SetValue give and take it, GetValueChanged
-    /// tells whether the user changed it since the last read or write.
+    /// A control the user enters a value in: GetValue gives it, GetValueChanged tells whether the
+    /// user changed it since it was last reset.
     /// </summary>
     public interface IUserInputControl
     {
         object GetValue();
-        void SetValue(object val);
         bool GetValueChanged { get; set; }
     }
 

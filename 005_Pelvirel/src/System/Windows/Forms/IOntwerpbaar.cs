@@ -1,25 +1,14 @@
 using System.Collections.Generic;
-using Pelvirel.CtrlF12;
 
 namespace System.Windows.Forms
 {
     /// <summary>
     /// A control whose items the user can show, hide or make read-only with the screen designer
-    /// (Ctrl+F12). The screen hands it its saved layout, switches it in and out of design mode and
-    /// asks it for its layout to save.
+    /// (Ctrl+F12). The designer of an enclosing control treats it as one item and leaves its items
+    /// to it; the controls themselves have the calls that load, design and save their layout.
     /// </summary>
     public interface IOntwerpbaar
     {
-        void Init(CtrlF12ParentFunctions helperFunctions);
-        void SetupLegacy(CtrlF12LegacyMigrationConcurrencyManager legacyConcManager);
-        void LoadCustomConfig(Dictionary<string, XMLContainer> config);
-        bool AllowedToEnterDesignMode();
-        void EnterDesignMode();
-        void LeaveDesignMode();
-        bool HasChanges();
-        bool HasConfigFile();
-        string GetConfigName();
-        void Disable();
     }
 
     /// <summary>

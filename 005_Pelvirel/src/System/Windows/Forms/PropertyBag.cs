@@ -28,8 +28,6 @@ namespace System.Windows.Forms
     {
         protected List<PropertySpec> properties = new List<PropertySpec>();
 
-        public string DefaultProperty { get; set; }
-
         public List<PropertySpec> Properties => properties;
 
         public event PropertySpecEventHandler GetValue;
@@ -103,11 +101,7 @@ namespace System.Windows.Forms
         EventDescriptorCollection ICustomTypeDescriptor.GetEvents(Attribute[] attributes) => TypeDescriptor.GetEvents(this, attributes, true);
         object ICustomTypeDescriptor.GetPropertyOwner(PropertyDescriptor pd) => this;
 
-        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty()
-        {
-            var spec = properties.FirstOrDefault(p => p.Name == DefaultProperty);
-            return spec == null ? null : ((ICustomTypeDescriptor)this).GetProperties()[spec.Name];
-        }
+        PropertyDescriptor ICustomTypeDescriptor.GetDefaultProperty() => null;
 
         PropertyDescriptorCollection ICustomTypeDescriptor.GetProperties() => ((ICustomTypeDescriptor)this).GetProperties(new Attribute[0]);
 
