@@ -1,5 +1,6 @@
 // Namespaces this part's files import that no part declares: their usings stay as the files have
-// them, and whatever they would supply is found elsewhere or written where it belongs.
+// them, and whatever they would supply is found elsewhere or written where it belongs. Namespaces
+// declared by a file of this part (a parent by its child) or by a referenced part are not repeated.
 namespace ValraTro.Algemeen { }
 namespace ValraTro.Applicatie { }
 namespace ValraTro.Arguments { }
@@ -17,26 +18,20 @@ namespace Pelvirel.Windows.Forms.INI { }
 namespace Pelvirel.Windows.Forms.Resources { }
 namespace Pelvirel.Windows.Forms.PrefixFilterExtender { }
 namespace Pelvirel.Windows.Forms.Extensions { }
-namespace Pelvirel.Windows.Forms.Grid.Standard { }
 namespace Pelvirel.Windows.Progress { }
-namespace Pelvirel.Windows.Input { }
 namespace Pelvirel.Loggers { }
 namespace Pelvirel.UILibrary.Controls { }
 namespace Pelvirel.UILibrary.Extentions { }
 namespace Pelvirel.Application.ViewModels.Abstractions { }
 namespace Pelvirel.Application.ViewModels.Models { }
-namespace Pelvirel.Application.Json { }
 namespace Pelvirel.Application.Resources { }
-namespace Pelvirel.GridControl { }
 namespace Pelvirel.GridControl.Class { }
 namespace Pelvirel.GridControl.Gfx { }
 namespace Pelvirel.Grid.Controls.Extensions { }
 namespace Pelvirel.Controls.Extensions { }
-namespace Pelvirel.Controls.Forms { }
 
 namespace Pelvirel.KeuzeBoxen { }
 namespace Pelvirel.Kolommen.KolommenILogging { }
 namespace Pelvirel.Kolommen.HyperlinkQueries { }
 namespace Pelvirel.Kolommen.CustomColumns { }
 namespace Pelvirel.Windows.Forms.Grid.Standard.FD { }
-namespace Pelvirel.Windows.Input.Ctl { }

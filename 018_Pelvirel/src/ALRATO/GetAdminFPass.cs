@@ -1,9 +1,10 @@
+// Stand-in: the product's admin master password is not part of this build. There is no admin
+// password here, so the admin check always refuses; only the expected password passes.
 namespace ALRATO;
 
 /// <summary>
-/// Stand-in for the admin master password that opens the password dialog of the event loop
-/// (Tool_EventLoop). There is no admin password here: it answers null, which no typed input
-/// equals, so only the expected password passes and the check stays in force.
+/// The admin master password that opens the password dialog of the event loop (Tool_EventLoop). It
+/// answers null, which no typed input equals.
 /// </summary>
 public static class GetAdminFPass
 {

@@ -1,6 +1,9 @@
 namespace Pelvirel.Constants
 {
-    /// <summary>Trace helpers the controls call by their bare names (imported with using static).</summary>
+    /// <summary>
+    /// SeltaTroControl.cs imports this class with using static; the trace calls it makes go to FTrace,
+    /// so the class holds nothing.
+    /// </summary>
     public static class ControlTraceHelper
     {
     }

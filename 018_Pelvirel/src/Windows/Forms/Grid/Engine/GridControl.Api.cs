@@ -314,10 +314,6 @@ namespace Pelvirel.Windows.Forms.Grid
         [Browsable(false)]
         public bool IsEditing => State == GridState.Editing && editingCellModel != null;
 
-        /// <summary>The cell model of the cell being edited, or null.</summary>
-        [Browsable(false)]
-        public CellModel EditingCellModel => editingCellModel;
-
         public bool StartEditCell() => StartEditCell(ModelCurrentCell);
 
         /// <summary>

@@ -24,7 +24,6 @@ namespace Pelvirel.Windows.Forms.Grid
         public event GridCellClickEventHandler CellDoubleClick;
         public event GridCurrentCellMovingEventHandler CurrentCellMoving;
         public event GridCurrentCellMovedEventHandler CurrentCellMoved;
-        public event GridCurrentCellActivatingEventHandler CurrentCellActivating;
         public event EventHandler CurrentCellActivated;
         public event GridCurrentCellStartEditEventHandler CurrentCellStartEdit;
         public event GridCurrentCellEndEditEventHandler CurrentCellEndEdit;
@@ -32,8 +31,6 @@ namespace Pelvirel.Windows.Forms.Grid
         public event KeyEventHandler CurrentCellKeyUp;
         public event KeyPressEventHandler CurrentCellKeyPress;
         public event GridRowChangedEventHandler ActiveRowChanged;
-        public event GridRowChangingEventHandler ActiveRowChanging;
-        public event GridRowChangedToEmptyEventHandler ActiveRowChangedToEmpty;
         public event GridRowSelectionChangedHandler SelectedRowsChanged;
         public event GridRowSelectionChangingHandler SelectedRowsChanging;
         public event GridRowsRefreshedHandler GridRowsRefreshed;
@@ -41,13 +38,12 @@ namespace Pelvirel.Windows.Forms.Grid
         public event GridColumnsChangedHandler ColumnsChanged;
         public event GridColumnResizedHandler ColumnResized;
         public event GridColumnReplacedHandler ColumnReplaced;
-        public new event ControllableScrollEventHandler Scroll;
+        public event ControllableScrollEventHandler Scroll;
 
         protected virtual void OnCellClick(GridCellClickEventArgs e) => CellClick?.Invoke(this, e);
         protected virtual void OnCellDoubleClick(GridCellClickEventArgs e) => CellDoubleClick?.Invoke(this, e);
         protected virtual void OnCurrentCellMoving(GridCurrentCellMovingEventArgs e) => CurrentCellMoving?.Invoke(this, e);
         protected virtual void OnCurrentCellMoved(GridCurrentCellMovedEventArgs e) => CurrentCellMoved?.Invoke(this, e);
-        protected virtual void OnCurrentCellActivating(GridCurrentCellActivatingEventArgs e) => CurrentCellActivating?.Invoke(this, e);
         protected virtual void OnCurrentCellActivated(EventArgs e) => CurrentCellActivated?.Invoke(this, e);
         protected virtual void OnCurrentCellStartEdit(GridCurrentCellStartEditEventArgs e) => CurrentCellStartEdit?.Invoke(this, e);
         protected virtual void OnCurrentCellEndEdit(GridCurrentCellEndEditEventArgs e) => CurrentCellEndEdit?.Invoke(this, e);
@@ -55,8 +51,6 @@ namespace Pelvirel.Windows.Forms.Grid
         public virtual void OnCurrentCellKeyUp(KeyEventArgs e) => CurrentCellKeyUp?.Invoke(this, e);
         public virtual void OnCurrentCellKeyPress(KeyPressEventArgs e) => CurrentCellKeyPress?.Invoke(this, e);
         protected virtual void OnActiveRowChanged(GridRowChangedEventArgs e) => ActiveRowChanged?.Invoke(this, e);
-        protected virtual void OnActiveRowChanging(GridRowChangingEventArgs e) => ActiveRowChanging?.Invoke(this, e);
-        protected virtual void OnActiveRowChangedToEmpty() => ActiveRowChangedToEmpty?.Invoke(this);
         protected virtual void OnSelectedRowsChanged(EventArgs e) => SelectedRowsChanged?.Invoke(this, e);
         protected virtual void OnSelectedRowsChanging(GridRowSelectionChangingEventArgs e) => SelectedRowsChanging?.Invoke(this, e);
         protected virtual void OnGridRowsRefreshed(EventArgs e) => GridRowsRefreshed?.Invoke(this, e);
@@ -80,7 +74,6 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public bool IsShiftKeyDown => (ModifierKeys & Keys.Shift) == Keys.Shift;
         public bool IsControlKeyDown => (ModifierKeys & Keys.Control) == Keys.Control;
-        public bool IsAltKeyDown => (ModifierKeys & Keys.Alt) == Keys.Alt;
 
         /// <summary>The number of header rows.</summary>
         [Browsable(false)]
@@ -142,14 +135,6 @@ namespace Pelvirel.Windows.Forms.Grid
             OnCurrentCellMoving(moving);
             if (moving.Cancel)
                 return false;
-
-            if (old.RowIndex != rowIndex && !Suspend)
-            {
-                var changing = new GridRowChangingEventArgs(old.RowIndex, rowIndex);
-                OnActiveRowChanging(changing);
-                if (changing.Cancel)
-                    return false;
-            }
 
             model.MoveTo(colIndex, rowIndex);
             if (scrollIntoView)
@@ -303,7 +288,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 return;
             cellModel.OnKeyPress(e);
             if (IsEditing)
-                editingCellModelOrNull()?.OnKeyPress(new KeyPressEventArgs(e.KeyChar));
+                editingCellModel.OnKeyPress(new KeyPressEventArgs(e.KeyChar));
         }
 
         /// <summary>The cell model of the current cell, or null.</summary>
@@ -314,8 +299,6 @@ namespace Pelvirel.Windows.Forms.Grid
                 return null;
             return CellModelAt(cell, model.GetGridCellBoundary(cell), out _);
         }
-
-        private CellModel editingCellModelOrNull() => IsEditing ? EditingCellModel : null;
 
         /// <summary>
         /// The grid's own keys: the arrows, Page Up/Down, Home/End (with Ctrl to the first or last row)

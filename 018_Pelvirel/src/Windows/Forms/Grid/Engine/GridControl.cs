@@ -48,11 +48,9 @@ namespace Pelvirel.Windows.Forms.Grid
         private readonly Pelvirel.Windows.Forms.ScrollBar hScrollBar;
 
         private int initCount;
-        private bool initialized;
         private bool scrollBarsUpdating;
         private GridCell mouseOverCell = GridCell.Empty;
         private Hashtable headerStates = new Hashtable();
-        private readonly Dictionary<GridCell, object> cellStates = new Dictionary<GridCell, object>();
 
         public GridControl()
         {
@@ -166,15 +164,10 @@ namespace Pelvirel.Windows.Forms.Grid
             if (initCount == 0)
             {
                 Initialize();
-                initialized = true;
                 UpdateScrollBars();
                 Invalidate();
             }
         }
-
-        /// <summary>True once EndInit has built the model.</summary>
-        [Browsable(false)]
-        public bool IsInitialized => initialized && model != null;
 
         /// <summary>
         /// Builds the model: a StandardGridModel over the grid's data provider (a default one until
@@ -349,14 +342,7 @@ namespace Pelvirel.Windows.Forms.Grid
         }
 
         /// <summary>Repaints one cell that a cell model has put in another state (pressed, highlighted, dragged).</summary>
-        public virtual void InvalidateCell(GridCell cell, object state)
-        {
-            cellStates[cell] = state;
-            InvalidateCell(cell);
-        }
-
-        /// <summary>The state a cell model last gave the cell, or null.</summary>
-        public object GetCellState(GridCell cell) => cellStates.TryGetValue(cell, out object state) ? state : null;
+        public virtual void InvalidateCell(GridCell cell, object state) => InvalidateCell(cell);
 
         /// <summary>Repaints one cell.</summary>
         public virtual void InvalidateCell(GridCell cell)
@@ -443,10 +429,5 @@ namespace Pelvirel.Windows.Forms.Grid
         }
 
         #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            base.Dispose(disposing);
-        }
     }
 }

@@ -27,13 +27,6 @@ namespace Pelvirel.Windows.Forms.Grid
             AcceptButton = ok;
         }
 
-        /// <summary>The text typed so far.</summary>
-        public string Typed
-        {
-            get => box.Text;
-            set => box.Text = value;
-        }
-
         /// <summary>Closes with OK when the typed text is the password; otherwise the box is cleared.</summary>
         public bool Check()
         {
@@ -54,15 +47,11 @@ namespace Pelvirel.Windows.Forms.Grid
     public class Win_GridColumnSettings : Form
     {
         private readonly SeltaTroControl grid;
-        private readonly ColumnStyleInfoCollection columns;
-        private readonly IExtraKolommen extraKolommen;
         private readonly CheckedListBox list = new CheckedListBox { Dock = DockStyle.Fill, CheckOnClick = true };
 
         public Win_GridColumnSettings(SeltaTroControl grid, ColumnStyleInfoCollection columns, IExtraKolommen extraKolommen, bool usingTemplateColumns)
         {
             this.grid = grid;
-            this.columns = columns;
-            this.extraKolommen = extraKolommen;
             Text = "Kolommen";
             StartPosition = FormStartPosition.Manual;
             ShowInTaskbar = false;
@@ -117,11 +106,7 @@ namespace Pelvirel.Windows.Forms.Grid
             Controls.Add(ok);
         }
 
-        public string Value
-        {
-            get => box.Text;
-            set => box.Text = value;
-        }
+        public string Value => box.Text;
 
         /// <summary>Shows the editor for the current cell of a grid that is not read-only.</summary>
         public static void Start(SeltaTroControl grid)
