@@ -143,6 +143,7 @@ namespace Pelvirel.Windows.Forms.Grid
             InvalidateRow(old.RowIndex);
             InvalidateRow(rowIndex);
             OnCurrentCellMoved(new GridCurrentCellMovedEventArgs(rowIndex, colIndex));
+            OnCurrentCellActivated(EventArgs.Empty);
             if (old.RowIndex != rowIndex && !Suspend)
                 OnActiveRowChanged(new GridRowChangedEventArgs(rowIndex));
             return true;
