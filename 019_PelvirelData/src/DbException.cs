@@ -23,14 +23,6 @@ public class DbException : Exception
 /// </summary>
 public class NoCurrentRecordException : DbException
 {
-    public NoCurrentRecordException()
-    {
-    }
-
-    public NoCurrentRecordException(string message) : base(message)
-    {
-    }
-
     public NoCurrentRecordException(string tableName, int recno) : base($"Table '{tableName}' has no current record {recno}.")
     {
         TableName = tableName;
@@ -48,10 +40,6 @@ public class NoCurrentRecordException : DbException
 public class NoIndexSetException : DbException
 {
     public NoIndexSetException()
-    {
-    }
-
-    public NoIndexSetException(string message) : base(message)
     {
     }
 }

@@ -79,14 +79,4 @@ public readonly struct ConfigTellerRange
     public long Start { get; }
 
     public int Count { get; }
-
-    public bool IsEmpty => Count == 0;
-
-    public IEnumerable<long> Numbers()
-    {
-        for (int i = 0; i < Count; i++)
-        {
-            yield return Start + i;
-        }
-    }
 }

@@ -28,20 +28,6 @@ public readonly struct Date : IEquatable<Date>, IComparable<Date>, IComparable, 
 
     public static readonly Date MinValue = new Date(DateTime.MinValue);
 
-    public static readonly Date MaxValue = new Date(DateTime.MaxValue);
-
-    public static Date Today => new Date(DateTime.Today);
-
-    public int Year => value.Year;
-
-    public int Month => value.Month;
-
-    public int Day => value.Day;
-
-    public DayOfWeek DayOfWeek => value.DayOfWeek;
-
-    public int DayOfYear => value.DayOfYear;
-
     /// <summary>
     /// yyyyMMdd (as DTOS writes it), ISO yyyy-MM-dd, or any form DateTime reads in the invariant
     /// culture.
@@ -59,19 +45,9 @@ public readonly struct Date : IEquatable<Date>, IComparable<Date>, IComparable, 
 
     public Date AddDays(int days) => new Date(value.AddDays(days));
 
-    public Date AddMonths(int months) => new Date(value.AddMonths(months));
-
-    public Date AddYears(int years) => new Date(value.AddYears(years));
-
     public static implicit operator DateTime(Date d) => d.value;
 
     public static explicit operator Date(DateTime d) => new Date(d);
-
-    public static int operator -(Date a, Date b) => (a.value - b.value).Days;
-
-    public static Date operator +(Date a, int days) => a.AddDays(days);
-
-    public static Date operator -(Date a, int days) => a.AddDays(-days);
 
     public static bool operator ==(Date a, Date b) => a.value == b.value;
 

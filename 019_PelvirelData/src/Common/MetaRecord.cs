@@ -48,8 +48,6 @@ public class MetaRecord
 
     public string GetFieldName(int i) => names[i];
 
-    public DbFieldType GetDbFieldType(int i) => types[i];
-
     /// <summary>
     /// The field type, or when unknown the one convert gives for the CLR type.
     /// </summary>

@@ -50,8 +50,6 @@ public class Record : IRecordValues
 
     public object[] Data => data;
 
-    public int Length => data.Length;
-
     private int? pkey;
     private long? version;
 

@@ -12,8 +12,6 @@ public static class StringExtensions
 
     public static bool ContainsCI(this string s, string value) => s != null && value != null && s.IndexOf(value, StringComparison.OrdinalIgnoreCase) >= 0;
 
-    public static bool StartsWithCI(this string s, string value) => s != null && value != null && s.StartsWith(value, StringComparison.OrdinalIgnoreCase);
-
     /// <summary>
     /// Reads key text (as stored in a string index key) as a value of the numeric field type;
     /// blank text gives null.

@@ -14,33 +14,11 @@ public readonly struct Time : IEquatable<Time>, IComparable<Time>
         value = timeOfDay;
     }
 
-    public Time(int hours, int minutes, int seconds = 0) : this(new TimeSpan(hours, minutes, seconds))
-    {
-    }
-
-    public int Hours => value.Hours;
-
-    public int Minutes => value.Minutes;
-
-    public int Seconds => value.Seconds;
-
-    public TimeSpan TimeOfDay => value;
-
-    public static Time Parse(string s) => new Time(TimeSpan.Parse(s.Trim(), CultureInfo.InvariantCulture));
-
     public static implicit operator TimeSpan(Time t) => t.value;
 
     public static explicit operator Time(TimeSpan t) => new Time(t);
 
     public static explicit operator Time(DateTime t) => new Time(t.TimeOfDay);
-
-    public static bool operator ==(Time a, Time b) => a.value == b.value;
-
-    public static bool operator !=(Time a, Time b) => a.value != b.value;
-
-    public static bool operator <(Time a, Time b) => a.value < b.value;
-
-    public static bool operator >(Time a, Time b) => a.value > b.value;
 
     public bool Equals(Time other) => value == other.value;
 

@@ -27,7 +27,7 @@ namespace Pelvirel.Data.Entities
     }
 
     /// <summary>
-    /// The transaction of a context's connection.
+    /// The transaction of a context's connection: begun here, committed on the transaction itself.
     /// </summary>
     public class DatabaseFacade
     {
@@ -49,14 +49,6 @@ namespace Pelvirel.Data.Entities
                 throw new InvalidOperationException("A transaction is already active.");
 
             return _transaction = _context.OpenConnection().BeginTransaction();
-        }
-
-        public void CommitTransaction()
-        {
-            var tx = CurrentTransaction ?? throw new InvalidOperationException("No transaction is active.");
-            _transaction = null;
-            tx.Commit();
-            tx.Dispose();
         }
 
         public void RollbackTransaction()
@@ -182,10 +174,9 @@ namespace Pelvirel.Data.Common
 namespace Pelvirel.Data.Entities.ChangeTracking
 {
     /// <summary>
-    /// Value comparison of property values: equal when both are null, or when Equals says so.
+    /// Named by EntityEntry's "using static" line; none of its members is called in this build.
     /// </summary>
     internal static class ObjectComparer
     {
-        internal static bool AreEqual(object a, object b) => a == null ? b == null : a.Equals(b);
     }
 }

@@ -178,16 +178,6 @@ public abstract class FromItemAliasExpression : FromItemExpression
 
 public class TableNameFromItemExpression : FromItemAliasExpression
 {
-    public TableNameFromItemExpression()
-    {
-    }
-
-    public TableNameFromItemExpression(string tableName, string alias = null)
-    {
-        TableName = tableName;
-        Alias = alias;
-    }
-
     public string Schema { get; set; }
 
     public bool SchemaQuoted { get; set; }
@@ -246,15 +236,6 @@ public class JoinFromItemExpression : FromItemExpression
 public class WhereExpression : Expression
 {
     private Expression condition;
-
-    public WhereExpression()
-    {
-    }
-
-    public WhereExpression(Expression condition)
-    {
-        Condition = condition;
-    }
 
     public Expression Condition { get => condition; set => condition = Adopt(value); }
 

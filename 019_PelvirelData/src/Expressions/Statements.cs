@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
-using Pelvirel.Data.Common;
 
 namespace Pelvirel.Data.Expressions;
 
@@ -11,8 +10,6 @@ namespace Pelvirel.Data.Expressions;
 /// </summary>
 public abstract class Statement : Expression
 {
-    public virtual QueryType QueryType => QueryType.Unknown;
-
     /// <summary>
     /// The from items this statement reads: the target table, its from/using list, and for a
     /// multi-statement those of every statement.
@@ -65,8 +62,6 @@ public class SelectStatement : SingleStatement
     /// </summary>
     public bool Static { get; set; }
 
-    public override QueryType QueryType => QueryType.Select;
-
     public override IEnumerable<FromItemExpression> GetFromItems() => From?.FromItems ?? Enumerable.Empty<FromItemExpression>();
 
     public override IEnumerable<Expression> Children => ExpressionList.Of(Selection, From, Where, GroupBy, Having, Union, OrderBy);
@@ -107,8 +102,6 @@ public class InsertStatement : SingleStatement
         Values = new OwnedExpressionList<Expression>(this);
     }
 
-    public override QueryType QueryType => QueryType.Insert;
-
     public override IEnumerable<FromItemExpression> GetFromItems() => ExpressionList.Of(Table).Cast<FromItemExpression>();
 
     public override IEnumerable<Expression> Children => ExpressionList.Of(Table).Concat(Fields).Concat(Values).Concat(ExpressionList.Of(Select));
@@ -147,8 +140,6 @@ public class UpdateStatement : SingleStatement
     public WhereExpression Where { get => where; set => where = Adopt(value); }
     public Expression Returning { get => returning; set => returning = Adopt(value); }
 
-    public override QueryType QueryType => QueryType.Update;
-
     public override IEnumerable<FromItemExpression> GetFromItems()
         => ExpressionList.Of(Table).Cast<FromItemExpression>().Concat(From?.FromItems ?? Enumerable.Empty<FromItemExpression>());
 
@@ -178,8 +169,6 @@ public class DeleteStatement : SingleStatement
     public WhereExpression Where { get => where; set => where = Adopt(value); }
     public Expression Returning { get => returning; set => returning = Adopt(value); }
 
-    public override QueryType QueryType => QueryType.Delete;
-
     public override IEnumerable<FromItemExpression> GetFromItems()
         => (From?.FromItems ?? Enumerable.Empty<FromItemExpression>()).Concat(Using?.FromItems ?? Enumerable.Empty<FromItemExpression>());
 
@@ -208,8 +197,6 @@ public class MultiStatement : Statement
     {
         Statements = new OwnedExpressionList<Statement>(this);
     }
-
-    public override QueryType QueryType => QueryType.Multi;
 
     /// <summary>
     /// Drops the statements translated away (null); one statement left is returned by itself.
@@ -251,8 +238,6 @@ public class RawStatement : Statement
     }
 
     public string Raw { get; set; }
-
-    public override QueryType QueryType => QueryType.Raw;
 
     public override void Accept(ExpressionVisitor visitor) => visitor.Visit(this);
 }
@@ -298,11 +283,6 @@ public class OwnedExpressionList<T> : Collection<T> where T : Expression
     public OwnedExpressionList(Expression owner)
     {
         this.owner = owner;
-    }
-
-    public OwnedExpressionList(Expression owner, IEnumerable<T> items) : this(owner)
-    {
-        AddRange(items);
     }
 
     protected override void InsertItem(int index, T item)

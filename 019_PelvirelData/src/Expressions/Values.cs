@@ -55,10 +55,6 @@ public class LikeExpression : BinaryExpression
 {
     private Expression escape;
 
-    public LikeExpression()
-    {
-    }
-
     public LikeExpression(Expression parent, Expression left, Operator op, Expression right) : base(parent, left, op, right)
     {
     }
@@ -186,10 +182,6 @@ public class FieldExpression : Expression
     private readonly Func<FromItemAliasExpression> tableGetter;
     private FromItemAliasExpression table;
 
-    public FieldExpression()
-    {
-    }
-
     public FieldExpression(string fieldName)
     {
         FieldName = fieldName;
@@ -251,10 +243,6 @@ public class FieldExpression : Expression
 /// </summary>
 public class RecnoFieldExpression : Expression
 {
-    public RecnoFieldExpression()
-    {
-    }
-
     public RecnoFieldExpression(FromItemAliasExpression table)
     {
         Table = table;
@@ -272,16 +260,6 @@ public class RecnoFieldExpression : Expression
 /// </summary>
 public class FieldReferenceExpression : Expression
 {
-    public FieldReferenceExpression()
-    {
-    }
-
-    public FieldReferenceExpression(FromItemAliasExpression table, SelectFieldExpression field)
-    {
-        Table = table;
-        Field = field;
-    }
-
     public FromItemAliasExpression Table { get; set; }
 
     public SelectFieldExpression Field { get; set; }
@@ -522,11 +500,6 @@ public class ParameterExpression : Expression
 
     public System.Data.DbType DbType { get; set; }
 
-    /// <summary>
-    /// The value bound to the parameter, when the builder knows it.
-    /// </summary>
-    public object Value { get; set; }
-
     public override void Accept(ExpressionVisitor visitor) => visitor.Visit(this);
 }
 
@@ -550,10 +523,6 @@ public class StarExpression : Expression
 /// </summary>
 public class TextExpression : Expression
 {
-    public TextExpression()
-    {
-    }
-
     public TextExpression(string text)
     {
         Text = text;
@@ -569,15 +538,6 @@ public class TextExpression : Expression
 /// </summary>
 public class StringExpression : Expression
 {
-    public StringExpression()
-    {
-    }
-
-    public StringExpression(Action<StringBuilder> textAction)
-    {
-        TextAction = textAction;
-    }
-
     public Action<StringBuilder> TextAction { get; set; }
 
     public override void Accept(ExpressionVisitor visitor) => visitor.Visit(this);
@@ -588,10 +548,6 @@ public class StringExpression : Expression
 /// </summary>
 public class RawExpression : Expression
 {
-    public RawExpression()
-    {
-    }
-
     public RawExpression(string expression)
     {
         Expression = expression;
@@ -609,10 +565,6 @@ public class RawExpression : Expression
 public class DefaultExpression : Expression
 {
     private Expression value;
-
-    public DefaultExpression()
-    {
-    }
 
     public DefaultExpression(Expression value)
     {

@@ -22,8 +22,6 @@ public class NamedList<T> : IEnumerable<T>
 
     public int Count => items.Count;
 
-    public T this[string name] => byName[name];
-
     public void Add(T item) => Add(nameOf(item), item);
 
     /// <summary>
@@ -39,8 +37,6 @@ public class NamedList<T> : IEnumerable<T>
         byName[name] = item;
         items.Add(item);
     }
-
-    public bool ContainsKey(string name) => byName.ContainsKey(name);
 
     public bool Remove(string name)
     {

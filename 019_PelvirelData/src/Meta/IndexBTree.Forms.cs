@@ -148,12 +148,6 @@ public static class IndexBTreeForms
             field.SetDefaultValue(value);
             return field;
         }
-
-        public T DefaultValue(Expression<Func<object>> value)
-        {
-            field.SetDefaultValueExpression(value);
-            return field;
-        }
     }
 
     extension(FieldDouble field)

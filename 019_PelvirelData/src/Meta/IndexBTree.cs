@@ -167,11 +167,6 @@ public class IndexBTree : IndexBase
         return result;
     }
 
-    public bool ContainsUsedField(string fieldName)
-    {
-        return GetUsedFields(true).Any(f => string.Equals(f.Name, fieldName, StringComparison.OrdinalIgnoreCase));
-    }
-
     /// <summary>
     /// True when the index reads any of the given fields (names are the keys).
     /// </summary>

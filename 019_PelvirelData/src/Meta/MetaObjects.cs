@@ -30,12 +30,6 @@ public class Trigger
     /// </summary>
     public string Expression { get; set; }
 
-    public static bool AreEqual(Trigger x, Trigger y)
-    {
-        return string.Equals(x.Name, y.Name, StringComparison.OrdinalIgnoreCase)
-            && string.Equals(x.Expression, y.Expression, StringComparison.OrdinalIgnoreCase);
-    }
-
     public override string ToString() => Name;
 }
 
@@ -137,19 +131,8 @@ public class View : Table
         IsView = true;
     }
 
-    public View(Database database) : this()
-    {
-        Database = database;
-    }
-
-    public Database Database { get; set; }
-
-    public string ViewName { get; set; }
-
     public string Statement { get; set; }
 
     public string Comment { get; set; }
-
-    public bool IsNewView { get; set; }
 }
 

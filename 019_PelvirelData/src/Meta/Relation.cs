@@ -69,8 +69,6 @@ public class RelationBuilder<T> where T : Table
         this.relation = relation;
     }
 
-    public Relation Relation => relation;
-
     public RelationBuilder<T> WithSourceKeys(params Field[] fields)
     {
         relation.SourceKeys = fields;

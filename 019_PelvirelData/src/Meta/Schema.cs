@@ -87,11 +87,6 @@ public class Tables
         tables.TryRemove(name, out _);
     }
 
-    public void Remove(Table table)
-    {
-        Remove(table.Name);
-    }
-
     /// <summary>
     /// The table of that name or alias, or null.
     /// </summary>
@@ -182,8 +177,6 @@ public class CustomTypes
     public MetaEnumType GetEnumType(string name) => name != null && enumTypes.TryGetValue(name, out var t) ? t : null;
 
     public MetaCompositeType GetCompositeType(string name) => name != null && compositeTypes.TryGetValue(name, out var t) ? t : null;
-
-    public bool Contains(string name) => GetEnumType(name) != null || GetCompositeType(name) != null;
 
     public IEnumerable<MetaEnumType> GetAllEnumTypes() => enumTypes.Values;
 

@@ -9,7 +9,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
   /// <summary>
   /// Turns a LINQ query over one entity set into a SELECT statement and the reader that makes
   /// entities (or a count, or an any-flag) of its rows. Handles Where, OrderBy/ThenBy(Descending),
-  /// Skip, Take, First/FirstOrDefault/Single/SingleOrDefault, Any, Count, AsTracking/AsNoTracking
+  /// Skip, Take, First/FirstOrDefault/Single/SingleOrDefault, Any, Count, AsTracking
   /// and a Select of the entity itself; other calls throw. Navigations (Include, or a to-one
   /// navigation used in a condition) are left-joined, an included one with its filter, and read
   /// into the entities' navigation properties. The parameters of a compiled query become SQL
@@ -204,9 +204,6 @@ namespace Pelvirel.Data.Entities.Query.Internal
           break;
         case "AsTracking":
           _context.IsTracking = true;
-          break;
-        case "AsNoTracking":
-          _context.IsTracking = false;
           break;
         case "Include":
           break; // joined in Initialize from the navigation tree
