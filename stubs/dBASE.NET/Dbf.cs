@@ -33,8 +33,6 @@ public class Dbf
 
     public List<DbfRecord> Records { get; } = new List<DbfRecord>();
 
-    public DbfHeader Header { get; private set; }
-
     /// <summary>
     /// Adds an empty record (all values null) and gives it.
     /// </summary>
@@ -68,11 +66,11 @@ public class Dbf
         Read(stream, memo);
     }
 
-    public void Read(Stream stream, byte[] memoData = null)
+    private void Read(Stream stream, byte[] memoData)
     {
         using var reader = new BinaryReader(stream, Encoding.ASCII, leaveOpen: true);
-        Header = DbfHeader.Read(reader);
-        Encoding = DbfCodePages.ResolveEncoding(Header.LanguageDriver, Encoding);
+        var header = DbfHeader.Read(reader);
+        Encoding = DbfCodePages.ResolveEncoding(header.LanguageDriver, Encoding);
         Fields.Clear();
         Records.Clear();
         while (true)
@@ -86,11 +84,11 @@ public class Dbf
             Fields.Add(DbfField.Read(first, reader, Encoding));
         }
 
-        stream.Seek(Header.HeaderLength, SeekOrigin.Begin);
-        for (int i = 0; i < Header.RecordCount; i++)
+        stream.Seek(header.HeaderLength, SeekOrigin.Begin);
+        for (int i = 0; i < header.RecordCount; i++)
         {
-            byte[] row = reader.ReadBytes(Header.RecordLength);
-            if (row.Length < Header.RecordLength)
+            byte[] row = reader.ReadBytes(header.RecordLength);
+            if (row.Length < header.RecordLength)
             {
                 break;
             }
@@ -134,7 +132,7 @@ public class Dbf
             offset += f.Length;
         }
 
-        Header = new DbfHeader
+        var header = new DbfHeader
         {
             Version = version,
             LastUpdate = DateTime.Today,
@@ -143,7 +141,7 @@ public class Dbf
             RecordLength = (ushort)offset,
             LanguageDriver = DbfCodePages.GetLanguageDriver(Encoding),
         };
-        Header.Write(writer);
+        header.Write(writer);
         foreach (DbfField f in Fields)
         {
             f.Write(writer, Encoding);
@@ -162,7 +160,7 @@ public class Dbf
 /// <summary>
 /// The 32-byte table header.
 /// </summary>
-public class DbfHeader
+internal class DbfHeader
 {
     public DbfVersion Version { get; set; }
 

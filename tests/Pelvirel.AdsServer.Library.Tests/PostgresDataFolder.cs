@@ -31,10 +31,6 @@ public class ARTIKEL : Table<ARTIKEL>
     }
 }
 
-/// <summary>
-/// The meta database of the test data folder: ARTIKEL in public and the ini tables, as the
-/// program's own builder gives its schema.
-/// </summary>
 public class ARTIKELKOPIE : Table<ARTIKELKOPIE>
 {
     public FieldPrimaryKey ID;
@@ -53,6 +49,10 @@ public class ARTIKELKOPIE : Table<ARTIKELKOPIE>
     }
 }
 
+/// <summary>
+/// The meta database of the test data folder: ARTIKEL and ARTIKELKOPIE in public and the ini
+/// tables, as the program's own builder gives its schema.
+/// </summary>
 public class TestDatabase : Database
 {
     public TestDatabase()

@@ -7,8 +7,5 @@ public class FileExistsTimeoutException : IOException
     public FileExistsTimeoutException(string path, int timeoutMilliseconds)
         : base("No answer within " + timeoutMilliseconds + " ms on whether '" + path + "' exists.")
     {
-        Path = path;
     }
-
-    public string Path { get; }
 }

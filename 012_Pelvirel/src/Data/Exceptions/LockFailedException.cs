@@ -11,12 +11,5 @@ public class LockFailedException : Exception
     public LockFailedException(string table, int recno, string lockedBy)
         : base("Record " + recno + " of table " + table + " could not be locked." + (string.IsNullOrEmpty(lockedBy) ? "" : " " + lockedBy))
     {
-        Table = table;
-        RecNo = recno;
-        LockedBy = lockedBy;
     }
-
-    public string Table { get; }
-    public int RecNo { get; }
-    public string LockedBy { get; }
 }

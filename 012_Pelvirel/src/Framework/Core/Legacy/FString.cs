@@ -274,14 +274,6 @@ public static class FString
     public static bool CharIsNormalLetterOrDigit(char c) => (c >= 'a' && c <= 'z') || (c >= 'A' && c <= 'Z') || (c >= '0' && c <= '9');
 
     /// <summary>
-    /// Keeps ASCII letters, digits and underscores.
-    /// </summary>
-    public static string GetStringWithoutSpecialChars(string value)
-    {
-        return new string((value ?? "").Where(c => CharIsNormalLetterOrDigit(c) || c == '_').ToArray());
-    }
-
-    /// <summary>
     /// Keeps letters, digits, white space and the allowed characters.
     /// </summary>
     public static string RemoveSpecialChars(string value, string[] allowedSpecialChars)

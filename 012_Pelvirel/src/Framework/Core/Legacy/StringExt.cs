@@ -17,6 +17,4 @@ public static class StringExt
             return format;
         return string.Format(CultureInfo.CurrentCulture, format, args);
     }
-
-    public static string AddBackSlash(string path) => FString.AddSlash(path);
 }
