@@ -12,8 +12,10 @@ runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2
 for proj in tests/*/*.csproj; do
   name=$(basename "$proj" .csproj)
   if grep -q '<TargetFramework>net48</TargetFramework>' "$proj"; then
+    # -appdomains denied: unloading a test AppDomain makes Mono abort its timer thread, which can
+    # die mid-sort ("Failed to compare two elements") and take the runner down before its summary.
     dll=$(ls "$(dirname "$proj")"/bin/Debug/net48/"$name".dll)
-    out=$(cd "$(dirname "$dll")" && timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner/xunit.console.exe" "$name.dll" -noshadow -parallel none 2>&1); rc=$?
+    out=$(cd "$(dirname "$dll")" && timeout 1200 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner/xunit.console.exe" "$name.dll" -noshadow -parallel none -appdomains denied 2>&1); rc=$?
     echo "$out"
     line=$(echo "$out" | grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" | tail -1)
     t=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/'); e=$(echo "$line" | sed -E 's/.*Errors: ([0-9]+).*/\1/')

@@ -49,7 +49,7 @@ namespace Pelvirel.Data.Architect.Tests
             var csv = Path.Combine(folder, "csv");
             Directory.CreateDirectory(Path.Combine(backoffice, "Bin"));
             Directory.CreateDirectory(csv);
-            var here = AppDomain.CurrentDomain.BaseDirectory;
+            var here = ProgramStartTests.Bin;
             foreach (var file in new[] { "Pelvirel.Dictionary.dll", "Pelvirel AdsServer Library.dll", "Pelvirel Library.dll" })
                 File.Copy(Path.Combine(here, file), Path.Combine(backoffice, "Bin", file));
             File.Copy(Path.Combine(here, "Pelvirel.Data.dll"), Path.Combine(backoffice, "Bin", "Pelvirel.Data.Common.dll"));
