@@ -44,7 +44,7 @@ namespace WeifenLuo.WinFormsUI.Docking
             skin.AutoHideStripSkin.TabGradient.TextColor = text;
 
             ColorPalette = new DockPanelColorPalette(new Palette(background, window, text, accent, border));
-            ToolStripRenderer = new VisualStudioToolStripRenderer(ColorPalette);
+            ToolStripRenderer = new CheckImageToolStripRenderer(ColorPalette) { UseGlassOnMenuStrip = false };
             UsePlainFactories();
         }
 
@@ -68,6 +68,79 @@ namespace WeifenLuo.WinFormsUI.Docking
                         factory.SetValue(Extender, plain);
                 }
             }
+            if (Extender.AutoHideStripFactory != null)
+                Extender.AutoHideStripFactory = new AutoHideStripBehindFactory(Extender.AutoHideStripFactory);
+        }
+
+        /// <summary>
+        /// The plain auto-hide strip covers the whole dock panel and is clipped to its strips by a
+        /// Region. Mono doesn't clip child windows to a Region, so the strip is kept at the back of
+        /// the panel's z-order, behind the docked panes and documents it would otherwise paint over.
+        /// </summary>
+        private sealed class AutoHideStripBehindFactory : DockPanelExtender.IAutoHideStripFactory
+        {
+            private readonly DockPanelExtender.IAutoHideStripFactory plain;
+
+            public AutoHideStripBehindFactory(DockPanelExtender.IAutoHideStripFactory plain)
+            {
+                this.plain = plain;
+            }
+
+            public AutoHideStripBase CreateAutoHideStrip(DockPanel panel)
+            {
+                AutoHideStripBase strip = plain.CreateAutoHideStrip(panel);
+                panel.Layout += (sender, e) =>
+                {
+                    if (strip.Parent == panel && panel.Controls.GetChildIndex(strip) != panel.Controls.Count - 1)
+                        strip.SendToBack();
+                };
+                return strip;
+            }
+        }
+
+        /// <summary>
+        /// VisualStudioToolStripRenderer as Mono needs it. Mono's checked menu items hand the renderer
+        /// no check image (Windows hands it the check glyph), which the renderer draws; such an item
+        /// gets a tick drawn in the colour the renderer recolours to the palette's check mark. A
+        /// hovered drop-down item is filled flat with the palette's colour (the renderer blends it
+        /// towards an empty colour, which libgdiplus paints as a dark band).
+        /// </summary>
+        private sealed class CheckImageToolStripRenderer : VisualStudioToolStripRenderer
+        {
+            private static readonly Bitmap Tick = DrawTick();
+            private readonly DockPanelColorPalette palette;
+
+            public CheckImageToolStripRenderer(DockPanelColorPalette palette)
+                : base(palette)
+            {
+                this.palette = palette;
+            }
+
+            protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
+            {
+                if (!e.Item.Enabled || !e.Item.Selected || e.Item.Owner is MenuStrip)
+                {
+                    base.OnRenderMenuItemBackground(e);
+                    return;
+                }
+                Rectangle content = e.Item.ContentRectangle;
+                using (var brush = new SolidBrush(palette.CommandBarMenuPopupHovered.ItemBackground))
+                    e.Graphics.FillRectangle(brush, content.X, content.Y - 1, content.Width, content.Height + 1);
+            }
+
+            protected override void OnRenderItemCheck(ToolStripItemImageRenderEventArgs e)
+            {
+                base.OnRenderItemCheck(e.Image != null ? e : new ToolStripItemImageRenderEventArgs(e.Graphics, e.Item, Tick, e.ImageRectangle));
+            }
+
+            private static Bitmap DrawTick()
+            {
+                var tick = new Bitmap(16, 16);
+                using (Graphics g = Graphics.FromImage(tick))
+                using (var pen = new Pen(Color.FromArgb(4, 2, 4), 2))
+                    g.DrawLines(pen, new[] { new Point(4, 8), new Point(7, 11), new Point(12, 4) });
+                return tick;
+            }
         }
 
         /// <summary>Fills a DockPanelColorPalette from the theme's colours.</summary>
@@ -86,6 +159,8 @@ namespace WeifenLuo.WinFormsUI.Docking
 
             public void Initialize(DockPanelColorPalette palette)
             {
+                // Disabled menu text and grips: halfway between the text and the background.
+                Color disabledText = Color.FromArgb((text.R + background.R) / 2, (text.G + background.G) / 2, (text.B + background.B) / 2);
                 palette.MainWindowActive.Background = background;
                 palette.MainWindowStatusBarDefault.Background = accent;
                 palette.MainWindowStatusBarDefault.Text = Color.White;
@@ -110,10 +185,39 @@ namespace WeifenLuo.WinFormsUI.Docking
                 palette.CommandBarMenuDefault.Background = background;
                 palette.CommandBarMenuDefault.Text = text;
                 palette.CommandBarMenuPopupDefault.Border = border;
+                palette.CommandBarMenuPopupDefault.BackgroundTop = window;
+                palette.CommandBarMenuPopupDefault.BackgroundBottom = window;
+                palette.CommandBarMenuPopupDefault.IconBackground = window;
+                palette.CommandBarMenuPopupDefault.Separator = border;
+                palette.CommandBarMenuPopupDefault.Arrow = text;
+                palette.CommandBarMenuPopupDefault.Checkmark = text;
+                palette.CommandBarMenuPopupDefault.CheckmarkBackground = border;
                 palette.CommandBarMenuPopupHovered.ItemBackground = border;
                 palette.CommandBarMenuPopupHovered.Text = text;
+                palette.CommandBarMenuPopupHovered.Arrow = text;
+                palette.CommandBarMenuPopupHovered.Checkmark = text;
+                palette.CommandBarMenuPopupHovered.CheckmarkBackground = window;
+                palette.CommandBarMenuPopupDisabled.Text = disabledText;
+                palette.CommandBarMenuTopLevelHeaderHovered.Background = border;
+                palette.CommandBarMenuTopLevelHeaderHovered.Border = border;
+                palette.CommandBarMenuTopLevelHeaderHovered.Text = text;
                 palette.CommandBarToolbarDefault.Background = background;
                 palette.CommandBarToolbarDefault.Border = border;
+                palette.CommandBarToolbarDefault.Grip = disabledText;
+                palette.CommandBarToolbarDefault.Separator = border;
+                palette.CommandBarToolbarDefault.SeparatorAccent = window;
+                palette.CommandBarToolbarDefault.OverflowButtonBackground = background;
+                palette.CommandBarToolbarButtonChecked.Background = border;
+                palette.CommandBarToolbarButtonChecked.Border = accent;
+                palette.CommandBarToolbarButtonChecked.Text = text;
+                palette.CommandBarToolbarButtonCheckedHovered.Border = accent;
+                palette.CommandBarToolbarButtonCheckedHovered.Text = text;
+                palette.CommandBarToolbarButtonPressed.Background = accent;
+                palette.CommandBarToolbarButtonPressed.Text = Color.White;
+                palette.CommandBarToolbarOverflowPressed.Background = accent;
+                palette.MainWindowStatusBarDefault.ResizeGrip = Color.White;
+                palette.MainWindowStatusBarDefault.ResizeGripAccent = accent;
+                palette.MainWindowStatusBarDefault.HighlightText = Color.White;
                 palette.AutoHideStripDefault.Background = background;
                 palette.AutoHideStripDefault.Text = text;
                 palette.AutoHideStripHovered.Background = border;
