@@ -103,7 +103,9 @@ namespace WeifenLuo.WinFormsUI.Docking
         /// no check image (Windows hands it the check glyph), which the renderer draws; such an item
         /// gets a tick drawn in the colour the renderer recolours to the palette's check mark. A
         /// hovered drop-down item is filled flat with the palette's colour (the renderer blends it
-        /// towards an empty colour, which libgdiplus paints as a dark band).
+        /// towards an empty colour, which libgdiplus paints as a dark band). A status strip, which
+        /// the renderer leaves to Mono's professional renderer (that one ignores the colour table
+        /// there), gets the palette's status bar colour under its light text.
         /// </summary>
         private sealed class CheckImageToolStripRenderer : VisualStudioToolStripRenderer
         {
@@ -114,6 +116,17 @@ namespace WeifenLuo.WinFormsUI.Docking
                 : base(palette)
             {
                 this.palette = palette;
+            }
+
+            protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
+            {
+                if (!(e.ToolStrip is StatusStrip))
+                {
+                    base.OnRenderToolStripBackground(e);
+                    return;
+                }
+                using (var brush = new SolidBrush(palette.MainWindowStatusBarDefault.Background))
+                    e.Graphics.FillRectangle(brush, e.AffectedBounds);
             }
 
             protected override void OnRenderMenuItemBackground(ToolStripItemRenderEventArgs e)
