@@ -44,7 +44,7 @@ namespace WeifenLuo.WinFormsUI.Docking
             skin.AutoHideStripSkin.TabGradient.TextColor = text;
 
             ColorPalette = new DockPanelColorPalette(new Palette(background, window, text, accent, border));
-            ToolStripRenderer = new CheckImageToolStripRenderer(ColorPalette) { UseGlassOnMenuStrip = false };
+            ToolStripRenderer = new MonoToolStripRenderer(ColorPalette) { UseGlassOnMenuStrip = false };
             UsePlainFactories();
         }
 
@@ -107,12 +107,12 @@ namespace WeifenLuo.WinFormsUI.Docking
         /// the renderer leaves to Mono's professional renderer (that one ignores the colour table
         /// there), gets the palette's status bar colour under its light text.
         /// </summary>
-        private sealed class CheckImageToolStripRenderer : VisualStudioToolStripRenderer
+        private sealed class MonoToolStripRenderer : VisualStudioToolStripRenderer
         {
             private static readonly Bitmap Tick = DrawTick();
             private readonly DockPanelColorPalette palette;
 
-            public CheckImageToolStripRenderer(DockPanelColorPalette palette)
+            public MonoToolStripRenderer(DockPanelColorPalette palette)
                 : base(palette)
             {
                 this.palette = palette;
