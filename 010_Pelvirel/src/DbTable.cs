@@ -828,6 +828,11 @@ namespace Pelvirel
             {
                 return this.FieldPut(uFieldName, (double)uNewValue);
             }
+            else if (uNewValue is decimal)
+            {
+                // A DBF numeric field reads as decimal; it is written as a double.
+                return this.FieldPut(uFieldName, (double)(decimal)uNewValue);
+            }
             else if (uNewValue is bool)
             {
                 return this.FieldPut(uFieldName, (bool)uNewValue);

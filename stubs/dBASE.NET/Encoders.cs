@@ -110,14 +110,14 @@ internal class DateEncoder : IEncoder
 internal class DateTimeEncoder : IEncoder
 {
     public static readonly DateTimeEncoder Instance = new DateTimeEncoder();
-    private static readonly DateTime JulianZero = new DateTime(1, 1, 1).AddDays(-1721426);
+    private const int JulianDayOfMinValue = 1721426; // 0001-01-01's Julian day number
 
     public byte[] Encode(DbfField field, object data, Encoding encoding)
     {
         var buffer = new byte[8];
         if (data is DateTime d)
         {
-            BitConverter.GetBytes((int)(d.Date - JulianZero).TotalDays).CopyTo(buffer, 0);
+            BitConverter.GetBytes((int)(d.Date - DateTime.MinValue).TotalDays + JulianDayOfMinValue).CopyTo(buffer, 0);
             BitConverter.GetBytes((int)d.TimeOfDay.TotalMilliseconds).CopyTo(buffer, 4);
         }
 
@@ -127,7 +127,7 @@ internal class DateTimeEncoder : IEncoder
     public object Decode(byte[] buffer, byte[] memoData, Encoding encoding)
     {
         int day = BitConverter.ToInt32(buffer, 0);
-        return day == 0 ? null : JulianZero.AddDays(day).AddMilliseconds(BitConverter.ToInt32(buffer, 4));
+        return day == 0 ? null : DateTime.MinValue.AddDays(day - JulianDayOfMinValue).AddMilliseconds(BitConverter.ToInt32(buffer, 4));
     }
 }
 

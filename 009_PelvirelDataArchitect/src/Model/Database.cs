@@ -189,6 +189,8 @@ class Database:TreeObject {
 
     internal void AddNewTable(Table modelTable) {
 		modelTable.Node = modelTable.CreateNode();
+		// Not expanded yet: its tables, the new one among them, load when it is.
+		if (Tables.Node == null) return;
         // Inserts the new table before the first one whose name sorts after it, or last when none
         // does.
         int index = Tables.ChildTables.Items.IndexOf(t => string.Compare(t.Name, modelTable.Name)>0);

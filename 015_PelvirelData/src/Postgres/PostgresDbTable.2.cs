@@ -612,7 +612,8 @@ public abstract partial class PostgresDbTable : IDisposable
     public void Flush(bool movingRecordPointer, bool allowSetAutoInc = false)
     {
         // With no buffered edits there is nothing to write. This also means no read is forced.
-        if (updatedFields == null)
+        // Rows appended by AppendBatch (no record) are written by FlushBatch only.
+        if (updatedFields == null || record == null)
         {
             return;
         }

@@ -716,7 +716,8 @@ namespace Pelvirel.Data.Postgres {
                                     value = "'" + ((DateTime) kvp.Value).ToString("yyyy-MM-dd") + "'";
                                     break;
                                 }
-                                case DbFieldType.Decimal: {
+                                case DbFieldType.Decimal:
+                                case DbFieldType.Double: {
                                     // The invariant culture keeps the decimal point a dot whatever
                                     // the thread culture is.
                                     value = ((double) kvp.Value).ToString(CultureInfo.InvariantCulture);

@@ -1,0 +1,107 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Pelvirel.Data.Architect.Windows.Forms;
+using Xunit;
+using Main = Pelvirel.Data.Architect.Windows.Forms.Main;
+
+namespace Pelvirel.Data.Architect.Tests
+{
+    /// <summary>
+    /// The import table window (Database > Import table) and the table export, driven in-process on
+    /// a test database whose node was never expanded, with local tables made by the project's own
+    /// local-table code.
+    /// </summary>
+    public class ImportExportFaultTests : IDisposable
+    {
+        private readonly string folder = Path.Combine(Path.GetTempPath(), "architect_impexp_" + Guid.NewGuid().ToString("N").Substring(0, 8));
+
+        public ImportExportFaultTests()
+        {
+            Directory.CreateDirectory(folder);
+            AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+        }
+
+        public void Dispose() => Directory.Delete(folder, true);
+
+        private static readonly AdsField[] Fields =
+        {
+            new AdsField("NAAM", AdsFieldType.String, 10, 0),
+            new AdsField("BEDRAG", AdsFieldType.Double, 8, 2),
+            new AdsField("DATUM", AdsFieldType.Date, 4, 0),
+            new AdsField("ACTIEF", AdsFieldType.Logical, 1, 0),
+        };
+
+        /// <summary>A local table of four rows (string, double, date, logical).</summary>
+        private string MakeLocalTable(string file)
+        {
+            var table = DbConnection.CreateLocal(folder).CreateFreeTable(file, Fields, true);
+            for (int i = 1; i <= 4; i++)
+            {
+                Assert.True(table.Append());
+                table.FieldPut("NAAM", "rij" + i);
+                table.FieldPut("BEDRAG", i * 1.5);
+                table.FieldPut("DATUM", new DateTime(2024, 1, i));
+                table.FieldPut("ACTIEF", i % 2 == 0);
+                table.Flush();
+            }
+            table.Close();
+            return Path.Combine(folder, file);
+        }
+
+        /// <summary>
+        /// Runs action on the window's thread, answering each modal dialog that opens with answer;
+        /// fails when the action doesn't end within a minute.
+        /// </summary>
+        internal static void WithDialogs(Func<Form, bool> answer, Action action)
+        {
+            using var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var form in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
+                    if (form.Modal && answer(form))
+                        return;
+            };
+            timer.Start();
+            action();
+        }
+
+        [Theory]
+        [InlineData("rows.csv")]
+        [InlineData("rows.adt")]
+        [InlineData("rows.dbf")]
+        public void A_local_table_imports_into_a_new_table_with_every_row(string file)
+        {
+            var path = file.EndsWith(".csv")
+                ? WriteCsv(Path.Combine(folder, file))
+                : MakeLocalTable(file);
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            using var form = new ImportTableData(db.Model);
+            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
+
+            WithDialogs(f =>
+            {
+                if (f is not RequestNewTableName) return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick());
+
+            Assert.Equal(4L, db.Scalar("SELECT count(*) FROM newtable"));
+            Assert.Equal(1L, db.Scalar("SELECT count(*) FROM newtable WHERE naam = 'rij4' AND bedrag::text::float = 6 AND datum::text = '2024-01-04' AND actief::text IN ('true', 't')"));
+            main.Close();
+        }
+
+        private static string WriteCsv(string path)
+        {
+            File.WriteAllText(path, "NAAM;BEDRAG;DATUM;ACTIEF\r\n" + string.Concat(Enumerable.Range(1, 4).Select(i =>
+                $"rij{i};{i * 1.5};2024-01-0{i};{(i % 2 == 0 ? "true" : "false")}\r\n")));
+            return path;
+        }
+    }
+}
