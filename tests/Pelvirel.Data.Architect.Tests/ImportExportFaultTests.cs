@@ -97,6 +97,31 @@ namespace Pelvirel.Data.Architect.Tests
             main.Close();
         }
 
+        [Theory]
+        [InlineData("export.adt")]
+        [InlineData("export.dbf")]
+        public void A_table_exported_to_a_free_table_holds_every_row(string file)
+        {
+            using var db = new TestDatabase("INSERT INTO orders (name) VALUES ('first'), ('second'), ('third')");
+            var table = db.Model.GetRepo().GetConnection(true).OpenTable("ORDERS");
+            var path = Path.Combine(folder, file);
+
+            // As the table view's Export to new free table / to DBF runs it.
+            var exporter = Pelvirel.Data.Exporting.DbTableToAdt.Create(table, path, append: false);
+            Exception error = null;
+            exporter.ErrorFeedback.ExceptionInfo += (s, e) => error = e;
+            exporter.Execute();
+            table.Close();
+
+            Assert.Null(error);
+            var names = new System.Collections.Generic.List<string>();
+            var local = DbConnection.CreateLocal(folder).OpenTable(file);
+            for (local.GoTop(); !local.Eof; local.Skip())
+                names.Add(local.FieldGetC("NAME").TrimEnd());
+            local.Close();
+            Assert.Equal(new[] { "first", "second", "third" }, names.OrderBy(n => n));
+        }
+
         private static string WriteCsv(string path)
         {
             File.WriteAllText(path, "NAAM;BEDRAG;DATUM;ACTIEF\r\n" + string.Concat(Enumerable.Range(1, 4).Select(i =>

@@ -364,7 +364,6 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     feedback.ErrorFeedback.ExceptionInfo += ( s, e ) =>
                     {
                         success = false;
-                        purgeError += e.Message + "\r\n";
                     };
                     progress.ShowProcess( Main.Instance, feedback, () =>
                     {
@@ -373,8 +372,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         DbTable localTable = database.GetRepo().GetConnection( true ).OpenTable( newTable.Name );
                         try
                         {
-                            // Rows are copied in batches of 1000. A copy error clears success and
-                            // its message is thrown below with the purge errors.
+                            // Rows are copied in batches of 1000. A copy error clears success, and
+                            // the progress window throws it once it closes.
                             DbTableWriter.Write( feedback, localTable, source, newTable.GetAllFields(), sourceFields, 1000 );
                         }
                         finally
@@ -383,9 +382,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         }
                     } );
                 }
-                // Purge and copy errors are raised only here, after the copy step. When the purge
-                // reported any error, success is already false, so no rows were copied and the new
-                // table is not added to the model; the collected messages become the exception text.
+                // Purge errors are raised only here, after the copy step. When the purge reported
+                // any error, success is already false, so no rows were copied and the new table is
+                // not added to the model; the collected messages become the exception text.
                 if ( !string.IsNullOrEmpty( purgeError ) ) throw new Exception( purgeError );
 
                 // The table is added to the model and activated only when both creating and

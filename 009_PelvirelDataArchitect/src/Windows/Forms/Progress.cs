@@ -13,6 +13,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         private readonly ProgressBar progressBar;
         private readonly Button btnCancel;
         private volatile bool cancelRequested;
+        private Exception error;
 
         public Progress()
         {
@@ -48,6 +49,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         {
             process.ProgressFeedback ??= new ProgressInfoCancelFeedback();
             process.ErrorFeedback ??= new ErrorInfoFeedback();
+            // An exception the process reports instead of throwing is its exception too.
+            process.ErrorFeedback.ExceptionInfo += (s, e) => error ??= e;
             process.ProgressFeedback.ProgressInfo += (s, e) =>
             {
                 ShowProgress(e.Progress);
@@ -85,7 +88,6 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         private void Run(IWin32Window owner, Action action)
         {
             label.Text = string.IsNullOrEmpty(ProgressLabelFormat) ? Text : string.Format(ProgressLabelFormat, 0);
-            Exception error = null;
             Shown += async (s, e) =>
             {
                 try

@@ -54,7 +54,7 @@ namespace Pelvirel.Data.Exporting
 
             try
             {
-                connection = new AdsConnection(Path.GetDirectoryName(ExportFilename), AdsServerType.ADS_LOCAL_SERVER);
+                connection = DbConnection.CreateLocal(Path.GetDirectoryName(ExportFilename));
                 // With append false the free table is created anew; with append true records are
                 // added to the existing file.
                 about = connection.CreateFreeTable(ExportFilename, fields, !append);
@@ -72,10 +72,10 @@ namespace Pelvirel.Data.Exporting
                     {
                         // Fields are taken from the created file's structure, so a source field
                         // missing there is not copied; empty source fields are skipped and keep
-                        // the target's blank value.
+                        // the target's blank value, and a row version is the file's own to keep.
                         foreach (var field in targetFields)
                         {
-                            if (!thisTable.FieldIsEmpty(field.FieldName))
+                            if (!thisTable.FieldIsEmpty(field.FieldName) && field.FieldType != AdsFieldType.RowVersion)
                                 about.FieldPut(field.FieldName, thisTable.FieldGet(field));
                         }
                         about.Flush();
