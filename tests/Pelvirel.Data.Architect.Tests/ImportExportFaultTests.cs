@@ -122,6 +122,66 @@ namespace Pelvirel.Data.Architect.Tests
             Assert.Equal(new[] { "first", "second", "third" }, names.OrderBy(n => n));
         }
 
+        [Fact]
+        public void The_debug_database_import_ends_with_its_result_message_and_the_rows()
+        {
+            var bin = Path.Combine(folder, "Backoffice", "Bin");
+            var csv = Path.Combine(folder, "csv");
+            Directory.CreateDirectory(bin);
+            Directory.CreateDirectory(csv);
+            foreach (var file in new[] { "Pelvirel.Dictionary.dll", "Pelvirel AdsServer Library.dll", "Pelvirel Library.dll" })
+                File.Copy(Path.Combine(ProgramStartTests.Bin, file), Path.Combine(bin, file));
+            File.Copy(Path.Combine(ProgramStartTests.Bin, "Pelvirel.Data.dll"), Path.Combine(bin, "Pelvirel.Data.Common.dll"));
+            IniFileSpec.CreateNewIniFile(Path.Combine(folder, "Backoffice", "FSSYSTEM.DBF"), DbConnection.CreateLocal(Path.Combine(folder, "Backoffice")));
+            File.WriteAllText(Path.Combine(csv, "KOSTTYPE_1.csv"), "_pkey,_version,typeid,omschr\n1,1,1,\"Huur\"\n2,2,2,\"Energie\"\n");
+            // as Program.Initialize sets it
+            Pelvirel.Data.Meta.MetaDatabaseFactory.SetMetaDatabaseBuilder(new Pelvirel.Data.Meta.PelvirelMetaDatabaseBuilder());
+            using var db = new TestDatabase();
+
+            // As Database > Import debug database / Migration import run it, on a window thread of
+            // its own: the test fails, rather than hangs, when the window's thread blocks.
+            string message = null;
+            var window = new Thread(() =>
+            {
+                using var main = new Main();
+                main.Show();
+                SynchronizationContext.SetSynchronizationContext(new WindowContext(main));
+                WithDialogs(f =>
+                {
+                    if (f.Text != "Import debug database") return false;
+                    message = (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) ?? f.Text;
+                    f.Close();
+                    return true;
+                }, () =>
+                {
+                    Main.ExecuteImportDebugDatabase(db.Model, new ImportDebugDatabaseInput { ImportFolder = csv, BinFolder = Path.Combine(folder, "Backoffice"), Threads = 1 }, false);
+                    var clock = Stopwatch.StartNew();
+                    while (message == null && clock.Elapsed < TimeSpan.FromSeconds(60))
+                        System.Windows.Forms.Application.DoEvents();
+                });
+                main.Close();
+            });
+            window.SetApartmentState(ApartmentState.STA);
+            window.IsBackground = true;
+            window.Start();
+
+            Assert.True(window.Join(TimeSpan.FromSeconds(90)), "the window's thread hangs");
+            Assert.Equal("1 tables imported, 0 failed.", message);
+            Assert.Equal(2L, db.Scalar("SELECT count(*) FROM kosttype WHERE omschr IN ('Huur', 'Energie')"));
+        }
+
+        /// <summary>
+        /// Posts to the thread of a window, as Windows Forms' own context does on the program's
+        /// one window thread (Mono's is bound to the first thread that touched it).
+        /// </summary>
+        private sealed class WindowContext : SynchronizationContext
+        {
+            private readonly Control window;
+            public WindowContext(Control window) => this.window = window;
+            public override void Post(SendOrPostCallback d, object state) => window.BeginInvoke(d, state);
+            public override void Send(SendOrPostCallback d, object state) => window.Invoke(d, state);
+        }
+
         private static string WriteCsv(string path)
         {
             File.WriteAllText(path, "NAAM;BEDRAG;DATUM;ACTIEF\r\n" + string.Concat(Enumerable.Range(1, 4).Select(i =>

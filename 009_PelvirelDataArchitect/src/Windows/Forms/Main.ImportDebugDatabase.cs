@@ -85,8 +85,13 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 return;
             }
 
-            Wait.Show(Instance, run).GetAwaiter().GetResult();
-            MessageBox.Show(Instance, $"{imported} tables imported, {failed} failed.", "Import debug database", MessageBoxButtons.OK, failed == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+            // Awaited, not waited for: Wait.Show goes on on this (the window's) thread.
+            async void showResult()
+            {
+                await Wait.Show(Instance, run);
+                MessageBox.Show(Instance, $"{imported} tables imported, {failed} failed.", "Import debug database", MessageBoxButtons.OK, failed == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+            }
+            showResult();
         }
 
         /// <summary>
