@@ -43,6 +43,8 @@ internal static class Program
         Trace.Listeners.Add(new TextWriterTraceListener(Console.Out));
         Trace.AutoFlush = true;
         DisableConsoleQuickEdit.Go();
+        // The tool has no host: the meta database of a Bin folder is built by the dictionary's builder
+        MetaDatabaseFactory.SetMetaDatabaseBuilder(new PelvirelMetaDatabaseBuilder());
 
         var positional = args.Where(a => !a.StartsWith("-")).ToArray();
         var options = args.Where(a => a.StartsWith("-")).Select(a => a.Substring(1).Split(new[] { ':' }, 2))
