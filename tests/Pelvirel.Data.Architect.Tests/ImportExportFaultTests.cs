@@ -97,6 +97,33 @@ namespace Pelvirel.Data.Architect.Tests
             main.Close();
         }
 
+        [Fact]
+        public void A_failed_copy_reaches_the_user_with_its_own_error()
+        {
+            // past the rows the window previews, a row short of a column
+            var settings = Pelvirel.Data.Architect.Configuration.Settings.Default;
+            var previewed = settings.MaxTableRecordCount;
+            settings.MaxTableRecordCount = 15;
+            var path = Path.Combine(folder, "short.csv");
+            File.WriteAllText(path, "NAAM;BEDRAG\r\n" + string.Concat(Enumerable.Range(1, 20).Select(i => $"rij{i};{i}\r\n")) + "kort\r\n");
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            using var form = new ImportTableData(db.Model);
+            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
+            settings.MaxTableRecordCount = previewed;
+
+            var error = Xunit.Record.Exception(() => WithDialogs(f =>
+            {
+                if (f is not RequestNewTableName) return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick()));
+
+            Assert.IsType<IndexOutOfRangeException>(error);
+            main.Close();
+        }
+
         [Theory]
         [InlineData("export.adt")]
         [InlineData("export.dbf")]
