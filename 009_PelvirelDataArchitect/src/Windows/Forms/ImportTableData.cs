@@ -372,9 +372,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         DbTable localTable = database.GetRepo().GetConnection( true ).OpenTable( newTable.Name );
                         try
                         {
-                            // Rows are copied in batches of 1000. Copy errors only clear success
-                            // and keep no message, so a failed copy silently skips the
-                            // registration below.
+                            // Rows are copied in batches of 1000. A copy error clears success, and
+                            // the progress window throws it once it closes.
                             DbTableWriter.Write( feedback, localTable, source, newTable.GetAllFields(), sourceFields, 1000 );
                         }
                         finally
