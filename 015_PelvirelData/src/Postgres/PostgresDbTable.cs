@@ -789,7 +789,9 @@ namespace Pelvirel.Data.Postgres
                 }
                 else
                 {
-                    scopeOffset = tableOffset;
+                    // A failed goto leaves the pointer on the empty record, which has no offset
+                    // to skip from (the strategy already set -1 for it).
+                    scopeOffset = -1;
                 }
             }
             return (fb);

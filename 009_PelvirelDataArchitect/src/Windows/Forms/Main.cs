@@ -152,7 +152,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
             var dbTable = table.Database.GetRepo().GetConnection(true).OpenTable(table.TableName ?? table.Name);
             var form = new TableDataForm();
-            form.Init(new TableView(table, dbTable, form));
+            form.Init(new TableView(table, dbTable, form) { Id = table.Name + " / " + table.Database.Name });
             ShowDocument(form);
         }
 

@@ -220,6 +220,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             // disabled, so the initial selection does not call SetOrder again.
             cbOrderBy.Enabled = false;
             tableViewBindingSource.DataSource = tableView;
+            // Mono's BindingSource drops the designer's DataMember when the DataSource is set.
+            tableViewBindingSource.DataMember = "Indexes";
             cbOrderBy.SelectedIndex = tableView.GetActiveOrderIndex();
             cbOrderBy.Enabled = true;
             cbOrderBy.DrawMode = DrawMode.OwnerDrawFixed;

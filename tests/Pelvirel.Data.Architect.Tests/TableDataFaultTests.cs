@@ -1,0 +1,116 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Pelvirel.Data.Architect.Model;
+using Pelvirel.Data.Architect.Windows.Forms;
+using Pelvirel.Data.Common;
+using Pelvirel.Data.Meta;
+using Pelvirel.Data.Postgres;
+using Pelvirel.Windows.Forms.Grid;
+using Xunit;
+using Main = Pelvirel.Data.Architect.Windows.Forms.Main;
+using Table = Pelvirel.Data.Architect.Model.Table;
+
+namespace Pelvirel.Data.Architect.Tests
+{
+    public class PRODUCTS : Table<PRODUCTS>
+    {
+        public FieldString NAME;
+        public FieldMemo NOTE;
+        public Field PRIJS;
+
+        public PRODUCTS() { Name = "PRODUCTS"; }
+
+        public override void InitFields()
+        {
+            NAME = String("NAME", 20);
+            NOTE = Memo("NOTE");
+            PRIJS = Field("PRIJS", DbFieldType.Numeric, 10, 2);
+        }
+    }
+
+    public class ProductsDatabase : Pelvirel.Data.Meta.Database
+    {
+        public ProductsDatabase()
+        {
+            Public = new Schema(this) { Name = "public" };
+            Add("PRODUCTS", () => new PRODUCTS());
+        }
+    }
+
+    /// <summary>
+    /// Table data, table properties and views as a user reaches them from the main window, on a
+    /// PRODUCTS table made as the program makes its tables.
+    /// </summary>
+    public class TableDataFaultTests
+    {
+        private static TestDatabase NewDatabase()
+        {
+            var db = new TestDatabase();
+            var management = PostgresDbConnection.CreateManagementConnection(TestDatabase.Host, db.Name, TestDatabase.Port, TestDatabase.Password);
+            management.Open();
+            var products = new ProductsDatabase().Public.Tables.Get<PRODUCTS>();
+            PostgresDbFunctions.CreateTable(management, products);
+            PostgresDbFunctions.CreateTable(management, products, true);
+            management.Close();
+            TestDatabase.Execute(TestDatabase.Server + ";Database=" + db.Name,
+                "CREATE INDEX products_name ON products (name); " +
+                "INSERT INTO products (name, prijs) VALUES ('d', 100), ('c', 300), ('b', 50), ('a', 400)");
+            return db;
+        }
+
+        private static (Main, TableDataForm, TableView) Open(TestDatabase db)
+        {
+            var main = new Main();
+            main.Show();
+            var table = db.Model.GetRepo().GetTables().Single(t => t.Name == "PRODUCTS");
+            main.OpenTable(table);
+            var form = main.GetAllTable(table).Single();
+            return (main, form, (TableView)form.grid.VirtualDataSource);
+        }
+
+        private static int Column(IVirtualDataSource rows, string name)
+        {
+            var columns = new ColumnStyleInfoCollection();
+            rows.DefineColumns(columns);
+            return 1 + columns.FindIndex(c => string.Equals(c.HeaderText, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        [Fact]
+        public void The_window_shows_its_table_and_every_filtered_row()
+        {
+            using var db = NewDatabase();
+            var (main, form, view) = Open(db);
+            IVirtualDataSource rows = view;
+            Assert.Contains("PRODUCTS", form.Text);
+
+            var name = Column(rows, "name");
+            Assert.Equal(4, rows.GetRowCount());
+            Assert.True(view.SetFilter("prijs > 200", false));
+            Assert.Equal(2, rows.GetRowCount());
+            // The grid's current row may still be one past the filtered rows.
+            rows.GetCellValue(4, name, new StyleInfo());
+            Assert.Equal(new[] { "c", "a" }, new[] { 1, 2 }.Select(r => rows.GetCellValue(r, name, new StyleInfo())?.ToString().Trim()));
+            form.Close();
+            main.Close();
+        }
+
+        [Fact]
+        public void An_index_chosen_in_the_order_box_orders_the_rows()
+        {
+            using var db = NewDatabase();
+            var (main, form, view) = Open(db);
+            IVirtualDataSource rows = view;
+            var combo = (ComboBox)typeof(TableDataForm).GetField("cbOrderBy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            Assert.Equal(view.Indexes.Select(i => i.Name), combo.Items.Cast<Model.Index>().Select(i => i.Name));
+
+            combo.SelectedIndex = view.Indexes.FindIndex(i => i.Name == "name");
+            var name = Column(rows, "name");
+            Assert.Equal(new[] { "a", "b", "c", "d" }, new[] { 1, 2, 3, 4 }.Select(r => rows.GetCellValue(r, name, new StyleInfo())?.ToString().Trim()));
+            form.Close();
+            main.Close();
+        }
+    }
+}
