@@ -112,5 +112,42 @@ namespace Pelvirel.Data.Architect.Tests
             form.Close();
             main.Close();
         }
+
+        /// <summary>
+        /// Runs <paramref name="action"/> answering each message box it shows with Yes; gives the
+        /// messages' texts.
+        /// </summary>
+        private static System.Collections.Generic.List<string> AnswerYes(Action action)
+        {
+            var messages = new System.Collections.Generic.List<string>();
+            using var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    messages.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text)) + " " + box.Text);
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+            action();
+            timer.Stop();
+            return messages;
+        }
+
+        [Fact]
+        public void Copied_rows_paste_back_as_new_rows()
+        {
+            using var db = NewDatabase();
+            var (main, form, view) = Open(db);
+            Assert.Equal(1, form.grid.CurrentCell.RowIndex);
+            view.CopyRecords();
+            var messages = AnswerYes(view.PasteRecords);
+            // Only the confirmation: no "Invalid data" and no skipped rows.
+            Assert.Single(messages);
+            Assert.Equal(2L, db.Scalar("SELECT count(DISTINCT _pkey) FROM products WHERE name = 'd' AND prijs = 100"));
+            form.Close();
+            main.Close();
+        }
     }
 }

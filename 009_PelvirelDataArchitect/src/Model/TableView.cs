@@ -1172,6 +1172,8 @@ namespace Pelvirel.Data.Architect.Model
             exporter.Export();
             writer1.Flush();
             writer2.Flush();
+            // PasteRecords reads the CSV stream from where it stands.
+            str.Position = 0;
 
             // The clipboard is replaced only when the tab-separated output produced something. The
             // status line is updated either way.
@@ -1308,7 +1310,8 @@ namespace Pelvirel.Data.Architect.Model
                         // Columns unknown to this table, and counter, version and visual timestamp
                         // columns, are not written. tableFieldIndexes keeps each kept column's
                         // position in the pasted row.
-                        if (field != null && field.Type != Type.COUNTER && field.Type != Type.VERSION && field.Type != Type.VISUAL_TIMESTAMP)
+                        // _pkey is the record number (read as an integer column here); a pasted row gets a new one.
+                        if (field != null && field.Type != Type.COUNTER && field.Type != Type.VERSION && field.Type != Type.VISUAL_TIMESTAMP && field.NameLower != "_pkey")
                         {
                             tableFields.Add(field);
                             tableFieldIndexes.Add(index);
@@ -1355,6 +1358,7 @@ namespace Pelvirel.Data.Architect.Model
                                             case Type.NUMERIC:
                                                 dbTable.FieldPut(field.Name, Csv.GetLong(val));
                                                 break;
+                                            case Type.STRING:
                                             case Type.NCHAR:
                                             case Type.MEMO:
                                                 dbTable.FieldPut(field.Name, Csv.GetString(val));
