@@ -149,5 +149,32 @@ namespace Pelvirel.Data.Architect.Tests
             form.Close();
             main.Close();
         }
+
+        [Fact]
+        public void The_memo_editor_saves_into_its_own_field()
+        {
+            using var db = NewDatabase();
+            var (main, form, view) = Open(db);
+            // The double-clicked cell's column as the grid counts it (ColIndexToColID).
+            var note = 1 + form.grid.Model.ColumnStyles.ToList().FindIndex(c => string.Equals(c.HeaderText, "note", StringComparison.OrdinalIgnoreCase));
+            // The memo editor, answered with a new text and OK.
+            using var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var editor in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    editor.Controls.OfType<TextBox>().Single().Text = "long text";
+                    editor.DialogResult = DialogResult.OK;
+                }
+            };
+            timer.Start();
+            typeof(TableDataForm).GetMethod("grid_CellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(form, new object[] { form.grid, new GridCellClickEventArgs(1, note, null) });
+            timer.Stop();
+            // Closing the window writes the pending edit.
+            form.Close();
+            Assert.Equal("long text", db.Scalar("SELECT note FROM products WHERE name = 'd' AND prijs = 100"));
+            main.Close();
+        }
     }
 }

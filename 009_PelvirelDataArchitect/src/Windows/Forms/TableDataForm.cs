@@ -548,8 +548,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                             if (dbType != DbFieldType.VarbinaryMemo)
                             {
                                 // Text memos go through the grid. Binary memos skip the grid and
-                                // write the bytes straight through the data source.
-                                grid.SetCellValue(e.RowIndex, e.ColIndex, newText);
+                                // write the bytes straight through the data source. The grid's
+                                // SetCellValue takes the model column the text was read from above.
+                                grid.SetCellValue(e.RowIndex, e.ColIndex - 1, newText);
                             }
                             else
                             {
