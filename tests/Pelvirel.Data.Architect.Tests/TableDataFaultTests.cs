@@ -176,5 +176,30 @@ namespace Pelvirel.Data.Architect.Tests
             Assert.Equal("long text", db.Scalar("SELECT note FROM products WHERE name = 'd' AND prijs = 100"));
             main.Close();
         }
+
+        [Fact]
+        public void The_tabs_of_a_new_table_switch()
+        {
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            db.Model.Tables.Node = new TreeNode("Tables");
+            // As the object browser's New Table menu opens it.
+            var table = new Table(db.Model, new Pelvirel.Data.Meta.Table()) { Schema = "public", TableName = "NEW TABLE", Name = "New Table", IsNewTable = true };
+            main.OpenTableProperties(table);
+            var form = main.dockPanel.Contents.OfType<TableProperties>().Single();
+            var tabs = (TabControl)typeof(TableProperties).GetField("tabs", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            var pkey = (TextBox)typeof(TableProperties).GetField("pkey", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            // Every tab, the technical fields (sequences) tab last, before and after the save.
+            for (int i = 0; i < tabs.TabCount; i++)
+                tabs.SelectedIndex = i;
+            ((Control)typeof(TableProperties).GetField("txtTableName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "FRESH";
+            typeof(TableProperties).GetMethod("SaveChanges", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+            tabs.SelectedIndex = 0;
+            tabs.SelectedIndex = tabs.TabCount - 1;
+            Assert.Equal("1", pkey.Text);
+            form.Close();
+            main.Close();
+        }
     }
 }

@@ -833,7 +833,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         {
             sequenceMist = false;
             var conn = GetPostgresConn();
-            if (conn != null)
+            // A new table not yet saved has a blank meta table (no schema, no name) and no
+            // sequences to read.
+            if (conn != null && !modelTable.IsNewTable)
             {
                 var meta = modelTable.GetMetaTable();
 
