@@ -197,7 +197,8 @@ namespace Pelvirel.Data.Postgres
                     "\nEND$$;";
                 conn.CommandExecuteNonQuery(conn.CreateCommand(cmdSql));
             }
-            catch (Npgsql.PostgresException pgEx)
+            // CommandExecuteNonQuery hands PostgreSQL's errors on as PostgresDbException.
+            catch (PostgresDbException pgEx)
             {
                 if (pgEx.SqlState != Npgsql.PostgresErrorCodes.UndefinedTable)
                     throw;
