@@ -201,5 +201,31 @@ namespace Pelvirel.Data.Architect.Tests
             form.Close();
             main.Close();
         }
+
+        [Fact]
+        public void A_views_rows_open()
+        {
+            using var db = new TestDatabase("INSERT INTO orders (name) VALUES ('first'); CREATE VIEW order_names AS SELECT name FROM orders");
+            using var main = new Main();
+            main.Show();
+            // The database's node in a tree, as the object browser shows it.
+            using var tree = new TreeView();
+            db.Model.Node = tree.Nodes.Add(db.Name);
+            var view = db.Model.GetRepo().GetViews().Single(v => v.Name == "ORDER_NAMES");
+
+            // The query window marshals its messages to this thread, so it is pumped meanwhile.
+            var opening = main.OpenView(view);
+            var clock = Stopwatch.StartNew();
+            while (!opening.IsCompleted && clock.Elapsed < TimeSpan.FromSeconds(30))
+                System.Windows.Forms.Application.DoEvents();
+            opening.GetAwaiter().GetResult();
+            var form = main.dockPanel.Contents.OfType<SqlForm>().Single();
+            IVirtualDataSource rows = form.grid.VirtualDataSource;
+            Assert.NotNull(rows);
+            Assert.Equal(1, rows.GetRowCount());
+            Assert.Equal("first", rows.GetCellValue(1, Column(rows, "name"), new StyleInfo())?.ToString().Trim());
+            form.Close();
+            main.Close();
+        }
     }
 }

@@ -173,7 +173,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             if (view == null)
                 return;
             var form = new SqlForm(view.Database);
-            var query = Query.NewQuery($"SELECT * FROM {view.ViewName}", false, false);
+            // Raw PostgreSQL: the query layer adds _pkey and _version to a parsed select, which
+            // an ordinary view lacks.
+            var query = Query.NewQuery($"SELECT * FROM {view.ViewName}", true, false);
             form.ActivateQuery(query);
             ShowDocument(form);
             await form.RunQuery(false);
