@@ -15,6 +15,9 @@ using Table = Pelvirel.Data.Architect.Model.Table;
 
 namespace Pelvirel.Data.Architect.Tests
 {
+    /// <summary>
+    /// A table with a varchar, a memo and a numeric(10,2) field.
+    /// </summary>
     public class PRODUCTS : Table<PRODUCTS>
     {
         public FieldString NAME;
@@ -31,6 +34,9 @@ namespace Pelvirel.Data.Architect.Tests
         }
     }
 
+    /// <summary>
+    /// The schema of PRODUCTS: public.
+    /// </summary>
     public class ProductsDatabase : Pelvirel.Data.Meta.Database
     {
         public ProductsDatabase()
