@@ -233,5 +233,24 @@ namespace Pelvirel.Data.Architect.Tests
             form.Close();
             main.Close();
         }
+
+        [Fact]
+        public void A_renamed_table_has_its_indexes_and_sequences_renamed()
+        {
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            var table = db.Model.GetRepo().GetTables().Single(t => t.Name == "ORDERS");
+            table.Node = table.CreateNode();
+            main.OpenTableProperties(table);
+            var form = main.dockPanel.Contents.OfType<TableProperties>().Single();
+            ((Control)typeof(TableProperties).GetField("txtTableName", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "SALES";
+            typeof(TableProperties).GetMethod("SaveChanges", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+            Assert.Equal(0L, db.Scalar("SELECT count(*) FROM pg_class WHERE relname LIKE 'orders%'"));
+            Assert.Equal("sales,sales__pkey,sales__pkey_seq,sales__version,sales_version_seq", db.Scalar("SELECT string_agg(relname, ',' ORDER BY relname) FROM pg_class c JOIN pg_namespace n ON n.oid = c.relnamespace WHERE nspname = 'public' AND relname LIKE 'sales%'"));
+            form.Close();
+            main.Close();
+        }
     }
 }

@@ -188,7 +188,7 @@ namespace Pelvirel.Data.Postgres
             try
             {
                 conn.CommandExecuteNonQuery(conn.CreateCommand($"ALTER TABLE {schema}.\"{oldName}\" RENAME TO \"{newName}\""));
-                conn.CommandExecuteNonQuery(conn.CreateCommand($"DO $$DECLARE r record;{"\n"}BEGIN{"\n"}    FOR r IN select indexname from pg_indexes where schemaname = '{schema}' and tablename = '{newName}' LOOP{"\n"}        EXECUTE format('ALTER INDEX %I.%I RENAME TO %I', '{schema}', r.indexname, '{newName}_' || right(r.indexname, length(r.indexname) - strpos(r.indexname, '_'))){"\n"}    END LOOP;{"\n"}END$$;"));
+                conn.CommandExecuteNonQuery(conn.CreateCommand($"DO $$DECLARE r record;{"\n"}BEGIN{"\n"}    FOR r IN select indexname from pg_indexes where schemaname = '{schema}' and tablename = '{newName}' LOOP{"\n"}        EXECUTE format('ALTER INDEX %I.%I RENAME TO %I', '{schema}', r.indexname, '{newName}_' || right(r.indexname, length(r.indexname) - strpos(r.indexname, '_')));{"\n"}    END LOOP;{"\n"}END$$;"));
                 var cmdSql = $"DO $$DECLARE r record;" +
                     "\nBEGIN" +
                     $"\n\tFOR r IN SELECT sequence_name FROM information_schema.sequences where sequence_schema = '{schema}' and sequence_name ilike '{oldName}\\_%' LOOP" +
