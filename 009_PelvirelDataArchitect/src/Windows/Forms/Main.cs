@@ -152,7 +152,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
             var dbTable = table.Database.GetRepo().GetConnection(true).OpenTable(table.TableName ?? table.Name);
             var form = new TableDataForm();
-            form.Init(new TableView(table, dbTable, form));
+            form.Init(new TableView(table, dbTable, form) { Id = table.Name + " / " + table.Database.Name });
             ShowDocument(form);
         }
 
@@ -173,7 +173,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             if (view == null)
                 return;
             var form = new SqlForm(view.Database);
-            var query = Query.NewQuery($"SELECT * FROM {view.ViewName}", false, false);
+            // Raw PostgreSQL: the query layer adds _pkey and _version to a parsed select, which
+            // an ordinary view lacks.
+            var query = Query.NewQuery($"SELECT * FROM {view.ViewName}", true, false);
             form.ActivateQuery(query);
             ShowDocument(form);
             await form.RunQuery(false);
