@@ -124,7 +124,11 @@ namespace Pelvirel.Data.Architect.Model
             // Moves the table cursor to the row before reading; colIndex is 1-based because column
             // 0 is the row header, hence the -1.
             this.table.OrderKeyGoto(rowIndex);
-            return this.table.FieldGet(this.table.DBStructCache[colIndex - 1].FieldName);
+            var field = this.table.DBStructCache[colIndex - 1];
+            // FieldGet by name reads a field as text, which the PostgreSQL tables refuse for
+            // numeric fields: those are read as their own type.
+            return field.FieldType is AdsFieldType.Integer or AdsFieldType.ShortInt or AdsFieldType.Long or AdsFieldType.Double
+                ? this.table.FieldGet(field) : this.table.FieldGet(field.FieldName);
         }
 
         public int GetRowCount()

@@ -223,6 +223,8 @@ public abstract partial class PostgresDbTable
                 command.CommandText = (executionPlan ? "EXPLAIN " : "") + table.GetStatementSql();
             }
 
+            // The client parameters are bound as on the table's other commands.
+            table.SetClientParameterValues(command);
             if (CommandTimeout > 0)
             {
                 command.CommandTimeout = CommandTimeout;

@@ -260,7 +260,10 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 {
                     // The finally block still runs after this return, with success still true. The
                     // status line, auto-save and button reset happen even though nothing was
-                    // executed.
+                    // executed. The query that did not run is closed and dropped, so the next run
+                    // does not cancel a query that never started.
+                    dbquery.Close();
+                    dbquery = null;
                     return;
                 }
 
