@@ -210,7 +210,10 @@ internal class DatabaseRepo
     public Pelvirel.Data.Meta.Table GetTable(string name)
     {
         // A name without exactly one dot is looked up whole in the "public" schema; "a.b" splits
-        // into schema a and table b.
+        // into schema a and table b. FSSYSTEM (fssystem.dbf) is kept in the ini table, as the
+        // connection opens it.
+        if (name.EndsWith("fssystem.dbf", StringComparison.InvariantCultureIgnoreCase))
+            name = "ini.fsini";
         var s = name.Split('.');
         var schemaName = s.Length == 2 ? s[0] : "public";
         name = s.Length == 2 ? s[1] : name;
