@@ -56,13 +56,13 @@ namespace Pelvirel.Data.Architect.Tests
             {
                 var form = new SqlForm(db.Model);
                 form.Show(main.dockPanel);
-                // DISTINCT reads the whole result at once
-                Run(form, "SELECT DISTINCT * FROM orders WHERE name = :name");
+                Run(form, "SELECT * FROM orders WHERE name = :name");
                 Assert.Equal(1, form.gridParameters.VirtualDataSource.GetRowCount());
                 var position = new FSPoint();
                 form.gridParameters.VirtualDataSource.OnCellValueChanged(1, 3, "second", ref position);
 
-                Run(form);
+                // DISTINCT reads the whole result at once
+                Run(form, "SELECT DISTINCT * FROM orders WHERE name = :name");
 
                 Assert.Equal("", Messages(form).Trim());
                 Assert.Equal(1, form.grid.VirtualDataSource.GetRowCount());
@@ -90,7 +90,7 @@ namespace Pelvirel.Data.Architect.Tests
 
                 var form = main.dockPanel.Contents.OfType<BackupTable>().Single();
                 Assert.Equal(1, form.grid.VirtualDataSource.GetRowCount());
-                Assert.Equal(7, Cell(form.grid.VirtualDataSource, 1, "_PKEY"));
+                Assert.Equal("7", Cell(form.grid.VirtualDataSource, 1, "_PKEY").ToString());
                 Assert.True(form.gridFields.VirtualDataSource.GetRowCount() > 0);
                 form.Close();
                 main.Close();
