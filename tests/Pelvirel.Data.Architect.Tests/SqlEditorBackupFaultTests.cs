@@ -1,4 +1,6 @@
 using System;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,8 +13,8 @@ using Main = Pelvirel.Data.Architect.Windows.Forms.Main;
 namespace Pelvirel.Data.Architect.Tests
 {
     /// <summary>
-    /// The SQL editor's runs and result cells, and the FSSYSTEM backup browser, opened as the main
-    /// window opens them on a test database.
+    /// The SQL editor's runs and result cells, the FSSYSTEM backup browser and the object browser's
+    /// Open data path, opened as the main window opens them on a test database.
     /// </summary>
     public class SqlEditorBackupFaultTests
     {
@@ -93,6 +95,37 @@ namespace Pelvirel.Data.Architect.Tests
                 Assert.Equal("7", Cell(form.grid.VirtualDataSource, 1, "_PKEY").ToString());
                 Assert.True(form.gridFields.VirtualDataSource.GetRowCount() > 0);
                 form.Close();
+                main.Close();
+            }
+        }
+
+        [Fact]
+        public void Open_data_path_shows_the_folder_without_an_error()
+        {
+            var (db, main) = Open(null);
+            using (db)
+            using (main)
+            {
+                var clock = Stopwatch.StartNew();
+                while (clock.Elapsed < TimeSpan.FromSeconds(10) && ObjectBrowser.Instance == null)
+                    System.Windows.Forms.Application.DoEvents();
+                var tree = (TreeView)typeof(ObjectBrowser).GetField("treeViewObjectBrowser", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ObjectBrowser.Instance);
+                var node = new TreeNode(db.Name) { Tag = db.Model };
+                tree.Nodes.Add(node);
+                tree.SelectedNode = node;
+
+                // as the README starts the program: the host's desktop opener is the stand-in in stubs/shell
+                var path = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", Path.GetFullPath(Path.Combine(ProgramStartTests.Bin, "../../../../../stubs/shell")) + ":" + path);
+                try
+                {
+                    typeof(ObjectBrowser).GetMethod("openDataPathInFileExplorerToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(ObjectBrowser.Instance, new object[] { null, EventArgs.Empty });
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PATH", path);
+                }
                 main.Close();
             }
         }
