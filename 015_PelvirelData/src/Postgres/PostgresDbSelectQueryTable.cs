@@ -444,7 +444,7 @@ namespace Pelvirel.Data.Postgres
 
 		public override void Cancel()
 		{
-			(strategy as PostgresDbTable.IQueryTableStrategy).CancelReading();
+			(strategy as PostgresDbTable.IQueryTableStrategy)?.CancelReading();
 		}
 
 		protected override void InitTable()

@@ -260,10 +260,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 {
                     // The finally block still runs after this return, with success still true. The
                     // status line, auto-save and button reset happen even though nothing was
-                    // executed. The query that did not run is closed and dropped, so the next run
-                    // does not cancel a query that never started.
-                    dbquery.Close();
-                    dbquery = null;
+                    // executed.
                     return;
                 }
 
