@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using Npgsql;
@@ -81,6 +82,66 @@ public class MigrationTests
                 Assert.Equal(rows, Convert.ToInt32(reader.GetValue(2)));
             }
             Assert.Equal(150, rows);
+        }
+        finally
+        {
+            NpgsqlConnection.ClearAllPools();
+            using var pg = new NpgsqlConnection(admin + ";Database=postgres");
+            pg.Open();
+            using var drop = new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{database}\" WITH (FORCE)", pg);
+            drop.ExecuteNonQuery();
+            Directory.Delete(work, true);
+        }
+    }
+
+    /// <summary>
+    /// The tool without -test: the meta database is read from a real meta folder (a Bin folder with the
+    /// built Pelvirel.Dictionary.dll beside FSSYSTEM.DBF), on export from the data folder and on import from
+    /// -meta.
+    /// </summary>
+    [Fact]
+    public void ExportsAndImportsTheTablesOfTheMetaFolder()
+    {
+        var work = Directory.CreateTempSubdirectory("migration_meta").FullName;
+        var data = Path.Combine(work, "data");
+        var csv = Path.Combine(work, "csv");
+        Directory.CreateDirectory(Path.Combine(data, "Bin"));
+        foreach (var file in new[] { "Pelvirel.Dictionary.dll", "Pelvirel AdsServer Library.dll", "Pelvirel Library.dll" })
+            File.Copy(Path.Combine(AppContext.BaseDirectory, file), Path.Combine(data, "Bin", file));
+        File.Copy(Path.Combine(AppContext.BaseDirectory, "Pelvirel.Data.dll"), Path.Combine(data, "Bin", "Pelvirel.Data.Common.dll"));
+
+        AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+        var local = DbConnection.CreateLocal(data);
+        IniFileSpec.CreateNewIniFile(Path.Combine(data, "FSSYSTEM.DBF"), local);
+        var table = local.CreateFreeTable(Path.Combine(data, "KOSTTYPE.adt"),
+            new[] { new AdsField("TYPEID", AdsFieldType.Integer, 4, 0), new AdsField("OMSCHR", AdsFieldType.String, 50, 0) }, true);
+        var names = new[] { "Huur", "Energie", "Onderhoud" };
+        for (var i = 0; i < names.Length; i++)
+        {
+            table.Append();
+            table.FieldPut("TYPEID", i + 1);
+            table.FieldPut("OMSCHR", names[i]);
+            table.Commit();
+        }
+        table.Close();
+
+        var database = "migration_meta_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+        var admin = $"Host={Host};Port={Port};Username=postgres;Password={Password}";
+        try
+        {
+            var export = Run(work, "export", data, csv);
+            Assert.True(export.ExitCode == 0, export.Output);
+            var import = Run(work, "import", csv, database, "-meta:" + data, "-remote", "-server:" + Host, "-port:" + Port, "-password:" + Password);
+            Assert.True(import.ExitCode == 0, import.Output);
+
+            using var pg = new NpgsqlConnection(admin + ";Database=" + database);
+            pg.Open();
+            using var cmd = new NpgsqlCommand("select typeid, omschr from kosttype order by typeid", pg);
+            using var reader = cmd.ExecuteReader();
+            var rows = new List<string>();
+            while (reader.Read())
+                rows.Add(reader.GetValue(0) + " " + reader.GetString(1).TrimEnd());
+            Assert.Equal(new[] { "1 Huur", "2 Energie", "3 Onderhoud" }, rows);
         }
         finally
         {
