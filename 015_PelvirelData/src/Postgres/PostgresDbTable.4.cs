@@ -543,6 +543,7 @@ namespace Pelvirel.Data.Postgres {
                 // double.MinValue is the most negative double, not the smallest positive one, so
                 // it bounds the whole range from below.
                 case NpgsqlDbType.Double: return double.MinValue;                           // 8 bytes
+                case NpgsqlDbType.Numeric: return decimal.MinValue;
 
                 // date and time
                 case NpgsqlDbType.Date: return DateTime.MinValue;
@@ -569,6 +570,7 @@ namespace Pelvirel.Data.Postgres {
                 case NpgsqlDbType.Smallint: return short.MaxValue;
                 case NpgsqlDbType.Bigint: return long.MaxValue;
                 case NpgsqlDbType.Double: return double.MaxValue;                           // 8 bytes
+                case NpgsqlDbType.Numeric: return decimal.MaxValue;
 
                 // date and time
                 case NpgsqlDbType.Date: return DateTime.MaxValue;
