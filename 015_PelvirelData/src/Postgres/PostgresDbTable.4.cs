@@ -722,7 +722,7 @@ namespace Pelvirel.Data.Postgres {
                                 case DbFieldType.Double: {
                                     // The invariant culture keeps the decimal point a dot whatever
                                     // the thread culture is.
-                                    value = ((double) kvp.Value).ToString(CultureInfo.InvariantCulture);
+                                    value = System.Convert.ToDouble(kvp.Value).ToString(CultureInfo.InvariantCulture);
                                     break;
                                 }
                                 case DbFieldType.Logical: {
