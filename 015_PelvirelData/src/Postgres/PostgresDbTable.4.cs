@@ -718,6 +718,10 @@ namespace Pelvirel.Data.Postgres {
                                     value = "'" + ((DateTime) kvp.Value).ToString("yyyy-MM-dd") + "'";
                                     break;
                                 }
+                                case DbFieldType.Guid: {
+                                    value = "'" + kvp.Value + "'";
+                                    break;
+                                }
                                 case DbFieldType.Decimal:
                                 case DbFieldType.Double: {
                                     // The invariant culture keeps the decimal point a dot whatever

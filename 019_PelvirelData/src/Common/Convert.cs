@@ -204,6 +204,9 @@ public static class Convert
                     var t = ToTime(sourceType, val);
                     result = t.HasValue ? t.Value : null;
                     break;
+                case DbFieldType.Guid:
+                    result = Guid.TryParse(val.ToString(), out var g) ? g : null;
+                    break;
             }
         }
         return result;
