@@ -543,6 +543,7 @@ namespace Pelvirel.Data.Postgres {
                 // double.MinValue is the most negative double, not the smallest positive one, so
                 // it bounds the whole range from below.
                 case NpgsqlDbType.Double: return double.MinValue;                           // 8 bytes
+                case NpgsqlDbType.Numeric: return decimal.MinValue;
 
                 // date and time
                 case NpgsqlDbType.Date: return DateTime.MinValue;
@@ -569,6 +570,7 @@ namespace Pelvirel.Data.Postgres {
                 case NpgsqlDbType.Smallint: return short.MaxValue;
                 case NpgsqlDbType.Bigint: return long.MaxValue;
                 case NpgsqlDbType.Double: return double.MaxValue;                           // 8 bytes
+                case NpgsqlDbType.Numeric: return decimal.MaxValue;
 
                 // date and time
                 case NpgsqlDbType.Date: return DateTime.MaxValue;
@@ -716,11 +718,15 @@ namespace Pelvirel.Data.Postgres {
                                     value = "'" + ((DateTime) kvp.Value).ToString("yyyy-MM-dd") + "'";
                                     break;
                                 }
+                                case DbFieldType.Guid: {
+                                    value = "'" + kvp.Value + "'";
+                                    break;
+                                }
                                 case DbFieldType.Decimal:
                                 case DbFieldType.Double: {
                                     // The invariant culture keeps the decimal point a dot whatever
                                     // the thread culture is.
-                                    value = ((double) kvp.Value).ToString(CultureInfo.InvariantCulture);
+                                    value = System.Convert.ToDouble(kvp.Value).ToString(CultureInfo.InvariantCulture);
                                     break;
                                 }
                                 case DbFieldType.Logical: {
