@@ -27,21 +27,17 @@ namespace Pelvirel.Data.Architect.Tests
 
         public void Dispose() => Directory.Delete(folder, true);
 
-        /// <summary>A private static helper of TableDataFaultTests.</summary>
-        private static object Call(string name, params object[] args) =>
-            typeof(TableDataFaultTests).GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
-
         [Fact]
         public void An_index_on_a_numeric_column_chosen_in_the_order_box_orders_the_rows()
         {
-            using var db = (TestDatabase)Call("NewDatabase");
+            using var db = TableDataFaultTests.NewDatabase();
             TestDatabase.Execute(TestDatabase.Server + ";Database=" + db.Name, "CREATE INDEX products_prijs ON products (prijs)");
-            var (main, form, view) = ((Main, TableDataForm, TableView))Call("Open", db);
+            var (main, form, view) = TableDataFaultTests.Open(db);
             IVirtualDataSource rows = view;
             var combo = (ComboBox)typeof(TableDataForm).GetField("cbOrderBy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
             combo.SelectedIndex = view.Indexes.FindIndex(i => i.Name == "prijs");
-            var name = (int)Call("Column", rows, "name");
+            var name = TableDataFaultTests.Column(rows, "name");
             Assert.Equal(new[] { "b", "d", "c", "a" }, new[] { 1, 2, 3, 4 }.Select(r => rows.GetCellValue(r, name, new StyleInfo())?.ToString().Trim()));
             form.Close();
             main.Close();

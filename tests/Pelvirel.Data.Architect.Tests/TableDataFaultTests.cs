@@ -52,7 +52,7 @@ namespace Pelvirel.Data.Architect.Tests
     /// </summary>
     public class TableDataFaultTests
     {
-        private static TestDatabase NewDatabase()
+        internal static TestDatabase NewDatabase()
         {
             var db = new TestDatabase();
             var management = PostgresDbConnection.CreateManagementConnection(TestDatabase.Host, db.Name, TestDatabase.Port, TestDatabase.Password);
@@ -67,7 +67,7 @@ namespace Pelvirel.Data.Architect.Tests
             return db;
         }
 
-        private static (Main, TableDataForm, TableView) Open(TestDatabase db)
+        internal static (Main, TableDataForm, TableView) Open(TestDatabase db)
         {
             var main = new Main();
             main.Show();
@@ -77,7 +77,7 @@ namespace Pelvirel.Data.Architect.Tests
             return (main, form, (TableView)form.grid.VirtualDataSource);
         }
 
-        private static int Column(IVirtualDataSource rows, string name)
+        internal static int Column(IVirtualDataSource rows, string name)
         {
             var columns = new ColumnStyleInfoCollection();
             rows.DefineColumns(columns);
