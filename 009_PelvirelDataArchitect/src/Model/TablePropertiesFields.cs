@@ -74,9 +74,9 @@ class TablePropertiesFields: EditableGrid<TablePropertiesFields.Field>
             field.Meta = m;
             if (m.HasDefaultValue())
                 field.DefaultValueExpression = field.DefaultValueExpressionOld = m.GetDefaultExpression();
-            // _VERSION and _PKEY are reserved names: such rows start unimported and stay read-only
-            // in every column.
-            field.Unavailable = field.Name == "_VERSION" || field.Name == "_PKEY";
+            // _VERSION and _PKEY are reserved names in any case (a table exported from PostgreSQL
+            // has them lower case): such rows start unimported and stay read-only in every column.
+            field.Unavailable = field.Name.Equals("_VERSION", StringComparison.OrdinalIgnoreCase) || field.Name.Equals("_PKEY", StringComparison.OrdinalIgnoreCase);
             field.Enabled = !field.Unavailable;
             return field;
         }).ToList();
@@ -112,7 +112,7 @@ class TablePropertiesFields: EditableGrid<TablePropertiesFields.Field>
 
             // The reserved-name check is repeated because matched fields get their Enabled flag
             // reset here.
-            field.Unavailable = field.Name == "_VERSION" || field.Name == "_PKEY";
+            field.Unavailable = field.Name.Equals("_VERSION", StringComparison.OrdinalIgnoreCase) || field.Name.Equals("_PKEY", StringComparison.OrdinalIgnoreCase);
             field.Enabled = !field.Unavailable;
             
             field.Type = baseField.Type;
