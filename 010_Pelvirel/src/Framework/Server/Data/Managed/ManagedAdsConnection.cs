@@ -435,7 +435,9 @@ public sealed partial class ManagedAdsConnection : IDbConnectionLocal, IDbConnec
                 AdsFieldType.Date => NormalizeAsDate(field),
                 AdsFieldType.Logical => NormalizeAsLogical(field),
                 AdsFieldType.Memo => NormalizeAsMemo(field),
-                AdsFieldType.Double => NormalizeAsNumeric(field, 16, applyAceDoublePrecisionFix: true),
+                // A double given no decimals (PostgreSQL's double precision has none) keeps its type,
+                // a DBF Double, as a Long of length 8 does: as N(16,0) it lost its fraction.
+                AdsFieldType.Double when field.FieldDec > 0 => NormalizeAsNumeric(field, 16, applyAceDoublePrecisionFix: true),
                 AdsFieldType.Integer => NormalizeAsNumeric(field, 10),
                 AdsFieldType.ShortInt => NormalizeAsNumeric(field, 5),
                 AdsFieldType.TimeStamp or AdsFieldType.ModTime => NormalizeAsCharacter(field),
