@@ -85,11 +85,17 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 return;
             }
 
-            // Awaited, not waited for: Wait.Show goes on on this (the window's) thread.
+            // Awaited, not waited for: Wait.Show goes on on this (the window's) thread. A failure is
+            // kept out of the wait window, so that it closes, and then goes to the program's error
+            // window: an async void's own exception reaches no handler under Mono.
             async void showResult()
             {
-                await Wait.Show(Instance, run);
-                MessageBox.Show(Instance, $"{imported} tables imported, {failed} failed.", "Import debug database", MessageBoxButtons.OK, failed == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
+                Exception error = null;
+                await Wait.Show(Instance, () => { try { run(); } catch (Exception ex) { error = ex; } });
+                if (error != null)
+                    System.Windows.Forms.Application.OnThreadException(error);
+                else
+                    MessageBox.Show(Instance, $"{imported} tables imported, {failed} failed.", "Import debug database", MessageBoxButtons.OK, failed == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Warning);
             }
             showResult();
         }
