@@ -1,7 +1,9 @@
 // Stand-in for the VS2015 themes of DockPanelSuite (their package is not served): VS2015LightTheme
 // (009's main window) and VS2015DarkTheme (005's dark mode). Each gives the dock panel a skin, a
-// colour palette in the theme's colours and a tool-strip renderer built on that palette.
+// colour palette in the theme's colours, a tool-strip renderer built on that palette and a document
+// tab strip drawn in that palette.
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace WeifenLuo.WinFormsUI.Docking
@@ -51,7 +53,7 @@ namespace WeifenLuo.WinFormsUI.Docking
         /// <summary>
         /// The panes, captions, tab strips, splitters and indicators are DockPanelSuite's own plain ones
         /// (those of the theme a DockPanel starts with), so a dock panel with this theme lays out and
-        /// docks its contents.
+        /// docks its contents; the pane tab strip is the theme's own document tab strip.
         /// </summary>
         private void UsePlainFactories()
         {
@@ -70,6 +72,182 @@ namespace WeifenLuo.WinFormsUI.Docking
             }
             if (Extender.AutoHideStripFactory != null)
                 Extender.AutoHideStripFactory = new AutoHideStripBehindFactory(Extender.AutoHideStripFactory);
+            Extender.DockPaneStripFactory = new DocumentTabStripFactory();
+        }
+
+        private sealed class DocumentTabStripFactory : DockPanelExtender.IDockPaneStripFactory
+        {
+            public DockPaneStripBase CreateDockPaneStrip(DockPane pane)
+            {
+                return new DocumentTabStrip(pane);
+            }
+        }
+
+        /// <summary>
+        /// The document tabs (the plain strip has no height and draws nothing): one tab a document
+        /// with its TabText, the active one in the palette's selected-tab colours with a close button
+        /// where the content's CloseButton allows it. A click on a tab activates its document
+        /// (DockPaneStripBase does that from HitTest); the close button closes the active document
+        /// as its window's close would. Tabs that don't fit share the strip's width. A pane is made
+        /// before its DockState is set, so the strip follows the pane's Appearance as it is now: in a
+        /// tool-window pane it is as the plain one, without height or tabs.
+        /// </summary>
+        private sealed class DocumentTabStrip : DockPaneStripBase
+        {
+            private const int TabPadding = 8, CloseSize = 14;
+            private bool closePressed;
+
+            public DocumentTabStrip(DockPane pane)
+                : base(pane)
+            {
+                SetStyle(ControlStyles.ResizeRedraw | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+                pane.IsActiveDocumentPaneChanged += (sender, e) => Invalidate();
+            }
+
+            private bool IsDocument => Appearance == DockPane.AppearanceStyle.Document;
+
+            protected override int MeasureHeight()
+            {
+                return IsDocument ? Font.Height + 10 : 0;
+            }
+
+            protected override void EnsureTabVisible(IDockContent content)
+            {
+                Invalidate();
+            }
+
+            protected override void OnRefreshChanges()
+            {
+                base.OnRefreshChanges();
+                Invalidate();
+            }
+
+            protected override int HitTest(Point point)
+            {
+                if (!IsDocument)
+                    return -1;
+                LayoutTabs();
+                for (int i = 0; i < Tabs.Count; i++)
+                {
+                    if (Tabs[i].Rectangle.Value.Contains(point))
+                        return i;
+                }
+                return -1;
+            }
+
+            protected override Rectangle GetTabBounds(Tab tab)
+            {
+                if (!IsDocument)
+                    return Rectangle.Empty;
+                LayoutTabs();
+                return tab.Rectangle ?? Rectangle.Empty;
+            }
+
+            /// <summary>The outline of a drop on this pane: the tab at <paramref name="index"/> and the pane's document area (empty in a tool-window pane, as the plain strip's).</summary>
+            public override GraphicsPath GetOutline(int index)
+            {
+                var path = new GraphicsPath();
+                if (!IsDocument)
+                    return path;
+                LayoutTabs();
+                if (index >= 0 && index < Tabs.Count)
+                    path.AddRectangle(RectangleToScreen(Tabs[index].Rectangle.Value));
+                path.AddRectangle(DockPane.RectangleToScreen(DockPane.DisplayingRectangle));
+                return path;
+            }
+
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                if (!IsDocument)
+                    return;
+                DockPanelColorPalette palette = DockPane.DockPanel.Theme.ColorPalette;
+                TabPalette selected = DockPane.IsActiveDocumentPane ? palette.TabSelectedActive : palette.TabSelectedInactive;
+                e.Graphics.Clear(palette.MainWindowActive.Background);
+                LayoutTabs();
+                foreach (Tab tab in Tabs)
+                {
+                    Rectangle bounds = tab.Rectangle.Value;
+                    bool active = tab.Content == DockPane.ActiveContent;
+                    Color text = active ? selected.Text : palette.TabUnselected.Text;
+                    if (active)
+                    {
+                        using (var brush = new SolidBrush(selected.Background))
+                            e.Graphics.FillRectangle(brush, bounds);
+                    }
+                    var textBounds = new Rectangle(bounds.X + TabPadding, bounds.Y, bounds.Width - 2 * TabPadding - (CanClose(tab.Content) ? CloseSize : 0), bounds.Height);
+                    TextRenderer.DrawText(e.Graphics, tab.Content.DockHandler.TabText, Font, textBounds, text, TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine | TextFormatFlags.EndEllipsis | TextFormatFlags.NoPrefix);
+                    if (active && CanClose(tab.Content))
+                    {
+                        Rectangle close = CloseBounds(bounds);
+                        close.Inflate(-3, -3);
+                        using (var pen = new Pen(text, 1.6f))
+                        {
+                            e.Graphics.DrawLine(pen, close.Left, close.Top, close.Right, close.Bottom);
+                            e.Graphics.DrawLine(pen, close.Left, close.Bottom, close.Right, close.Top);
+                        }
+                    }
+                }
+                // The line under the tabs joins the active tab to its document.
+                using (var brush = new SolidBrush(selected.Background))
+                    e.Graphics.FillRectangle(brush, 0, Height - 2, Width, 2);
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                // A press on the close button neither activates nor drags.
+                closePressed = e.Button == MouseButtons.Left && IsOnCloseButton(e.Location);
+                if (!closePressed)
+                    base.OnMouseDown(e);
+            }
+
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                if (!closePressed)
+                {
+                    base.OnMouseUp(e);
+                    return;
+                }
+                closePressed = false;
+                if (IsOnCloseButton(e.Location))
+                    DockPane.CloseActiveContent();
+            }
+
+            private static bool CanClose(IDockContent content)
+            {
+                return content.DockHandler.CloseButton && content.DockHandler.CloseButtonVisible;
+            }
+
+            private static Rectangle CloseBounds(Rectangle tab)
+            {
+                return new Rectangle(tab.Right - TabPadding / 2 - CloseSize, tab.Y + (tab.Height - CloseSize) / 2, CloseSize, CloseSize);
+            }
+
+            private bool IsOnCloseButton(Point point)
+            {
+                LayoutTabs();
+                int index = Tabs.IndexOf(DockPane.ActiveContent);
+                return index >= 0 && CanClose(DockPane.ActiveContent) && CloseBounds(Tabs[index].Rectangle.Value).Contains(point);
+            }
+
+            /// <summary>Sets each tab's Rectangle: its text's width, left to right, narrowed to share the strip when they don't fit.</summary>
+            private void LayoutTabs()
+            {
+                var widths = new int[Tabs.Count];
+                int total = 0;
+                for (int i = 0; i < Tabs.Count; i++)
+                {
+                    IDockContent content = Tabs[i].Content;
+                    widths[i] = TextRenderer.MeasureText(content.DockHandler.TabText ?? "", Font).Width + 2 * TabPadding + (CanClose(content) ? CloseSize : 0);
+                    total += widths[i];
+                }
+                int x = 0;
+                for (int i = 0; i < Tabs.Count; i++)
+                {
+                    int width = total > Width ? System.Math.Min(widths[i], Width / Tabs.Count) : widths[i];
+                    Tabs[i].Rectangle = new Rectangle(x, 0, width, Height - 2);
+                    x += width;
+                }
+            }
         }
 
         /// <summary>
