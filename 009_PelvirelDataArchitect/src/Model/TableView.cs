@@ -950,7 +950,11 @@ namespace Pelvirel.Data.Architect.Model
                 default:
                 {
                     // A null value is shown as an empty string, and an empty field is greyed.
-                    value               =   dbTable.FieldGet(field.Name) ?? "";
+                    // FieldGet by name reads a field as text, which the PostgreSQL tables refuse
+                    // for numeric fields: those are read as their own type.
+                    value               =   (field.Type is Type.Integer or Type.ShortInt or Type.Long or Type.Double
+                                                ? dbTable.FieldGet(field.Name, Pelvirel.Data.Common.TypeConverter.Convert(field.Type))
+                                                : dbTable.FieldGet(field.Name)) ?? "";
                     if(dbTable.FieldIsEmpty(field.Name))
                     {
                         SetStyleEmptyValue(style);
