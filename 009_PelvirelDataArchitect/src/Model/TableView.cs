@@ -1360,7 +1360,7 @@ namespace Pelvirel.Data.Architect.Model
                                                 dbTable.FieldPut(field.Name, Csv.GetBoolean(val));
                                                 break;
                                             case Type.NUMERIC:
-                                                dbTable.FieldPut(field.Name, Csv.GetLong(val));
+                                                dbTable.FieldPut(field.Name, Csv.GetDouble(val));
                                                 break;
                                             case Type.STRING:
                                             case Type.NCHAR:
