@@ -787,8 +787,10 @@ namespace Pelvirel.Data.Postgres
             TriggerType type = fhisbakEnabled ? TriggerType.Fhisbak : TriggerType.DeleteOnly;
             if (oldTable is not null)
             {
-                var schema = oldTable.Schema.Name.ToLowerInvariant();
-                var tablename = oldTable.Name.ToLowerInvariant();
+                // The old triggers moved with the table when it was renamed (before the purge), so
+                // they are dropped under its new name.
+                var schema = newTable.Schema.Name.ToLowerInvariant();
+                var tablename = newTable.Name.ToLowerInvariant();
                 bool _blob = true;
                 var cmdsql = new string[] { "_delete", "_fhisbak" }
                     .Select(triggerName => BuildDropTrigger(triggerName, schema, tablename)
