@@ -18,31 +18,8 @@ namespace Pelvirel.Data.Architect.Tests
     /// </summary>
     public class NumericColumnsRenameTests
     {
-        private static int Column(IVirtualDataSource rows, string name)
-        {
-            var columns = new ColumnStyleInfoCollection();
-            rows.DefineColumns(columns);
-            return 1 + columns.FindIndex(c => string.Equals(c.HeaderText, name, StringComparison.OrdinalIgnoreCase));
-        }
-
-        /// <summary>
-        /// Runs <paramref name="action"/> answering each message box it shows with Yes.
-        /// </summary>
-        private static void AnswerYes(Action action)
-        {
-            using var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    box.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-            action();
-            timer.Stop();
-        }
-
         [Fact]
-        public void Numeric_cells_show_and_open_their_editor()
+        public void Numeric_cells_show_and_an_integer_typed_in_is_saved()
         {
             using var db = new TestDatabase("ALTER TABLE lines ADD klein smallint, ADD groot bigint, ADD factor double precision; " +
                                             "INSERT INTO lines (qty, klein, groot, factor) VALUES (5, 3, 3000000000, 1.5)");
@@ -53,14 +30,16 @@ namespace Pelvirel.Data.Architect.Tests
             var form = main.GetAllTable(table).Single();
             IVirtualDataSource rows = form.grid.VirtualDataSource;
             Assert.Equal(new object[] { 5, (short)3, 3000000000L, 1.5 },
-                new[] { "qty", "klein", "groot", "factor" }.Select(c => rows.GetCellValue(1, Column(rows, c), new StyleInfo())));
+                new[] { "qty", "klein", "groot", "factor" }.Select(c => rows.GetCellValue(1, TableDataFaultTests.Column(rows, c), new StyleInfo())));
 
-            // As a key typed in the qty cell opens its editor.
+            // As a key typed in the qty cell opens its editor; 77 typed there is saved.
             form.grid.MoveCurrentCellTo(form.grid.HeaderIDToColIndex("QTY"), 1, true, true);
             Assert.True(form.grid.IsEditing);
-            form.grid.CancelEdit();
+            form.grid.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<TextBox>().Single(t => t.Text == "5").Text = "77";
+            Assert.True(form.grid.EndEditCell(false));
             form.Close();
             main.Close();
+            Assert.Equal(77, db.Scalar("SELECT qty FROM lines"));
         }
 
         [Fact]
@@ -80,7 +59,7 @@ namespace Pelvirel.Data.Architect.Tests
             var view = (TableView)form.grid.VirtualDataSource;
 
             view.CopyRecords();
-            AnswerYes(view.PasteRecords);
+            TableDataFaultTests.AnswerYes(view.PasteRecords);
             Assert.Equal("149.95,149.95", db.Scalar("SELECT string_agg(prijs::text, ',' ORDER BY _pkey) FROM products"));
             form.Close();
             main.Close();
@@ -107,7 +86,7 @@ namespace Pelvirel.Data.Architect.Tests
             name.Text = "KLANTEN";
             save.Invoke(form, null);
             Assert.StartsWith("KLANTEN /", form.Text);
-            AnswerYes(table.Delete);
+            TableDataFaultTests.AnswerYes(table.Delete);
             Assert.Equal(0L, db.Scalar("SELECT count(*) FROM pg_class WHERE relname LIKE 'klant%'"));
             form.Close();
             main.Close();

@@ -123,7 +123,7 @@ namespace Pelvirel.Data.Architect.Tests
         /// Runs <paramref name="action"/> answering each message box it shows with Yes; gives the
         /// messages' texts.
         /// </summary>
-        private static System.Collections.Generic.List<string> AnswerYes(Action action)
+        internal static System.Collections.Generic.List<string> AnswerYes(Action action)
         {
             var messages = new System.Collections.Generic.List<string>();
             using var timer = new Timer { Interval = 50 };

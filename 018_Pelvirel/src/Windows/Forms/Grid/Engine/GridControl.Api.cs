@@ -369,6 +369,10 @@ namespace Pelvirel.Windows.Forms.Grid
             CellModel cellModel = editingCellModel;
             cellModel.StartEndEditing();
             object value = cellModel.GetEditValue();
+            // Typed text takes the column's value type (an int column gets an int), as the cell's value has it.
+            System.Type valueType = model?.GetFinalizedCellStyleInfo(cellModel.Cell.ColIndex, cellModel.Cell.RowIndex)?.CellValueType;
+            if (value is string text && valueType != null && valueType.IsPrimitive)
+                value = System.Convert.ChangeType(text, valueType);
             bool valid = ChangeCellValue(cellModel.Cell.ColIndex, cellModel.Cell.RowIndex, value) || model?.GetVirtualDataSource() == null;
             cellModel.EndEndEditing(valid);
             if (!valid)
