@@ -70,6 +70,38 @@ namespace Pelvirel.Data.Architect.Tests
             action();
         }
 
+        /// <summary>
+        /// Opens path in a new import table window, runs action on it, then Import to New Table
+        /// with the offered name NEWTABLE.
+        /// </summary>
+        internal static void ImportToNewTable(TestDatabase db, string path, Action<ImportTableData> action = null)
+        {
+            using var main = new Main();
+            main.Show();
+            using var form = new ImportTableData(db.Model);
+            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
+            action?.Invoke(form);
+            WithDialogs(f =>
+            {
+                if (f is not RequestNewTableName) return false;
+                f.DialogResult = DialogResult.OK;
+                return true;
+            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick());
+            main.Close();
+        }
+
+        /// <summary>Exports a table of the database to path, as the table view's Export to new free table / to DBF runs it.</summary>
+        internal static void Export(TestDatabase db, string tableName, string path)
+        {
+            var table = db.Model.GetRepo().GetConnection(true).OpenTable(tableName);
+            var exporter = Pelvirel.Data.Exporting.DbTableToAdt.Create(table, path, append: false);
+            Exception error = null;
+            exporter.ErrorFeedback.ExceptionInfo += (s, e) => error = e;
+            exporter.Execute();
+            table.Close();
+            Assert.Null(error);
+        }
+
         [Theory]
         [InlineData("rows.csv")]
         [InlineData("rows.adt")]
@@ -80,21 +112,11 @@ namespace Pelvirel.Data.Architect.Tests
                 ? WriteCsv(Path.Combine(folder, file))
                 : MakeLocalTable(file);
             using var db = new TestDatabase();
-            using var main = new Main();
-            main.Show();
-            using var form = new ImportTableData(db.Model);
-            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
 
-            WithDialogs(f =>
-            {
-                if (f is not RequestNewTableName) return false;
-                f.DialogResult = DialogResult.OK;
-                return true;
-            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick());
+            ImportToNewTable(db, path);
 
             Assert.Equal(4L, db.Scalar("SELECT count(*) FROM newtable"));
             Assert.Equal(1L, db.Scalar("SELECT count(*) FROM newtable WHERE naam = 'rij4' AND bedrag::text::float = 6 AND datum::text = '2024-01-04' AND actief::text IN ('true', 't')"));
-            main.Close();
         }
 
         [Fact]
@@ -107,21 +129,10 @@ namespace Pelvirel.Data.Architect.Tests
             var path = Path.Combine(folder, "short.csv");
             File.WriteAllText(path, "NAAM;BEDRAG\r\n" + string.Concat(Enumerable.Range(1, 20).Select(i => $"rij{i};{i}\r\n")) + "kort\r\n");
             using var db = new TestDatabase();
-            using var main = new Main();
-            main.Show();
-            using var form = new ImportTableData(db.Model);
-            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
-            settings.MaxTableRecordCount = previewed;
 
-            var error = Xunit.Record.Exception(() => WithDialogs(f =>
-            {
-                if (f is not RequestNewTableName) return false;
-                f.DialogResult = DialogResult.OK;
-                return true;
-            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick()));
+            var error = Xunit.Record.Exception(() => ImportToNewTable(db, path, form => settings.MaxTableRecordCount = previewed));
 
             Assert.IsType<IndexOutOfRangeException>(error);
-            main.Close();
         }
 
         [Theory]
@@ -130,17 +141,8 @@ namespace Pelvirel.Data.Architect.Tests
         public void A_table_exported_to_a_free_table_holds_every_row(string file)
         {
             using var db = new TestDatabase("INSERT INTO orders (name) VALUES ('first'), ('second'), ('third')");
-            var table = db.Model.GetRepo().GetConnection(true).OpenTable("ORDERS");
-            var path = Path.Combine(folder, file);
+            Export(db, "ORDERS", Path.Combine(folder, file));
 
-            // As the table view's Export to new free table / to DBF runs it.
-            var exporter = Pelvirel.Data.Exporting.DbTableToAdt.Create(table, path, append: false);
-            Exception error = null;
-            exporter.ErrorFeedback.ExceptionInfo += (s, e) => error = e;
-            exporter.Execute();
-            table.Close();
-
-            Assert.Null(error);
             var names = new System.Collections.Generic.List<string>();
             var local = DbConnection.CreateLocal(folder).OpenTable(file);
             for (local.GoTop(); !local.Eof; local.Skip())
@@ -201,7 +203,7 @@ namespace Pelvirel.Data.Architect.Tests
         /// Posts to the thread of a window, as Windows Forms' own context does on the program's
         /// one window thread (Mono's is bound to the first thread that touched it).
         /// </summary>
-        private sealed class WindowContext : SynchronizationContext
+        internal sealed class WindowContext : SynchronizationContext
         {
             private readonly Control window;
             public WindowContext(Control window) => this.window = window;

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Pelvirel.Data.Architect.Windows.Forms;
@@ -28,46 +27,23 @@ namespace Pelvirel.Data.Architect.Tests
 
         public void Dispose() => Directory.Delete(folder, true);
 
-        /// <summary>Exports a table of the database as the table view's export runs it.</summary>
-        private string Export(TestDatabase db, string tableName, string file)
-        {
-            var table = db.Model.GetRepo().GetConnection(true).OpenTable(tableName);
-            var path = Path.Combine(folder, file);
-            var exporter = Pelvirel.Data.Exporting.DbTableToAdt.Create(table, path, append: false);
-            Exception error = null;
-            exporter.ErrorFeedback.ExceptionInfo += (s, e) => error = e;
-            exporter.Execute();
-            table.Close();
-            Assert.Null(error);
-            return path;
-        }
-
         [Fact]
         public void A_table_exported_to_adt_imports_again_into_a_new_table_with_the_defaults()
         {
             using var db = new TestDatabase("INSERT INTO orders (name) VALUES ('first'), ('second'), ('third')");
-            var path = Export(db, "ORDERS", "orders.adt");
-            using var main = new Main();
-            main.Show();
-            using var form = new ImportTableData(db.Model);
-            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
+            var path = Path.Combine(folder, "orders.adt");
+            ImportExportFaultTests.Export(db, "ORDERS", path);
 
-            ImportExportFaultTests.WithDialogs(f =>
-            {
-                if (f is not RequestNewTableName) return false;
-                f.DialogResult = DialogResult.OK;
-                return true;
-            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick());
+            ImportExportFaultTests.ImportToNewTable(db, path);
 
             Assert.Equal(3L, db.Scalar("SELECT count(*) FROM newtable WHERE name IN ('first', 'second', 'third')"));
-            main.Close();
         }
 
         [Fact]
         public void A_double_column_exported_to_dbf_keeps_its_decimals()
         {
             using var db = new TestDatabase("CREATE TABLE prices (_pkey serial PRIMARY KEY, price double precision); INSERT INTO prices (price) VALUES (1.5), (0.75), (2.25), (12.95)");
-            Export(db, "PRICES", "prices.dbf");
+            ImportExportFaultTests.Export(db, "PRICES", Path.Combine(folder, "prices.dbf"));
 
             var prices = new System.Collections.Generic.List<double>();
             var local = DbConnection.CreateLocal(folder).OpenTable("prices.dbf");
@@ -89,8 +65,7 @@ namespace Pelvirel.Data.Architect.Tests
             {
                 using var main = new Main();
                 main.Show();
-                SynchronizationContext.SetSynchronizationContext((SynchronizationContext)Activator.CreateInstance(
-                    typeof(ImportExportFaultTests).GetNestedType("WindowContext", BindingFlags.NonPublic), main));
+                SynchronizationContext.SetSynchronizationContext(new ImportExportFaultTests.WindowContext(main));
                 ThreadExceptionEventHandler handler = (s, e) => error = e.Exception;
                 System.Windows.Forms.Application.ThreadException += handler;
                 try

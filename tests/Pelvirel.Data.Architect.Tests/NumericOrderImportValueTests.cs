@@ -43,26 +43,6 @@ namespace Pelvirel.Data.Architect.Tests
             main.Close();
         }
 
-        /// <summary>
-        /// Opens path in a new import table window, runs action on it, then Import to New Table
-        /// with the offered name NEWTABLE.
-        /// </summary>
-        private static void Import(TestDatabase db, string path, Action<ImportTableData> action = null)
-        {
-            using var main = new Main();
-            main.Show();
-            using var form = new ImportTableData(db.Model);
-            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
-            action?.Invoke(form);
-            ImportExportFaultTests.WithDialogs(f =>
-            {
-                if (f is not RequestNewTableName) return false;
-                f.DialogResult = DialogResult.OK;
-                return true;
-            }, () => form.toolStrip1.Items["importToNewTable"].PerformClick());
-            main.Close();
-        }
-
         [Fact]
         public void A_dbf_with_whole_number_columns_imports_every_row()
         {
@@ -81,7 +61,7 @@ namespace Pelvirel.Data.Architect.Tests
             table.Close();
             using var db = new TestDatabase();
 
-            Import(db, Path.Combine(folder, "counts.dbf"));
+            ImportExportFaultTests.ImportToNewTable(db, Path.Combine(folder, "counts.dbf"));
 
             Assert.Equal(3L, db.Scalar("SELECT count(*) FROM newtable"));
             Assert.Equal(30m, db.Scalar("SELECT aantal FROM newtable WHERE naam = 'rij3'"));
@@ -95,7 +75,7 @@ namespace Pelvirel.Data.Architect.Tests
             File.WriteAllText(path, $"ID;NAAM;AANTAL\r\n{id};een;1\r\n6fa459ea-ee8a-3ca4-894e-db77e160355e;twee;2\r\n");
             using var db = new TestDatabase("CREATE TABLE exttab (id uuid, naam varchar(30), aantal integer)");
 
-            Import(db, path, form =>
+            ImportExportFaultTests.ImportToNewTable(db, path, form =>
             {
                 // As the user types EXTTAB in "Based on Table" and clicks Apply.
                 ((ToolStripComboBox)form.toolStrip1.Items["cbTable"]).Text = "EXTTAB";
