@@ -50,12 +50,14 @@ namespace Pelvirel.Data.Architect.Tests
             {
                 new AdsField("NAAM", AdsFieldType.String, 10, 0),
                 new AdsField("AANTAL", AdsFieldType.Numeric, 5, 0),
+                new AdsField("REFNR", AdsFieldType.Numeric, 12, 0),
             }, true);
             for (int i = 1; i <= 3; i++)
             {
                 Assert.True(table.Append());
                 table.FieldPut("NAAM", "rij" + i);
                 table.FieldPut("AANTAL", i * 10);
+                table.FieldPut("REFNR", 123456789012L + i);
                 table.Flush();
             }
             table.Close();
@@ -65,6 +67,7 @@ namespace Pelvirel.Data.Architect.Tests
 
             Assert.Equal(3L, db.Scalar("SELECT count(*) FROM newtable"));
             Assert.Equal(30m, db.Scalar("SELECT aantal FROM newtable WHERE naam = 'rij3'"));
+            Assert.Equal(123456789015m, db.Scalar("SELECT refnr FROM newtable WHERE naam = 'rij3'"));
         }
 
         [Fact]

@@ -408,10 +408,10 @@ namespace Pelvirel.Data
             }
 
             object value = GetRawFieldValue(fieldName);
-            // Whole-number Numeric values are returned as Int32 regardless of width, unlike
-            // DbfRecordValues, which widens fields over 9 digits.
+            // Whole-number Numeric values are returned as Int32, or as Int64 for fields over 9 digits,
+            // as DbfRecordValues does.
             return field.Type == DbfFieldType.Numeric && field.Precision == 0
-                ? ConvertToInt32(value)
+                ? (field.Length > 9 ? ConvertToInt64(value) : ConvertToInt32(value))
                 : value;
         }
 
@@ -432,7 +432,7 @@ namespace Pelvirel.Data
 
             object value = GetRawFieldValue(zeroBasedIndex);
             return field.Type == DbfFieldType.Numeric && field.Precision == 0
-                ? ConvertToInt32(value)
+                ? (field.Length > 9 ? ConvertToInt64(value) : ConvertToInt32(value))
                 : value;
         }
 
