@@ -38,6 +38,7 @@ namespace ZenviLio
             // Trimmed and left-padded to 10, so article numbers with different spacing give the
             // same index key.
             _ARTNR = Index("ARTNR")._(r => PADL(TRIM(ARTNR[r]), 10));
+            _ZOEKWOORD = Index("ZOEKWOORD")._(r => ZOEKWOORD[r]);
         }
     }
 }
