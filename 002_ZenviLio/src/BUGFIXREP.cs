@@ -60,9 +60,9 @@ namespace ZenviLio
 			// No primary key is declared, so BUGFIXID uniqueness rests on this index alone.
 			this._BUGFIXID = Index("BUGFIXID").@_(BUGFIXID);
 			this._COMMID = Index("COMMID").@_(COMMID);
-			// This assignment overwrites _COMMID, so after InitIndexes the field refers to the
-			// PROBID plus COMMID index, not to the COMMID-only one.
-			this._COMMID = Index("PROBID").@_(PROBID).@_(COMMID);
+			// The PROBID index also carries COMMID as its second key part, while _COMMID
+			// keeps referring to the COMMID-only index.
+			this._PROBID = Index("PROBID").@_(PROBID).@_(COMMID);
 			// The index on VERSIENR is named VERSIE, so lookups by name must use that shorter
 			// name.
 			this._VERSIE = Index("VERSIE").@_(VERSIENR);
