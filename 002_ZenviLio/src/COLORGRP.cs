@@ -7,7 +7,7 @@ namespace ZenviLio
     /// Colour groups with a short name, fifteen translated names and an RGB value. They are tied to
     /// colours through COLORLNK.
     /// </summary>
-    public class COLORGRP : Table<COLOR>
+    public class COLORGRP : Table<COLORGRP>
     {
         public FieldInteger GROUPNR;
         public FieldString TXT;

@@ -4,11 +4,7 @@ using Pelvirel.Data.Meta;
 
 namespace ZenviLio
 {
-    /// <summary>
-    /// The type parameter is FloridaySupplyLine, not this class, so typed members of Table return
-    /// that type.
-    /// </summary>
-    public class FloridaySelectedTradeItem : Table<FloridaySupplyLine>
+    public class FloridaySelectedTradeItem : Table<FloridaySelectedTradeItem>
     {
         public FieldGuid Id;
         public FieldJsonb Data;
