@@ -6,7 +6,7 @@ namespace ZenviLio
     /// <summary>
     /// This table links groups and colours many-to-many, with one row per group and colour pair.
     /// </summary>
-    public class COLORLNK : Table<COLOR>
+    public class COLORLNK : Table<COLORLNK>
     {
         public FieldInteger GROUPNR;
         public FieldInteger COLORNR;
