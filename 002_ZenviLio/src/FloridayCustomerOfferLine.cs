@@ -56,13 +56,12 @@ namespace ZenviLio
                 .WithSourceKeys(FDCustomerOfferHeaderId)
                 .WithTargetKeys(h => h.ID);
 
-            // Matches on both PARTIJNR and HANDCOD of PARTIJHAND, but only HandelingCode is given
-            // as a source key, so the pairing of source to target keys follows the library's
-            // rules.
+            // Matches on both PARTIJNR and HANDCOD of PARTIJHAND, pairing PartijNr and
+            // HandelingCode with them in that order.
             PackingConfiguration = RelationToOne<PARTIJHAND>(
                 name: "PackingConfiguration"
             )
-                .WithSourceKeys(HandelingCode)
+                .WithSourceKeys(PartijNr, HandelingCode)
                 .WithTargetKeys(h => h.PARTIJNR, h => h.HANDCOD);
 
             // No target keys are given, so the library pairs PartijNr with PARTIJ's own key.
