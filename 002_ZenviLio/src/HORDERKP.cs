@@ -6,10 +6,9 @@ namespace ZenviLio;
 
 /// <summary>
 /// Header row of an archived invoice, one per debtor and invoice number. The generic argument is
-/// OPENPOST rather than HORDERKP, so anything typed by that parameter sees open-item rows; keep it
-/// in mind before relying on it.
+/// HORDERKP, so anything typed by that parameter sees invoice header rows.
 /// </summary>
-public class HORDERKP : Table<OPENPOST>
+public class HORDERKP : Table<HORDERKP>
 {
     public Relation OpenPosten;
     public Relation Betalingen;
@@ -311,16 +310,15 @@ public class HORDERKP : Table<OPENPOST>
             .WithSourceKeys(DEBNR, FACTNR, ORDNR)
             .WithTargetKeys(b => b.DEBNR, b => b.FACTNR, b => b.ORDNR);
 
-        // OpenPost and HOpenPost are declared identically, both to OPENPOST on FACTNR only, with
-        // no debtor in the join. When two debtors share an invoice number, the to-one result can
-        // come from either debtor.
+        // OpenPost and HOpenPost are declared identically, both to OPENPOST on debtor plus
+        // invoice number, so the to-one result belongs to this header's debtor.
         OpenPost = RelationToOne<OPENPOST>("OpenPost")
-            .WithSourceKeys(FACTNR)
-            .WithTargetKeys(o => o.FACTNR);
+            .WithSourceKeys(DEBNR, FACTNR)
+            .WithTargetKeys(o => o.DEBNR, o => o.FACTNR);
 
         HOpenPost = RelationToOne<OPENPOST>("HOpenPost")
-            .WithSourceKeys(FACTNR)
-            .WithTargetKeys(o => o.FACTNR);
+            .WithSourceKeys(DEBNR, FACTNR)
+            .WithTargetKeys(o => o.DEBNR, o => o.FACTNR);
     }
 
     /// <summary>
