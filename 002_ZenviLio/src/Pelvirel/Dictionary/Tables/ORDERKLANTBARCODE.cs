@@ -24,7 +24,7 @@ namespace Pelvirel.Dictionary.Tables
 			KLANTBARCODE = base.String(name: "KLANTBARCODE", length: 30);
 			// Defaults to DateTime.MinValue, so rows created without a value show the minimum date
 			// rather than none.
-			CREATIE		 = base.DateTime(name: "CREATIE", defaultValue: DateTime.MinValue);
+			CREATIE		 = base.DateTime(name: "CREATIE", defaultValue: global::System.DateTime.MinValue);
 			EXBARCODE	 = base.Long(name: "EXBARCODE");
 			Modify	 	 = base.DateTime(name: "Modify");
 		}
