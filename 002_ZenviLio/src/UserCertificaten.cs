@@ -13,10 +13,10 @@ public class UserCertificaten : Table
 	public IndexBTree _Assortie = null!;
 
 	/// <summary>
-	/// UserID alone is the primary key, yet the UserID index pairs it with Assortie, which orders
+	/// UserID and Assortie together form the primary key; the UserID index pairs them as well, which orders
 	/// each user's certificates by assortment.
 	/// </summary>
-	public override Field[] GetPrimaryKey() => [UserID];
+	public override Field[] GetPrimaryKey() => [UserID, Assortie];
 
 	public UserCertificaten() => Name = "UserCertificaten";
 
