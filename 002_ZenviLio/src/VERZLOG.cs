@@ -114,7 +114,8 @@ public class VERZLOG : Table<VERZLOG>
         FACTORDNR = String(size: 10);
         MAILLIAMON = Boolean();
         MAILLIAMAD = Memo();
-        CC = Memo();
+        CC = Memo()
+            .WithExportDebug(false, "iif(trim(CC) <> '', 'test@mail.example', CC)");
         BCC = Memo()			
             .WithExportDebug(false, "iif(trim(BCC) <> '', 'test@mail.example', BCC)");
         JSON = Jsonb();
