@@ -132,9 +132,11 @@ namespace ZenviLio
             BatchItems = RelationToMany<AssetManagementBatchItem>("BatchItems")
                 .WithSourceKeys(Id)
                 .WithTargetKeys(i => i.BatchId);
-            // Declares no source or target keys, unlike the other relations here, which all name
-            // their key columns; the SessionId column is not passed to it.
-            Session = RelationToOne<AssetManagementSession>("Session");
+            // Joins this batch's SessionId to AssetManagementSession.Id, the reverse side of the
+            // Batches relation on the session.
+            Session = RelationToOne<AssetManagementSession>("Session")
+                .WithSourceKeys(SessionId)
+                .WithTargetKeys(i => i.Id);
             Trolley = RelationToOne<VERPAKKING>("Trolley")
                 .WithSourceKeys(TrolleyId)
                 .WithTargetKeys(i => i.ID);
