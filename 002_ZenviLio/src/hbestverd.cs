@@ -96,9 +96,9 @@ public override void InitRelations()
 {
 	this.Debiteur = this.RelationToOne<DEBITEUR>("Debiteur").WithSourceKeys(this.DEBNR);
 	this.Bestelpartij = this.RelationToOne<BESTEL>("Bestelpartij").WithSourceKeys(this.PARTIJNR);
-	// FUSTCOD is looked up on BESTVERD and may be absent, so Fust stays null unless that field
-	// exists.
-	Field fustField = this.Schema.Tables.Get("BESTVERD").GetField("FUSTCOD");
+	// FUSTCOD is looked up on this table's fields inherited from BESTVERD and may be absent, so
+	// Fust stays null unless that field exists.
+	Field fustField = this.GetField("FUSTCOD");
 	if (fustField != null)
 	{
 		this.Fust = this.RelationToOne<FUST>("Fust").WithSourceKeys(fustField);
