@@ -280,8 +280,16 @@ namespace Pelvirel.Windows.Forms.Grid
             for (int i = 0; i < Count; i++)
             {
                 var col = this[i];
-                clone.Add(col.Clone());
+                var copy = col.Clone();
+                clone.AddAsIs(copy);
+                if (ReferenceEquals(idLookUp[col.ID], col))
+                    clone.idLookUp[copy.ID] = copy;
+                if (ReferenceEquals(headerIdLookUp[col.HeaderId], col))
+                    clone.headerIdLookUp[copy.HeaderId] = copy;
             }
+            clone.visibleCount = visibleCount;
+            clone.frozenCount = frozenCount;
+            clone.persistentCount = persistentCount;
             return clone;
         }
     }
