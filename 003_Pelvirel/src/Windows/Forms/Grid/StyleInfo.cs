@@ -300,8 +300,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public virtual StyleInfo Copy()
         {
-            // Copy leaves out Format, FixedColor and ImageLayout, while CopyTo copies Format and
-            // FixedColor. Tag and ColumnTag are copied by neither.
+            // Copy and CopyTo both leave out ImageLayout. Tag and ColumnTag are copied by neither.
             StyleInfo info = new StyleInfo();
             info.BackColorRGB = this.BackColorRGB;
             info.ForeColorRGB = this.ForeColorRGB;
@@ -327,6 +326,8 @@ namespace Pelvirel.Windows.Forms.Grid
             info.Skip = Skip;
 
             info.ToolTipText = ToolTipText;
+            info.Format = Format;
+            info.FixedColor = FixedColor;
 
             info.BackgroundText = BackgroundText;
             info.BackgroundTextColor = BackgroundTextColor;
