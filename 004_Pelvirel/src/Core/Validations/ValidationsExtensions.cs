@@ -106,6 +106,11 @@ internal static class EnumerableExtensions
             for (int i = 0; i < a.Length; i++)
             {
                 // Elements are equal when CompareTo returns 0, compared position by position.
+                if (a[i] is null || b[i] is null)
+                {
+                    if ((a[i] is null) != (b[i] is null)) return false;
+                    continue;
+                }
                 if (((IComparable)a[i]!).CompareTo((IComparable)b[i]!) != 0)
                     return false;
             }
@@ -121,7 +126,7 @@ internal static class EnumerableExtensions
             foreach (var element in arr)
             {
                 // combine hash codes
-                hash = hash * 31 + ((IComparable)element!).GetHashCode();
+                hash = hash * 31 + (element is null ? 0 : ((IComparable)element).GetHashCode());
             }
             return hash;
         }
