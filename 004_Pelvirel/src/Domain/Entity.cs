@@ -48,7 +48,7 @@ public abstract class Entity : ICanHaveProblems, ICanRaiseEvents, IEventTester
                 Raise(domainViolation);
             return false;
         }
-        return false;
+        return true;
     }
 
     bool IEventTester.IsEventRaised<TEvent>(Predicate<TEvent> predicate) 
