@@ -18,8 +18,8 @@ internal sealed class Mediator(IServiceProvider sp, IInteractionProcessor proces
         .Single(m => m.Name == nameof(Send)
                      && m.IsGenericMethodDefinition
                      && m.GetGenericArguments().Length == 2
-                     && m.GetParameters().Length == 2
-                     && m.GetParameters()[1].ParameterType == typeof(CancellationToken));
+                     && m.GetParameters().Length == 3
+                     && m.GetParameters()[2].ParameterType == typeof(CancellationToken));
 
     public Task<Pelvirel.Core.IResult<TResult>> Send<TResult>(ICommand<TResult> command, CancellationToken ct = default)
     {
@@ -28,7 +28,7 @@ internal sealed class Mediator(IServiceProvider sp, IInteractionProcessor proces
         // Uses the runtime command type, so handlers registered for the concrete command are
         // found, not ones for ICommand<TResult>.
         return (Task<Pelvirel.Core.IResult<TResult>>)SendGenericMethod.MakeGenericMethod(command.GetType(), typeof(TResult))
-            .Invoke(this, [command, ct])!;
+            .Invoke(this, [command, null, ct])!;
     }
 
     public Task<Pelvirel.Core.IResult<TResult>> Send<TCommand, TResult>(TCommand command, Shared.Presentation.IPresenter? presenter = null,
