@@ -57,9 +57,9 @@ public static class Hosting
             return null;
         }
 
-        // The factory resolves the implementation type from the requesting container, so its
-        // lifetime and dependencies follow that container's rules.
-        return new DelegateFactory(_ => request.Container.Resolve(implementationType));
+        // The factory resolves the implementation type from the resolver it is invoked with, so its
+        // lifetime and dependencies follow that resolver's rules.
+        return new DelegateFactory(resolver => resolver.Resolve(implementationType));
     }
 
     /// <summary>
