@@ -60,7 +60,7 @@ public static class EventBus
 
             // Handle is found by name through reflection, and handlers are awaited one at a time,
             // so an exception stops the handlers after it.
-            await ((Task)handlerObj.GetType().GetMethod("Handle")!.Invoke(handlerObj, [@event])!).ConfigureAwait(false);
+            await ((Task)handlerType.GetMethod("Handle")!.Invoke(handlerObj, [@event])!).ConfigureAwait(false);
         }
     }
 
@@ -87,7 +87,7 @@ public static class EventBus
             if (mapperObj is null)
                 continue;
 
-            IEnumerable<IIntegrationEvent?>? integrationEvents = (IEnumerable<IIntegrationEvent?>?)mapperObj.GetType().GetMethod("Map")!.Invoke(mapperObj, [@event]);
+            IEnumerable<IIntegrationEvent?>? integrationEvents = (IEnumerable<IIntegrationEvent?>?)mapperType.GetMethod("Map")!.Invoke(mapperObj, [@event]);
             if(integrationEvents is not null)
             {
                 // Null integration events are passed on unchanged and would fail in
