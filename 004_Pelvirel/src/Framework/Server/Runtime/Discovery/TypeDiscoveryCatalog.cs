@@ -78,7 +78,21 @@ internal sealed class TypeDiscoveryCatalog : IHostedLifecycleService
 
     private static IEnumerable<Type> SafeGetTypes(Assembly a)
     {
-        return a.ExportedTypes;
+        try
+        {
+            return a.GetExportedTypes();
+        }
+        catch (Exception e) when (e is ReflectionTypeLoadException or TypeLoadException or FileNotFoundException or FileLoadException)
+        {
+            try
+            {
+                return a.GetTypes().Where(t => t.IsVisible);
+            }
+            catch (ReflectionTypeLoadException ex)
+            {
+                return ex.Types.OfType<Type>().Where(t => t.IsVisible);
+            }
+        }
     }
 
     public Task StartingAsync(CancellationToken cancellationToken)
