@@ -134,7 +134,8 @@ namespace Pelvirel
             // event.
             var eventHandlerList = propInfo.GetValue(control, new object[] { }) as EventHandlerList;
 
-            FieldInfo eventKeyField = typeof(Control).GetField("Event" + eventName, BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo eventKeyField = typeof(Control).GetField("Event" + eventName, BindingFlags.NonPublic | BindingFlags.Static)
+                ?? typeof(Control).GetField("s_" + char.ToLowerInvariant(eventName[0]) + eventName.Substring(1) + "Event", BindingFlags.NonPublic | BindingFlags.Static);
             Object eventKey = eventKeyField.GetValue(control);
 
             var handler = eventHandlerList[eventKey];
@@ -175,7 +176,8 @@ namespace Pelvirel
             var propInfo = ctrl.GetType().GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance);
             var eventHandlerList = propInfo.GetValue(ctrl, new object[] { }) as EventHandlerList;
 
-            FieldInfo eventKeyField = typeof(Control).GetField("Event" + eventName, BindingFlags.NonPublic | BindingFlags.Static);
+            FieldInfo eventKeyField = typeof(Control).GetField("Event" + eventName, BindingFlags.NonPublic | BindingFlags.Static)
+                ?? typeof(Control).GetField("s_" + char.ToLowerInvariant(eventName[0]) + eventName.Substring(1) + "Event", BindingFlags.NonPublic | BindingFlags.Static);
             Object eventKey = eventKeyField.GetValue(ctrl);
 
             var handler = eventHandlerList[eventKey];
