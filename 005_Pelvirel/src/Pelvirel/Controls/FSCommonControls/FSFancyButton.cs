@@ -15,6 +15,7 @@ namespace Pelvirel.Controls.FSCommonControls
 			InitializeComponent();
 			// Needs fsLabel1, so it must follow InitializeComponent.
 			UpdateBackcolors();
+			Text = _text;
 
 			MouseEnter += FSPathButton_MouseEnter;
 			MouseLeave += FSPathButton_MouseLeave;
