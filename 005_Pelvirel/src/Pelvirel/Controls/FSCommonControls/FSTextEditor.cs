@@ -228,6 +228,7 @@ namespace Pelvirel.Controls.FSCommonControls
             // Select the word
             tbMarkdownEdit.Select( wordStart, wordEnd - wordStart );
             tbMarkdownEdit.SelectedText = "";
+            e.SuppressKeyPress = true;
             e.Handled = true;
 
             break;
@@ -494,6 +495,7 @@ namespace Pelvirel.Controls.FSCommonControls
         // which goes in front of it instead. Example: "a\r\nb\r\nc" with "b" moved down leaves
         // "a\r\nc", and "\r\nb" is inserted at index 5, giving "a\r\nc\r\nb".
         textBox.SelectedText = Environment.NewLine + text.Remove( text.Length - 2, 2 ); // remove Chr(13) & Chr(10) from last line (this adds 1 extra line on the botton, because the textbox lines still end en Chr(13) Chr(10))
+        newIndex += Environment.NewLine.Length;
       }
       else
       {
