@@ -15,7 +15,8 @@ namespace Pelvirel.Controls.FSCommonControls
             string text = textBox.Text;
             if (textBox.SelectionLength > 0)
             {
-                if (textBox.SelectedText.StartsWith(startTag) && textBox.SelectedText.EndsWith(endTag))
+                if (textBox.SelectedText.Length >= startTag.Length + endTag.Length
+                    && textBox.SelectedText.StartsWith(startTag) && textBox.SelectedText.EndsWith(endTag))
                 {
                     RemoveSurrounded(textBox, startTag, endTag);
                 }
@@ -34,8 +35,7 @@ namespace Pelvirel.Controls.FSCommonControls
             string selectedText = textBox.SelectedText;
             selectedText = selectedText.Remove(selectedText.Length - endTag.Length, endTag.Length);
             // Tail is cut before head, so the end index still counts from the unchanged string;
-            // the Length check in the caller covers both removals, though when startTag and endTag
-            // overlap in a short selection this can throw.
+            // the Length check in the caller covers both removals.
             selectedText = selectedText.Remove(0, startTag.Length);
             textBox.SelectedText = selectedText;
             // Cursor lands after the unwrapped text; selectionStart is read first because
