@@ -614,6 +614,13 @@ namespace Pelvirel.Controls.FSCommonControls.Markdown
 			{
 				components.Dispose();
 			}
+			if (disposing)
+			{
+				if (fsMarkdownViewer1.Parent == null)
+					fsMarkdownViewer1.Dispose();
+				if (TbMarkdownEdit.Parent == null)
+					TbMarkdownEdit.Dispose();
+			}
 			base.Dispose(disposing);
 		}
 
