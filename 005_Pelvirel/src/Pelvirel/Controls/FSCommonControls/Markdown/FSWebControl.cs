@@ -104,11 +104,8 @@ namespace Pelvirel.Controls.FSCommonControls.Markdown
             // Set base height
             _baseHeight = Height;
 
-            // Check if wheel event needed
-            if (MouseWheel != null)
-            {
-                base.MouseWheel += FSWebControl_MouseWheel;
-            }
+            // Forward wheel events to subscribers of the public event
+            base.MouseWheel += FSWebControl_MouseWheel;
         }
 
         protected IAttachmentsResolver? AttachmentResolver => _attachmentResolver;
@@ -178,6 +175,9 @@ namespace Pelvirel.Controls.FSCommonControls.Markdown
         {
             if (_webBrowser is not null)
                 return;
+
+            if (_coreWebView2Initialized.Task.IsCompleted)
+                _coreWebView2Initialized = new();
 
             SuspendLayout();
             _webBrowser = new Microsoft.Web.WebView2.WinForms.WebView2();
