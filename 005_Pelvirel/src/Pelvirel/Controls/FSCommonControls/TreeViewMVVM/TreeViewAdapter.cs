@@ -13,6 +13,7 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
     {
         private readonly System.Windows.Forms.TreeView _treeView;
         private readonly TreeViewModel _treeViewmodel;
+        private readonly List<Action> _unsubscribeNodeHandlers = new List<Action>();
 
         internal TreeViewAdapter(System.Windows.Forms.TreeView treeView, TreeViewModel treeViewmodel)
         {
@@ -147,7 +148,7 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
             SetExpanded(viewModelNode, treeNode);
 
             // Synchronise viewmodel and treeView
-            ((System.ComponentModel.INotifyPropertyChanged)viewModelNode).PropertyChanged += (sender, e) =>
+            System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler = (sender, e) =>
             {
                 switch (e.PropertyName)
                 {
@@ -178,6 +179,8 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
                         throw new NotImplementedException();
                 }
             };
+            ((System.ComponentModel.INotifyPropertyChanged)viewModelNode).PropertyChanged += propertyChangedHandler;
+            _unsubscribeNodeHandlers.Add(() => ((System.ComponentModel.INotifyPropertyChanged)viewModelNode).PropertyChanged -= propertyChangedHandler);
             // Add the Child node
             foreach (var child in viewModelNode)
             {
@@ -212,7 +215,7 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
 
         private void AddCollectionChangedEvents(TreeNodeViewModel viewModelNode, System.Windows.Forms.TreeNodeCollection treeNodeChildren)
         {
-            viewModelNode.CollectionChanged += (sender, e) =>
+            NotifyCollectionChangedEventHandler collectionChangedHandler = (sender, e) =>
             {
                 switch (e.Action)
                 {
@@ -256,6 +259,8 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
                         break;
                 }
             };
+            viewModelNode.CollectionChanged += collectionChangedHandler;
+            _unsubscribeNodeHandlers.Add(() => viewModelNode.CollectionChanged -= collectionChangedHandler);
         }
         
         internal void Filter(string text, string? previusSearch)
@@ -319,9 +324,12 @@ namespace Pelvirel.Controls.FSCommonControls.TreeViewMVVM
                 SetVisible(_treeViewmodel.Root, true);
             }
 
-            // The tree is rebuilt instead of patched. CreateTreeNode subscribes new handlers each
-            // time and the old subscriptions on the view models are not removed, so every Filter
-            // call adds more handlers.
+            // The tree is rebuilt instead of patched. The handlers that earlier CreateTreeNode calls
+            // subscribed on the view models are removed first, so each rebuild holds only its own.
+            foreach (var unsubscribe in _unsubscribeNodeHandlers)
+                unsubscribe();
+            _unsubscribeNodeHandlers.Clear();
+            AddCollectionChangedEvents(_treeViewmodel.Root, _treeView.Nodes);
             _treeView.Nodes.Clear();
 
             // Create the root nodes of the TreeView
