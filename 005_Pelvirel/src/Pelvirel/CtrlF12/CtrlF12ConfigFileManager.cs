@@ -31,7 +31,7 @@ namespace Pelvirel.CtrlF12
             // Creates the directories innermost first, climbing until an existing one is found.
             // Directory.CreateDirectory already creates the parents, so after the first pass the
             // loop only checks those parents.
-            while (!Directory.Exists(folder))
+            while (!string.IsNullOrEmpty(folder) && !Directory.Exists(folder))
             {
                 Directory.CreateDirectory(folder);
                 folder = Path.GetDirectoryName(folder);
