@@ -24,7 +24,7 @@ namespace Pelvirel.CtrlF12
             // only Shown leaves it available.
             if (state == CtrlF12State.Hidden)
                 HidePanel(item);
-            else if (state == CtrlF12State.Shown)
+            else if (state == CtrlF12State.Shown && ToFake.ContainsKey(item))
                 ShowPanel(item);
             base.SetState(item, state);
         }
