@@ -234,6 +234,9 @@ namespace Pelvirel
       if (!AreGlobalSettingsSet()) return;
       // The snapshot must come before any hiding so it holds the real panels that placeholders get
       // swapped back for.
+      for (int i = 0; i < _statusBar.Items.Count; i++) {
+        ShowStatusBarPanel(_statusBar.Items[i]);
+      }
       _originalStatusBarPanels = TakeSnapshotStatusBar();
       if (!_statusBar.OntwerpModusActief) {
         UpdateStatusBarMetXml();
