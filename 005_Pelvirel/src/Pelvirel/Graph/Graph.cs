@@ -133,14 +133,16 @@ public class Graph : Control
     public void RefreshGraphProvider()
     {
         dataProvider.GetGraphAxisLabels(out model.XLabel, out model.YLabel);
-        // Elements are appended, not replaced, so each refresh adds the provider's elements again.
+        // Elements are replaced, not appended, so each refresh holds the provider's elements once.
+        model.GraphElements.Clear();
         dataProvider.AddGraphElements(model.GraphElements);
         int area; 
         int labelArea;
         dataProvider.GetDomainRangeInfo(out x_distance, out y_distance, out area, out labelArea);
         graphRect.X = labelArea;
         graphRect.Height = area;
-        // DomainRange is not reset here, so each refresh unions with the earlier range.
+        // DomainRange is reset to the marker here, so each refresh starts from the current elements.
+        model.DomainRange = new RectangleF(float.MaxValue, float.MaxValue, 0.0F, 0.0F);
         Initialize();
     }
     protected override void OnPaint(PaintEventArgs e)
