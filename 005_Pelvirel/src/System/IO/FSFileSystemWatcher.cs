@@ -18,6 +18,7 @@ public class FSFileSystemWatcher : IDisposable
     private ISynchronizeInvoke synchronizingObject = null;
     private string path = "";
     private string filter = "";
+    private volatile bool disposed;
 
     public FSFileSystemWatcher()
     {
@@ -89,16 +90,17 @@ public class FSFileSystemWatcher : IDisposable
     }
 
     /// <summary>
-    /// The wait loop runs through Invoke, so with a UI synchronizing object it blocks that thread,
-    /// polling once a second until the folder exists and a new watcher has been built.
+    /// The wait loop runs on a thread-pool thread, so it does not block the synchronizing object's
+    /// thread, polling once a second until the folder exists and a new watcher has been built,
+    /// or until the wrapper is disposed.
     /// </summary>
     private void FSFileSystemWatcher_Error(object sender, System.IO.ErrorEventArgs e)
     {
-        Invoke(() =>
+        ThreadPool.QueueUserWorkItem(_ =>
         {
             // CheckConnection returns false both when the folder is missing and when rebuilding
             // the watcher throws, so both cases keep the loop going.
-            while (!CheckConnection())
+            while (!disposed && !CheckConnection())
             {
                 Thread.Sleep(1000);
             }
@@ -216,13 +218,14 @@ public class FSFileSystemWatcher : IDisposable
         try
         {
             watcher = new FileSystemWatcher(Path, Filter);
-            // Only EnableRaisingEvents and SynchronizingObject are copied to the new watcher; Path
-            // and Filter go through the constructor, and NotifyFilter is not reapplied.
+            // EnableRaisingEvents, SynchronizingObject and a set NotifyFilter are copied to the new
+            // watcher; Path and Filter go through the constructor.
             WaardesOvernemenNaarWatcher();
             AddEvents();
             // A synthetic Created event is raised after reconnecting so subscribers can rescan the
             // folder; its name is the literal "FAKE".
-            OnCreated(new FileSystemEventArgs(WatcherChangeTypes.Created, Path, "FAKE"));
+            var args = new FileSystemEventArgs(WatcherChangeTypes.Created, Path, "FAKE");
+            Invoke(() => OnCreated(args));
             return true;
         }
         catch (Exception e)
@@ -239,10 +242,14 @@ public class FSFileSystemWatcher : IDisposable
     {
         watcher.EnableRaisingEvents = enableRaisingEvents;
         watcher.SynchronizingObject = synchronizingObject;
+        if (notifyFilter != 0)
+            watcher.NotifyFilter = notifyFilter;
     }
 
     public void Dispose()
     {
+        disposed = true;
         RemoveEvents();
+        watcher?.Dispose();
     }
 }
