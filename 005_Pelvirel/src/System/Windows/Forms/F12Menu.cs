@@ -144,8 +144,8 @@ namespace System.Windows.Forms
             return res;
         }
         /// <summary>
-        /// The Design_Click handlers are removed before saving. The suppressed original handlers
-        /// are only resumed when design mode is activated again.
+        /// The Design_Click handlers are removed before saving, and the suppressed original
+        /// handlers are resumed.
         /// </summary>
         private void ReturnToNormalModus(OntwerpbaarOpslaanArgs args)
         {
@@ -158,6 +158,7 @@ namespace System.Windows.Forms
                     item.Click -= Design_Click;
                 }
             }
+            ReleaseSuspendedControls();
 
             genereerXmlVanMenuStrip(args);
         }
@@ -453,9 +454,9 @@ namespace System.Windows.Forms
             {
                 foreach (ToolStripItem toolStripItem in menu.Items)
                 {
-                    // Items that are not currently displayed are skipped, so entries that do not
-                    // fit or are already hidden keep their state.
-                    if (menu.DisplayedItems.Contains(toolStripItem))
+                    // Items that are neither displayed nor in the overflow area are skipped, so
+                    // entries that are already hidden keep their state.
+                    if (menu.DisplayedItems.Contains(toolStripItem) || toolStripItem.IsOnOverflow)
                     {
                         toolStripItem.Available = menuItemNamesFormXml.Contains(toolStripItem.Name);
                         if (toolStripItem is ToolStripMenuItem)
