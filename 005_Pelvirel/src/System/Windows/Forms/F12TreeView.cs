@@ -211,17 +211,18 @@ namespace System.Windows.Forms
             // Nu moeten we ook parent nodes toevoegen. Dat hebben we niet. Dat vullen we hier dus ook in.
             List<FSTreeViewXml> parentNodes = new List<FSTreeViewXml>();
             // Without this step a listed child whose parent is not listed would be removed along
-            // with that parent. Only the direct parent of each item is added.
+            // with that parent. Every ancestor of each item is added.
             foreach (FSTreeViewXml fSTreeViewXml in chosennodes)
             {
                 TreeNode node = TreeNodeHelpers.GetTreeNodeByIdentifier(treeView.Nodes, fSTreeViewXml.Name);
 
-                if (node != null && node.Parent != null)
+                while (node != null && node.Parent != null)
                 {
                     if (!chosennodes.Any(a => a.Name == TreeNodeHelpers.GetName(node.Parent)) && !parentNodes.Any(a => a.Name == TreeNodeHelpers.GetName(node.Parent)))
                     {
                         parentNodes.Add(new FSTreeViewXml() { Name = TreeNodeHelpers.GetName(node.Parent), Text = node.Parent.Text });
                     }
+                    node = node.Parent;
                 }
             }
 
