@@ -35,7 +35,7 @@ public class FRectangle
     /// <summary>
     /// Picks the dimension to recompute by comparing target-to-current ratios. Example: a 100x50
     /// selection with fixed height 20 and width 40 gives r1 = 0.4, r2 = 0.4, so the else branch
-    /// sets Width = 20*50/40 = 25.
+    /// sets Width = 40*50/20 = 100.
     /// </summary>
     static public System.Drawing.Rectangle ConvertToRatio(System.Drawing.Rectangle rec, int fixedHeight, int fixedWidth)
     {
@@ -46,12 +46,12 @@ public class FRectangle
         var r2 = (double)fixedHeight / (double)currhei;
         if (r2 < r1)
         {
-            rt.Height = (int)((double)fixedWidth * (double)currlen / fixedHeight);
+            rt.Height = (int)((double)fixedHeight * (double)currlen / fixedWidth);
             rt.Width = currlen;
         }
         else
         {
-            rt.Width = (int)((double)fixedHeight * (double)currhei / fixedWidth);
+            rt.Width = (int)((double)fixedWidth * (double)currhei / fixedHeight);
             rt.Height = currhei;
         }
         return rt;
