@@ -604,7 +604,7 @@ namespace System.Windows.Forms
             if (val == null)
                 base.CheckState = CheckState.Indeterminate;
             else
-                Checked = val.Value;
+                base.CheckState = val.Value ? CheckState.Checked : CheckState.Unchecked;
             GetValueChanged = store;
         }
     }
