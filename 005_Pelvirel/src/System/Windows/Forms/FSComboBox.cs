@@ -137,9 +137,9 @@ namespace System.Windows.Forms
             {
                 // Clears the Selected mark on every item first, so only the chosen item carries it
                 // afterwards.
-                Items.Cast<FSListControlItem>().Where(c => c.Selected).ToList().ForEach(c => c.Selected = false);
+                Items.OfType<FSListControlItem>().Where(c => c.Selected).ToList().ForEach(c => c.Selected = false);
                 SelectedIndex = result[0];
-                (Items[result[0]] as FSListControlItem).Selected = true;
+                if (Items[result[0]] is FSListControlItem selItem) selItem.Selected = true;
             }
         }
 
