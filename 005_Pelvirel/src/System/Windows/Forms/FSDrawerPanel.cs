@@ -344,12 +344,14 @@ namespace System.Windows.Forms
 
         protected override void OnEnter(EventArgs e)
         {
+            base.OnEnter(e);
             state = State.Drawn;
             UpdateControlSize();
         }
 
         protected override void OnLeave(EventArgs e)
         {
+            base.OnLeave(e);
             state = State.Undrawn;
             UpdateControlSize();
         }
