@@ -125,9 +125,9 @@ public class FSGroupBox : GroupBox, IUserInputControl, IHelp, IIniFunctions
 				{
 					_rd.Checked = false;
 					// Matching compares Tag to value, Tag to value's text, and both as text, so an
-					// int 3 selects a button tagged "3" and the reverse. Each radio button needs a
-					// Tag and value must not be null, or this throws.
-					if (_rd.Tag.Equals(value) || _rd.Tag.Equals(value.ToString()) || _rd.Tag.ToString().Equals(value.ToString()))
+					// int 3 selects a button tagged "3" and the reverse. A button without a Tag
+					// never matches, and a null value leaves every button unchecked.
+					if (_rd.Tag != null && value != null && (_rd.Tag.Equals(value) || _rd.Tag.Equals(value.ToString()) || _rd.Tag.ToString().Equals(value.ToString())))
 						_rd.Checked = true;
 				}
 			}
