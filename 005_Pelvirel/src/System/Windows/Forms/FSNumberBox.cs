@@ -38,8 +38,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
                 case NumberType.Integer:
                     if (Minimum != null && Maximum != null)
                     {
-                        // The cast must match the stored type, so an int assigned while Type is
-                        // Long throws here.
+                        // The cast must match the stored type.
                         if (Minimum <= (int)value && Maximum >= (int)value) _value = value;
                     }
                     else _value = value;
@@ -54,7 +53,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
                 case NumberType.Long:
                     if (Minimum != null && Maximum != null)
                     {
-                        if (Minimum <= (long)value && Maximum >= (long)value) _value = value;
+                        if (Minimum <= Convert.ToInt64(value) && Maximum >= Convert.ToInt64(value)) _value = value;
                     }
                     else _value = value;
                     break;
@@ -133,7 +132,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
         {
             m_numberType = value;
             // Cleared first so the old value cannot be cast to the new type.
-            m_value = null;
+            _value = null;
             if (m_numberType == NumberType.Real) m_value = (double)0;
             else m_value = (int)0;
             m_format = m_numberType == NumberType.Real ? $"N{m_nrOfDecimals}" : "N";
@@ -195,6 +194,8 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
             return;
         }
 
+        if (e.KeyChar == 1 || e.KeyChar == 3 || e.KeyChar == 24) return; // select all, copy, cut
+
         if (e.KeyChar == 8) //backspace
         {
             _text = GetTextAfterBackspace();
@@ -248,6 +249,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
         if (text.Length > MaxLength) return false;
 
         // An empty text or a lone "-" counts as valid, so a negative number can be started.
+        if (text.Length == 0) m_value = m_numberType == NumberType.Real ? (object)0d : 0;
         if (text.Length > 1 || (text.Length == 1 && text[0] != '-'))
         {
             if (m_acceptsMathSymbols)
@@ -430,7 +432,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
                 }
                 else
                 {
-                    m_value = (long)value;
+                    m_value = value is double ? (long)(double)value : (long)value;
                 }
             }
             else
@@ -517,7 +519,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
         catch
         {
             Text = "";
-            m_value = m_numberType == NumberType.Real ? (double)0 : (double)0;
+            m_value = m_numberType == NumberType.Real ? (object)0d : 0;
         }
     }
 
