@@ -16,11 +16,11 @@ public class FSPanel : Panel, IIniFunctions, IHelp
     }
 
     /// <summary>
-    /// Only the border is drawn here and base.OnPaint is not called, so nothing else is painted by
-    /// this override.
+    /// The base painting runs first and the border is drawn after it.
     /// </summary>
     protected override void OnPaint(PaintEventArgs e)
     {
+        base.OnPaint(e);
         if (hasBorder)
         {
             var rect = ClientRectangle;
@@ -74,10 +74,11 @@ public class FSPanel : Panel, IIniFunctions, IHelp
                 {
                     rb.Checked = false;
                     // Three comparisons let an int Tag match a string value and the other way
-                    // round, e.g. Tag 3 matches "3". A null Tag or a null value throws here.
-                    if (rb.Tag.Equals(value)
+                    // round, e.g. Tag 3 matches "3". A null Tag or a null value matches nothing.
+                    if (rb.Tag != null && value != null
+                        && (rb.Tag.Equals(value)
                         || rb.Tag.Equals(value.ToString())
-                        || rb.Tag.ToString().Equals(value.ToString()))
+                        || Equals(rb.Tag.ToString(), value.ToString())))
                         rb.Checked = true;
                 }
         }
