@@ -100,7 +100,10 @@ public class FSPropertyGrid : PropertyGrid, ZoekObjectInterface
 
     private void Copy_Click(object? sender, EventArgs e)
     {
-        Clipboard.SetText(SelectedGridItem?.Label);
+        var label = SelectedGridItem?.Label;
+        if (string.IsNullOrEmpty(label))
+            return;
+        Clipboard.SetText(label);
     }
 
     private void item_Click(object? sender, EventArgs e)
@@ -128,6 +131,8 @@ public class FSPropertyGrid : PropertyGrid, ZoekObjectInterface
         var listObjects = new ArrayList();
 
         var topnode = SelectedGridItem;
+        if (topnode == null)
+            return;
         while (topnode.Parent != null)
             topnode = topnode.Parent;
 
