@@ -118,7 +118,8 @@ namespace System.Windows.Forms
         /// </summary>
         protected override void OnValidated(EventArgs? e)
         {
-            SetNewValue(ParseNewValue(Text));
+            DateTime newValue = ParseNewValue(Text);
+            if (newValue.TimeOfDay != Value.TimeOfDay) SetNewValue(newValue);
 
             base.OnValidated(e);
         }
