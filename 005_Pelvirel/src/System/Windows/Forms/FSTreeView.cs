@@ -94,10 +94,10 @@ namespace System.Windows.Forms
                         uint lParam = (uint)m.LParam.ToInt32();
                         int x = (int)(lParam & 0xFFFF);
                         int y = (int)((lParam >> 16) & 0xFFFF);
-                        OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
                         // Passing the message on is what lets the native control start a drag;
                         // without AllowDrag the click is handled only by OnMouseDown.
                         if (AllowDrag) base.WndProc(ref m);
+                        else OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
                     }
                     return;
                 case 0x0204:  // WM_RBUTTONDOWN
