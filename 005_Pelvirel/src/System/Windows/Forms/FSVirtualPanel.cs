@@ -89,6 +89,7 @@ namespace System.Windows.Forms
         {
             Collection.Remove(control);
             CalculateStappenEnScrollbar();
+            Vbar.Value = ClampScrollValue(Vbar.Value);
             DrawControls(Vbar.Value, true);
         }
 
@@ -334,7 +335,7 @@ namespace System.Windows.Forms
             // which is then reapplied to the new Maximum.
             double p = Vbar.Value / (Convert.ToDouble(Vbar.Maximum) / 100);
             CalculateStappenEnScrollbar();
-            Vbar.Value = (int)(Vbar.Maximum / 100.0 * p);
+            Vbar.Value = ClampScrollValue((int)(Vbar.Maximum / 100.0 * p));
             DrawControls(Vbar.Value, true);
         }
     }
