@@ -23,6 +23,7 @@ namespace System.Windows.Forms
         private DateTime? lastrun;
         private ctrlw[] ActiveControls;
         private int? LastIndex;
+        private System.Windows.Forms.Timer redrawTimer;
 
         #endregion
 
@@ -35,6 +36,8 @@ namespace System.Windows.Forms
             InitializeComponent();
 
             this.content.MouseWheel += Content_MouseWheel;
+            redrawTimer = new System.Windows.Forms.Timer { Interval = 50 };
+            redrawTimer.Tick += (s, e) => { redrawTimer.Stop(); DrawControls(Vbar.Value, aantalcontrolsPerPage); };
             DoubleBuffered = true;
         }
 
@@ -92,7 +95,7 @@ namespace System.Windows.Forms
                 // Skips the redraw when the index is unchanged or within 50 ms of the last draw,
                 // so rapid scroll events don't rebuild the page each time.
                 if (LastIndex.HasValue && LastIndex == startindex) return;
-                if (lastrun.HasValue && ((DateTime.Now - lastrun) <= TimeSpan.FromMilliseconds(50))) return;
+                if (lastrun.HasValue && ((DateTime.Now - lastrun) <= TimeSpan.FromMilliseconds(50))) { redrawTimer.Start(); return; }
             }
 
 
@@ -166,7 +169,7 @@ namespace System.Windows.Forms
 
         private void Vbar_Scroll(object sender, ScrollEventArgs e)
         {
-            DrawControls(Vbar.Value, aantalcontrolsPerPage);
+            DrawControls(e.NewValue, aantalcontrolsPerPage);
         }
 
         private  void Content_MouseWheel(object sender, MouseEventArgs e)
@@ -240,6 +243,10 @@ namespace System.Windows.Forms
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && redrawTimer != null)
+            {
+                redrawTimer.Dispose();
             }
             base.Dispose(disposing);
         }
