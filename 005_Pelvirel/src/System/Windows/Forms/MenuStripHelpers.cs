@@ -8,9 +8,9 @@ namespace System.Windows.Forms
         public static List<ToolStripItem> GetAllToolStripItems(MenuStrip menuStrip)
         {
             var results = new List<ToolStripItem>();
-            // Every top-level item must be a ToolStripMenuItem. A separator or other item type at
-            // this level makes the foreach cast throw InvalidCastException.
-            foreach (ToolStripMenuItem item in menuStrip.Items)
+            // Top-level items of any type are listed; only menu items have drop-down items to
+            // visit.
+            foreach (ToolStripItem item in menuStrip.Items)
             {
                 GetToolStripItems(item, results);
             }
