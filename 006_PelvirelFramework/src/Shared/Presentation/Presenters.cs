@@ -40,17 +40,20 @@ namespace Pelvirel.Framework.Shared.Presentation
 
             private IPresenter _current;
 
+            private IPresenter _previous;
+
             public static PresenterScope With(IPresenter presenter)
             {
-                Presenters._current.Value = Instance._current = presenter;
-                return Instance;
+                var scope = new PresenterScope { _previous = Presenters._current.Value };
+                Presenters._current.Value = scope._current = presenter;
+                return scope;
             }
 
             public void Dispose()
             {
                 _current = null;
-                // Sets the flow's value to null, which returns Current to Global.
-                Presenters._current.Value = null;
+                // Restores the flow's value from before this scope; for the outermost scope that is null, which returns Current to Global.
+                Presenters._current.Value = _previous;
             }
         }
 
@@ -60,16 +63,19 @@ namespace Pelvirel.Framework.Shared.Presentation
 
             private IPresenter _unitTest;
 
+            private IPresenter _previous;
+
             public static UnitTestScope With(IPresenter presenter)
             {
-                Presenters._unitTest.Value = Instance._unitTest = presenter;
-                return Instance;
+                var scope = new UnitTestScope { _previous = Presenters._unitTest.Value };
+                Presenters._unitTest.Value = scope._unitTest = presenter;
+                return scope;
             }
 
             public void Dispose()
             {
                 _unitTest = null;
-                Presenters._unitTest.Value = null;
+                Presenters._unitTest.Value = _previous;
             }
         }
     }
