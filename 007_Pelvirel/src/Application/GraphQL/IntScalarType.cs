@@ -26,6 +26,11 @@ namespace Pelvirel.Application.GraphQL
 
         public override IValueNode ParseResult(object? resultValue)
         {
+            if (resultValue is int intValue)
+            {
+                return new IntValueNode(intValue);
+            }
+
             return ParseValue(resultValue);
         }
 
