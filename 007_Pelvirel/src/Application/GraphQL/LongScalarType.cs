@@ -25,6 +25,11 @@ namespace Pelvirel.Application.GraphQL
 
         public override IValueNode ParseResult(object? resultValue)
         {
+            if (resultValue is long longValue)
+            {
+                return new IntValueNode(longValue);
+            }
+
             return ParseValue(resultValue);
         }
 
