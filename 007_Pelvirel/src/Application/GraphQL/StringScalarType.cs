@@ -26,6 +26,11 @@ namespace Pelvirel.Application.GraphQL
 
         public override IValueNode ParseResult(object? resultValue)
         {
+            if (resultValue is string s)
+            {
+                return new StringValueNode(s);
+            }
+
             return ParseValue(resultValue);
         }
 
