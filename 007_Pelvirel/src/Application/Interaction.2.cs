@@ -41,7 +41,11 @@ namespace Pelvirel.Application
     {
       OnStarting();
       InputRequest = new TaskCompletionSource<object>();
-      InteractionTask = await Task.Factory.StartNew(() => (Interactor as IInteractor<TRequest, TResult>).Handle(Request), CancellationToken.None, TaskCreationOptions.None, InteractionScheduler);
+      InteractionTask = await Task.Factory.StartNew(() =>
+      {
+        Interaction.SetCurrentRoot(this);
+        return (Interactor as IInteractor<TRequest, TResult>).Handle(Request);
+      }, CancellationToken.None, TaskCreationOptions.None, InteractionScheduler);
 
       await Continue();
     }
