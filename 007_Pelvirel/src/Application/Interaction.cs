@@ -40,12 +40,15 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     }
 
     /// <summary>
-    /// A child context shares its parent's presenter but gets no Id, options or interactor.
+    /// A child context shares its parent's presenter, session and cancellation token but gets no
+    /// Id, options or interactor.
     /// </summary>
     public Interaction(Interaction parentContext)
     {
         Parent = parentContext;
         Presenter = parentContext.Presenter;
+        Session = parentContext._session;
+        CancellationToken = parentContext.CancellationToken;
     }
 
     public static Interaction? CurrentRoot => _currentRoot.Value;
@@ -58,8 +61,8 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
 
     /// <summary>
     /// A per-async-flow stack of active interactions, so nested runs restore the outer one when
-    /// they end. The stack object is created lazily and is shared by flows that branch from the one
-    /// that created it.
+    /// they end. The stack object is created lazily; each push or pop stores a copy, so flows that
+    /// branch from one another never modify a shared stack.
     /// </summary>
     private static AsyncLocal<Stack<Interaction>?> current = new();
 
@@ -79,12 +82,9 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
 
     internal static void SetCurrentInteraction(Interaction interaction)
     {
-        if (current.Value == null)
-        {
-            current.Value = new Stack<Interaction>();
-        }
-
-        current.Value.Push(interaction);
+        var stack = current.Value == null ? new Stack<Interaction>() : new Stack<Interaction>(new Stack<Interaction>(current.Value));
+        stack.Push(interaction);
+        current.Value = stack;
     }
 
     /// <summary>
@@ -98,7 +98,9 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             throw new Exception("Invalid current interaction.");
         }
 
-        _ = current.Value.Pop();
+        var stack = new Stack<Interaction>(new Stack<Interaction>(current.Value));
+        _ = stack.Pop();
+        current.Value = stack;
     }
 
     public string? Id { get; private set; }
@@ -494,7 +496,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
         // throws.
         if (options.HasFlag(InteractionOptions.SingleWorkerThread))
         {
-            interaction = new Interaction<TRequest>(interactor, presenter, options);
+            interaction = new Interaction<TRequest>(interactor, presenter, options) { Session = session };
         }
 
         interaction.Request = request;
@@ -661,7 +663,10 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             });
 
             t.Start(scheduler);
-            blockingPresenter.WaitForInteraction(t);
+            // Presenter calls are pumped until the handler's own task ends, not only its
+            // synchronous part.
+            blockingPresenter.WaitForInteraction(t.ContinueWith(_ => task ?? t, TaskScheduler.Default).Unwrap());
+            (task ?? t).GetAwaiter().GetResult();
         }
         else
         {
@@ -671,9 +676,9 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             {
                 SetCurrentInteraction(interactor.Context);
                 interaction.OnStarting();
-                // The handler task is discarded, so OnCompleted disposes the scope even if the
-                // handler is still running and its exceptions go unobserved.
-                _ = interactor.Handle(request);
+                // Blocks until the handler finishes; events are committed only after it succeeds.
+                interactor.Handle(request).GetAwaiter().GetResult();
+                interaction.OnCommitEventsAsync().GetAwaiter().GetResult();
             }
             finally
             {
@@ -707,7 +712,8 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             });
 
             t.Start(scheduler);
-            blockingPresenter.WaitForInteraction(t);
+            blockingPresenter.WaitForInteraction(t.ContinueWith(_ => task ?? t, TaskScheduler.Default).Unwrap());
+            await (task ?? t);
         }
         else
         {
