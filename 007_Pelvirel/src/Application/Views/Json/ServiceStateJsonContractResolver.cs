@@ -20,9 +20,9 @@ namespace Pelvirel.Application.Views.Json
                 property.ShouldSerialize =
                     instance =>
                     {
-                        // Checked for each instance at write time; the view value must not be null
-                        // here.
-                        return ((member as System.Reflection.PropertyInfo)!.GetValue(instance) as IView)!.HasChanged;
+                        // Checked for each instance at write time; a null view is not written.
+                        IView? view = property.ValueProvider?.GetValue(instance) as IView;
+                        return view?.HasChanged == true;
                     };
             }
 
