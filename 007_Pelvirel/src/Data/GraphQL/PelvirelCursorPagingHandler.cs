@@ -134,7 +134,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             if(HasAllSameOrder(orderList))
             {
                 var (l, r, param) = GetCursorExpressionsAsTuple(cursorFormatter, arguments.After, orderList, argTypes);
-                q = q.Where(Expression.Lambda<Func<TEntity, bool>>(Expression.GreaterThan(l, r), param));
+                q = q.Where(Expression.Lambda<Func<TEntity, bool>>(orderList.Count > 0 && orderList[0].descending ? Expression.LessThan(l, r) : Expression.GreaterThan(l, r), param));
             }
             else
             {
@@ -148,7 +148,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             if (HasAllSameOrder(orderList))
             {
                 var (l, r, param) = GetCursorExpressionsAsTuple(cursorFormatter, arguments.Before, orderList, argTypes);
-                q = q.Where(Expression.Lambda<Func<TEntity, bool>>(Expression.LessThan(l, r), param));
+                q = q.Where(Expression.Lambda<Func<TEntity, bool>>(orderList.Count > 0 && orderList[0].descending ? Expression.GreaterThan(l, r) : Expression.LessThan(l, r), param));
             }
             else
             {
@@ -162,7 +162,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
 
         if (arguments.Last.HasValue)
         {
-            q = q.Skip(arguments.Last.Value);
+            q = q.Take(arguments.Last.Value);
         }
 
         if (arguments.First.HasValue)
@@ -307,7 +307,8 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
     /// <summary>
     /// Cursor layout: values back to back with no type tags. A string is a 4-byte UTF-8 length
     /// followed by its bytes; long takes 8 bytes, int 4, short 2, bool 1, DateTime 8 bytes of
-    /// ticks. All are in machine byte order, then Base64. Example: int 7 then "ab" gives 4 + 4 + 2
+    /// ticks, double 8, decimal 16 (its four ints), Guid 16; an enum is written as its underlying
+    /// value. All are in machine byte order, then Base64. Example: int 7 then "ab" gives 4 + 4 + 2
     /// = 10 bytes, which is 16 Base64 characters.
     /// </summary>
     class CursorFormatter
@@ -333,8 +334,10 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             var span2 = span.Span;
             int index = 0;
 
-            foreach (var value in values)
+            foreach (var item in values)
             {
+                // An enum is written as its underlying value.
+                var value = item is Enum e ? Convert.ChangeType(e, Enum.GetUnderlyingType(e.GetType())) : item;
                 if(value is string s)
                 {
                     // Writes the text after a 4-byte gap, then fills the gap with the byte count.
@@ -367,6 +370,22 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
                     // Only ticks are kept, so Kind comes back as Unspecified.
                     BitConverter.GetBytes(dt.Ticks).CopyTo(span.Slice(index, 8));
                     index += 8;
+                }
+                else if (value is double d)
+                {
+                    BitConverter.GetBytes(d).CopyTo(span.Slice(index, 8));
+                    index += 8;
+                }
+                else if (value is decimal m)
+                {
+                    var bits = decimal.GetBits(m);
+                    for (int k = 0; k < 4; k++) BitConverter.TryWriteBytes(span2.Slice(index + 4 * k, 4), bits[k]);
+                    index += 16;
+                }
+                else if (value is Guid g)
+                {
+                    g.TryWriteBytes(span2.Slice(index, 16));
+                    index += 16;
                 }
             }
             return Convert.ToBase64String(span2.Slice(0, index));
@@ -417,10 +436,23 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
                         values[i] = new DateTime(BitConverter.ToInt64(span2.Slice(index, 8)));
                         index += 8;
                         break;
+                    case TypeCode.Double:
+                        values[i] = BitConverter.ToDouble(span2.Slice(index, 8));
+                        index += 8;
+                        break;
+                    case TypeCode.Decimal:
+                        values[i] = new decimal(new[] { BitConverter.ToInt32(span2.Slice(index, 4)), BitConverter.ToInt32(span2.Slice(index + 4, 4)), BitConverter.ToInt32(span2.Slice(index + 8, 4)), BitConverter.ToInt32(span2.Slice(index + 12, 4)) });
+                        index += 16;
+                        break;
+                    case TypeCode.Object when _types[i] == typeof(Guid):
+                        values[i] = new Guid(span2.Slice(index, 16));
+                        index += 16;
+                        break;
                     default:
                         // Any type outside the layout above throws ArgumentOutOfRangeException.
                         throw new ArgumentOutOfRangeException($"Type {_types[i]} is not (yet) supported.");
                 }
+                if (_types[i].IsEnum) values[i] = Enum.ToObject(_types[i], values[i]);
 
 
             }
