@@ -20,17 +20,14 @@ public class RecordBatchLoader<TRecord> : BatchDataLoader<int, TRecord> where TR
     }
     
     /// <summary>
-    /// Fields are taken once, from the first projection selection seen, and later calls keep them.
+    /// Fields are taken from each projection selection seen and added to the ones already set.
     /// </summary>
     public RecordBatchLoader<TRecord> With(IResolverContext ctx)
     {
-        if(IsFieldsSet() == false)
+        if(ctx.Selection is ProjectionSelection prosel)
         {
-            if(ctx.Selection is ProjectionSelection prosel)
-            {
-                var fields = prosel.SelectionSet.Selections.Select(x => ((x as FieldNode)?.Name).ToString()!).ToArray();
-                SetFields(fields);
-            }
+            var fields = prosel.SelectionSet.Selections.OfType<FieldNode>().Select(x => x.Name.Value).Where(n => n != "__typename").ToArray();
+            SetFields(IsFieldsSet() ? _fields!.Union(fields).ToArray() : fields);
         }
         return this;
     }
