@@ -29,11 +29,23 @@ namespace Pelvirel.Net.Http.Handlers
                 }
                 else
                 {
-                    var usernameAndPassword = Encoding.UTF8.GetString(Convert.FromBase64String(token)).Split(new[] { ':' }, 2);
-                    var username = usernameAndPassword[0];
-                    var password = usernameAndPassword[1];
-                    authorized = authorizationService != null ? authorizationService.IsAuthorized(username, password, token) : false;
-                    context.Identity = new Identity(username, authorized);
+                    string[] usernameAndPassword;
+                    try
+                    {
+                        usernameAndPassword = Encoding.UTF8.GetString(Convert.FromBase64String(token)).Split(new[] { ':' }, 2);
+                    }
+                    catch (FormatException)
+                    {
+                        usernameAndPassword = new string[0];
+                    }
+
+                    if (usernameAndPassword.Length == 2)
+                    {
+                        var username = usernameAndPassword[0];
+                        var password = usernameAndPassword[1];
+                        authorized = authorizationService != null ? authorizationService.IsAuthorized(username, password, token) : false;
+                        context.Identity = new Identity(username, authorized);
+                    }
                 }
             }
 
