@@ -84,10 +84,10 @@ namespace Pelvirel.Presentation
                 handler.Handle(response);
             }
             else if (Successor != null)
-                Successor.HandleAsync(response);
+                return Successor.HandleAsync(response);
             else
                 OnHandlerNotFound(response);
-            // The handler has already run synchronously, so the returned task is always already
+            // A local handler has already run synchronously, so the task returned here is already
             // completed.
             return Task.FromResult(false);
         }
