@@ -61,11 +61,12 @@ namespace Pelvirel.Presentation
 
         public Task HandleAsync<TResponse>(TResponse response) where TResponse : IResponse
         {
+            Task _result = null;
             synchronizationContext.Send(o =>
             {
-                decorated.HandleAsync(response);
+                _result = decorated.HandleAsync(response);
             }, null);
-            return Task.FromResult(false);
+            return _result;
         }
 
         /// <summary>
