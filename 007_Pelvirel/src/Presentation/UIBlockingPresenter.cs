@@ -1,6 +1,7 @@
 using Pelvirel.Framework.Shared.Application;
 using Pelvirel.Framework.Shared.Presentation;
 using System;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -32,10 +33,11 @@ namespace Pelvirel.Presentation
             {
                 if (Task.WaitAny(gettingResponse.Task, interactionTask) == 0)
                 {
-                    gettingResponse.Task.Result();
+                    Action handler = gettingResponse.Task.Result;
                     // A TaskCompletionSource completes only once, so a fresh one is needed for the
                     // next call.
                     gettingResponse = new TaskCompletionSource<Action>();
+                    handler();
                 }
                 else
                     stopWaitingResponse = true;
@@ -47,11 +49,12 @@ namespace Pelvirel.Presentation
         {
             Task<TResult> result = null;
             ManualResetEvent wait = new ManualResetEvent(false);
-            // Only one call can be pending. A second SetResult before the loop re-arms throws
-            // InvalidOperationException.
+            // Only one call can be pending. The loop re-arms before it runs the handler, so the
+            // next call finds a fresh source. A throwing presenter faults the returned task.
             gettingResponse.SetResult(() =>
             {
-                result = decorated.HandleAsync<TResult, TResponse>(reponse, defaultValue);
+                try { result = decorated.HandleAsync<TResult, TResponse>(reponse, defaultValue); }
+                catch (Exception e) { result = Task.FromException<TResult>(e); }
                 wait.Set();
             });
             // Blocks until the waiting thread has run the handler.
@@ -63,24 +66,38 @@ namespace Pelvirel.Presentation
         public void Handle<TResponse>(TResponse response) where TResponse : IResponse
         {
             ManualResetEvent wait = new ManualResetEvent(false);
+            ExceptionDispatchInfo error = null;
             gettingResponse.SetResult(() =>
             {
-                decorated.Handle(response);
-                wait.Set();
+                try
+                {
+                    decorated.Handle(response);
+                }
+                catch (Exception e)
+                {
+                    error = ExceptionDispatchInfo.Capture(e);
+                }
+                finally
+                {
+                    wait.Set();
+                }
             });
             wait.WaitOne();
+            error?.Throw();
         }
 
         public Task HandleAsync<TResponse>(TResponse response) where TResponse : IResponse
         {
+            Task task = null;
             ManualResetEvent wait = new ManualResetEvent(false);
             gettingResponse.SetResult(() =>
             {
-                decorated.HandleAsync(response);
+                try { task = decorated.HandleAsync(response); }
+                catch (Exception e) { task = Task.FromException(e); }
                 wait.Set();
             });
             wait.WaitOne();
-            return Task.FromResult(false);
+            return task;
         }
 
         public TPresenter As<TPresenter>()
