@@ -22,6 +22,9 @@ namespace Pelvirel.Presentation.WebApi
 
         public override object ReadJson(JsonReader reader, Type objectType, object? existingValue, JsonSerializer serializer)
         {
+            // A nullable single-value struct reads JSON null as null.
+            if (reader.TokenType == JsonToken.Null && Nullable.GetUnderlyingType(objectType) != null) return null;
+            objectType = Nullable.GetUnderlyingType(objectType) ?? objectType;
             if (typeof(ISingleValueObject<int>).IsAssignableFrom(objectType)) return ReadJson<int>(reader, objectType, serializer);
             if (typeof(ISingleValueObject<long>).IsAssignableFrom(objectType)) return ReadJson<long>(reader, objectType, serializer);
             if (typeof(ISingleValueObject<string>).IsAssignableFrom(objectType)) return ReadJson<string>(reader, objectType, serializer);
