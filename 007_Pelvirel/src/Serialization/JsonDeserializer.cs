@@ -15,7 +15,7 @@ namespace Pelvirel.Serialization
                 using (var ms = new MemoryStream())
                 {
                     jsonStream.CopyTo(ms);
-                    var reader = new System.Text.Json.Utf8JsonReader(ms.GetBuffer());
+                    var reader = new System.Text.Json.Utf8JsonReader(ms.GetBuffer().AsSpan(0, (int)ms.Length));
 
                     (model as IJsonDeserializable<T>).PopulateFromJson(ref reader);
 
@@ -42,7 +42,7 @@ namespace Pelvirel.Serialization
                 using (var ms = new MemoryStream())
                 {
                     jsonStream.CopyTo(ms);
-                    var reader = new System.Text.Json.Utf8JsonReader(ms.GetBuffer());
+                    var reader = new System.Text.Json.Utf8JsonReader(ms.GetBuffer().AsSpan(0, (int)ms.Length));
 
                     (model as IJsonDeserializable).PopulateFromJsonObject(ref reader);
 
