@@ -53,7 +53,15 @@ namespace Pelvirel.ServiceModel
                     while (!token.IsCancellationRequested)
                     {
                         var context = listener.GetContext();
-                        OnContext(context);
+                        try
+                        {
+                            OnContext(context);
+                        }
+                        catch (Exception ex)
+                        {
+                            System.Diagnostics.Trace.WriteLine(ex.ToString());
+                            context.Response.Abort();
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -180,7 +188,10 @@ namespace Pelvirel.ServiceModel
                     }
                 }
 
-                property.SetValue(p, ReadParameter(child, property.PropertyType));
+                if (child != null)
+                {
+                    property.SetValue(p, ReadParameter(child, property.PropertyType));
+                }
 
             }
 
