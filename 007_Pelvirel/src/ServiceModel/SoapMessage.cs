@@ -9,7 +9,7 @@ namespace Pelvirel.ServiceModel
     {
         public static byte[] GenerateResponse(string methodName, object reponseObject)
         {
-            var responseType = reponseObject.GetType();
+            var responseType = reponseObject == null ? null : reponseObject.GetType();
             methodName = methodName.Split('.').Last();
 
             using (var stream = new MemoryStream())
@@ -18,13 +18,14 @@ namespace Pelvirel.ServiceModel
                 {
                     var resultName = new XmlDictionary().Add(methodName + "Result");
 
-                    var serializer = new System.Runtime.Serialization.DataContractSerializer(responseType, resultName, null);
+                    var serializer = responseType == null ? null : new System.Runtime.Serialization.DataContractSerializer(responseType, resultName, null);
 
                     writer.WriteStartElement("s", "Envelope", "http://schemas.xmlsoap.org/soap/envelope/");
                     writer.WriteStartElement("s", "Body", null);
                     writer.WriteStartElement(methodName + "Response", "http://tempuri.org/");
                                                
-                    serializer.WriteObject(writer, reponseObject);
+                    if (serializer != null)
+                        serializer.WriteObject(writer, reponseObject);
 
                     writer.WriteEndElement();
                     writer.WriteEndElement();
