@@ -72,6 +72,12 @@ namespace Pelvirel.Threading.Tasks
 
                             return false;
                         });
+                        if (stopScheduler)
+                        {
+                            (scheduler as SingleThreadTaskScheduler)?.Stop();
+                        }
+
+                        return;
                     }
                 }
 
@@ -111,13 +117,18 @@ namespace Pelvirel.Threading.Tasks
             {
                 using (ThreadInitializer.Register(initializer))
                 {
-                    var result = function.Invoke();
-                    if (stopScheduler)
+                    try
                     {
-                        (scheduler as SingleThreadTaskScheduler)?.Stop();
+                        var result = function.Invoke();
+                        return result;
                     }
-
-                    return result;
+                    finally
+                    {
+                        if (stopScheduler)
+                        {
+                            (scheduler as SingleThreadTaskScheduler)?.Stop();
+                        }
+                    }
                 }
             }, cancellationToken, TaskCreationOptions.None, scheduler);
 
@@ -138,12 +149,17 @@ namespace Pelvirel.Threading.Tasks
 
             return Task.Factory.StartNew(async () =>
                     {
-                        using (ThreadInitializer.Register(initializer))
+                        try
                         {
-                            await function.Invoke();
+                            using (ThreadInitializer.Register(initializer))
+                            {
+                                await function.Invoke();
+                            }
                         }
-
-                        scheduler.Stop();
+                        finally
+                        {
+                            scheduler.Stop();
+                        }
                     }, cancellationToken, TaskCreationOptions.DenyChildAttach, scheduler).Unwrap();
         }
         #endregion
