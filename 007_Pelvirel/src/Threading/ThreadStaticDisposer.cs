@@ -5,6 +5,7 @@ namespace Pelvirel.Threading
 {
     public static class ThreadStaticDisposer
     {
+        [ThreadStatic]
         private static List<Action> disposers;
 
         public static void Register(Action disposer)
