@@ -56,11 +56,26 @@ namespace Pelvirel.Collections.Generic
         public void Insert(int index, E item)
         {
             Start(true);
-            // The key is added to the lookup first, so a duplicate key throws before the list
-            // changes.
-            this.lookup.Add(GetLookupKey(item), item);
-            this.innerList.Insert(index, item);
-            Stop(true);
+            try
+            {
+                // The key is added to the lookup first, so a duplicate key throws before the list
+                // changes.
+                K key = GetLookupKey(item);
+                this.lookup.Add(key, item);
+                try
+                {
+                    this.innerList.Insert(index, item);
+                }
+                catch
+                {
+                    this.lookup.Remove(key);
+                    throw;
+                }
+            }
+            finally
+            {
+                Stop(true);
+            }
         }
 
         /// <summary>
@@ -101,15 +116,43 @@ namespace Pelvirel.Collections.Generic
         void IList<E>.RemoveAt(int index)
         {
             Start(true);
-            this.lookup.Remove(GetLookupKey(this.innerList[index]));
-            this.innerList.RemoveAt(index);
-            Stop(true);
+            try
+            {
+                this.lookup.Remove(GetLookupKey(this.innerList[index]));
+                this.innerList.RemoveAt(index);
+            }
+            finally
+            {
+                Stop(true);
+            }
         }
 
         public virtual E this[int index]
         {
             get { return this.innerList[index]; }
-            set { this.innerList[index] = value; }
+            set
+            {
+                Start(true);
+                try
+                {
+                    K oldKey = GetLookupKey(this.innerList[index]);
+                    K newKey = GetLookupKey(value);
+                    if (this.lookup.Comparer.Equals(oldKey, newKey))
+                    {
+                        this.lookup[newKey] = value;
+                    }
+                    else
+                    {
+                        this.lookup.Add(newKey, value);
+                        this.lookup.Remove(oldKey);
+                    }
+                    this.innerList[index] = value;
+                }
+                finally
+                {
+                    Stop(true);
+                }
+            }
         }
 
         public virtual E GetByIndex(int index)
@@ -234,22 +277,27 @@ namespace Pelvirel.Collections.Generic
         public virtual void Add(E item)
         {
             Start(true);
-
-            var key = GetLookupKey(item);
-
-            if (this.lookup.ContainsKey(key))
+            try
             {
-                // Finds the stored item by equality to get its position.
-                var index = this.innerList.IndexOf(this.lookup[key]);
-                this.innerList[index] = item;
-                this.lookup[key] = item;
+                var key = GetLookupKey(item);
+
+                if (this.lookup.ContainsKey(key))
+                {
+                    // Finds the stored item by equality to get its position.
+                    var index = this.innerList.IndexOf(this.lookup[key]);
+                    this.innerList[index] = item;
+                    this.lookup[key] = item;
+                }
+                else
+                {
+                    this.lookup.Add(GetLookupKey(item), item);
+                    this.innerList.Add(item);
+                }
             }
-            else
+            finally
             {
-                this.lookup.Add(GetLookupKey(item), item);
-                this.innerList.Add(item);
+                Stop(true);
             }
-            Stop(true);
         }
 
         public virtual void Add(IEnumerable<E> items)
@@ -337,10 +385,18 @@ namespace Pelvirel.Collections.Generic
         protected bool Remove(K key, E item)
         {
             Start(true);
-            this.lookup.Remove(key);
-            bool result = this.innerList.Remove(item);
-            Stop(true);
-            return result;
+            try
+            {
+                // Removes the key only when the item itself was removed from the list.
+                if (!this.innerList.Remove(item))
+                    return false;
+                this.lookup.Remove(key);
+                return true;
+            }
+            finally
+            {
+                Stop(true);
+            }
         }
 
         public void RemoveByKey(K key)
