@@ -63,10 +63,10 @@ namespace Pelvirel.Collections.Generic
         {
             // With a key already present, TryAdd keeps the old mapping, but the item is still
             // inserted into the list.
-            lookup.TryAdd(GetLookupKey(item), item);
             readerWriterLockSlim.EnterWriteLock();
             try
             {
+                lookup.TryAdd(GetLookupKey(item), item);
                 innerList.Insert(index, item);
             }
             finally
@@ -133,7 +133,9 @@ namespace Pelvirel.Collections.Generic
                 readerWriterLockSlim.EnterWriteLock();
                 try
                 {
+                    lookup.TryRemove(GetLookupKey(innerList[index]), out var _);
                     innerList[index] = value;
+                    lookup[GetLookupKey(value)] = value;
                 }
                 finally
                 {
@@ -264,7 +266,7 @@ namespace Pelvirel.Collections.Generic
         /// </summary>
         public virtual void Add(LookupListTS<K, E> list)
         {
-            foreach (E o in list.innerList)
+            foreach (E o in list.FindAll(_ => true))
                 Add(o);
         }
 
@@ -357,16 +359,18 @@ namespace Pelvirel.Collections.Generic
         public virtual bool Remove(E item) => Remove(GetLookupKey(item), item);
 
         /// <summary>
-        /// Removes the key mapping, then the first equal list item. The result reflects only the
-        /// list.
+        /// Removes the first equal list item, then its key mapping; the key stays when the list
+        /// does not hold the item.
         /// </summary>
         protected bool Remove(K key, E item)
         {
-            lookup.TryRemove(key, out var _);
             readerWriterLockSlim.EnterWriteLock();
             try
             {
-                return innerList.Remove(item);
+                if (!innerList.Remove(item))
+                    return false;
+                lookup.TryRemove(key, out var _);
+                return true;
             }
             finally
             {
@@ -451,10 +455,10 @@ namespace Pelvirel.Collections.Generic
         void IList<E>.RemoveAt(int index)
         {
             // Removes the key of the item at index, then the list entry at that index.
-            lookup.TryRemove(GetLookupKey(innerList[index]), out var _);
             readerWriterLockSlim.EnterWriteLock();
             try
             {
+                lookup.TryRemove(GetLookupKey(innerList[index]), out var _);
                 innerList.RemoveAt(index);
             }
             finally
@@ -482,7 +486,7 @@ namespace Pelvirel.Collections.Generic
         {
             OnGetEnumerator();
             // Follows list order, so it reflects Sort, unlike the generic enumerator.
-            return ((IEnumerable<E>)innerList).GetEnumerator();        
+            return FindAll(_ => true).GetEnumerator();        
         }
 
         bool IList.IsReadOnly => false;
