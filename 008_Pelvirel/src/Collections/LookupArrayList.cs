@@ -46,7 +46,12 @@ namespace Pelvirel.Collections
         public object this[int index]
         {
             get { return innerList[index]; }
-            set { innerList[index] = value; }
+            set
+            {
+                lookup.Remove(((ILookupKey)innerList[index]).GetLookupKey());
+                lookup[((ILookupKey)value).GetLookupKey()] = value;
+                innerList[index] = value;
+            }
         }
         #endregion
 
@@ -136,9 +141,9 @@ namespace Pelvirel.Collections
         }
         protected void Remove(object key, object item)
         {
-            lookup.Remove(key);
             // ArrayList.Remove removes only the first equal item.
-            innerList.Remove(item);
+            innerList.Remove(lookup.ContainsKey(key) ? lookup[key] : item);
+            lookup.Remove(key);
         }
 
         public void RemoveAt(int index)
