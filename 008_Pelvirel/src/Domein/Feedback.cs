@@ -101,7 +101,12 @@ namespace Pelvirel.Domein
             if (SyncObject != null)
               return SyncObject.Invoke(eventDelegate, args);
             else
-              return eventDelegate.Method.Invoke(eventDelegate.Target, args);
+            {
+              object result = null;
+              foreach (Delegate del in eventDelegate.GetInvocationList())
+                result = del.Method.Invoke(del.Target, args);
+              return result;
+            }
           }
 
           // With no subscribers the result is null.
