@@ -249,12 +249,12 @@ namespace Pelvirel
                         case MoveDirections.Up:
                             // The first row cannot move up and the last row cannot move down.
                             // Those rows are left out of the result.
-                            verpLaatsen = ind > 0;
+                            verpLaatsen = ind > 0 && (i == 0 || workIndices[i - 1] != ind - 1);
                             newInd = ind - 1;
                             break;
 
                         case MoveDirections.Down:
-                            verpLaatsen = ind < totalCount - 1;
+                            verpLaatsen = ind < totalCount - 1 && (i == 0 || workIndices[i - 1] != ind + 1);
                             newInd = ind + 1;
                             break;
 
@@ -291,12 +291,14 @@ namespace Pelvirel
         }
 
         /// <summary>
-        /// Sorting by NewIndex fills lower target slots first. Items are always read from the
+        /// Sorting by NewIndex fills lower target slots first when rows move up, and higher target
+        /// slots first when rows move down. Items are always read from the
         /// unchanged list by OldIndex, so earlier moves do not shift what later moves read.
         /// </summary>
         public static void ReIndex<T>(List<IndexItem> newIndices, List<T> list)
         {
-            newIndices.Sort((a, b) => (a.NewIndex.CompareTo(b.NewIndex)));
+            bool movesDown = newIndices.Exists(s => s.NewIndex > s.OldIndex);
+            newIndices.Sort((a, b) => movesDown ? b.NewIndex.CompareTo(a.NewIndex) : (a.NewIndex.CompareTo(b.NewIndex)));
 
             List<T> shadowList = new List<T>(list.ToList());
             for (int i = 0; i < newIndices.Count; i++)
