@@ -1510,7 +1510,7 @@ pre[class*=language-] {
                         output.AppendLine("<details class=\"fs-markdown-block\" open>");
                         output.AppendLine("<summary class=\"fs-markdown-title\">Interne Pelvirel text</summary>");
                         output.AppendLine("<div class=\"fs-markdown-content\">");
-                        output.AppendLine(innerHtml.TrimEnd());
+                        output.AppendLine(Regex.Replace(innerHtml.TrimEnd(), @"^([ \t]*)(\r?)$", "$1<span></span>$2", RegexOptions.Multiline));
                         output.AppendLine("</div>");
                         output.AppendLine("</details>");
 
