@@ -34,7 +34,7 @@ namespace Pelvirel.Text
       // Code page 1252 is only available after the provider is registered; without it GetEncoding
       // throws NotSupportedException.
       CodePagesInitializer.Initialize();
-      return System.Text.Encoding.GetEncoding(1252);
+      return System.Text.Encoding.GetEncoding(codepage);
     }
 
     public static System.Text.Encoding Default

@@ -3,21 +3,21 @@ using System.Text;
 namespace Pelvirel.Text;
 
 /// <summary>
-/// Provides the Windows-1252 encoding, registering code page support on first use.
+/// Provides code page encodings (Windows-1252 as Default), registering code page support on first use.
 /// </summary>
 public static class Encoding
 {
     private static System.Text.Encoding _defaultEncoding;
 
     /// <summary>
-    /// Retourneert de Windows-1252 encoding.
+    /// Retourneert de encoding van het opgegeven codepage.
     /// </summary>
-    /// <param name="codepage">Het codepage-nummer; wordt genegeerd</param>
-    /// <returns>De Windows-1252 encoding</returns>
+    /// <param name="codepage">Het codepage-nummer</param>
+    /// <returns>De encoding van dat codepage</returns>
     public static System.Text.Encoding GetEncoding(int codepage)
     {
         CodePagesInitializer.Initialize();
-        return System.Text.Encoding.GetEncoding(1252);
+        return System.Text.Encoding.GetEncoding(codepage);
     }
 
     /// <summary>
