@@ -205,7 +205,8 @@ namespace Pelvirel.Data.Architect.Model
         /// </summary>
         protected T? GetItemByRowId(int rowId)
         {
-            if (rowId == appendingItem?.GridRowIndex)
+            // The row id is 0-based, the pending row's grid index 1-based.
+            if (rowId + 1 == appendingItem?.GridRowIndex)
             {
                 return appendingItem.Item;
             }
@@ -296,9 +297,9 @@ namespace Pelvirel.Data.Architect.Model
 
         private int GetItemRowId(int rowId)
         {
-            if (rowId > appendingItem?.GridRowIndex)
+            if (rowId + 1 > appendingItem?.GridRowIndex)
             {
-                return rowId;
+                return rowId - 1;
             }
 
             return rowId;
