@@ -96,8 +96,8 @@ internal class MultiDatabaseSqlDataView : IVirtualDataSource
         {
             case Common.DbFieldType.NCHAR:
             case Common.DbFieldType.NVARCHAR:
-                typ = ColumnStyleInfo.Type.INTEGER;
-                size = 75;
+                typ = ColumnStyleInfo.Type.TEXT;
+                size = f.Length * 8;
                 break;
 
             case Common.DbFieldType.CDATE:
