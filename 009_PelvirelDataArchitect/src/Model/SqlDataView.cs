@@ -232,7 +232,7 @@ namespace Pelvirel.Data.Architect.Model
                         f = Path.Combine(Path.GetTempPath(), f);
                     }
 
-                    var file = new FileStream(f, FileMode.Create, FileAccess.Write);
+                    var file = new FileStream(f, append ? FileMode.Append : FileMode.Create, FileAccess.Write);
                     var writer = new StreamWriter(file, Encoding.UTF8);
 
                     var exporter = Data.Exporting.DbTableToCsv.Create(table, new[]

@@ -1551,7 +1551,7 @@ namespace Pelvirel.Data.Architect.Model
                         path    =   System.IO.Path.Combine(System.IO.Path.GetTempPath(), path);
                     }
 
-                    var stream  =   new System.IO.FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write);
+                    var stream  =   new System.IO.FileStream(path, append ? System.IO.FileMode.Append : System.IO.FileMode.Create, System.IO.FileAccess.Write);
                     var writer  =   new System.IO.StreamWriter(stream, System.Text.Encoding.UTF8);
 
                     using (TableRecordFilter.Begin(dbTable, gridControl.GetSelectedRowValues().ToArray()))
