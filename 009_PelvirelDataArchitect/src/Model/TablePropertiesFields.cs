@@ -273,22 +273,22 @@ class TablePropertiesFields: EditableGrid<TablePropertiesFields.Field>
                 if (field.Meta?.Name != (String)newValue)
                 {
                     field.State |= DataRowState.Modified;
-                    field.Name = (String)newValue;
                 }
+                field.Name = (String)newValue;
                 break;
             case Cols.Type:
                 if (field.Meta?.Type != (DbFieldType)newValue)
                 {
                     field.State |= DataRowState.Modified;
-                    field.Type = (DbFieldType)newValue;
                 }
+                field.Type = (DbFieldType)newValue;
                 break;
             case Cols.Length:
                 if (field.Meta?.Length != (Int32)newValue)
                 {
                     field.State |= DataRowState.Modified;
-                    field.Length = (Int32)newValue;
                 }
+                field.Length = (Int32)newValue;
                 break;
             case Cols.Decimals:
                 // The editor returns an Int32; it is narrowed to UInt16 to match Decimals.
@@ -296,15 +296,15 @@ class TablePropertiesFields: EditableGrid<TablePropertiesFields.Field>
                 if (field.Meta?.Decimals != (UInt16)(Int32)newValue)
                 {
                     field.State |= DataRowState.Modified;
-                    field.Decimals = (UInt16)(Int32)newValue;
                 }
+                field.Decimals = (UInt16)(Int32)newValue;
                 break;
             case Cols.DefaultValue:
                 if (field.DefaultValueExpressionOld != (String)newValue)
                 {
                     field.State |= DataRowState.Modified;
-                    field.DefaultValueExpression = (String)newValue;
                 }
+                field.DefaultValueExpression = (String)newValue;
                 break;
             case Cols.PrimaryKey:
                 // The primary-key tick does not mark the row Modified.
