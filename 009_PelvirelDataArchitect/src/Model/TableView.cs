@@ -651,8 +651,14 @@ namespace Pelvirel.Data.Architect.Model
                         else
                             t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
-                        action.Invoke(t);
-                        t.Close();
+                        try
+                        {
+                            action.Invoke(t);
+                        }
+                        finally
+                        {
+                            t.Close();
+                        }
                     }
                     catch(Pelvirel.AdsException)
                     {
@@ -703,8 +709,14 @@ namespace Pelvirel.Data.Architect.Model
                             else
                                 t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
-                            t.Pack();
-                            t.Close();
+                            try
+                            {
+                                t.Pack();
+                            }
+                            finally
+                            {
+                                t.Close();
+                            }
                         }
                         catch(Pelvirel.AdsException)
                         {
