@@ -75,7 +75,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 			var DataPath = txtDataPath.Text;
 			if (DataPath.StartsWith(@"\\"))
 			{
-				var rx = new Regex(@"(?<host>\\\\\w*)(?<port>:\d+)(?<rest>.*)", RegexOptions.Singleline);
+				var rx = new Regex(@"(?<host>\\\\[\w.\-]*)(?<port>:\d+)(?<rest>.*)", RegexOptions.Singleline);
 				// A UNC path with a port, such as \\host:5432\share, is checked without the
 				// ":5432" part, so \\host\share must exist; a path that does not match is checked
 				// unchanged.

@@ -73,7 +73,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 // Strips a ":port" suffix from a UNC host before the existence checks, e.g.
                 // "\\srv:6262\data" becomes "\srv\data" for testing, while the saved path keeps
                 // the port.
-                var regex = new Regex("(?<host>\\\\\\\\\\w*)(?<port>:\\d+)(?<rest>.*)", RegexOptions.Singleline);
+                var regex = new Regex("(?<host>\\\\\\\\[\\w.\\-]*)(?<port>:\\d+)(?<rest>.*)", RegexOptions.Singleline);
                 dataPath = regex.Match(dataPath).Success
                                 ? regex.Match(dataPath).Groups[1].Value + regex.Match(dataPath).Groups[3].Value
                                 : dataPath;
