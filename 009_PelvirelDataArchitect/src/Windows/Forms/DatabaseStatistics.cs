@@ -40,6 +40,10 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 		[SuppressMessage("Interoperability", "CA1416:Validate platform compatibility", Justification = "<Pending>")]
 		private void UpdateUI()
 		{
+			if (db == null)
+			{
+				return;
+			}
 			Cursor = Cursors.WaitCursor;
 			try
 			{
