@@ -66,6 +66,10 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             {
                 errorProvider.SetError(txtDisplayName, "Enter a display name.");
             }
+            else if (Settings.Default.Connections.Any(i => !ReferenceEquals(i, model) && i.DisplayName == txtDisplayName.Text && i.DataPath != txtDataPath.Text))
+            {
+                errorProvider.SetError(txtDisplayName, "Enter a display name that is not already in use.");
+            }
 
             var dataPath = txtDataPath.Text;
             if (dataPath.StartsWith("\\\\"))
@@ -79,9 +83,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                                 : dataPath;
             }
 
-            // Fires only when the path is both a directory and a file at once, which is why the
-            // message and the condition read differently.
-            if (Directory.Exists(dataPath) && File.Exists(dataPath))
+            // Fires when the Advantage dictionary file already exists. An existing folder is used:
+            // its postgres.txt names the server (see CreateNewDictionary and --newdb).
+            if (!postgres.Checked && File.Exists(dataPath.EndsWith(".add", StringComparison.InvariantCultureIgnoreCase) ? dataPath : dataPath.AddBackSlash() + "pelvirel.add"))
             {
                 errorProvider.SetError(txtDataPath, "Enter a not existing directory or file.");
             }
