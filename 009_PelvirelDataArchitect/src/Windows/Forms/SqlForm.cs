@@ -421,8 +421,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 return;
             }
 
-            // Query not modified anymore, set flag.
-            query.Modified = false;
+            // A new query is kept in the archive, so it is not marked modified anymore.
+            if (query.New) query.Modified = false;
         }
 
         private void SetParameterValues(IDbQuery dbquery, Pelvirel.Data.Queries.ParameterValues values)
@@ -1119,6 +1119,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 // Setting the text raises TextChanged, which marks the query as modified.
                 editor.Text = q;
                 btnPostgres.Checked = IsPostgresDialect = true;
+                query.IsRaw = true;
             }
             catch (PostgresDbException pdbex)
             {
