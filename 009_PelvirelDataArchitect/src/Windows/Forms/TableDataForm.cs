@@ -537,7 +537,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         var text = "";
                         if (rawValue is byte[])
                         {
-                            text = System.Text.Encoding.UTF8.GetString((byte[])rawValue);
+                            text = dbType == DbFieldType.VarbinaryMemo ? Convert.ToBase64String((byte[])rawValue) : System.Text.Encoding.UTF8.GetString((byte[])rawValue);
                         }
                         else
                         {
