@@ -501,7 +501,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
             // The technical fields tab only applies to Postgres, where the key and version
             // sequences exist.
-            if (!modelTable.Database.IsPostgres())
+            if (modelTable.Database?.IsPostgres() != true)
                 this.tabs.TabPages.Remove(this.tabPKey);
         }
 
@@ -694,8 +694,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     // bring the table to the new state
                     IPurgeProcess purgeProcess = dict.CreatePurgeProcess();
                     purgeProcess.SetOnlinePurge();
-                    purgeProcess.Feedback.ErrorFeedback.ErrorInfo += (s, e) => { success = false; };
-                    purgeProcess.Feedback.ErrorFeedback.ExceptionInfo += (s, e) => { success = false; };
+                    bool purgeFailed = false;
+                    purgeProcess.Feedback.ErrorFeedback.ErrorInfo += (s, e) => { purgeFailed = true; };
+                    purgeProcess.Feedback.ErrorFeedback.ExceptionInfo += (s, e) => { purgeFailed = true; };
 
                     new Progress()
                     {
@@ -705,7 +706,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         purgeProcess.Execute(conn, schemaDiff);
                     });
 
-                    success = true;
+                    success = !purgeFailed;
                 }
                 else
                 {
