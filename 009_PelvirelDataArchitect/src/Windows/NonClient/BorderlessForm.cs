@@ -241,8 +241,11 @@ namespace Pelvirel.Data.Architect.Windows.NonClient
                     // _normalSize is still empty.
                     if (sc == SC_RESTORE)
                     {
-                        Height = _normalSize.Height;
-                        Width = _normalSize.Width;
+                        if (!_normalSize.IsEmpty)
+                        {
+                            Height = _normalSize.Height;
+                            Width = _normalSize.Width;
+                        }
                     }
                     else if (WindowState == FormWindowState.Normal)
                     {
