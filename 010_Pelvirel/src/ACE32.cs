@@ -1104,6 +1104,9 @@ public class ACE32
             rc = ACE32.AdsDDFindNextObject(hDBConn, hFindHandle, objectName, ref length);
         }
 
+        if (hFindHandle != IntPtr.Zero)
+            ACE32.AdsDDFindClose(hDBConn, hFindHandle);
+
         // The StringCollection is copied into an exact-size array. For zero matches this gives a
         // zero-length array, never null.
         String[] names = new String[collection.Count];
