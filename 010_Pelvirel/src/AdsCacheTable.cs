@@ -133,6 +133,7 @@ namespace Pelvirel
 
 		public override bool GoTop ()
 		{
+			seekRecords = null;
 			bool bRet = base.GoTop ();
 			UpdateRecno(bRet ? base.RecNo : 0);
 			return bRet;
@@ -230,9 +231,10 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					// The cache is keyed by currentRecno, which CheckRecord captured before
-					// repositioning. It is not keyed by gewenstRecno.
-					recordCache.Add (currentRecno, this.cache);
+					// The cache is keyed by the wanted record, which CheckRecord has just moved
+					// the base to.
+					cache.RecNo = RecNo;
+					recordCache.Add (cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldLI (cField, retval);
@@ -422,7 +424,8 @@ namespace Pelvirel
 
 		public override bool Append ()
 		{
-			base.Append ();
+			if(base.Append () == false)
+				return false;
 
 			// The appended record becomes current and gets an empty cache entry straight away.
 			gewenstRecno = base.RecNo;
@@ -477,7 +480,8 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add (currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add (cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldC (cField, retval);
@@ -504,7 +508,8 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add(cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldF (cField, retval);
@@ -531,7 +536,8 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add(cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldI (cField, retval);
@@ -558,7 +564,8 @@ namespace Pelvirel
 				if (this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add(cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldSI(cField, retval);
@@ -587,7 +594,8 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add(cache.RecNo, this.cache);
 				}
 
 				cache.AddFieldL (cField, retval);
@@ -618,7 +626,8 @@ namespace Pelvirel
 				if(this.cache == null)
 				{
 					this.cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, this.cache);
+					cache.RecNo = RecNo;
+					recordCache.Add(cache.RecNo, this.cache);
 				}
 
 				cache.SetFieldType (cField, retval);
@@ -739,6 +748,7 @@ namespace Pelvirel
 			{
 				base.RecNo = value;
 				currentRecno = base.RecNo;
+				UpdateRecno(base.RecNo);
 			}
 		}
 
