@@ -119,9 +119,9 @@ namespace Pelvirel
 				num = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref ppIndexOrderHandle);
 				if (num != 0)
 				{
-					// A failed index lookup still returns true, and iOrderHandle is left
+					// A failed index lookup returns false, and iOrderHandle is left
 					// unchanged.
-					return true;
+					return false;
 				}
 				iOrderHandle = ppIndexOrderHandle;
 			}
