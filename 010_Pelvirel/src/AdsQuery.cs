@@ -2,6 +2,7 @@ using Pelvirel.Data.Common;
 using static Pelvirel.ACE32;
 using System;
 using System.Threading;
+using System.Globalization;
 
 namespace Pelvirel;
 
@@ -59,6 +60,8 @@ public class AdsQuery : IDbQuery
         }
         else
         {
+            cancelled = false;
+            cancelledByCancellationToken = false;
             var start = DateTime.Now;
             m_connection.RegisterCallback((progress, id) =>
             {
@@ -233,7 +236,7 @@ public class AdsQuery : IDbQuery
     {
         // The Replace turns any '/' that a culture date separator put in into '-', so the engine
         // always gets dashes.
-        var DateString = uNewValue.ToString("yyyy-MM-dd").Replace("/","-");
+        var DateString = uNewValue.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture).Replace("/","-");
         Assert( AdsSetDate(m_handle,uFieldName,DateString,(ushort)DateString.Length),"Error setting value");
     }
 
@@ -245,7 +248,7 @@ public class AdsQuery : IDbQuery
 
     public void SetTimeStamp(string uFieldName, DateTime uNewValue)
     {
-        var DateString = uNewValue.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("/", "-");
+        var DateString = uNewValue.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture).Replace("/", "-");
         Assert(AdsSetTimeStamp(m_handle, uFieldName, DateString, (ushort)DateString.Length), "Error setting value");
     }
 
