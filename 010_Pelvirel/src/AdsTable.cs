@@ -1586,8 +1586,8 @@ namespace Pelvirel
 		}
 		public override void FieldPutTS(string uFieldName, DateTime uNewValue)
 		{
-			// An unquoted "/" is replaced by the current culture's date separator.
-			var date = uNewValue.ToString("MM/dd/yyyy");
+			// The quoted slashes keep "/" literal, whatever the culture's date separator.
+			var date = uNewValue.ToString("MM'/'dd'/'yyyy");
 			int result = ACE32.AdsSetDate(iTableHandle, uFieldName, date, (ushort)(date.Length));
 			if (result == AdsConstants.AE_LOCK_FAILED)
 			{
@@ -1607,7 +1607,7 @@ namespace Pelvirel
 		}
 		public override void FieldPutTimestamp(string uFieldName, DateTime uNewValue)
 		{
-			var date = uNewValue.ToString("MM/dd/yyyy");
+			var date = uNewValue.ToString("MM'/'dd'/'yyyy");
 			var result = ACE32.AdsSetDate(iTableHandle, uFieldName, date, (ushort)(date.Length));
 			if (result == AdsConstants.AE_LOCK_FAILED)
 			{
@@ -1905,7 +1905,7 @@ namespace Pelvirel
 					result = cExpr.ToString().Substring(0, pusNameLen);
 					break;
 				case DBOI.EXPRESSION:
-					ACE32.AdsGetIndexName(iOrderHandle, cExpr, ref pusNameLen);
+					ACE32.AdsGetIndexExpr(iOrderHandle, cExpr, ref pusNameLen);
 					result = cExpr.ToString().Substring(0, pusNameLen);  //Cut the overhead of trailing spaces;
 					break;
 				case DBOI.POSITION:
@@ -2196,7 +2196,7 @@ namespace Pelvirel
 				}
 				if (seekValue is DateTime)
 				{
-					var date = ((DateTime)seekValue).ToString("MM/dd/yyyy");
+					var date = ((DateTime)seekValue).ToString("MM'/'dd'/'yyyy");
 					ACE32.AdsSetDate(iOrderHandle, field, date, (ushort)(date.Length));
 					continue;
 				}
@@ -2277,7 +2277,7 @@ namespace Pelvirel
 				}
 				else if (uvalue is DateTime)
 				{
-					var date = ((DateTime)uvalue).ToString("MM/dd/yyyy");
+					var date = ((DateTime)uvalue).ToString("MM'/'dd'/'yyyy");
 					ACE32.AdsSetDate(iOrderHandle, field, date, (ushort)(date.Length));
 					if (adsTimeStamp)
 					{
@@ -2338,7 +2338,7 @@ namespace Pelvirel
 				}
 				else if (value is DateTime)
 				{
-					var date = ((DateTime)value).ToString("MM/dd/yyyy");
+					var date = ((DateTime)value).ToString("MM'/'dd'/'yyyy");
 					ACE32.AdsSetDate(iOrderHandle, field, date, (ushort)(date.Length));
 					if (timeStamp)
 					{
@@ -2387,7 +2387,7 @@ namespace Pelvirel
 				}
 				else if (value is DateTime)
 				{
-					var date = ((DateTime)value).ToString("MM/dd/yyyy");
+					var date = ((DateTime)value).ToString("MM'/'dd'/'yyyy");
 					ACE32.AdsSetDate(iOrderHandle, field, date, (ushort)(date.Length));
 					if (timeStamp)
 					{
@@ -2431,7 +2431,7 @@ namespace Pelvirel
 				}
 				else if (value is DateTime)
 				{
-					var date = ((DateTime)value).ToString("MM/dd/yyyy");
+					var date = ((DateTime)value).ToString("MM'/'dd'/'yyyy");
 					ACE32.AdsSetDate(iOrderHandle, field, date, (ushort)(date.Length));
 					if (timestamp)
 					{
@@ -2679,7 +2679,7 @@ namespace Pelvirel
 		{
 			CheckRecordModified();
 			ushort pbFound = 0;
-			ACE32.Assert(ACE32.AdsSeek(iOrderHandle, key, 8, AdsConstants.ADS_STRINGKEY, AdsConstants.ADS_HARDSEEK, ref pbFound));
+			ACE32.Assert(ACE32.AdsSeek(iOrderHandle, key, 8, AdsConstants.ADS_DOUBLEKEY, AdsConstants.ADS_HARDSEEK, ref pbFound));
 			RelRecno = 0;
 			currentRecno = -1;
 			isRecordModified = false;
@@ -2879,7 +2879,7 @@ namespace Pelvirel
 			else
 			{
 				iResult = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref iIndexHandle);
-				if (iResult != 0) { return true; }
+				if (iResult != 0) { return false; }
 				iOrderHandle = iIndexHandle;
 				ClearScope();
 				GoTop();
