@@ -7,6 +7,7 @@ class AdsDbTransaction : DbTransaction
 {
 	AdsDbConnection _dbconn;
 	AdsConnection _conn;
+	bool _completed;
 
 	internal AdsDbTransaction(AdsDbConnection dbconn, AdsConnection conn)
 	{
@@ -35,10 +36,22 @@ class AdsDbTransaction : DbTransaction
 	public override void Commit()
 	{
 		_conn.CommitTransaction();
+		_completed = true;
 	}
 
 	public override void Rollback()
 	{
 		_conn.RollbackTransaction();
+		_completed = true;
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		if (disposing && !_completed)
+		{
+			_completed = true;
+			_conn.RollbackTransaction();
+		}
+		base.Dispose(disposing);
 	}
 }
