@@ -9,6 +9,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using CFG = Pelvirel.Data.Config;
 using Dll = Pelvirel.Data.Meta;
@@ -170,11 +171,16 @@ class Config : IEntityFrameworkProvider, IDisposable
 					builder.Append(", ");
 
 				// Char values are quoted with their single quotes doubled. Other values are
-				// written using their default ToString.
+				// written as NULL, as quoted dates, or in the invariant culture.
+				var value = prop.GetValue(entity);
 				if (descriptors[p].Type == Pelvirel.Data.Common.DbFieldType.Char)
-					builder.Append($"'{prop.GetValue(entity)?.ToString()?.Replace("'", "''")}'");
+					builder.Append($"'{value?.ToString()?.Replace("'", "''")}'");
+				else if (value == null)
+					builder.Append("NULL");
+				else if (value is DateTime dt)
+					builder.Append($"'{dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)}'");
 				else
-					builder.Append($"{prop.GetValue(entity)}");
+					builder.Append(Convert.ToString(value, CultureInfo.InvariantCulture));
 			}
 			builder.AppendLine(");");
 		}
