@@ -1073,7 +1073,7 @@ public class DebuggerBreakpointDbTable : DbTable
     {
         // Stops before starting the full-text filter on the wrapped table.
         Debugger.Break();
-        return decorated.FTSFilter(veld, tekstTeZoeken, extraFilter, false);
+        return decorated.FTSFilter(veld, tekstTeZoeken, extraFilter, exact);
     }
 
     /// <inheritdoc />
