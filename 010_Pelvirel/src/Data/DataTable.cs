@@ -1120,12 +1120,9 @@ namespace Pelvirel.Data
             return source.FLock();
         }
 
-        /// <summary>
-        /// The source always receives false for exact, whatever the caller passes.
-        /// </summary>
         public override bool FTSFilter(string veld, string tekstTeZoeken, string extraFilter, bool exact = false)
         {
-            return source.FTSFilter(veld, tekstTeZoeken, extraFilter, false);
+            return source.FTSFilter(veld, tekstTeZoeken, extraFilter, exact);
         }
 
         public override AdsField[] GetAdsStructByFieldNames(string[] fieldNames)

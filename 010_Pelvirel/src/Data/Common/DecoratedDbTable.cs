@@ -253,7 +253,7 @@ namespace Pelvirel.Data.Common
         public override void Flush(bool allowSetAutoInc) { decorated.Flush(allowSetAutoInc); }
         public override void UndoChanges() { decorated.UndoChanges(); }
         public override void FlushBatch() { decorated.FlushBatch(); }
-        public override bool FTSFilter(string veld, string tekstTeZoeken, string extraFilter, bool exact = false) { return decorated.FTSFilter(veld, tekstTeZoeken, extraFilter, false); }
+        public override bool FTSFilter(string veld, string tekstTeZoeken, string extraFilter, bool exact = false) { return decorated.FTSFilter(veld, tekstTeZoeken, extraFilter, exact); }
         public override AdsField[] GetAdsStructByFieldNames(string[] fieldNames) { return decorated.GetAdsStructByFieldNames(fieldNames); }
         public override AdsField[] GetDBStructByFieldNames(string[] fieldNames, bool includeTextFieldLengths) { return decorated.GetDBStructByFieldNames(fieldNames, includeTextFieldLengths); }
         public override string GetFilterAOF() { return decorated.GetFilterAOF(); }
@@ -327,7 +327,7 @@ namespace Pelvirel.Data.Common
         [Obsolete] public override void SetEmpty(string fieldname) { decorated.SetEmpty(fieldname); }
         public override void SetEof() { decorated.SetEof(); }
         public override void SetExact(bool exact) { decorated.SetExact(exact); }
-        public override bool SetFilter(IQueryable filter, bool exact = false, bool raw = false) { return decorated.SetFilter(filter, exact, false); }
+        public override bool SetFilter(IQueryable filter, bool exact = false, bool raw = false) { return decorated.SetFilter(filter, exact, raw); }
         public override bool SetFilter(string cFilter, bool exact = false, bool validate = false) { return decorated.SetFilter(cFilter, exact, validate); }
         public override bool SetFilterAOF(string cFilter, bool exact = false) { return decorated.SetFilterAOF(cFilter, exact); }
         public override bool SetFilterAOF_Dynamic(string cFilter, bool exact = false) { return decorated.SetFilterAOF_Dynamic(cFilter, exact); }
