@@ -139,17 +139,16 @@ namespace Pelvirel.Data
                 // The key is stored as text so that UpdateSourceRecord can compare it with
                 // GetPrimaryKey, which formats the value the same way.
                 newItem.Primarykey = source.FieldGetLI("PARTIJNR").ToString();
-                // The sort key is the article text followed directly by the length formatted with
-                // "N3". For example, text "ROOS" and length 60 give "ROOS" plus the culture's "N3"
-                // form of 60, which has three decimals and a group separator.
-                newItem.Text = source.FieldGetC("ARTTXT") + source.FieldGetI("ARTLEN").ToString("N3");
+                // The sort key is the article text followed directly by the length padded with
+                // zeros to ten digits. For example, text "ROOS" and length 60 give "ROOS0000000060".
+                newItem.Text = source.FieldGetC("ARTTXT") + source.FieldGetI("ARTLEN").ToString("D10", System.Globalization.CultureInfo.InvariantCulture);
 
                 tempList.Add(newItem);
                 source.Skip(1);
             }
 
             // Sorts the keys as plain strings with culture-aware CompareTo. Because the length is
-            // text, "ROOS" with length 100 sorts before "ROOS" with length 60.
+            // zero-padded, "ROOS" with length 60 sorts before "ROOS" with length 100.
             tempList.Sort((a, b) => { return a.Text.CompareTo(b.Text); });
 
             // Adds the placeholder first so that sorted positions are numbered from 1, matching
