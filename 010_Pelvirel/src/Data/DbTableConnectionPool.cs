@@ -143,9 +143,10 @@ namespace Pelvirel.Data
             var newConn = mainConnection.OpenNewConnection();
             newConn.SetApplicationID(DbConnectionFactory.GetApplicationID(), "connectionpool({0})".F(index));
             newConn.UserId = DbConnectionFactory.GetApplicationID();
-            pool.Add(new DbConnectionFromPool(this, newConn, index));
+            var conn = new DbConnectionFromPool(this, newConn, index);
+            pool.Add(conn);
             newConn.Pool = this;
-            return newConn;
+            return conn;
         }
 
         /// <summary>
