@@ -34,7 +34,7 @@ namespace Pelvirel.Data.Exporting
 
         public static double? GetDouble(string value)
         {
-            return string.IsNullOrWhiteSpace(value) ? (double?)null : Convert.ToDouble(decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture));
+            return string.IsNullOrWhiteSpace(value) ? (double?)null : double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
