@@ -95,7 +95,7 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
                 s.Append(" as SQL_TIMESTAMP)");
                 break;
             default:
-                s.Append(e.Value == null ? "null" : e.Value);
+                s.Append(e.Value == null ? "null" : Convert.ToString(e.Value, CultureInfo.InvariantCulture));
                 break;
         }
     }
@@ -211,16 +211,18 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
         }
         merge?.Selection?.ContainsField("");
         // Fields of the merged query are appended after this query's own fields, each after a
-        // comma, whatever the WrapAsSingleField setting is.
+        // comma when a field precedes it, whatever the WrapAsSingleField setting is.
         IEnumerable<SelectFieldExpression> mergedFields = merge?.Selection
             ?.Fields;
         if (IgnoreSelectedFields) mergedFields = merge?.Selection?
             .Fields.Where(f => !ignoreSelectedField(f));
         if (mergedFields != null && mergedFields.Any())
         {
+            var needComma = flds.Any();
             foreach (var field in mergedFields)
             {
-                s.Append(", ");
+                if (needComma) s.Append(", ");
+                needComma = true;
                 field.Accept(this);
             }
         }
