@@ -20,6 +20,8 @@ namespace Pelvirel.Data.Importing
 			if (!initialized)
 			{
 				initialized = true;
+				csvparser?.Dispose();
+				filestream?.Dispose();
 				filestream = File.OpenRead(filename);
 				var sr = new StreamReader(filestream);
 				bool messageBrackets = false;
@@ -92,6 +94,12 @@ namespace Pelvirel.Data.Importing
 			Initialize();
 			// Reads the header line, so the next MoveNext returns the first data row.
 			MoveNext();
+		}
+
+		public override void Dispose()
+		{
+			csvparser?.Dispose();
+			filestream?.Dispose();
 		}
 
 		private class CSVSourceRecordReader : SourceRecordReader
