@@ -276,7 +276,34 @@ namespace Pelvirel.Data.Linq
                     {
                         select = true;
                         q.Append("SELECT ");
+                        if (top > 0)
+                        {
+                            q.Append("TOP ");
+                            q.Append(top);
+                            q.Append(" ");
+                        }
+
+                        foreach (var @function in selectFunctions)
+                        {
+                            switch (@function)
+                            {
+                                case SelectFunctions.Distinct:
+                                    q.Append("DISTINCT ");
+                                    break;
+
+                                case SelectFunctions.Count:
+                                    q.Append("COUNT(");
+                                    break;
+                            }
+                        }
+
                         VisitSelectFields(node.Arguments[4]);
+                        foreach (var @function in selectFunctions)
+                        {
+                            if (@function == SelectFunctions.Count)
+                                q.Append(")");
+                        }
+
                         q.Append(" FROM ");
                         VisitFromJoinExpression(node, null);
                         Visit(node.Arguments[0]);
@@ -452,8 +479,8 @@ namespace Pelvirel.Data.Linq
         }
 
         /// <summary>
-        /// Single quotes are doubled for a SQL literal: "O'Brien" becomes O''Brien. The result is
-        /// null for non-constant arguments.
+        /// Single quotes are doubled for a SQL literal: "O'Brien" becomes O''Brien. Non-constant
+        /// arguments are evaluated in process first.
         /// </summary>
         private string GetStringValue(Expression node)
         {
@@ -462,6 +489,10 @@ namespace Pelvirel.Data.Linq
             if (node.NodeType == ExpressionType.Constant)
             {
                 result = ((ConstantExpression)node).Value.ToString().Replace("'", "''");
+            }
+            else
+            {
+                result = Expression.Lambda(node).Compile().DynamicInvoke()?.ToString().Replace("'", "''");
             }
 
             return result;
@@ -487,6 +518,8 @@ namespace Pelvirel.Data.Linq
             {
                 if (node.Object.Type == typeof(string) || node.Object.Type == typeof(FieldString))
                 {
+                    if (negate)
+                        q.Append(" NOT ");
                     switch (node.Method.Name)
                     {
                         case "StartsWith":
@@ -506,7 +539,16 @@ namespace Pelvirel.Data.Linq
                             return;
 
                         default:
-                            VisitScalarFunction(node);
+                            // The target string is written as the first argument.
+                            q.Append(node.Method.Name);
+                            q.Append("(");
+                            Visit(node.Object);
+                            foreach (var argument in node.Arguments)
+                            {
+                                q.Append(", ");
+                                Visit(argument);
+                            }
+                            q.Append(")");
                             return;
                     }
                 }
@@ -523,7 +565,7 @@ namespace Pelvirel.Data.Linq
                         var innerKeys = subquery == null ? TupleExpressionsExtractor.ExtractFrom(node.Object ?? node.Arguments[0]) : null;
 
                         // IN with an empty list is not valid SQL, so an empty list becomes a
-                        // condition that is always false.
+                        // condition that is always false, or always true when negated.
                         if (innerKeys == null || innerKeys.Any())
                         {
                             // The tested value is the last argument: the only one for an instance
@@ -548,7 +590,7 @@ namespace Pelvirel.Data.Linq
                         }
                         else
                         {
-                            q.Append("(true = false)");
+                            q.Append(negate ? "(true = true)" : "(true = false)");
                         }
 
                         return;
@@ -557,6 +599,11 @@ namespace Pelvirel.Data.Linq
                         // Any(subquery) becomes EXISTS(subquery SQL).
                         q.Append("EXISTS(");
                         Expression subquery2 = ExtractSubquery(node.Arguments[0]);
+                        if (subquery2 != null && node.Arguments.Count > 1)
+                        {
+                            var predicate = (node.Arguments[1] as UnaryExpression)?.Operand as LambdaExpression ?? node.Arguments[1] as LambdaExpression;
+                            subquery2 = Expression.Call(typeof(Queryable), "Where", new[] { predicate.Parameters[0].Type }, subquery2, Expression.Quote(predicate));
+                        }
                         if (subquery2 != null)
                         {
                             q.Append(Format(subquery2));
@@ -571,7 +618,7 @@ namespace Pelvirel.Data.Linq
 
         /// <summary>
         /// Returns the query tree behind a Contains or Any source. It handles a direct call, the
-        /// first public field of a captured closure object when that field is a queryable, and a
+        /// accessed field of a captured closure object when that field is a queryable, and a
         /// member of a let variable recorded by ExtractLetExpressions. Anything else gives null.
         /// </summary>
         private Expression ExtractSubquery(Expression node)
@@ -582,7 +629,7 @@ namespace Pelvirel.Data.Linq
             }
             else if (node is MemberExpression m && m.Expression is ConstantExpression ce)
             {
-                FieldInfo f = ce.Value.GetType().GetFields().FirstOrDefault();
+                FieldInfo f = m.Member as FieldInfo;
                 if (f != null && typeof(IQueryable).IsAssignableFrom(f.FieldType))
                     return ((IQueryable)f.GetValue(ce.Value)).Expression;
             }
@@ -704,7 +751,7 @@ namespace Pelvirel.Data.Linq
             else if (node.NodeType == ExpressionType.MemberAccess)
             {
                 ConstantExpression t = ((node as MemberExpression).Expression as ConstantExpression);
-                VisitFromExpression((t.Value.GetType().GetFields().First().GetValue(t.Value) as IQueryable).Expression);
+                VisitFromExpression((((node as MemberExpression).Member as FieldInfo).GetValue(t.Value) as IQueryable).Expression);
             }
         }
 
@@ -883,7 +930,7 @@ namespace Pelvirel.Data.Linq
         }
 
         /// <summary>
-        /// Every non-coalesce binary is wrapped in parentheses, so mixing AND and OR keeps the
+        /// Every binary other than coalesce and modulo is wrapped in parentheses, so mixing AND and OR keeps the
         /// tree's grouping without tracking precedence.
         /// </summary>
         protected override Expression VisitBinary(BinaryExpression node)
@@ -891,6 +938,14 @@ namespace Pelvirel.Data.Linq
             if (node.NodeType == ExpressionType.Coalesce)
             {
                 q.Append("COALESCE(");
+                Visit(node.Left);
+                q.Append(", ");
+                Visit(node.Right);
+                q.Append(")");
+            }
+            else if (node.NodeType == ExpressionType.Modulo)
+            {
+                q.Append("MOD(");
                 Visit(node.Left);
                 q.Append(", ");
                 Visit(node.Right);
@@ -1037,8 +1092,12 @@ namespace Pelvirel.Data.Linq
                     q.Append(" <= ");
                     break;
 
+                case ExpressionType.Divide:
+                    q.Append(" / ");
+                    break;
+
                 case ExpressionType.NotEqual:
-                    q.Append(" <> ");
+                    q.Append(IsNullValue(right) ? " IS NOT " : " <> ");
                     break;
             }
         }
@@ -1071,17 +1130,14 @@ namespace Pelvirel.Data.Linq
             }
             else if (node.Expression == null)
             {
-                if (node.Type == typeof(DateTime))
+                if (node.Type == typeof(DateTime) && node.Member.Name == "Now")
                 {
-                    if (node.Member.Name == "Now")
-                    {
-                        q.Append("NOW()");
-                    }
+                    q.Append("NOW()");
                 }
                 else
                 {
-                    // Other static members are written by their bare name.
-                    q.Append(node.Member.Name);
+                    // Other static members are evaluated and written as their value.
+                    Visit(Expression.Constant(Expression.Lambda(node).Compile().DynamicInvoke()));
                 }
             }
             else if (node.Expression.NodeType == ExpressionType.Parameter)
@@ -1120,6 +1176,11 @@ namespace Pelvirel.Data.Linq
                 {
                     VisitDateTimeMember(node);
                 }
+                else if ((node.Expression as MemberExpression).Expression is ConstantExpression)
+                {
+                    // A member of a captured object is evaluated and written as its value.
+                    Visit(Expression.Constant(Expression.Lambda(node).Compile().DynamicInvoke()));
+                }
                 else
                 {
                     // A member of a member, such as an outer row in a join result, uses the inner
@@ -1146,11 +1207,13 @@ namespace Pelvirel.Data.Linq
             else
             {
                 // Captured fields become ":name" placeholders, while queryables and properties are
-                // evaluated and inlined. Two captured fields with the same name share one
-                // parameter and the last value wins.
+                // evaluated and inlined. Two captured fields with the same name get distinct
+                // parameter names.
                 if (useSqlParameters && node.Member.MemberType == MemberTypes.Field && !typeof(IQueryable).IsAssignableFrom(node.Type))
                 {
                     string name = node.Member.Name;
+                    for (int i = 1; parameters != null && parameters.ContainsKey(name); i++)
+                        name = node.Member.Name + i;
                     q.Append(":");
                     q.Append(name);
                     AddParameter(name, node.Type, Expression.Lambda(node).Compile().DynamicInvoke());
@@ -1329,9 +1392,9 @@ namespace Pelvirel.Data.Linq
             {
                 q.Append("'");
                 if (binaryLeft?.Type == typeof(FieldDate))
-                    q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd"));
+                    q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
                 else
-                    q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd HH:mm:ss"));
+                    q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
                 q.Append("'");
             }
             else if (node.Value is IConvertible)
