@@ -162,6 +162,8 @@ namespace Pelvirel.Data.Linq
 
             if (node.NodeType == ExpressionType.Constant)
                 value = ((ConstantExpression)node).Value!.ToString()?.Replace("'", "''");
+            else
+                value = Expression.Lambda(node).Compile().DynamicInvoke()?.ToString()?.Replace("'", "''");
 
             return (value);
         }
@@ -176,10 +178,13 @@ namespace Pelvirel.Data.Linq
 
         protected void VisitFunction(MethodCallExpression node, bool negate = false)
         {
-            // Methods on strings or string fields map to SQL text functions; unknown names fall
-            // through to the generic function call.
+            // Methods on strings or string fields map to SQL text functions; unknown names are
+            // written as NAME(target, arguments).
             if (node.Object != null && (node.Object.Type == typeof(string) || node.Object.Type == typeof(FieldString)))
             {
+                if (negate)
+                    q.Append("NOT ");
+
                 switch (node.Method.Name)
                 {
                     case "StartsWith":
@@ -223,6 +228,19 @@ namespace Pelvirel.Data.Linq
                     case "Trim":
                         q.Append("TRIM(");
                         Visit(node.Object);
+                        q.Append(")");
+                        return;
+
+                    default:
+                        // The target string is written as the first argument.
+                        q.Append(node.Method.Name);
+                        q.Append("(");
+                        Visit(node.Object);
+                        foreach (var argument in node.Arguments)
+                        {
+                            q.Append(", ");
+                            Visit(argument);
+                        }
                         q.Append(")");
                         return;
                 }
@@ -331,8 +349,8 @@ namespace Pelvirel.Data.Linq
             else
             {
                 // An empty list matches nothing for Contains but everything for IsEmptyOrContains,
-                // and negation is not applied here.
-                if (isEmpty)
+                // and negation inverts the result.
+                if (isEmpty != negate)
                     q.Append("TRUE");
                 else
                     q.Append("FALSE");
@@ -504,6 +522,14 @@ namespace Pelvirel.Data.Linq
                 Visit(node.Right);
                 q.Append(")");
             }
+            else if (node.NodeType == ExpressionType.Modulo)
+            {
+                q.Append("MOD(");
+                Visit(node.Left);
+                q.Append(", ");
+                Visit(node.Right);
+                q.Append(")");
+            }
             else
             {
                 bool visited = false;
@@ -620,7 +646,11 @@ namespace Pelvirel.Data.Linq
                     break;
 
                 case ExpressionType.NotEqual:
-                    q.Append(" <> ");
+                    q.Append(IsNullValue(right) ? " IS NOT " : " <> ");
+                    break;
+
+                case ExpressionType.Divide:
+                    q.Append(" / ");
                     break;
 
                 case ExpressionType.AndAlso:
@@ -698,15 +728,12 @@ namespace Pelvirel.Data.Linq
         {
             if (node.Expression == null)
             {
-                // Static members: DateTime.Now becomes NOW(), any other static DateTime member
-                // writes nothing, other static members write their name.
-                if (node.Type == typeof(DateTime))
-                {
-                    if (node.Member.Name == "Now")
-                        q.Append("NOW()");
-                }
+                // Static members: DateTime.Now becomes NOW(), other static members are evaluated
+                // and written as their value.
+                if (node.Type == typeof(DateTime) && node.Member.Name == "Now")
+                    q.Append("NOW()");
                 else
-                    q.Append(node.Member.Name);
+                    Visit(Expression.Constant(Expression.Lambda(node).Compile().DynamicInvoke()));
             }
             else if (node.Expression.NodeType == ExpressionType.Parameter)
                 q.Append(node.Member.Name);
@@ -727,6 +754,11 @@ namespace Pelvirel.Data.Linq
                 }
                 else if (node.Expression.Type == typeof(FieldDateTime))
                     VisitDateTimeMember(node);
+                else if (((MemberExpression)node.Expression).Expression is ConstantExpression)
+                {
+                    // A member of a captured object is evaluated and written as its value.
+                    Visit(Expression.Constant(Expression.Lambda(node).Compile().DynamicInvoke()));
+                }
                 else
                 {
                     // A member of a member is written as [owner].[member], so the owner name must
@@ -840,9 +872,9 @@ namespace Pelvirel.Data.Linq
                 // Dates compared with a date-only field drop the time part; the format is fixed
                 // month/day/year whatever the culture.
                 if (binaryLeft?.Type == typeof(FieldDate))
-                    q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy"));
+                    q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
                 else
-                    q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy HH:mm:ss"));
+                    q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 
                 q.Append("'");
             }
