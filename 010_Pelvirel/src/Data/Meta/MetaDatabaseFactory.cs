@@ -10,6 +10,7 @@ namespace Pelvirel.Data.Meta
         private static IMetaDatabaseBuilder? _builder;
         private static Database? _cached;
         private static string? _cachedDataPath;
+        private static readonly object _cacheLock = new object();
 
         public static void SetMetaDatabaseBuilder(IMetaDatabaseBuilder builder)
         {
@@ -27,17 +28,23 @@ namespace Pelvirel.Data.Meta
         public static Database BuildMetaDatabase(IDbConnection conn)
         {
             // There is only one cache entry: switching DataPath rebuilds the cache and replaces
-            // the previous one. The check has no lock.
-            if (_cachedDataPath == conn.DataPath)
-                return _cached;
+            // the previous one. The check and the update share a lock.
+            lock (_cacheLock)
+            {
+                if (_cachedDataPath == conn.DataPath)
+                    return _cached;
+            }
 
             // System settings are read from FSSYSTEM.DBF in the data folder, which assumes
             // DataPath ends with a separator.
             var fssystem = new IniFileSpec(conn.DataPath + "FSSYSTEM.DBF", conn);
             var res = BuildMetaDatabase(MetaDatabaseOptions.Create(fssystem, conn));
             fssystem.Close();
-            _cached = res;
-            _cachedDataPath = conn.DataPath;
+            lock (_cacheLock)
+            {
+                _cached = res;
+                _cachedDataPath = conn.DataPath;
+            }
             return res;
         }
 
