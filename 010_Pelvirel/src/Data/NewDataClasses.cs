@@ -79,11 +79,12 @@ namespace Pelvirel.Data
                         // released.
                         if (GetCurrentValue(oDB_Config) == 0)
                         {
+                            oDB_Config.Unlock(0);
                             throw new CriticalException("BELANGRIJK!!!!!!\r\nFout bij bepalen volgnummer (foutcode " + nItem.ToString() + "02).\r\nRaadpleeg uw systeembeheerder!!!");
                         }
                     }
                     // The unlock comes before the commit. A throw between the lock and this line
-                    // skips both the unlock and the commit.
+                    // skips the commit; only the read-back failure releases the lock first.
                     oDB_Config.Unlock(0);
                     oDB_Config.Commit();
                 }
