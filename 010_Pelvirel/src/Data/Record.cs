@@ -89,7 +89,7 @@ namespace Pelvirel.Data
                 else if (value is long && thatValue is double)
                     res = (long)value == (double)thatValue;
                 else
-                    res = value.Equals(thatValue);
+                    res = object.Equals(value, thatValue);
                 // Stops at the first field that differs.
                 if (!res)
                     break;
