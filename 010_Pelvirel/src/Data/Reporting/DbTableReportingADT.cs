@@ -45,7 +45,7 @@ namespace Pelvirel.Data.Reporting
         {
             // A real field name, matched regardless of case, wins over an alias. Alias lookup
             // itself is case sensitive.
-            if (field.Length <= 10 || _fields.Contains(field))
+            if (field.Length < 10 || _fields.Contains(field))
                 return field;
             string fieldName;
             return _shortNameLookup.TryGetValue(field, out fieldName) ? fieldName : field;
