@@ -64,9 +64,9 @@ public class AdsLogTable : DecoratedDbTable
     public override bool Seek(bool last, params object[] args)
     {
         var result = base.Seek(last, args);
-        // Passes false, so these seeks do not call OnRecordMoved; subclass overrides decide what
-        // to do.
-        OnRecordSeekAfter(false);
+        // Uses the default, so per-record state is reset after the seek; subclass overrides decide
+        // what else to do.
+        OnRecordSeekAfter();
         // Any null argument makes ToString throw here, after the seek has already run.
         FTrace.WriteLine(F("Table: {0}, Seek, last: {1}, args:{2} result in recno:{3}", FileName, last, args.Select(a => a.ToString()).ToArray().ConcatSeperated(";"), RecNo));
         return result;
@@ -75,7 +75,7 @@ public class AdsLogTable : DecoratedDbTable
     public override bool Seek(object uKey, bool lSoftSeek, bool lLast)
     {
         var result = base.Seek(uKey, lSoftSeek, lLast);
-        OnRecordSeekAfter(false);
+        OnRecordSeekAfter();
         FTrace.WriteLine(F("Table: {0}, Seek, key: {1}, softseek:{2}, last: {3} result in recno:{4}", FileName, uKey.ToString(), lSoftSeek, lLast, RecNo));
         return result;
     }
