@@ -29,6 +29,7 @@ namespace Pelvirel.Diagnostics
 			PerformanceCounter adsfieldgets;
 			PerformanceCounter adsfieldgets2;
 			PerformanceCounter adsfieldputs;
+			bool available = true;
 			PerformanceCounter adsfieldputs2;	
 
 			public SeeksClass()
@@ -45,9 +46,15 @@ namespace Pelvirel.Diagnostics
 					seekCounter.Add(new CounterCreationData() { CounterName = "# Ads fieldputs / sec", CounterType = PerformanceCounterType.RateOfCountsPerSecond32, CounterHelp = "Number of ads fieldputs executed per second" });
 					seekCounter.Add(new CounterCreationData() { CounterName = "# Ads fieldputs executed", CounterType = PerformanceCounterType.NumberOfItems32, CounterHelp = "Total number of ads fieldputs executed" });
 					// Creating a category needs rights to write the counter registry, so the first
-					// construction can fail for a normal user and take the static field
-					// initializer down with it.
-					PerformanceCounterCategory.Create("Pelvirel", "Pelvirel counters", PerformanceCounterCategoryType.Unknown, seekCounter);
+					// construction can fail for a normal user; counting is then switched off.
+					try
+					{
+						PerformanceCounterCategory.Create("Pelvirel", "Pelvirel counters", PerformanceCounterCategoryType.Unknown, seekCounter);
+					}
+					catch (Exception)
+					{
+						available = false;
+					}
 				}
 				
 				// The counter names here must match the names created above exactly, or the write
@@ -84,18 +91,21 @@ namespace Pelvirel.Diagnostics
 			/// </summary>
 			public void IncrementSeek()
 			{
+				if (!available) return;
 				adsseeks.Increment();
 				adsseeks2.Increment();
 			}
 
 			public void IncrementFieldgets()
 			{
+				if (!available) return;
 				adsfieldgets.Increment();
 				adsfieldgets2.Increment();
 			}
 
 			public void IncrementFieldputs()
 			{
+				if (!available) return;
 				adsfieldputs.Increment();
 				adsfieldputs2.Increment();
 			}
