@@ -51,20 +51,17 @@ namespace Pelvirel.Diagnostics
 			return base.GotoDirect(nRecordNumber);
 		}
 
-		/// <summary>
-		/// Passes false, so this seek overload never signals a move; the two overloads below do.
-		/// </summary>
 		public override bool Seek(bool last, params object[] args)
 		{
 			var result = base.Seek(last, args);
-			OnRecordSeekAfter(false);
+			OnRecordSeekAfter();
 			return result;
 		}
 
 		public override bool Seek(object uKey, bool lSoftSeek, bool lLast)
 		{
 			var result = base.Seek(uKey, lSoftSeek, lLast);
-			OnRecordSeekAfter(false);
+			OnRecordSeekAfter();
 			return result;
 		}
 
