@@ -120,9 +120,9 @@ namespace Pelvirel.Diagnostics
 					{
 						result += record.ToCSharp(table.Key) + ",\r\n";
 					}
-					// Cuts the trailing ",\r\n" (3 characters). With no records it cuts the last 3
-					// characters of "NAME.Save(" instead.
-					result = result.Remove(result.Length - 3);
+					// Cuts the trailing ",\r\n" (3 characters) when there are records.
+					if (table.Value.ReadRecords.Count > 0)
+						result = result.Remove(result.Length - 3);
 					result += "); \r\n";
 				}
 			}
@@ -165,6 +165,13 @@ namespace Pelvirel.Diagnostics
 
 			if (!lookupRecord.TryGetValue(recno, out r))
 			{
+				r = ReadRecords.OfType<DiagnosticsRecord>().FirstOrDefault(x => x.RecNo == recno);
+				if (r != null)
+				{
+					lookupRecord[recno] = r;
+					return r;
+				}
+
 				if (!nieuwe)
 				{
 					return null;
