@@ -116,6 +116,11 @@ internal static class AdtTableCreator
                 throw new ArgumentException($"Duplicate ADT field name: {field.FieldName}.", nameof(fields));
             }
 
+            if (Encoding.ASCII.GetByteCount(field.FieldName) > FieldNameLength)
+            {
+                throw new InvalidOperationException("Value exceeds the target field length.");
+            }
+
             // The checked cast rejects configured lengths above int.MaxValue instead of letting
             // them wrap to a negative offset.
             var recordLength = checked((int)GetRecordLength(field));
