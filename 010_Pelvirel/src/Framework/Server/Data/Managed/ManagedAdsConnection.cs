@@ -285,10 +285,10 @@ public sealed partial class ManagedAdsConnection : IDbConnectionLocal, IDbConnec
             throw new ArgumentException("A valid table name is required.", nameof(tableName));
 
         string candidate;
-        // A name with a dot that does not already start with the data folder is treated as a file
+        // A name that does not already start with the data folder is treated as a file
         // name. An absolute path is used as it is; otherwise the name is put under the data
-        // folder. A name without a dot is used as it stands, without the data folder.
-        if (tableName.IndexOf(".") >= 0 && !tableName.StartsWith(normalizedDataPath, StringComparison.OrdinalIgnoreCase))
+        // folder. A name that already starts with the data folder is used as it stands.
+        if (!tableName.StartsWith(normalizedDataPath, StringComparison.OrdinalIgnoreCase))
         {
             candidate = FPath.IsAbsoluteFilePath(tableName) ? FPath.GetAbsoluteFilePath(tableName) : Path.IsPathFullyQualified(tableName) ? tableName : normalizedDataPath + tableName;
         }
