@@ -330,6 +330,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
             {
                 loadedTable.Save();
                 visibleRecordIndices = null;
+                orderCacheDirty = true;
+                adiDirty = managedOrders.Count > 0;
                 RecNo = RecCount;
                 currentRecno = RecNo;
             }
@@ -1489,7 +1491,18 @@ namespace Pelvirel.Framework.Server.Data.Managed
             RecNo = recordNumber;
             currentRecno = recordNumber;
             var visibleIndices = GetVisibleRecordIndices();
-            MovePhysicalRecord(visibleIndices[recordNumber]);
+            int physicalIndex = visibleIndices[recordNumber];
+            MovePhysicalRecord(physicalIndex);
+            if (activeOrder != null)
+            {
+                EnsureActiveOrderEntries();
+                int orderedIndex = activeOrderEntries.FindIndex(entry => entry.PhysicalRecordIndex == physicalIndex);
+                if (orderedIndex >= 0)
+                {
+                    RecNo = orderedIndex;
+                    currentRecno = orderedIndex;
+                }
+            }
             found = true;
             activeOrderKeyNo = 0;
             return true;
