@@ -152,9 +152,8 @@ public class AdsFieldTypeConvertor
             case AdsFieldType.CompactDate:
                 return typeof(DateTime);
             case AdsFieldType.CurDouble:
-                // CurDouble maps to DateTime here and in the overload below, but
-                // ConvertToCSharpType gives "double" for it.
-                return typeof(DateTime);
+                // CurDouble maps to double here, in the overload below and in ConvertToCSharpType.
+                return typeof(double);
             case AdsFieldType.Date:
                 return typeof(DateTime);
             case AdsFieldType.Double:
@@ -176,11 +175,15 @@ public class AdsFieldTypeConvertor
             case AdsFieldType.TimeStamp:
                 return typeof(DateTime);
             case AdsFieldType.Numeric:
-                // Numeric maps to int only when it has no decimals; any decimals give double.
-                // Int64 fields built by the Type constructor are Numeric with 0 decimals, so they
-                // come back as int, not long.
+                // Numeric with no decimals maps to int, or to long when longer than an Int32 field
+                // (10); any decimals give double. Int64 fields built by the Type constructor are
+                // Numeric with length 20 and 0 decimals, so they come back as long.
                 if (adsField.FieldDec == 0)
                 {
+                    if (adsField.FieldLen > 10)
+                    {
+                        return typeof(long);
+                    }
                     return typeof(int);
                 }
                 else
@@ -206,7 +209,7 @@ public class AdsFieldTypeConvertor
             case AdsFieldType.CompactDate:
                 return typeof(DateTime);
             case AdsFieldType.CurDouble:
-                return typeof(DateTime);
+                return typeof(double);
             case AdsFieldType.Date:
                 return typeof(DateTime);
             case AdsFieldType.Double:
