@@ -203,7 +203,8 @@ namespace Pelvirel.Server
 					return rawval;
 
 				case 'D':
-					return FString.ToDouble(rawval);
+					// SerializeValue writes the invariant culture, so it is read back the same way.
+					return double.Parse(rawval, System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			// An unknown tag keeps the text after the tag as a string.
@@ -229,7 +230,7 @@ namespace Pelvirel.Server
 
 				case TypeCode.Double:
 					// Doubles are written with 5 decimals, so 1.234567 comes back as 1.23457.
-					return "D" + ((double)val).ToString("F5");
+					return "D" + ((double)val).ToString("F5", System.Globalization.CultureInfo.InvariantCulture);
 			}
 
 			return "C" + val.ToString();
