@@ -103,8 +103,22 @@ namespace Pelvirel.Collections.Generic
         public virtual E this[int index]
         {
             get { return innerList[index]; }
-            // Replaces the list entry only; the dictionary keeps the old item under its key.
-            set { innerList[index] = value; }
+            // Replaces the list entry and moves the dictionary entry to the new item's key.
+            set
+            {
+                K oldKey = GetLookupKey(innerList[index]);
+                K newKey = GetLookupKey(value);
+                if (lookup.Comparer.Equals(oldKey, newKey))
+                {
+                    lookup[newKey] = value;
+                }
+                else
+                {
+                    lookup.Add(newKey, value);
+                    lookup.Remove(oldKey);
+                }
+                innerList[index] = value;
+            }
         }
 
         public virtual E GetByIndex(int index)
@@ -316,10 +330,13 @@ namespace Pelvirel.Collections.Generic
 
         protected bool Remove(K key, E item)
         {
-            // Removes the key even if the list holds a different item under it, so the two can
-            // drift apart.
+            // Removes the key only when the item itself was removed from the list.
+            if (!innerList.Remove(item))
+            {
+                return false;
+            }
             lookup.Remove(key);
-            return innerList.Remove(item);
+            return true;
         }
 
         public void RemoveByKey(K key)
