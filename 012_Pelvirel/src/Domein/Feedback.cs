@@ -61,7 +61,7 @@ public class Feedback
             }
             else
             {//Synchroniseren niet/anders mogelijk
-                return eventDelegate.Method.Invoke(eventDelegate.Target, args);
+                return eventDelegate.DynamicInvoke(args);
             }
         }
         return null;
