@@ -25,7 +25,7 @@ namespace Pelvirel.Domein
 		}
 
 		/// <summary>
-		/// Reports progress and passes back e.Cancel as it stands when Fire returns. A repeated
+		/// Reports progress and passes back e.Cancel as the handlers set it. A repeated
 		/// value fires nothing and returns cancel = false.
 		/// </summary>
 		public virtual void OnProgressInfo(double progress, out bool cancel)
@@ -36,7 +36,8 @@ namespace Pelvirel.Domein
 				this.progress = progress;
 				ProgressInfoCancelEventArgs e =
 					new ProgressInfoCancelEventArgs(progress);
-				Fire(ProgressInfo, new object[]{this, e});
+				// FireSynchronized waits until the handlers have run, so their Cancel is seen.
+				FireSynchronized(ProgressInfo, new object[]{this, e});
 				cancel = e.Cancel;
 			}
 			else cancel = false;

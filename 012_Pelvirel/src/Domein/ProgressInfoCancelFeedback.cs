@@ -27,9 +27,9 @@ public class ProgressInfoCancelFeedback : Feedback
             this.progress = progress;
             ProgressInfoCancelEventArgs e = new ProgressInfoCancelEventArgs(progress);
             //Active event
-            Fire(ProgressInfo, new System.Object[] { this, e });
-            // Cancel is read right away; with queued handlers on a UI thread it is still false at
-            // this point.
+            // FireSynchronized waits until the handlers have run, also on the UI thread, so the
+            // Cancel they set is seen at this point.
+            FireSynchronized(ProgressInfo, new System.Object[] { this, e });
             cancel = e.Cancel;
         }
         else
