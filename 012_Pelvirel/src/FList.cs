@@ -248,11 +248,11 @@ public static void Shuffle<T>(List<T> list, params Func<T, IComparable>[] getVal
                     switch (moveDirection)
                     {
                         case MoveDirections.Up:
-                            doMove = fromIndex > 0;
+                            doMove = fromIndex > 0 && (i == 0 || fromIndices[i - 1] != fromIndex - 1);
                             toIndex = fromIndex - 1;
                             break;
                         case MoveDirections.Down:
-                            doMove = fromIndex < totalCount - 1;
+                            doMove = fromIndex < totalCount - 1 && (i == 0 || fromIndices[i - 1] != fromIndex + 1);
                             toIndex = fromIndex + 1;
                             break;
                         case MoveDirections.Top:
@@ -290,8 +290,10 @@ public static void Shuffle<T>(List<T> list, params Func<T, IComparable>[] getVal
         public static void ReIndex<T>(List<IndexItem> newIndices, List<T> list)
         {
 
-            // Inserts in ascending target order so earlier inserts do not shift later targets.
-            newIndices.Sort((a, b) => a.NewIndex.CompareTo(b.NewIndex));
+            // Inserts in ascending target order when rows move up and in descending order when
+            // rows move down, so later removals do not shift rows already placed.
+            bool movesDown = newIndices.Exists(s => s.NewIndex > s.OldIndex);
+            newIndices.Sort((a, b) => movesDown ? b.NewIndex.CompareTo(a.NewIndex) : a.NewIndex.CompareTo(b.NewIndex));
             var sourceindices = list.ToList();
             var targetindices = new List<T>(sourceindices);
             for (int i = 0; i < newIndices.Count; i++)
