@@ -37,7 +37,8 @@ namespace System.Collections
 
 		public void Add(IntCollection Collectie)
 		{
-			for (int i = 0; i<Collectie.Count; i++)
+			int count = Collectie.Count;
+			for (int i = 0; i<count; i++)
 				InnerList.Add(Collectie[i]);
 		}
 

@@ -32,11 +32,12 @@ namespace System.Collections
 
         /// <summary>
         /// Copies one element at a time so passing this same collection is not an endless loop:
-        /// Count is read each step, though, so self-add keeps growing and never ends.
+        /// Count is read once before the loop, so self-add copies each element exactly once.
         /// </summary>
         public void Add(IntCollection Collectie)
         {
-            for (int i = 0; i < Collectie.Count; i++)
+            int count = Collectie.Count;
+            for (int i = 0; i < count; i++)
             {
                 this.InnerList.Add(Collectie[i]);
             }
