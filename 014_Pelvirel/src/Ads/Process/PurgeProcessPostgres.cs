@@ -227,9 +227,9 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
         if (!OnlinePurge)
         {
             // Views are only fetched when altered tables exist, or when dropped tables will
-            // actually be removed under Opschonen. In every other case views stays null.
+            // actually be removed under Opschonen or DropTables. In every other case views stays null.
             if (schemaDifference.AlteredTables.Count > 0 ||
-                (Opschonen && schemaDifference.DroppedTables.Count > 0))
+                ((Opschonen || DropTables) && schemaDifference.DroppedTables.Count > 0))
             {
                 views = PostgresDbFunctions.GetViews(conn, "public").ToList();
             }
