@@ -27,8 +27,8 @@ namespace Pelvirel.Data.Linq
         {
             var tupleExpressions = TupleExpressionsExtractor.ExtractFrom(node.Object ?? node.Arguments[0]);
             // An empty list turns the test into a constant: TRUE when isEmpty is set, FALSE
-            // otherwise.
-            if (tupleExpressions == null || tupleExpressions.Any())
+            // otherwise, and the reverse when negated.
+            if (tupleExpressions != null && tupleExpressions.Any())
             {
                 // Tuple values compare a row of fields, e.g. (a, b) IN (x, y).
                 if (tupleExpressions.First().Type == typeof(Tuple<string, string>))
@@ -71,7 +71,7 @@ namespace Pelvirel.Data.Linq
                 q.Append(")");
                 q.Append(")");
             }
-            else if (isEmpty)
+            else if (isEmpty != negate)
             {
                 q.Append("TRUE");
             }
