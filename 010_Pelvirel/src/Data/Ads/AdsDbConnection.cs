@@ -86,7 +86,7 @@ public class AdsDbConnection : System.Data.Common.DbConnection, IDbConnectionExt
 
 	public bool IsInTransaction()
 	{
-		return _tx != null;
+		return _tx != null && _conn.InTransaction;
 	}
 
 	public override void Open()
@@ -96,8 +96,8 @@ public class AdsDbConnection : System.Data.Common.DbConnection, IDbConnectionExt
 	protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
 	{
 		_conn.BeginTransaction();
-		// The transaction is remembered so IsInTransaction can report it. It is never cleared
-		// here.
+		// The transaction is remembered; IsInTransaction also asks the connection whether it
+		// is still open, since it is never cleared after Commit or Rollback.
 		return _tx = new AdsDbTransaction(this, _conn);
 	}
 

@@ -93,7 +93,9 @@ public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbC
     public override void Open() { }
     public bool IsInTransaction()
     {
-        return _tx != null;
+        // The transaction handle keeps its connection after Commit or Rollback, so the inner
+        // connection tells whether the transaction begun here is still open.
+        return _tx != null && _postgresDbConnection.InTransaction;
     }
     public Lock Lock()
     {
