@@ -341,6 +341,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
             }
             catch (Exception ex)
             {
+                conn = null;
                 // https://www.postgresql.org/docs/9.6/static/errcodes-appendix.html
 
                 if (ex.Message.StartsWith("28P01:") /* wachtwoord incorrect */ || 
