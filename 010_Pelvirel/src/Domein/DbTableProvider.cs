@@ -59,7 +59,8 @@ public class DbTableProvider : IDbTableProvider
         tables ??= new DbTable[tableEnum.GetType().GetEnumValues().Length];
         int index = System.Convert.ToInt32(tableEnum);
         DbTable tbl = tables[index];
-        if (tbl == null || !tbl.Used)
+        string name = groepCode <= 0 ? tableEnum.ToString() : tableEnum.ToString() + groepCode;
+        if (tbl == null || !tbl.Used || tbl.Name != name)
             tables[index] = tbl = groepCode <= 0 ? GetTable(tableEnum.ToString()) : GetTable(tableEnum.ToString(), groepCode);
         return tbl;
     }

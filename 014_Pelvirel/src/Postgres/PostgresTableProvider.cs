@@ -69,7 +69,8 @@ namespace Pelvirel.Postgres
             }
             int tempEnumVal = Convert.ToInt32(tableEnum);
             DbTable tbl = tables[tempEnumVal];
-            if (tbl == null || !tbl.Used)
+            string tempName = (groepCode <= 0) ? tableEnum.ToString() : tableEnum.ToString() + groepCode;
+            if (tbl == null || !tbl.Used || tbl.Name != tempName)
             {
                 // A groepCode of 0 or below opens the plain table name.
                 tbl = (groepCode <= 0) ? GetTable(tableEnum.ToString()) : GetTable(tableEnum.ToString(), groepCode);
