@@ -111,7 +111,7 @@ namespace Pelvirel.Data.Common
                     // than recycled in place.
                     if (record.Cache != null)
                     {
-                        int index = record.RowIndex;
+                        int index = i - 1;
                         PostgresRecord postgresRecord = new PostgresRecord(Meta, recordReader.Read(reader, null) as object[]);
                         postgresRecord.RowIndex = index;
                         page[index] = postgresRecord;
@@ -228,6 +228,8 @@ namespace Pelvirel.Data.Common
                     // Removing the current record leaves no current record.
                     if (Index == i)
                         Index = -1;
+                    else if (Index > i)
+                        Index--;
 
                     pageCount--;
                     return true;
