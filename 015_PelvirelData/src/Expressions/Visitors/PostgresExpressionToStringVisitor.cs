@@ -96,7 +96,7 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 				s.Append('\'');
 				break;
 			case DbFieldType.Int:
-				// Written with the current culture's formatting; only Double and Decimal force the
+				// Written with the current culture's formatting; only Double, Decimal and unlisted types force the
 				// invariant culture so the decimal separator is always a point.
 				s.Append(e.Value);
 				break;
@@ -130,6 +130,9 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 						break;
 					case Date date:
 						s.Append(((DateTime)date).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+						break;
+					case DateTime dateTime:
+						s.Append(dateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
 						break;
 				}
 
@@ -181,7 +184,7 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 						break;
 
 					default:
-						s.Append(e.Value);
+						s.Append(System.Convert.ToString(e.Value, CultureInfo.InvariantCulture));
 						break;
 				}
 
@@ -206,7 +209,14 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 		s.Append("select ");
 		e.Selection.Accept(this);
 		e.From?.Accept(this);
-		e.Where?.Accept(this);
+		if (e.Where == null && merge?.Where != null)
+		{
+			merge.Where.Accept(this);
+		}
+		else
+		{
+			e.Where?.Accept(this);
+		}
 		e.GroupBy?.Accept(this);
 		e.Having?.Accept(this);
 		// The union is written before order by, offset and limit, so those clauses apply to the
@@ -296,7 +306,8 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 			fields = fields.Where(f => !(f.Field is Data.Expressions.StarExpression));
 		}
 
-		if (fields.Any())
+		bool fieldWritten = fields.Any();
+		if (fieldWritten)
 		{
 			// Wraps the fields into one row(...) value, and aliases are dropped because only the
 			// inner Field is visited.
@@ -332,13 +343,17 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 			fmerge = merge?.Selection?.Fields.Where(f => !ignoreSelectedField(f));
 		}
 
-		// Merged fields always follow a comma, so if every own field was filtered out the list
-		// starts with ", " and the statement is invalid.
+		// Merged fields follow a comma only when a field was already written.
 		if (fmerge != null && fmerge.Any())
 		{
 			foreach (SelectFieldExpression fieldExpression in fmerge)
 			{
-				s.Append(", ");
+				if (fieldWritten)
+				{
+					s.Append(", ");
+				}
+
+				fieldWritten = true;
 				fieldExpression.Accept(this);
 			}
 		}
@@ -382,9 +397,12 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 		bool needsParenthesis = false;
 		if (e.ParentBinary != null)
 		{
-			// Parentheses only when the parent binds tighter, e.g. (a or b) and c; equal
-			// precedence gets none, so a - (b - c) under Subtract would come out as a - b - c.
-			needsParenthesis = OperatorInfo.Precedence(e.ParentBinary.Operator) > OperatorInfo.Precedence(e.Operator);
+			// Parentheses when the parent binds tighter, e.g. (a or b) and c; equal precedence
+			// gets them only as the right operand of -, / or %, so a - (b - c) keeps its grouping.
+			needsParenthesis = OperatorInfo.Precedence(e.ParentBinary.Operator) > OperatorInfo.Precedence(e.Operator)
+				|| (OperatorInfo.Precedence(e.ParentBinary.Operator) == OperatorInfo.Precedence(e.Operator)
+					&& ReferenceEquals(e.ParentBinary.Right, e)
+					&& (e.ParentBinary.Operator == Operator.Subtract || e.ParentBinary.Operator == Operator.Div || e.ParentBinary.Operator == Operator.Modulo));
 		}
 		else if (e.Parent is MultinaryExpression)
 		{
@@ -509,7 +527,7 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 		}
 		else if (e.Table != null && e.Table.Alias != null)
 		{
-			VisitIdentifier(e.Table.Alias, false, false);
+			VisitIdentifier(e.Table.Alias, !e.Table.IsAliasQuoted() && !(AliasAsSet && e.Table is TableNameFromItemExpression), false);
 			s.Append('.');
 		}
 
@@ -859,6 +877,11 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 				s.Append(')');
 			}
 		}
+		else
+		{
+			// An empty list is neutral: true for and, false for or.
+			s.Append(e.Operator == Operator.And ? "true" : "false");
+		}
 	}
 
 	public override void Visit(StringExpression e)
@@ -878,7 +901,7 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 			s.Append(" where ");
 		}
 
-		if (merge?.Where != null)
+		if (merge?.Where != null && merge.Where != e)
 		{
 			// The merged condition is put in front and joined to this select's with and, so both
 			// must hold.
@@ -1284,12 +1307,12 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 
 		if (e.Table != null && e.Table.Alias != null)
 		{
-			VisitIdentifier(e.Table.Alias, false, false);
+			VisitIdentifier(e.Table.Alias, !e.Table.IsAliasQuoted() && !(AliasAsSet && e.Table is TableNameFromItemExpression), false);
 			s.Append('.');
 		}
 
-		// This always writes the column _pkey, and uses the table alias even though other fields
-		// quote it.
+		// This always writes the column _pkey, after the table alias written as the from clause
+		// writes it.
 		VisitIdentifier("_pkey", false, false);
 	}
 
