@@ -70,7 +70,7 @@ namespace Pelvirel.Data.Postgres.Entity
 			sb.AppendLine($"update \"{entityType.TableName}\" a set ");
 
 			// A union of changed columns across the group; rows that did not change a column pass
-			// null for it.
+			// false in its flag column.
 			var fields = new HashSet<string>(StringComparer.InvariantCultureIgnoreCase);
 			foreach (var change in group)
 			{
@@ -111,9 +111,9 @@ namespace Pelvirel.Data.Postgres.Entity
 			foreach (var field in fields)
 			{
 				if (first) first = false; else sb.AppendLine(",");
-				// coalesce keeps the current value when b has null, so a column cannot be set to
-				// NULL this way.
-				sb.Append($"\"{field}\" = coalesce(b.\"{field}\", a.\"{field}\")");
+				// The flag column tells whether the row changed the column; otherwise the current
+				// value is kept.
+				sb.Append($"\"{field}\" = case when b.\"{field}__c\" then b.\"{field}\" else a.\"{field}\" end");
 			}
 			sb.AppendLine();
 			sb.Append($"from (values ");
@@ -191,7 +191,7 @@ namespace Pelvirel.Data.Postgres.Entity
 							var fld = chng.Navigation.SourceKey[j];
 							var field = table.GetField(fld.Name);
 							// Clearing a navigation writes the column default or an empty value
-							// rather than null, which coalesce would ignore.
+							// rather than null.
 							dict[fld.NameLower] = field.HasDefaultValue() ? field.GetDefaultExpressionAds() : GetEmptyValue(field);
 						}
 					}
@@ -211,7 +211,9 @@ namespace Pelvirel.Data.Postgres.Entity
 				{
 					if (f) f = false; else sb.Append(", ");
 					dict.TryGetValue(field, out var val);
-					sb.Append(val ?? "null");
+					// A null is taken from an empty subquery so that it has the column's type.
+					sb.Append(val == null || val == "null" ? $"(select \"{field}\" from \"{entityType.TableName}\" where false)" : val);
+					sb.Append(val != null ? ", true" : ", false");
 				}
 				sb.Append(")");
 				batch.NumberOfChanges++;
@@ -231,7 +233,7 @@ namespace Pelvirel.Data.Postgres.Entity
 			foreach (var field in fields)
 			{
 				if (first) first = false; else sb.AppendLine(",");
-				sb.Append($"\"{field}\"");
+				sb.Append($"\"{field}\", \"{field}__c\"");
 			}
 			sb.AppendLine(")");
 
