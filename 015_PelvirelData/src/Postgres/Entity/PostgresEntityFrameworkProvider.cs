@@ -172,6 +172,10 @@ namespace Pelvirel.Data.Postgres.Entity
 				}
 				sb.Append(")");
 			}
+			if (first)
+			{
+				sb.Append("(" + string.Join(", ", entityType.Fields.Select(f => "NULL")) + ")");
+			}
 			sb.AppendLine(") AS xxxx (");
 			var firstProp2 = true;
 			foreach (var prop in entityType.Fields)
@@ -186,7 +190,7 @@ namespace Pelvirel.Data.Postgres.Entity
 				}
 				sb.Append($"{prop.MappedName}");
 			}
-			sb.AppendLine("))");
+			sb.AppendLine(first ? ") WHERE FALSE)" : "))");
 			return sb.ToString();
 		}
 
