@@ -17,7 +17,7 @@ internal static class FieldExtensions
     {
         if (field.DefaultValueExpression != null)
         {
-            SqlExpressionVisitor v = new IndexExpressionVisitorPostgres(null, false);
+            var v = new IndexExpressionVisitorPostgres(null, false);
             v.Visit(field.DefaultValueExpression.Body);
             return v.GetAsString().ToLowerInvariant();
         }
@@ -100,7 +100,7 @@ internal static class FieldExtensions
             DbFieldType.Int4 => "::bigint",
             DbFieldType.DateTime => "::timestamp",
             DbFieldType.Number => "::float8",
-            DbFieldType.Money => "::smallint",
+            DbFieldType.Money => "::bigint",
             _ => "",
         };
     }
