@@ -210,7 +210,7 @@ internal class IndexExpressionVisitorPostgres : SqlExpressionVisitor
 		}
 		else
 		{
-			s.Append(node.Value);
+			s.Append(System.Convert.ToString(node.Value, System.Globalization.CultureInfo.InvariantCulture));
 		}
 
 		return base.VisitConstant(node);
