@@ -736,7 +736,7 @@ public class PostgresDbConnection
 
     public void RoundTrip()
     {
-        if (cmdRoundTrip == null)
+        if (cmdRoundTrip == null || cmdRoundTrip.Connection != conn)
         {
             var cmd = CreateCommand();
             cmd.CommandText = "select 1;";
@@ -849,8 +849,9 @@ public class PostgresDbConnection
             var cmd = CreateCommand(command);
             Pelvirel.Data.Postgres.Tracing.Trace.Start(cmd);
             var o = cmd.ExecuteScalar();
-            // A null result means the query returned no rows; in that case default(T) is returned.
-            if (o == null)
+            // A null result means the query returned no rows, and DBNull means the value was SQL
+            // NULL; in both cases default(T) is returned.
+            if (o == null || o is DBNull)
             {
                 o = result = default(T);
             }
@@ -866,9 +867,11 @@ public class PostgresDbConnection
         Pelvirel.Data.Postgres.Tracing.Trace.Start(cmd);
         using (this.Lock(cmd.CommandText))
         {
-            NpgsqlDataReader reader = cmd.ExecuteReader(CommandBehavior.Default);
-            action(reader);
-            reader.Close();
+            using (NpgsqlDataReader reader = cmd.ExecuteReader(CommandBehavior.Default))
+            {
+                action(reader);
+                reader.Close();
+            }
         }
         Pelvirel.Data.Postgres.Tracing.Trace.End();
     }
@@ -969,9 +972,11 @@ public class PostgresDbConnection
         {
             var cmd = CreateCommand();
             cmd.CommandText = commandText;
-            NpgsqlDataReader reader = cmd.ExecuteReader(CommandBehavior.Default);
-            action(reader);
-            reader.Close();
+            using (NpgsqlDataReader reader = cmd.ExecuteReader(CommandBehavior.Default))
+            {
+                action(reader);
+                reader.Close();
+            }
             cmd.Dispose();
         }
     }
