@@ -46,7 +46,7 @@ public class PostgresDbException : DbException
     }
 
 	/// The SQLSTATE of the error
-	public string SqlState => pexc.SqlState;
+	public string SqlState => pexc?.SqlState;
 	/// <summary>
 	/// Gets the error message.
 	/// </summary>
