@@ -164,6 +164,8 @@ namespace Pelvirel.Data.Postgres
 
             foreach (var index in t.GetAllIndexes())
             {
+                if (index.Name.EqualsCI("_version"))
+                    continue;
                 DropIndex(conn, index);
                 CreateIndex(conn, index, true, "");
             }
