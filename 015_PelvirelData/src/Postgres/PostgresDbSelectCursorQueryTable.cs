@@ -115,7 +115,7 @@ namespace Pelvirel.Data.Postgres
             PostgresExpressionTranslatorVisitor.Translate(select, select.GetFromItems(), conn.Database);
             // Only a plain table as the first FROM item sets TableName. Otherwise there may be no
             // meta table.
-            var firstFrom = select.From!.FromItems.First();
+            var firstFrom = select.From?.FromItems.First();
             if (firstFrom is TableNameFromItemExpression te)
             {
                 TableName = te.TableName;
