@@ -127,9 +127,9 @@ namespace Pelvirel.Data.Postgres
 					// stands in when nothing else was gathered.
 					return (string.IsNullOrEmpty(fields) ? "*" : fields) + ", _pkey, _version";
 				} else {
-					// The star case returns "*" alone and drops the computed select expressions
-					// gathered above.
-					return "*";
+					// The star case keeps the computed select expressions gathered above and adds
+					// the index order key columns.
+					return fields + selectTable.GetIndexFieldExpressionSelects();
 				}
 			}
 
@@ -486,11 +486,13 @@ namespace Pelvirel.Data.Postgres
 		{
 			_CheckRead();
 
-			// Before any row is read, the table's meta is used, so aliases are not resolved yet.
-			MetaRecord meta = !record.IsEmpty ? record.Meta : this.table.GetMetaRecord();
+			// Before any row is read, the select's meta is used so aliases resolve, and the table's
+			// meta is still consulted when there is one.
+			MetaRecord meta = !record.IsEmpty ? record.Meta : GetMetaRecord();
 
 			// GetOrdinal signals a missing field with int.MaxValue.
-			return (meta.GetOrdinal(cFieldName) != int.MaxValue);
+			return (meta != null && meta.GetOrdinal(cFieldName) != int.MaxValue) ||
+				(record.IsEmpty && this.table != null && this.table.GetMetaRecord().GetOrdinal(cFieldName) != int.MaxValue);
 		}
 
 
