@@ -351,6 +351,10 @@ public abstract partial class PostgresDbTable : IDisposable
                 return (Int64)o;
             case TypeCode.Decimal:
                 return (double)(decimal)o;
+            case TypeCode.Single:
+                return (float)o;
+            case TypeCode.DBNull:
+                return 0;
             case TypeCode.String:
                 return double.TryParse((string)o, System.Globalization.NumberStyles.Float, CultureInfo.InvariantCulture, out double i) ? i : 0;
             default:
@@ -371,6 +375,10 @@ public abstract partial class PostgresDbTable : IDisposable
                 return (short)(Int64)o;
             case TypeCode.Double:
                 return (short)(double)o;
+            case TypeCode.Decimal:
+                return (short)(decimal)o;
+            case TypeCode.DBNull:
+                return 0;
             case TypeCode.String:
                 return short.TryParse((string)o, out short i) ? i : (short)0;
             default:
@@ -394,6 +402,10 @@ public abstract partial class PostgresDbTable : IDisposable
                         return (Int16)o;
                     case TypeCode.Double:
                         return (long)(double)o;                    
+                    case TypeCode.Decimal:
+                        return (long)(decimal)o;
+                    case TypeCode.DBNull:
+                        return 0;
                     case TypeCode.String:
                         return long.TryParse((string)o, out long i) ? i : 0;
                     default:
@@ -698,9 +710,9 @@ public abstract partial class PostgresDbTable : IDisposable
                 var dispose = insertCmd;
                 insertCmd = conn.CreateCommand(insertText);
                 insertCmd.Parameters.Add(new Npgsql.NpgsqlParameter("pkey", NpgsqlTypes.NpgsqlDbType.Integer));
-                // Null values for NotNull fields are left out of the parameters. The same filter
-                // is used again when the values are bound, so the parameter names match.
-                AddParameters(insertCmd, updatedFields!.Where(a=> !(a.Value == null && GetFieldFromName(a.Key)?.NotNull == true)).TrimEndedValues());
+                // Every inserted field has a parameter; a null for a NotNull field is bound as the
+                // field's default.
+                AddParameters(insertCmd, updatedFields!.TrimEndedValues());
 
                 using (this.conn.Lock("Flush insert"))
                 {
@@ -716,7 +728,7 @@ public abstract partial class PostgresDbTable : IDisposable
             // The insert returns an array: element 0 is the new key, element 1 the version, and
             // then one value for each auto-increment field, in the order of sequenceableFields.
             // For example, with two such fields, zz holds 4 items.
-            var zz = (object[]?)ReadScalar(insertCmd, updatedFields!.Where(a=> !(a.Value == null && GetFieldFromName(a.Key)?.NotNull == true)).TrimEndedValues());
+            var zz = (object[]?)ReadScalar(insertCmd, updatedFields!.TrimEndedValues());
                         
             int id = (int)zz[0];//wait for locks before assigning insertCmd.CommandText
             record.SetPKey(id);
