@@ -76,10 +76,17 @@ namespace Pelvirel.Data.Postgres
             // The in-process lock registry is checked and the delete is run while holding
             // advisoryLocks.Lock, so no other handle on this connection can take the record lock
             // between the check and the delete.
-            bool ret = (this.GetRLockStatus(lockKey) != Lock.LockedByOtherHandle) && this.ReadNonQuery(deleteCmd) > 0;
-            // The lock is released before the retry loop so other handles can work during
-            // Thread.Sleep.
-            conn.advisoryLocks.Lock.Exit();
+            bool ret;
+            try
+            {
+                ret = (this.GetRLockStatus(lockKey) != Lock.LockedByOtherHandle) && this.ReadNonQuery(deleteCmd) > 0;
+            }
+            finally
+            {
+                // The lock is released before the retry loop so other handles can work during
+                // Thread.Sleep.
+                conn.advisoryLocks.Lock.Exit();
+            }
 
 
             if (!ret)
@@ -120,10 +127,21 @@ namespace Pelvirel.Data.Postgres
                         else
                         {
                             conn.advisoryLocks.Lock.Exit();
-                            // The sleep happens outside advisoryLocks.Lock, and the retried delete
-                            // below runs without it.
+                            // The sleep happens outside advisoryLocks.Lock; the retried delete
+                            // below takes it again.
                             Thread.Sleep(sleep);
-                            ret = (this.GetRLockStatus(lockKey) != Lock.LockedByOtherHandle) && this.ReadNonQuery(deleteCmd) > 0;
+                            if (!conn.advisoryLocks.Lock.TryEnter(10_000))
+                            {
+                                throw new PostgresDbException("No lock on advisoryLocks.");
+                            }
+                            try
+                            {
+                                ret = (this.GetRLockStatus(lockKey) != Lock.LockedByOtherHandle) && this.ReadNonQuery(deleteCmd) > 0;
+                            }
+                            finally
+                            {
+                                conn.advisoryLocks.Lock.Exit();
+                            }
                         }
                     }
                     // Only a row that was still present on the last check raises the lock
@@ -557,8 +575,12 @@ namespace Pelvirel.Data.Postgres
         {
             // The probe makes no retries (counter 0) and is released at once. It returns true when
             // some other handle holds the table or record locks.
+            var hadTableLock = IsRLockedAdvisory(0) == Lock.LockedByThisHandle;
             var isLockedByUs = LockTableAdvisory(0, 0);
-            UnlockTableAdvisory();
+            if (isLockedByUs && !hadTableLock)
+            {
+                UnlockAdvisory(0);
+            }
             return (!isLockedByUs);
         }
 
