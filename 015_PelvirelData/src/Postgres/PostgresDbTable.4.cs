@@ -762,10 +762,18 @@ namespace Pelvirel.Data.Postgres {
             }
 
             conn.BeginTransaction();
-            ReadNonQuery(batch.ToString(),null);
-            conn.CommitTransaction();
-            appendingBatch = null;
-            updatedFields = null;
+            try {
+                ReadNonQuery(batch.ToString(),null);
+                conn.CommitTransaction();
+            }
+            catch {
+                conn.RollbackTransaction();
+                throw;
+            }
+            finally {
+                appendingBatch = null;
+                updatedFields = null;
+            }
         }
 
         /// <summary>
