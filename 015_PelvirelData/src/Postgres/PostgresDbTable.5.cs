@@ -821,7 +821,7 @@ public abstract partial class PostgresDbTable : IDisposable
 
                 if (table.scope_top_fields != null)
                 {
-                    foreach (var fld in table.scope_bottom_fields.Select(a => a.Field))
+                    foreach (var fld in table.scope_top_fields.Select(a => a.Field))
                     {
                         newCmdPaging.Parameters.Add(fld.Name.ToLowerInvariant()+"_scope",
                             Convert.ToNpgsqlDbType(fld.Type));
