@@ -275,7 +275,9 @@ namespace Pelvirel.Data.Postgres
 
                         // In SeekLast the fallback extremes are the reverse of Exists, because the
                         // scan runs backwards and must start from the far end of the range.
-                        parameter.Value = value ?? (table.descendingOrder ? _GetSmallestParameterValue(parameter) : _GetBiggestParameterValue(parameter, seekField.Field));
+                        parameter.Value = value ??
+                            (table.descendingOrder ^ (seekField.Field.Direction == Data.Meta.Direction.Descending) ?
+                                _GetSmallestParameterValue(parameter) : _GetBiggestParameterValue(parameter, seekField.Field));
                     }
 
                     // The primary key bound is set so the scan begins at the highest key among
