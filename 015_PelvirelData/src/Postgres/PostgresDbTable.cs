@@ -408,7 +408,7 @@ namespace Pelvirel.Data.Postgres
             }
             this.conn.CommandExecuteNonQuery($"drop table if exists {tableNameFilter}; " +
                 $"create temp table {tableNameFilter} (item1 text, item2 text);\r\n" +
-                $"{sql.ToString()};\r\n" +
+                (first ? "" : $"{sql.ToString()};\r\n") +
                 $"create index {tableNameFilter}_index on {tableNameFilter} (item1, item2);");
 
 
@@ -568,9 +568,9 @@ namespace Pelvirel.Data.Postgres
         {
             int r = 0;
             if (this.table.Fields[cField].External)
-                r = (int)ReadScalar($"select length({cField}) from {GetFromTable()}_blob where _pkey = {RecNo}");
+                r = ReadScalar($"select length({cField}) from {GetFromTable()}_blob where _pkey = {RecNo}") is int len1 ? len1 : 0;
             else
-                r = (int)ReadScalar($"select length({cField}) from {GetFromTable()} where _pkey = {RecNo}");
+                r = ReadScalar($"select length({cField}) from {GetFromTable()} where _pkey = {RecNo}") is int len2 ? len2 : 0;
             return (uint)r;
         }
 
@@ -636,6 +636,7 @@ namespace Pelvirel.Data.Postgres
             var expr2 = Factory.And(newFilter, !string.IsNullOrEmpty(filter) ? Factory.Text(filter) : null);
 
             this.filter = expr2 == null ? null : new TableFilter { Expression = expr2 };
+            strategy.OnFilterSet();
 
             return this.filter != null;
         }
@@ -643,9 +644,16 @@ namespace Pelvirel.Data.Postgres
         public int GetNewIDValue()
         {
             conn.BeginTransaction();
-            ReadScalar($@"set local lock_timeout = '{10 * 1000}'; lock table {GetFromTable()} in share mode");
-            Object obj = ReadScalar($"select max(id) + 1 from {GetFromTable()}");
-            conn.CommitTransaction();
+            Object obj;
+            try
+            {
+                ReadScalar($@"set local lock_timeout = '{10 * 1000}'; lock table {GetFromTable()} in share mode");
+                obj = ReadScalar($"select max(id) + 1 from {GetFromTable()}");
+            }
+            finally
+            {
+                conn.CommitTransaction();
+            }
 
             if (obj is long)
             {
