@@ -40,23 +40,31 @@ namespace Pelvirel.Data.Postgres
         }
         public IEnumerable<PostgresDbTable> GetAll()
         {
-            foreach (var tablesList in tablesByName)
+            var snapshot = new List<PostgresDbTable>();
+            using (_lock.Enter())
             {
-                foreach (var table in tablesList.Value)
+                foreach (var tablesList in tablesByName)
                 {
-                    yield return table.Value;
+                    foreach (var table in tablesList.Value)
+                    {
+                        snapshot.Add(table.Value);
+                    }
                 }
             }
+            return snapshot;
         }
 
         public IEnumerable<PostgresDbTable> GetAll(string tableName)
         {
-            if (!tablesByName.TryGetValue(tableName, out var list))
+            using (_lock.Enter())
             {
-                return Enumerable.Empty<PostgresDbTable>();
+                if (!tablesByName.TryGetValue(tableName, out var list))
+                {
+                    return Enumerable.Empty<PostgresDbTable>();
+                }
+                // Returns a copy, so later Add or Remove on that name does not show through.
+                return list.Values.ToList();
             }
-            // Returns the live collection, so later Add or Remove on that name shows through.
-            return list.Values;
         }
 
         Dictionary<string, Dictionary<PostgresDbTable, PostgresDbTable>> tablesByName = new(StringComparer.OrdinalIgnoreCase); // Uppercase to avoid mismatch in loading tables from database
