@@ -217,9 +217,8 @@ public class PostgresDbPublicCreateBlobTableQueryBuilder : PostgresDbCreateTable
     {
         // SEQUENCE van de _version
         string seqName = table.Schema.Name + "." + table.Name.ToLowerInvariant() + "_blob_version_seq";
-        // Unlike the public table, there is no IF NOT EXISTS here, so running this twice fails on
-        // the existing sequence.
-        q.AppendLine($"CREATE SEQUENCE {seqName};");
+        // As for the public table, IF NOT EXISTS lets this run again on an existing sequence.
+        q.AppendLine($"CREATE SEQUENCE IF NOT EXISTS {seqName};");
         q.AppendLine($"ALTER TABLE {seqName} OWNER TO postgres;");
         q.AppendLine();
     }
@@ -229,6 +228,8 @@ public class PostgresDbPublicCreateBlobTableQueryBuilder : PostgresDbCreateTable
         if(!table.IsMod)
         {
             q.AppendLine();
+            // Dropped first so that a rerun, which IfNotExists allows, does not fail on the trigger.
+            q.AppendLine($"DROP TRIGGER IF EXISTS _version ON {schema}.{GetTableName()};");
             q.AppendLine($"CREATE TRIGGER _version BEFORE INSERT OR UPDATE ON {schema}.{GetTableName()} FOR EACH ROW EXECUTE PROCEDURE public.update_version();");
         }
     }
