@@ -61,4 +61,42 @@ public class SchemaTests
         Assert.NotEmpty(expected);
         Assert.Equal(expected.OrderBy(p => p), Properties(code).OrderBy(p => p));
     }
+    private static string[] Keys(Relation r) => (r.SourceKeys ?? []).Select(f => f.Name).ToArray();
+
+    private static string[] TargetKeys(Relation r) => (r.TargetKeys ?? []).Select(k => ((System.Linq.Expressions.MemberExpression)k.Body).Member.Name).ToArray();
+
+    [Fact]
+    public void EveryRelationGivesATargetKeyForEachSourceKey()
+    {
+        var tables = new Pelvirel.Data.Meta.ZenviLio().Public.Tables.GetAll();
+
+        var unpaired = tables.SelectMany(t => t.Relations.Values
+            .Where(r => r.SourceKeys?.Length > 0 && r.TargetKeys != null && r.TargetKeys.Length != r.SourceKeys.Length)
+            .Select(r => t.Name + "." + r.Name)).ToList();
+
+        Assert.Empty(unpaired);
+    }
+
+    [Fact]
+    public void AnArchivedInvoiceFindsTheOpenItemOfItsOwnDebtor()
+    {
+        var header = new Pelvirel.Data.Meta.ZenviLio().Public.Tables.Get("HORDERKP");
+
+        Assert.All(new[] { "OpenPost", "HOpenPost" }, name =>
+        {
+            Assert.Equal(new[] { "DEBNR", "FACTNR" }, Keys(header.Relations[name]));
+            Assert.Equal(new[] { "DEBNR", "FACTNR" }, TargetKeys(header.Relations[name]));
+        });
+    }
+
+    [Fact]
+    public void ABatchFindsItsSessionThroughSessionId()
+    {
+        var batch = new Pelvirel.Data.Meta.ZenviLio().Public.Tables.Get("AssetManagementBatch");
+
+        Relation session = batch.Relations["Session"];
+
+        Assert.Equal(new[] { "SessionId" }, Keys(session));
+        Assert.Equal(new[] { "Id" }, TargetKeys(session));
+    }
 }
