@@ -16,8 +16,26 @@ public class DoubleItCommandHandler : CommandHandler<DoubleIt, int>
     }
 }
 
+public class SlowDoubleItCommandHandler : CommandHandler<DoubleIt, int>
+{
+    public override async Task Handle(DoubleIt request)
+    {
+        await Task.Delay(50);
+        Result.Value = request.Value * 2;
+    }
+}
+
 public class CommandTests
 {
+    [Fact]
+    public void Executing_a_command_waits_for_its_asynchronous_handler()
+    {
+        Result<int> result = Interaction.ExecuteWithResult<DoubleIt, int>(
+            Pelvirel.Framework.Shared.Presentation.Presenters.Null, new SlowDoubleItCommandHandler(), new DoubleIt(21));
+
+        Assert.Equal(42, result.Value);
+    }
+
     [Fact]
     public async Task The_default_server_registration_sends_a_command_through_its_interaction()
     {

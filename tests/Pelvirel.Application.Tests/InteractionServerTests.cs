@@ -93,6 +93,19 @@ public class InteractionServerTests
     }
 
     [Fact]
+    public async Task A_basic_token_without_a_colon_gets_401()
+    {
+        using var server = new TestServer();
+        using var client = new HttpClient { BaseAddress = new Uri(server.Address) };
+        var request = Post("api/Tests/Api/Greet", "{\"name\":\"Eve\"}");
+        request.Headers.TryAddWithoutValidation("Authorization", "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes("eve")));
+
+        var response = await client.SendAsync(request);
+
+        Assert.Equal(HttpStatusCode.Unauthorized, response.StatusCode);
+    }
+
+    [Fact]
     public async Task A_parked_interaction_resumes_through_post_api_interaction_id()
     {
         using var server = new TestServer();

@@ -23,10 +23,57 @@ public class GreetingService
         string text = string.Concat(Enumerable.Repeat("Hello " + name + "!", times));
         return new GreetingReply { Text = text, Length = text.Length };
     }
+
+    public void Forget(string name)
+    {
+    }
 }
 
 public class ServiceHostTests
 {
+    private static StringContent Envelope(string operation) => new StringContent(
+        "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" + operation + "</s:Body></s:Envelope>",
+        Encoding.UTF8, "text/xml");
+
+    [Fact]
+    public async Task A_void_soap_operation_answers_an_empty_response()
+    {
+        var host = new ServiceHost(typeof(GreetingService), new Uri($"http://127.0.0.1:{TestServer.FreePort()}/greeting/"));
+        host.Open();
+        try
+        {
+            using var client = new HttpClient();
+            var response = await client.PostAsync(host.Address, Envelope("<Forget xmlns=\"http://tempuri.org/\"><name>Ann</name></Forget>"));
+
+            Assert.Equal(System.Net.HttpStatusCode.OK, response.StatusCode);
+            Assert.Contains("ForgetResponse", await response.Content.ReadAsStringAsync());
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
+    [Fact]
+    public async Task A_request_that_fails_does_not_stop_the_host()
+    {
+        var host = new ServiceHost(typeof(GreetingService), new Uri($"http://127.0.0.1:{TestServer.FreePort()}/greeting/"));
+        host.Open();
+        try
+        {
+            using var client = new HttpClient();
+            // The failing request's own answer does not matter here.
+            await Record.ExceptionAsync(() => client.PostAsync(host.Address, Envelope("<Unknown xmlns=\"http://tempuri.org/\"/>")));
+
+            var response = await client.PostAsync(host.Address, Envelope("<GetGreeting xmlns=\"http://tempuri.org/\"><name>Ann</name><times>1</times></GetGreeting>"));
+            Assert.Contains("Hello Ann!", await response.Content.ReadAsStringAsync());
+        }
+        finally
+        {
+            host.Close();
+        }
+    }
+
     [Fact]
     public async Task A_soap_call_answers_the_methods_data_contract_response()
     {

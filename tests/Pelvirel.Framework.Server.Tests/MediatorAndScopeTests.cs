@@ -37,11 +37,40 @@ public class StockCountedHandler : InlineEventHandler<StockCounted>
     }
 }
 
+public record StockMoved(int Count) : DomainEvent;
+
+/// <summary>Handles two event types, so it has two public Handle methods.</summary>
+public class StockCountedAndMovedHandler : InlineEventHandler<StockCounted>, IEventHandler<StockMoved>
+{
+    public static readonly List<string> Seen = [];
+
+    public override Task Handle(StockCounted @event)
+    {
+        Seen.Add("counted " + @event.Count);
+        return Task.CompletedTask;
+    }
+
+    public Task Handle(StockMoved @event)
+    {
+        Seen.Add("moved " + @event.Count);
+        return Task.CompletedTask;
+    }
+}
+
 public class Article : AggregateRoot
 {
     public string? Name { get; set; }
 
     public void Validate() => this.Validation().RuleFor(a => a.Name).IsNotNull().Raise(() => new NameMissing());
+}
+
+public record KeysRepeated : DomainViolation;
+
+public class Catalog : AggregateRoot
+{
+    public List<string?[]> Keys { get; set; } = [];
+
+    public void Validate() => this.Validation().RuleFor(c => c.Keys).AreUnique(k => k).Raise(() => new KeysRepeated());
 }
 
 public class MediatorAndScopeTests
@@ -71,6 +100,52 @@ public class MediatorAndScopeTests
 
         using var scope = AmbientScope.BeginOrContinueScope();
         await Assert.ThrowsAsync<InvalidOperationException>(() => scope.Mediator.Send<Unhandled, int>(new Unhandled()));
+    }
+
+    [Fact]
+    public async Task Command_sent_without_naming_its_type_reaches_its_handler()
+    {
+        ServerHost.Create(s => s
+            .AddSingleton(new List<string>())
+            .AddTransient<ICommandHandler<DoubleIt, int>, DoubleItHandler>());
+
+        using var scope = AmbientScope.BeginOrContinueScope();
+        IResult<int> result = await ((Mediator)scope.Mediator).Send(new DoubleIt(4));
+
+        Assert.Equal(8, result.Value);
+    }
+
+    [Fact]
+    public async Task Handler_of_two_event_types_gets_each_event()
+    {
+        ServerHost.Create(s => s
+            .AddTransient<IEventHandler<StockCounted>, StockCountedAndMovedHandler>()
+            .AddTransient<IEventHandler<StockMoved>, StockCountedAndMovedHandler>());
+        StockCountedAndMovedHandler.Seen.Clear();
+
+        using (var scope = Scope.Start())
+        {
+            EventBus.Raise(new StockCounted(1));
+            EventBus.Raise(new StockMoved(2));
+            await scope.Commit();
+        }
+
+        Assert.Equal(new[] { "counted 1", "moved 2" }, StockCountedAndMovedHandler.Seen);
+    }
+
+    [Fact]
+    public void Uniqueness_rule_compares_array_keys_with_a_null_element()
+    {
+        ServerHost.Create(_ => { });
+        using var scope = Scope.Start();
+
+        var distinct = new Catalog { Keys = [["a", null], ["b", null]] };
+        distinct.Validate();
+        Assert.False(((ICanHaveProblems)distinct).HasProblems);
+
+        var repeated = new Catalog { Keys = [["a", null], ["a", null]] };
+        repeated.Validate();
+        Assert.True(((ICanHaveProblems)repeated).HasProblems);
     }
 
     [Fact]
