@@ -31,5 +31,42 @@ namespace Pelvirel.Control.Library.Tests
             Assert.Equal("123", box.Text);
             Assert.Equal(123, box.GetValue());
         }
+
+        [Fact]
+        public void FSNumberBox_with_bounds_takes_a_type_and_a_value()
+        {
+            // The designer sets Maximum and Minimum before Type.
+            var box = new FSNumberBox { Maximum = 10, Minimum = 1 };
+            box.Type = NumberType.Integer;
+
+            box.SetValue(5);
+
+            Assert.Equal(5, box.GetValue());
+        }
+
+        [Fact]
+        public void FSNumberBox_of_type_long_with_bounds_takes_an_int()
+        {
+            var box = new FSNumberBox { Type = NumberType.Long };
+            box.Minimum = 0;
+            box.Maximum = 1000;
+
+            box.Value = 42;
+
+            Assert.Equal(42L, box.ValueAsLong);
+        }
+
+        [Fact]
+        public void FSNumberBox_emptied_with_backspace_gives_zero()
+        {
+            using var form = new Form();
+            var box = new FSNumberBox { Type = NumberType.Integer };
+            form.Controls.Add(box);
+            form.Show();
+
+            Typing.Type(box, "12\b\b");
+
+            Assert.Equal(0, box.GetValue());
+        }
     }
 }

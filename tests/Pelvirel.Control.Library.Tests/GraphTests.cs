@@ -68,5 +68,17 @@ namespace Pelvirel.Control.Library.Tests
             Assert.True(RedPixels(bitmap, new Rectangle(370, 100, 30, 60)) > 0, "point (10, 4) not drawn");
             Assert.Equal(0, RedPixels(bitmap, new Rectangle(60, 20, 100, 60)));
         }
+
+        [Fact]
+        public void A_new_data_provider_replaces_the_elements_and_range_of_the_old_one()
+        {
+            using var graph = new Graph.Graph { Size = new Size(400, 300) };
+            graph.DataProvider = new PointsProvider(new[] { new PointF(0, 0), new PointF(10, 8) });
+
+            graph.DataProvider = new PointsProvider(new[] { new PointF(1, 1), new PointF(3, 2) });
+
+            Assert.Single(graph.Model.GraphElements);
+            Assert.Equal(new RectangleF(1, 1, 2, 1), graph.Model.DomainRange);
+        }
     }
 }
