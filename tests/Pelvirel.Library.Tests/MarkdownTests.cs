@@ -25,6 +25,15 @@ public class MarkdownTests
     }
 
     [Fact]
+    public void BlankLineInCodeInsideAnFsBlockKeepsTheCodeWhole()
+    {
+        var html = MarkDownHtmlformtating.ConvertMarkdownToHtml("```FS\n```sql\nselect 1\n\nselect 2\n```\n```");
+
+        Assert.DoesNotContain("<p>select 2", html);
+        Assert.Contains("select 2\n</code></pre>", html);
+    }
+
+    [Fact]
     public void UnclosedFsBlockIsLeftAsCode()
     {
         var html = MarkDownHtmlformtating.ConvertMarkdownToHtml("```FS\ntekst");

@@ -1,0 +1,42 @@
+using Pelvirel.Data;
+using Xunit;
+
+namespace Pelvirel.AdsServer.Library.Tests;
+
+public class Part014MendTests : IClassFixture<PostgresDataFolder>
+{
+    private readonly PostgresDataFolder folder;
+
+    public Part014MendTests(PostgresDataFolder folder)
+    {
+        this.folder = folder;
+    }
+
+    [Fact]
+    public void MainApplicationDbConnection_AfterCommit_IsNoLongerInTransaction()
+    {
+        using var conn = folder.Open();
+        var db = conn.AsDbConnection(false);
+
+        var tx = db.BeginTransaction();
+        Assert.True(((IDbConnectionExtended)db).IsInTransaction());
+        tx.Commit();
+
+        Assert.False(((IDbConnectionExtended)db).IsInTransaction());
+    }
+
+    public enum Tables { ARTIKEL }
+
+    [Fact]
+    public void GetTableFast_WithAnotherGroupCode_OpensThatGroupsTable()
+    {
+        using var conn = folder.Open();
+        var provider = conn.NewDbTableProvider();
+        Assert.Equal("ARTIKEL", provider.GetTableFast(Tables.ARTIKEL).Name);
+
+        // The test database has no group tables, so group 1 must try to open ARTIKEL1.
+        var error = Xunit.Record.Exception(() => provider.GetTableFast(Tables.ARTIKEL, 1));
+
+        Assert.Contains("ARTIKEL1", error?.Message ?? "");
+    }
+}
