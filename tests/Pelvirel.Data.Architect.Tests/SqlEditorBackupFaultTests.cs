@@ -50,6 +50,36 @@ namespace Pelvirel.Data.Architect.Tests
         }
 
         [Fact]
+        public void An_edited_query_from_a_file_still_asks_to_be_saved_after_a_run()
+        {
+            var (db, main) = Open(null);
+            var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sql");
+            using (db)
+            using (main)
+            {
+                try
+                {
+                    Assert.True(Query.SaveToFile(Query.NewQuery("SELECT * FROM orders", false, false), file));
+                    var form = new SqlForm(db.Model);
+                    form.Show(main.dockPanel);
+                    form.ActivateQuery(Query.OpenFromFile(file));
+                    // the user's edit in the editor
+                    ((ScintillaNET.Scintilla)typeof(SqlForm).GetField("editor", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "SELECT name FROM orders";
+                    Run(form);
+
+                    Assert.True(form.GetQuery().Modified);
+                    form.GetQuery().Modified = false;
+                    form.Close();
+                    main.Close();
+                }
+                finally
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
+        [Fact]
         public void A_parameter_query_run_after_its_value_was_missing_returns_the_matching_rows_and_their_pkey()
         {
             var (db, main) = Open("INSERT INTO orders (name) VALUES ('first'), ('second')");

@@ -51,5 +51,34 @@ namespace Pelvirel.Data.Architect.Tests
             form.Close();
             main.Close();
         }
+
+        [Fact]
+        public void A_field_name_edited_and_edited_back_is_saved_with_its_original_name()
+        {
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            var clock = Stopwatch.StartNew();
+            while (clock.Elapsed < TimeSpan.FromSeconds(10) && ObjectBrowser.Instance == null)
+                System.Windows.Forms.Application.DoEvents();
+            var table = db.Model.GetRepo().GetTables().Single(t => t.Name == "ORDERS");
+            table.Node = table.CreateNode();
+
+            main.OpenTableProperties(table);
+            var form = main.dockPanel.Contents.OfType<TableProperties>().Single();
+            var fields = (TablePropertiesFields)form.gridFields.VirtualDataSource;
+            var row = fields.Items.ToList().FindIndex(f => f.Name.Equals("NAME", StringComparison.OrdinalIgnoreCase)) + 1;
+            var name = fields.Items[row - 1].Name;
+            var position = new FSPoint();
+            fields.OnCellValueChanged(row, NameColumn, "TITLE", ref position);
+            fields.OnCellValueChanged(row, NameColumn, name, ref position);
+
+            typeof(TableProperties).GetMethod("SaveChanges", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, null);
+
+            Assert.Equal(name, fields.Items[row - 1].Name);
+            Assert.Equal(1L, db.Scalar("SELECT count(*) FROM information_schema.columns WHERE table_schema = 'public' AND table_name = 'orders' AND column_name = 'name'"));
+            form.Close();
+            main.Close();
+        }
     }
 }
