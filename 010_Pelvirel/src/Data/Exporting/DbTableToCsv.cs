@@ -228,11 +228,11 @@ namespace Pelvirel.Data.Exporting
                     break;
 
                 case AdsFieldType.Date:
-                    result = ((DateTime)value).ToString("yyyy-MM-dd");
+                    result = ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
                     break;
 
                 case AdsFieldType.TimeStamp:
-                    result = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss");
+                    result = ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                     break;
 
                 case AdsFieldType.Binary:
