@@ -61,4 +61,33 @@ public class CsvTests : IClassFixture<PostgresDataFolder>
         source.Close();
         target.Close();
     }
+
+    [Fact]
+    public void SmallDoubleExportedInExponentForm_ReadsBack()
+    {
+        var text = 1.5E-10.ToString(System.Globalization.CultureInfo.InvariantCulture);
+        Assert.Equal(1.5E-10, Csv.GetDouble(text));
+    }
+
+    [Fact]
+    public void TriggerMessageWithADouble_UnderADutchCulture_ParsesBackToTheSameValue()
+    {
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+        try
+        {
+            var trigger = new Pelvirel.Server.TriggerData { TableName = "ARTIKEL", RecNo = 3 };
+            trigger.FieldValues.AddField("PRIJS", 1.5);
+            trigger.FieldValues.AddField("CODE", "A1");
+
+            var parsed = Pelvirel.Server.TriggerData.ParseAll(trigger.Serialize(false))[0];
+
+            Assert.Equal(1.5, parsed.FieldValues.FieldGet("PRIJS"));
+            Assert.Equal("A1", parsed.FieldValues.FieldGet("CODE"));
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+    }
 }

@@ -49,4 +49,46 @@ public class ManagedAdtTests : IDisposable
         again.Close();
     }
 
+    [Fact]
+    public void ReportingTable_ReadsALongFieldByItsTenCharacterAlias()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("rapport.adt", new[]
+        {
+            new AdsField("CODE", AdsFieldType.String, 6, 0),
+            new AdsField("OMSCHRIJVING", AdsFieldType.String, 20, 0),
+        }, true);
+        Assert.True(table.Append());
+        table.FieldPut("CODE", "K1");
+        table.FieldPut("OMSCHRIJVING", "Rode roos");
+        table.Close();
+
+        var report = new Pelvirel.Data.Reporting.DbTableReportingAdt(conn.OpenTable("rapport.adt"));
+        Assert.True(report.GoTop());
+        Assert.Equal("Rode roos", report.FieldGetC("OMSCHRIJV0").TrimEnd());
+        report.Close();
+    }
+
+    [Fact]
+    public void GotoUnderAnActiveOrder_ReadsTheRecordItWentTo()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("artikel.adt", new[] { new AdsField("CODE", AdsFieldType.String, 6, 0) }, true);
+        foreach (var code in new[] { "C3", "A1", "B2" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", code);
+        }
+        Assert.True(table.CreateOrder("CODE", "", "CODE"));
+        table.Close();
+
+        var again = conn.OpenTable("artikel.adt");
+        Assert.True(again.GoTop());
+        int recnoOfC3 = again.RecNo;
+        Assert.True(again.SetOrder("CODE"));
+        Assert.True(again.Goto(recnoOfC3));
+        Assert.Equal("C3", again.FieldGetC("CODE").TrimEnd());
+        again.Close();
+    }
 }
+
