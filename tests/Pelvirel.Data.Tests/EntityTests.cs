@@ -215,4 +215,28 @@ public class EntityTests : IDisposable
             Assert.Equal(new[] { 1 }, ctx.Set<Bestelregel>().ToList().Select(b => b.AANTAL));
         }
     }
+
+    [Fact]
+    public void Entity_PropertySetToNull_Saved_IsNullInTheDatabase()
+    {
+        using (var ctx = new ShopContext())
+        {
+            ctx.Add(new Artikel { CODE = "PEER", NAAM = "Peer", VOORRAAD = 3 });
+            ctx.Add(new Artikel { CODE = "KIWI", NAAM = "Kiwi", VOORRAAD = 0 });
+            ctx.SaveChanges();
+        }
+
+        using (var ctx = new ShopContext())
+        {
+            var found = ctx.Set<Artikel>().AsTracking().OrderBy(a => a.CODE).ToList();
+            found[0].VOORRAAD = 7;
+            found[1].NAAM = null;
+            ctx.SaveChanges();
+        }
+
+        var conn = db.Connect();
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = 'PEER' and naam is null"));
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = 'KIWI' and naam = 'Kiwi' and voorraad = 7"));
+        conn.Close();
+    }
 }

@@ -56,6 +56,23 @@ public class ARTIKEL_V2 : ARTIKEL
 }
 
 /// <summary>
+/// A table with an external field, so it has a _blob table.
+/// </summary>
+public class FOTO : Table<FOTO>
+{
+    public FieldPrimaryKey ID;
+    public FieldBlob BEELD;
+
+    public FOTO() { Name = "FOTO"; }
+
+    public override void InitFields()
+    {
+        ID = PrimaryKeyAndIndex("ID");
+        BEELD = Blob("BEELD");
+    }
+}
+
+/// <summary>
 /// A fresh database on the test cluster (PELVIREL_TEST_PGHOST/PORT/PASSWORD), with the default
 /// functions and the ARTIKEL table.
 /// </summary>
@@ -264,5 +281,42 @@ public class PostgresTests : IDisposable
         Assert.False(t2.RLock(recno, 1, 0));
         conn2.Close();
         conn1.Close();
+    }
+
+    [Fact]
+    public void Append_NullInIndexedField_AfterAValue_WritesItsDefault()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        Put(t, null, "Iris", 5);
+
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = '' and naam = 'Iris'"));
+        conn.Close();
+    }
+
+    [Fact]
+    public void OpenQueryTable_SubtractionOfASubtraction_KeepsItsGrouping()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+
+        var q = conn.OpenQueryTable("SELECT VOORRAAD - (VOORRAAD - 1) AS X FROM ARTIKEL WHERE CODE = 'A1'");
+        Assert.True(q.GoTop());
+        Assert.Equal(1L, System.Convert.ToInt64(q.GetValue("X")));
+        conn.Close();
+    }
+
+    [Fact]
+    public void CreateBlobTable_RunAgain_Succeeds()
+    {
+        var conn = db.Connect();
+        PostgresDbFunctions.InsertDefaultFunctions(conn);
+        conn.Database.Add("FOTO", () => new FOTO());
+        var model = conn.Database.Public.Tables.Get<FOTO>();
+        Assert.Equal(PostgresDbResult.Ok, PostgresDbFunctions.CreateTable(conn, model));
+
+        conn.CommandExecuteNonQuery(Pelvirel.Data.Postgres.QueryBuilders.PostgresDbCreateTableQueryBuilder.Create(model, false, true).Build());
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from pg_trigger where tgname = '_version' and tgrelid = 'public.foto_blob'::regclass"));
+        conn.Close();
     }
 }
