@@ -651,8 +651,14 @@ namespace Pelvirel.Data.Architect.Model
                         else
                             t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
-                        action.Invoke(t);
-                        t.Close();
+                        try
+                        {
+                            action.Invoke(t);
+                        }
+                        finally
+                        {
+                            t.Close();
+                        }
                     }
                     catch(Pelvirel.AdsException)
                     {
@@ -703,8 +709,14 @@ namespace Pelvirel.Data.Architect.Model
                             else
                                 t = modelTable.Database.GetRepo().GetConnection(true).OpenTable(dbTable.Name, false);
 
-                            t.Pack();
-                            t.Close();
+                            try
+                            {
+                                t.Pack();
+                            }
+                            finally
+                            {
+                                t.Close();
+                            }
                         }
                         catch(Pelvirel.AdsException)
                         {
@@ -1551,7 +1563,7 @@ namespace Pelvirel.Data.Architect.Model
                         path    =   System.IO.Path.Combine(System.IO.Path.GetTempPath(), path);
                     }
 
-                    var stream  =   new System.IO.FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write);
+                    var stream  =   new System.IO.FileStream(path, append ? System.IO.FileMode.Append : System.IO.FileMode.Create, System.IO.FileAccess.Write);
                     var writer  =   new System.IO.StreamWriter(stream, System.Text.Encoding.UTF8);
 
                     using (TableRecordFilter.Begin(dbTable, gridControl.GetSelectedRowValues().ToArray()))
