@@ -82,12 +82,7 @@ public class ServiceHostTests
         try
         {
             using var client = new HttpClient();
-            string envelope =
-                "<s:Envelope xmlns:s=\"http://schemas.xmlsoap.org/soap/envelope/\"><s:Body>" +
-                "<GetGreeting xmlns=\"http://tempuri.org/\"><name>Ann</name><times>2</times></GetGreeting>" +
-                "</s:Body></s:Envelope>";
-
-            var response = await client.PostAsync(host.Address, new StringContent(envelope, Encoding.UTF8, "text/xml"));
+            var response = await client.PostAsync(host.Address, Envelope("<GetGreeting xmlns=\"http://tempuri.org/\"><name>Ann</name><times>2</times></GetGreeting>"));
 
             Assert.Equal("text/xml", response.Content.Headers.ContentType.MediaType);
             var xml = new XmlDocument();

@@ -61,6 +61,7 @@ public class SchemaTests
         Assert.NotEmpty(expected);
         Assert.Equal(expected.OrderBy(p => p), Properties(code).OrderBy(p => p));
     }
+
     private static string[] Keys(Relation r) => (r.SourceKeys ?? []).Select(f => f.Name).ToArray();
 
     private static string[] TargetKeys(Relation r) => (r.TargetKeys ?? []).Select(k => ((System.Linq.Expressions.MemberExpression)k.Body).Member.Name).ToArray();
