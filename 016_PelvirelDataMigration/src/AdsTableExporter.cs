@@ -89,7 +89,7 @@ namespace Pelvirel.Data.Migration
             else
             {
                 // _MODTIME is exported under the name _TIMESTAMP.
-                this.fields = viable_tableFields.Select(a => { Field f = new Field() { Ads = a, Meta = MetaTable?.GetField(a.FieldName) }; if (string.Equals(f.Ads.FieldName, "_MODTIME", StringComparison.InvariantCultureIgnoreCase)) { f.Ads.FieldName = "_TIMESTAMP"; } return f; } ).ToArray();
+                this.fields = viable_tableFields.Select(a => new Field() { Ads = a, Meta = MetaTable?.GetField(a.FieldName) }).ToArray();
             }
 
             this.fields_blob = MetaTable is null ? new AdsField[0] : table.DBStructCache.Where(f => IncludeExternalField(MetaTable.GetField(f.FieldName))).ToArray();
@@ -225,7 +225,8 @@ namespace Pelvirel.Data.Migration
                 else
                     prepend = true;
 
-                writer.Write($"{field.Ads.FieldName.ToLower()};{ToString(field.Ads.FieldType)};{field.Ads.FieldDec}");
+                string headerName = !IsModTable && string.Equals(field.Ads.FieldName, "_MODTIME", StringComparison.InvariantCultureIgnoreCase) ? "_TIMESTAMP" : field.Ads.FieldName;
+                writer.Write($"{headerName.ToLower()};{ToString(field.Ads.FieldType)};{field.Ads.FieldDec}");
             }
 
             writer.WriteLine();
@@ -533,6 +534,7 @@ namespace Pelvirel.Data.Migration
             table.Skip(BatchSize * latestBatch);
 
             batchNumber = latestBatch;
+            batchNumberBlob = latestBatch;
             _pkey = startPkey + BatchSize * latestBatch;
             _version = _version_blob = startPkey + BatchSize * latestBatch + 1;
         }
