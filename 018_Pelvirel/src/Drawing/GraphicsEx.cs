@@ -141,7 +141,8 @@ namespace Pelvirel.Drawing
 		public static void DrawBitmapAlphaBlended(IntPtr hDC, Bitmap bitmap, int x, int y, byte alphaBlend)
 		{
 			IntPtr hMemoryDC = GDI.CreateCompatibleDC(hDC);
-			GDI.SelectObject(hMemoryDC, bitmap.GetHbitmap());
+			IntPtr hBitmap = bitmap.GetHbitmap();
+			GDI.SelectObject(hMemoryDC, hBitmap);
 
 			BLENDFUNCTION bf = new BLENDFUNCTION();
 			bf.BlendOp = GDI.AC_SRC_OVER;
@@ -162,9 +163,10 @@ namespace Pelvirel.Drawing
 				bitmap.Height,
 				bf); //Simple blend Bitmap with control background
 
-			// Only the memory DC is released here. The handle returned by GetHbitmap is not
-			// deleted in this method.
+			// The memory DC is released first, then the handle returned by GetHbitmap is
+			// deleted.
 			GDI.DeleteDC(hMemoryDC);
+			GDI.DeleteObject(hBitmap);
 		}
 
 		/// <summary>
@@ -317,9 +319,12 @@ namespace Pelvirel.Drawing
 				HorizontalAlignment.Right => GDI.TA_RIGHT,
 				_ => GDI.TA_CENTER
 			});
-			// With centre alignment the x coordinate is the right edge, so the text is centred on
-			// rect.Right rather than on the middle of the rectangle.
-			int left = (alignment == HorizontalAlignment.Left ? rect.Left : rect.Right);
+			// With centre alignment the x coordinate is the middle of the rectangle.
+			int left = (alignment switch {
+				HorizontalAlignment.Left => (rect.Left),
+				HorizontalAlignment.Right => (rect.Right),
+				_ => (rect.Right - rect.Left) / 2 + rect.Left,
+			});
 			GDI.ExtTextOut(hDC, left, rect.Top, GDI.ETO_CLIPPED, ref rect, text, text.Length, 0);
 		}
 
