@@ -51,8 +51,9 @@ namespace Pelvirel.Grid.Controls.Row
             if (value is null) return null;
 
             // Boxed int does not unbox to short, so it is narrowed explicitly. Values outside
-            // short's range wrap without error.
-            if (value is int d && targetType == typeof(short))
+            // short's range are left for a declared conversion; without one they wrap without error.
+            if (value is int d && targetType == typeof(short) &&
+                (supportConversion == null || (d >= short.MinValue && d <= short.MaxValue)))
             {
                 value = (short)d;
             }
