@@ -179,27 +179,31 @@ namespace Pelvirel.Grid.DataSources
 			}
 			else if (colIndex > 2)
 			{
-				// The detail row index is passed as the main-grid column index and the selected
+				// The detail row's main-grid column id is passed as the column and the selected
 				// row as the row, since the grid is transposed.
 				var kolomIndex = (int)RowIndexen[colIndex - 3];
+				ColumnStyleInfo col = maingrid.GridColumns.GetColumnByHeaderID(((Regel)Regels[rowIndex - 1]).HeaderId);
+				if (col == null) return;
 
 				if (iVirtualDatasource is IVirtualMultiUserDataSource)
-					((ISortableDataSource2)(IVirtualMultiUserDataSource)iVirtualDatasource).OnCellValueChanged(kolomIndex, rowIndex, newValue, ref activeCellPos, MainGridSorted);
+					((ISortableDataSource2)(IVirtualMultiUserDataSource)iVirtualDatasource).OnCellValueChanged(kolomIndex, col.ID, newValue, ref activeCellPos, MainGridSorted);
 				else
-					iVirtualDatasource.OnCellValueChanged(kolomIndex, rowIndex, newValue, ref activeCellPos);
+					iVirtualDatasource.OnCellValueChanged(kolomIndex, col.ID, newValue, ref activeCellPos);
 			}
 		}
 
 		public void OnValidateCellValue(int rowIndex, int colIndex, string validatingValue, ref object cellValue, ref bool valid)
 		{
-			// Column 2 also reaches this path and maps to index -1 of RowIndexen.
-			if (colIndex != 1)
+			// Only the value columns are validated against the main grid.
+			if (colIndex > 2)
 			{
 				var kolomIndex = (int)RowIndexen[colIndex - 3];
+				ColumnStyleInfo col = maingrid.GridColumns.GetColumnByHeaderID(((Regel)Regels[rowIndex - 1]).HeaderId);
+				if (col == null) return;
 				if (iVirtualDatasource is IVirtualMultiUserDataSource)
-					((ISortableDataSource2)(IVirtualMultiUserDataSource)iVirtualDatasource).OnValidateCellValue(kolomIndex, rowIndex, validatingValue, ref cellValue, ref valid, MainGridSorted);
+					((ISortableDataSource2)(IVirtualMultiUserDataSource)iVirtualDatasource).OnValidateCellValue(kolomIndex, col.ID, validatingValue, ref cellValue, ref valid, MainGridSorted);
 				else
-					iVirtualDatasource.OnValidateCellValue(kolomIndex, rowIndex, validatingValue, ref cellValue, ref valid);
+					iVirtualDatasource.OnValidateCellValue(kolomIndex, col.ID, validatingValue, ref cellValue, ref valid);
 			}
 		}
 
