@@ -13,7 +13,7 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
     {
 
         public KolomPrijsVerschilBuilder(string headerID, string headerText, int width, bool visible, Type type, bool readOnly, string notFoundMessage, bool frozen = false)
-           : base(headerID, headerText, width, visible, type, readOnly, notFoundMessage)
+           : base(headerID, headerText, width, visible, type, readOnly, notFoundMessage, frozen)
         {
 
         }
