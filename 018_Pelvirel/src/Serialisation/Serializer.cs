@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
 namespace Pelvirel.Serialisation;
@@ -23,6 +24,7 @@ public class Serializer
 		}
 
 		var binaryFormatter = new BinaryFormatter();
+		binaryFormatter.Binder = new SettingsBinder();
 		var memoryStream = new MemoryStream(data);
 		try
 		{
@@ -31,6 +33,22 @@ public class Serializer
 		catch
 		{
 			return null;
+		}
+	}
+
+	private sealed class SettingsBinder : SerializationBinder
+	{
+		public override Type? BindToType(string assemblyName, string typeName)
+		{
+			var type = Type.GetType(typeName + ", " + assemblyName, false);
+			if (type != null && (typeof(Serializer).IsAssignableFrom(type)
+				|| (type.Assembly == typeof(object).Assembly && (type.IsValueType || type.Namespace is "System.Collections" or "System.Collections.Generic"))
+				|| type.Assembly == typeof(Serializer).Assembly
+				|| type.Assembly == typeof(System.Drawing.Size).Assembly))
+			{
+				return type;
+			}
+			throw new SerializationException("Type not permitted: " + typeName);
 		}
 	}
 
