@@ -300,8 +300,9 @@ public class FSMonthCalendar : MonthCalendar, Pelvirel.Controls.DarkMode.IDarkMo
 	    // Na het standaard tekenen de waarschuwingsdatums erover tekenen
 	    if( m.Msg == WM_PAINT )
 	    {
+		    using Graphics graphics = Graphics.FromHwnd(Handle);
 		    PaintEventArgs e = new PaintEventArgs(
-            Graphics.FromHwnd(Handle), new Rectangle( 0,0, Width, Height ) );
+            graphics, new Rectangle( 0,0, Width, Height ) );
 		    OnPaint( e );
 	    }
     }
@@ -343,8 +344,6 @@ public class FSMonthCalendar : MonthCalendar, Pelvirel.Controls.DarkMode.IDarkMo
 
         lastDateTime = SelectionStart;
         lastClickTick = curTick;
-
-        base.OnMouseDown(e);
     }
 
     int? lastClickTick = null;
