@@ -181,6 +181,7 @@ namespace Pelvirel {
          IntPtr hWnd = dialog.Handle;
          var msg = new Win32.MSG();
          bool running = true;
+         dialog.HandleDestroyed += (s, e) => running = dialog.RecreatingHandle;
 
          // Here we process all messages in the queue.
          while (running)
@@ -200,7 +201,8 @@ namespace Pelvirel {
 
             // Wait until any message is resident in the queue. 
             // We will not loop back around until that happens.
-            Win32.User.WaitMessage();
+            if (running)
+               Win32.User.WaitMessage();
          }
       }
    }
