@@ -25,6 +25,7 @@ namespace ViewModels
         private SeltaTroControl2p0 browser2p0;
         private RangeObservableCollection<TRow>? _filteredRows = null;
         private bool isUserAction;
+        private string? _filterText;
 
         // Nieuw: veilige gettter/settter relatie naar collectie (ik heb gekozen voor _filteredRows, is eenvoudig te wijzigen)
 
@@ -126,6 +127,7 @@ namespace ViewModels
 
         private void FilterDataAction(string filter)
         {
+            _filterText = filter;
             // An empty or whitespace filter drops the filtered copy, so ActiveRows falls back to
             // the full list.
             if (string.IsNullOrWhiteSpace(filter))
@@ -240,9 +242,9 @@ namespace ViewModels
                     OnGridRowsRemoved(e);
                     break;
                 case NotifyCollectionChangedAction.Reset:
-                    // Reset carries no item lists, so the filtered copy is cleared rather than
-                    // rebuilt.
-                    _filteredRows?.Clear();
+                    // Reset carries no item lists, so the filtered copy is rebuilt from the full
+                    // list with the current filter text.
+                    if (_filteredRows != null) FilterDataAction(_filterText ?? "");
                     break;
                 // Replace is handled as removing the old items and then adding the new ones, which
                 // puts the new items at the end of the filtered list.
@@ -812,8 +814,9 @@ namespace ViewModels
             var list = new ArrayList();
             foreach (TRow row in gridViewModel.SelectedRows)
             {
-                // Indices are taken from the full row list, not from the filtered list.
-                list.Add(gridViewModel.Rows.IndexOf(row));
+                // Indices are taken from the list the grid currently shows.
+                var index = ActiveRows.IndexOf(row);
+                if (index >= 0) list.Add(index);
             }
             return list;
         }
