@@ -133,7 +133,7 @@ public abstract partial class GridViewModel<TRow> : ObservableObject
             // cleared only after the loop ends.
             SelectedRows.Clear();
         }
-        else if (ActiveRow != null)
+        else if (ActiveRow != null && Rows.Contains(ActiveRow))
         {
             _DeletedRows.Add(ActiveRow);
             // ActiveRow itself stays set after its row is removed.
