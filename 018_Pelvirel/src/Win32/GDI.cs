@@ -119,7 +119,7 @@ namespace Win32
             ASPECTX = 40,
             ASPECTY = 42,
             ASPECTXY = 44,
-            SHADEBLENDCAPS = 45
+            SHADEBLENDCAPS = 120
         }
 
         public enum GDIObjects : uint
