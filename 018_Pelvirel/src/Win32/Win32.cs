@@ -56,7 +56,7 @@ namespace Win32
             int G = (rgb & 0x00ff00);
             int B = (rgb & 0xff0000);
 
-            return R << 16 | G | B >> 16 | a << 10;
+            return R << 16 | G | B >> 16 | a << 24;
         }
 
         /// <summary>
@@ -160,7 +160,7 @@ namespace Win32
                 if(intersection.Width < input.Width)
                 {
                     b = new Rectangle(intersection.Right < input.Right ?
-                        intersection.Right : input.Right, 
+                        intersection.Right : input.Left, 
                         input.Y, input.Width - intersection.Width, input.Height);
                 }
 
