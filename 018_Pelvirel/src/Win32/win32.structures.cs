@@ -7,7 +7,7 @@ namespace Win32
     /// <summary>
     /// Layouts are passed to native calls, so the field order must match the Windows declarations.
     /// </summary>
-    public struct MSG { public nint hwnd; public int message; public int wParam; public int lParam; public int time; public POINT pt; }
+    public struct MSG { public nint hwnd; public int message; public nint wParam; public nint lParam; public int time; public POINT pt; }
     public struct MOUSEHOOKSTRUCT { public POINT pt; public nint hwnd; public int wHitTestCode; public int dwExtraInfo; }
     /// <summary>
     /// Fields are in reverse order of the arguments, as Windows declares this structure.
