@@ -538,9 +538,13 @@ public class FDockingManager
         {
             if (content.DockState == DockState.DockLeft || content.DockState == DockState.DockRight)
             {
-                if (dockPanel.DockLeftPortion != size.Width)
+                if (content.DockState == DockState.DockLeft && dockPanel.DockLeftPortion != size.Width)
                 {
                     dockPanel.DockLeftPortion = size.Width;
+                }
+                else if (content.DockState == DockState.DockRight && dockPanel.DockRightPortion != size.Width)
+                {
+                    dockPanel.DockRightPortion = size.Width;
                 }
             }
         }
