@@ -181,7 +181,6 @@ namespace Pelvirel.Data.Architect.Model
                     this.searchText.Next += this.SearchNext;
                     e.Handled = true;
                     e.SuppressKeyPress = true;
-                    this.cancelKeyPress = true;
                     this.searchText.Show(this.editor.FindForm());
                 }
             }

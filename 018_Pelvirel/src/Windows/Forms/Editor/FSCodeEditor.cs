@@ -26,9 +26,9 @@ public class FSCodeEditor : Scintilla
         {
             e.Handled = true;
             e.SuppressKeyPress = true;
-            // Swallows the single KeyPress that may still follow Ctrl+F; Editor_KeyPress resets
-            // the flag after one press.
-            cancelKeyPress = true;
+            // SuppressKeyPress already removes the KeyPress that would follow Ctrl+F, so no press
+            // is left for Editor_KeyPress to swallow.
+            cancelKeyPress = false;
 
             // Each Ctrl+F opens a new window, and the handlers read the text from whichever window
             // searchText holds last.
