@@ -154,7 +154,7 @@ namespace Pelvirel.Windows.Forms.Grid
         /// Compares the current value to the value that was originally present in the cell at editing start.
         /// Call this method in EndEdit for the cells you're interested in.
         /// </summary>
-        public bool HasValueChanged => !originalValue.Equals(GetEditValue());
+        public bool HasValueChanged => !Equals(originalValue, GetEditValue());
 
         /// <summary>
         /// Method that returns wether or not the cell is text-based.
