@@ -46,7 +46,7 @@ namespace Pelvirel.Windows.Forms.Grid
                     {
                         var currentValue = (grid.GetCellValue(Cell.ColIndex, Cell.RowIndex));
                         // A null value becomes checked.
-                        grid.ChangeCellValue(Cell.ColIndex, Cell.RowIndex, currentValue == null || !(bool)currentValue);
+                        grid.ChangeCellValue(Cell.ColIndex, Cell.RowIndex, currentValue == null || !(currentValue is bool) || !(bool)currentValue);
                         grid.InvalidateCell(Cell, CheckBoxCellState.Default);
                     }
                 }
