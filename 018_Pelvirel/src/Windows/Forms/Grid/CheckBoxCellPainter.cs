@@ -54,20 +54,22 @@ namespace Pelvirel.Windows.Forms.Grid
                 FColor border = new FColor(style.ForeColor);
                 border.AddColor(Color.White, 3);
                 IntPtr hPen1 = GDI.CreatePen(PenStyles.SOLID, 1, Util.RGB(border.Color));
-                GDI.SelectObject(hDC, hPen1);
+                IntPtr hOldPen = GDI.SelectObject(hDC, hPen1);
                 GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(Color.White)));
                 GDI.Rectangle(hDC, checkRECT.Left, checkRECT.Top, checkRECT.Right, checkRECT.Bottom);
                 // The pen is deleted after drawing; the brush comes from brushCache and is not
                 // deleted here.
+                GDI.SelectObject(hDC, hOldPen);
                 GDI.DeleteObject(hPen1);
             }
             // Alleen border.
             else
             {
                 IntPtr hPen = GDI.CreatePen(PenStyles.SOLID, 1, Util.RGB(style.ForeColor));
-                GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                 GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(Color.White)));
                 GDI.Rectangle(hDC, checkRECT.Left, checkRECT.Top, checkRECT.Right, checkRECT.Bottom);
+                GDI.SelectObject(hDC, hOldPen);
                 GDI.DeleteObject(hPen);
             }
 
@@ -91,8 +93,9 @@ namespace Pelvirel.Windows.Forms.Grid
                     // stay sharp.
                     IntPtr hPen = GDI.ExtCreatePen((int)(PenOptions.PS_GEOMETRIC | PenOptions.PS_ENDCAP_FLAT | PenOptions.PS_JOIN_MITER), 2,
                         ref logBrush, 0, null);
-                    GDI.SelectObject(hDC, hPen);
+                    IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                     GDI.Polyline(hDC, new POINT[] { new POINT(checkRECT.Left + 3, checkRECT.Top + 6), new POINT(checkRECT.Left + 5, checkRECT.Top + 8), new POINT(checkRECT.Left + 9, checkRECT.Top + 4) }, 3);
+                    GDI.SelectObject(hDC, hOldPen);
                     GDI.DeleteObject(hPen);
                 }
                 else if (cellValue == null && style.CheckBoxHas3States)
@@ -103,10 +106,11 @@ namespace Pelvirel.Windows.Forms.Grid
                     logBrush.lbStyle = 0;
                     IntPtr hPen = GDI.ExtCreatePen((int)(PenOptions.PS_GEOMETRIC | PenOptions.PS_ENDCAP_FLAT | PenOptions.PS_JOIN_MITER), 4,
                         ref logBrush, 0, null);
-                    GDI.SelectObject(hDC, hPen);
+                    IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                     // A 4-pixel pen drawing a 4 by 4 rectangle fills the centre as a solid square
                     // for the null state.
                     GDI.Rectangle(hDC, checkRECT.Left + 5, checkRECT.Top + 5, checkRECT.Left + 9, checkRECT.Top + 9);
+                    GDI.SelectObject(hDC, hOldPen);
                     GDI.DeleteObject(hPen);
                 }
             }

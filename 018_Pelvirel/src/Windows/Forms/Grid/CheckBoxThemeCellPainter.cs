@@ -50,20 +50,22 @@ namespace Pelvirel.Windows.Forms.Grid
                 FColor border = new FColor(style.ForeColor);
                 border.AddColor(Color.White, 3);
                 IntPtr hPen1 = GDI.CreatePen(PenStyles.SOLID, 1, Util.RGB(border.Color));
-                GDI.SelectObject(hDC, hPen1);
+                IntPtr hOldPen = GDI.SelectObject(hDC, hPen1);
                 // The Default state fills with the style back colour instead of the white used by
                 // the plain painter.
                 GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(style.BackColor)));
                 GDI.RoundRect(hDC, checkRECT.Left, checkRECT.Top, checkRECT.Right, checkRECT.Bottom, 2, 2);
+                GDI.SelectObject(hDC, hOldPen);
                 GDI.DeleteObject(hPen1);
             }
             // Alleen border.
             else
             {
                 IntPtr hPen = GDI.CreatePen(PenStyles.SOLID, 1, Util.RGB(style.ForeColor));
-                GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                 GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(Color.White)));
                 GDI.RoundRect(hDC, checkRECT.Left, checkRECT.Top, checkRECT.Right, checkRECT.Bottom, 2, 2);
+                GDI.SelectObject(hDC, hOldPen);
                 GDI.DeleteObject(hPen);
             }
 
@@ -87,11 +89,12 @@ namespace Pelvirel.Windows.Forms.Grid
                     }
 
                     IntPtr hPen1 = GDI.CreatePen(PenStyles.SOLID, 1, Util.RGB(color));
-                    GDI.SelectObject(hDC, hPen1);
+                    IntPtr hOldPen = GDI.SelectObject(hDC, hPen1);
                     GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(color)));
                     // Repaints the box solid over the border drawn above, so the tick below must
                     // follow this step.
                     GDI.RoundRect(hDC, checkRECT.Left, checkRECT.Top, checkRECT.Right, checkRECT.Bottom, 2, 2);
+                    GDI.SelectObject(hDC, hOldPen);
                     GDI.DeleteObject(hPen1);
                     
                     LOGBRUSH logBrush;
@@ -108,6 +111,7 @@ namespace Pelvirel.Windows.Forms.Grid
                         ref logBrush, 0, null);
                     GDI.SelectObject(hDC, hPen);
                     GDI.Polyline(hDC, new POINT[] { new POINT(checkRECT.Left + 3, checkRECT.Top + 6), new POINT(checkRECT.Left + 5, checkRECT.Top + 8), new POINT(checkRECT.Left + 9, checkRECT.Top + 4) }, 3);
+                    GDI.SelectObject(hDC, hOldPen);
                     GDI.DeleteObject(hPen);
                 }
                 else if (cellValue == null && style.CheckBoxHas3States)
@@ -118,8 +122,9 @@ namespace Pelvirel.Windows.Forms.Grid
                     logBrush.lbStyle = 0;
                     IntPtr hPen = GDI.ExtCreatePen((int)(PenOptions.PS_GEOMETRIC | PenOptions.PS_ENDCAP_FLAT | PenOptions.PS_JOIN_MITER), 4,
                         ref logBrush, 0, null);
-                    GDI.SelectObject(hDC, hPen);
+                    IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                     GDI.Rectangle(hDC, checkRECT.Left + 5, checkRECT.Top + 5, checkRECT.Left + 9, checkRECT.Top + 9);
+                    GDI.SelectObject(hDC, hOldPen);
                     GDI.DeleteObject(hPen);
                 }
             }
