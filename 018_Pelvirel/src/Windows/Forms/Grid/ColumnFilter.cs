@@ -290,8 +290,13 @@ namespace Pelvirel.Windows.Forms.Grid
 				}
 				AddNewFilterColumn(filterText, colID, inLineMultiFilter, model);
 			}
-			// This assumes the chain is not empty after the update; clearing the only filter
-			// leaves FilteredRecords null.
+			// Clearing the only filter leaves FilteredRecords null; the unfiltered order is
+			// restored in that case.
+			if (this.FilteredRecords == null)
+			{
+				ResetModelToUnfilteredSortInfo(model);
+				return;
+			}
 			model.RowCount = this.FilteredRecords.Count;
 			model.SortInfo = new List<HybrideGridModel.SortOnAndRecord>(this.FilteredRecords);
 
