@@ -210,7 +210,10 @@ namespace Pelvirel.Windows.Forms.Grid
         /// <returns>Returns a copy of the value from the edit control</returns>
         public override object GetEditValue()
         {
-            // Returns plain text, so any RTF formatting is dropped when the edit is committed.
+            // Cells whose stored value is RTF get the formatted text back; other cells get plain text.
+            object currentValue = grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
+            if (currentValue != null && currentValue.ToString().StartsWith("{\\rtf"))
+                return box.Rtf;
             return box.Text;
         }
 
