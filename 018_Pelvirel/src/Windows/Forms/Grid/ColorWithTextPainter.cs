@@ -67,8 +67,9 @@ namespace Pelvirel.Windows.Forms.Grid
 
                 // A NULL pen draws no outline, so only the brush shows.
                 IntPtr hPen = GDI.CreatePen(PenStyles.NULL, 1, Util.RGB(Color.Black));
-                GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
                 GDI.Rectangle(hDC, rect.Left, rect.Top, rect.Left + drawingRectWidth, rect.Bottom);
+                GDI.SelectObject(hDC, hOldPen);
                 GDI.DeleteObject(hPen);
 
                 // Drawing the text

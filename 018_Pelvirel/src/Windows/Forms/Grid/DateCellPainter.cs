@@ -69,9 +69,10 @@ namespace Pelvirel.Windows.Forms.Grid
             int currentDayOfCell = (int)((DateTimeValue)cellValue).Value.DayOfWeek;
 
 			IntPtr hPen1 = GDI.CreatePen(PenStyles.NULL, 1, 0);
-			GDI.SelectObject(hDC, hPen1);
+			IntPtr hOldPen = GDI.SelectObject(hDC, hPen1);
 			GDI.SelectObject(hDC, brushCache.GetBrush(Util.RGB(((DateTimeValue)cellValue).Color)));
 			GDI.Rectangle(hDC, cellRectangle.X, cellRectangle.Top, cellRectangle.X + 24, cellRectangle.Bottom);
+			GDI.SelectObject(hDC, hOldPen);
 			GDI.DeleteObject(hPen1);
 
 			// Text tekenen.

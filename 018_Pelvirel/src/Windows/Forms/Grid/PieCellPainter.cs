@@ -51,7 +51,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 // A null pen makes the GDI Rectangle calls fill each segment without drawing an
                 // outline.
                 IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.NULL, 1, Win32.COLORREF.Black);
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
 
                 double tempLeft = rcText.Left;
                 for (int i = 0; i < cellValueList.Count; i++)
@@ -85,6 +85,7 @@ namespace Pelvirel.Windows.Forms.Grid
                     tempLeft += realWidth;
                 }
 
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
         }
