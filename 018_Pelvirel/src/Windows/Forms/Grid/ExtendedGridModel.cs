@@ -62,8 +62,8 @@ namespace Pelvirel.Windows.Forms.Grid
 			else
 			{
 				// For a negative delta the rows above the top visible row are summed, down to that
-				// row itself.
-				for (++deltaY; deltaY <= 0; ++deltaY)
+				// row, excluding it.
+				for (; deltaY < 0; ++deltaY)
 				{
 					height += (this.rowHeights[this.leftTopVisibleCell.RowIndex + deltaY] > 0)
 						? this.rowHeights[this.leftTopVisibleCell.RowIndex + deltaY]
