@@ -18,7 +18,7 @@ internal static class FontExtensions
 
     internal static WinformsFont SetFont(this GridFont font, WinFont sdf)
     {
-        return (font.Font.Tag as WinformsFont) ?? (WinformsFont)(font.Font.Tag = new WinformsFont((FGridFont)font));
+        return (WinformsFont)(font.Font.Tag = new WinformsFont(sdf));
     }
 
     /// <summary>
@@ -43,6 +43,7 @@ internal static class FontExtensions
         public WinformsFont(WinFont _font)
         {
             disposeFont = false;
+            this._font = _font;
             FontHandle = _font.ToHfont();
         }
 
