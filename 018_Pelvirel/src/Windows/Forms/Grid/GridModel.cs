@@ -690,8 +690,8 @@ public abstract class GridModel
 		}
 		else if (deltaX < 0)
 		{
-			// At column 0 there is nothing left of the view to bring back, so the width stays 0.
-			if (leftTopVisibleCell.ColIndex == 0)
+			// At the first non-fixed column there is nothing left of the view to bring back, so the width stays 0.
+			if (leftTopVisibleCell.ColIndex <= fixedColumnCount)
 			{
 				result.Width = 0;
 			}

@@ -63,7 +63,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			// passes even if the row index is already out of range. The column bound allows
 			// newColIndex to equal columnCount.
 			if (newColIndex > columnCount ||
-				newColIndex < 0 ||
+				newColIndex < fixedColumnCount ||
 				(deltaY != 0 && (newRowIndex > MaxRowIndex || newRowIndex < fixedRowCount)))
 			{
 				return false;
