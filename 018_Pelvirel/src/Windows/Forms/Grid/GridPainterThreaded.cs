@@ -82,10 +82,10 @@ namespace Pelvirel.Windows.Forms.Grid {
             GridCellRange cells = gridModel.ViewRectangleToFCellRange(viewRectangle);
 
             // Fixed Cells
+            // Throws if another grid holds the painter for more than 5 seconds. The message
+            // names that grid.
+            painter.Lock(gridControl);
             try {
-                // Throws if another grid holds the painter for more than 5 seconds. The message
-                // names that grid.
-                painter.Lock(gridControl);
 
 #region FC
                 // Draws the fixed corner cells first, then the fixed rows. Both use the fixed row
@@ -292,7 +292,10 @@ namespace Pelvirel.Windows.Forms.Grid {
                                     cellLeftTop.Y += defaultRowHeight; // Volgende rij: vorige + deze hoogte.
                                 }
                             }
-
+                            cellLeftTop.X += columnStyles[ci].GetWidthScaledDPI(gridControl.DPIFactor); // Volgende kolom: vorige + deze breedte
+                            cellLeftTop.Y = cells.Location.Y; // Reset Y
+                        }
+                        for (int ci = cellsNF.LeftTop.ColIndex; cellsNF.ContainsCells && ci <= cellsNF.BottomRight.ColIndex; ci++) {
                             if (cellsNF.ContainsCells) {
                                 // Cells after viewable area
                                 for (int ri = cellsNF.LeftTop.RowIndex; ri <= cellsNF.BottomRight.RowIndex; ri++) {
@@ -432,16 +435,19 @@ namespace Pelvirel.Windows.Forms.Grid {
                     // Must finish before the painters are disposed, because queued actions still
                     // use painters from the cache. It also rethrows the first exception an action
                     // let escape.
+                try {
                     painter.WaitForReady();
-                // The cache is emptied after every Paint, so painters live for one Paint only. The
-                // next Paint rebuilds them with the current theme setting and GridStyle colours.
-                DisposeAllPainters();
-                GridCellPainter.CleanUpCaches();
+                } finally {
+                    // The cache is emptied after every Paint, so painters live for one Paint only. The
+                    // next Paint rebuilds them with the current theme setting and GridStyle colours.
+                    DisposeAllPainters();
+                    GridCellPainter.CleanUpCaches();
 
-                Win32.GDI.GdiFlush();
-                // Released last, after all queued drawing and the flush, so the next grid starts
-                // with an empty queue.
-                painter.Unlock();
+                    Win32.GDI.GdiFlush();
+                    // Released last, after all queued drawing and the flush, so the next grid starts
+                    // with an empty queue.
+                    painter.Unlock();
+                }
 
             }
         }
@@ -808,7 +814,7 @@ namespace Pelvirel.Windows.Forms.Grid {
                 // The wait below is a busy spin on the volatile ready flag. It keeps a CPU core
                 // busy until the worker has drained the queue.
                 waitingThread = Thread.CurrentThread.ManagedThreadId;
-                while (!ready) ;
+                while (!commands.IsEmpty || !ready) ;
                 waitingForReady = false;
                 waitingThread = 0;
                 // Only the first collected exception is rethrown, wrapped. The rest are dropped.
