@@ -184,16 +184,17 @@ namespace Pelvirel.Drawing
 		}
 
 		/// <summary>
-		/// The pen and brush stay selected in the DC after they are deleted. Later drawing on this
-		/// DC uses whatever objects are still selected.
+		/// The DC's own pen and brush are selected back before the new ones are deleted.
 		/// </summary>
 		public static void FillRectangle(IntPtr hDC, int color, int x, int y, int width, int height)
 		{
 			IntPtr hPen = GDI.CreatePen(0, 1, color);
 			IntPtr hBrush = GDI.CreateSolidBrush(color);
-			GDI.SelectObject(hDC, hPen);
-			GDI.SelectObject(hDC, hBrush);
+			IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
+			IntPtr hOldBrush = GDI.SelectObject(hDC, hBrush);
 			GDI.Rectangle(hDC, x, y, x + width, y + height);
+			GDI.SelectObject(hDC, hOldPen);
+			GDI.SelectObject(hDC, hOldBrush);
 
 			GDI.DeleteObject(hPen);
 			GDI.DeleteObject(hBrush);

@@ -92,22 +92,24 @@ public class HeaderCellPainter : GridCellPainter
                 // This pen is created for a single use and deleted after drawing, unlike the
                 // cached pens.
                 IntPtr hpen = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
-                Win32.GDI.SelectObject(hDC, hpen);
+                IntPtr oldPen = Win32.GDI.SelectObject(hDC, hpen);
                 Win32.POINT native_point;
                 Win32.GDI.MoveToEx(hDC, h, t + 7, out native_point);
                 Win32.GDI.LineTo(hDC, h + 4, t + 3);
                 Win32.GDI.LineTo(hDC, h + 9, t + 8);
+                Win32.GDI.SelectObject(hDC, oldPen);
                 Win32.GDI.DeleteObject(hpen);
             }
             else if (((HeaderState)state).SortOrder == HeaderState.SortOrders.Descending)
             {
 
                 IntPtr hpen = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
-                Win32.GDI.SelectObject(hDC, hpen);
+                IntPtr oldPen = Win32.GDI.SelectObject(hDC, hpen);
                 Win32.POINT native_point;
                 Win32.GDI.MoveToEx(hDC, h, t + 3, out native_point);
                 Win32.GDI.LineTo(hDC, h + 4, t + 7);
                 Win32.GDI.LineTo(hDC, h + 9, t + 2);
+                Win32.GDI.SelectObject(hDC, oldPen);
                 Win32.GDI.DeleteObject(hpen);
             }
         }
