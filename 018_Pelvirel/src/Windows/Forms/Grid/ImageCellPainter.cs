@@ -44,7 +44,10 @@ public class ImageCellPainter : GridCellPainter
                     if (((byte[])cellValue).Length > 0)
                     {
                         MemoryStream ms = new MemoryStream((byte[])cellValue);
-                        bmp = (Bitmap)Bitmap.FromStream(ms, true);
+                        using (Image img = Bitmap.FromStream(ms, true))
+                        {
+                            bmp = new Bitmap(img);
+                        }
                         ms.Close();
 
                         try
@@ -150,9 +153,9 @@ public class ImageCellPainter : GridCellPainter
             using (Graphics g = Graphics.FromHdc(hDC))
             {
                 var (w, h) = Calulcatesize(size, style, image.Width, image.Height);
-                // The x position is worked out from half the image width, not from w, so it does
-                // not centre the image the way the HBITMAP path does.
-                int x = leftTop.X + (size.Width - (image.Width / 2)) / 2;
+                // The x position is worked out from w, so it centres the image horizontally
+                // the way the HBITMAP path does.
+                int x = leftTop.X + (size.Width - w) / 2;
                 int y = leftTop.Y;
                 g.DrawImage(image, x, y, w, h);
             }
