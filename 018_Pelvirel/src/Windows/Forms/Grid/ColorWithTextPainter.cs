@@ -87,7 +87,7 @@ namespace Pelvirel.Windows.Forms.Grid
                     User.DrawText(hDC, value.Value.Text.Substring(0, 1), 1, ref textArea1, User.DRAWTEXT_FORMATE.DT_END_ELLIPSIS | User.DRAWTEXT_FORMATE.DT_SINGLELINE | User.DRAWTEXT_FORMATE.DT_NOPREFIX | User.DRAWTEXT_FORMATE.DT_VCENTER | User.DRAWTEXT_FORMATE.DT_CENTER);
 
                     // Text links van de kleurblok.
-                    GDI.SetTextColor(hDC, style.ForeColorRGB);
+                    GDI.SetTextColor(hDC, style.ForeColor);
                     GDI.SetBkMode(hDC, (int)TextBackGroundMode.Transparent);
                     GDI.SelectObject(hDC, style.Font.GetFont().Handle);
                     const int space = 6;

@@ -37,7 +37,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			if (cellValue != null)
 			{
                 // Text tekenen.
-                GDI.SetTextColor(hDC, style.ForeColorRGB);
+                GDI.SetTextColor(hDC, style.ForeColor);
                 GDI.SetBkMode(hDC, (int)TextBackGroundMode.Transparent);
                 GDI.SelectObject(hDC, style.Font.GetFont().Handle);
                 RECT textArea = new RECT(cellRectangle.X + 3, cellRectangle.Y + 1, cellRectangle.Width - 6, cellRectangle.Height - 2);

@@ -50,7 +50,7 @@ public class HeaderModernCellPainter : HeaderCellPainter
             Win32.GDI.SetBkMode(hDC, (int)Win32.BackgroundMode.TRANSPARENT);
             Win32.GDI.SelectObject(hDC, style.Font.GetFont().Handle);
             r.Inflate(-2, 0);
-            Win32.Error.AssertNoNul(Win32.GDI.SetTextColor(hDC, style.ForeColorRGB));
+            Win32.Error.AssertNoNul(Win32.GDI.SetTextColor(hDC, style.ForeColorRGB == -1 ? 0 : style.ForeColorRGB));
 
             // The text is drawn 2 pixels higher than the cell top, in the same way as in
             // HeaderCellPainter.

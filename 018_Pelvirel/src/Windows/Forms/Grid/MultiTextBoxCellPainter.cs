@@ -29,9 +29,8 @@ public class MultiTextBoxCellPainter : GridCellPainter
 
         if (cellValue != null)
         {
-            // Unlike the password painter, a fore colour of -1 is passed straight to SetTextColor
-            // here.
-            GDI.SetTextColor(hDC, style.ForeColorRGB);
+            // A fore colour of -1 (unset or black) is drawn in black, as in the password painter.
+            GDI.SetTextColor(hDC, style.ForeColor);
             GDI.SetBkMode(hDC, (int)BackgroundMode.TRANSPARENT);
 
             GDI.SelectObject(hDC, style.Font.GetFont().Handle);

@@ -74,7 +74,7 @@ namespace Pelvirel.Windows.Forms.Grid
                         style.ForeColor = Pelvirel.Controls.DarkMode.DarkModeColors.GetContrastingText(val.Color);
                     }
 
-                    Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                    Win32.GDI.SetTextColor(hDC, style.ForeColor);
                     Win32.GDI.SetBkMode(hDC, Win32.GDI.TRANSPARENT);
                     Win32.GDI.SelectObject(hDC, style.Font.GetFont().Handle);
                     Win32.RECT textRect = new Win32.RECT((int)tempLeft, rcText.Top, (int)realWidth + 1, rcText.Bottom - rcText.Top);

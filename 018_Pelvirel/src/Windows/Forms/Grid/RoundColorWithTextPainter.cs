@@ -72,7 +72,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 }
 
 
-                Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                Win32.GDI.SetTextColor(hDC, style.ForeColor);
                 Win32.GDI.SetBkMode(hDC, Win32.GDI.TRANSPARENT);
                 Win32.GDI.SelectObject(hDC, style.Font.GetFont().Handle);
                 int padding = 6;
