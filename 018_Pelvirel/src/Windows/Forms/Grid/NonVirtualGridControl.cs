@@ -67,8 +67,8 @@ namespace Pelvirel.Windows.Forms.Grid
             for (int i = 0; i < this.colCount; i++)
             {
                 // Starts after the fixed rows so header cells keep their own style; the upper
-                // bound is rowCount, not rowCount plus fixedRowCount.
-                for (int j = this.fixedRowCount; j < this.rowCount; j++)
+                // bound is rowCount plus fixedRowCount, since rows are addressed absolutely.
+                for (int j = this.fixedRowCount; j < this.rowCount + this.fixedRowCount; j++)
                 {
                     ((StyleInfo)this.model.ColumnStyles[i]).CopyTo(data[j, i]);
                 }
