@@ -34,7 +34,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 				? ColorEx.XPInactiveCaption : ColorEx.XPControl;
 			if( ( ( StyleInfo ) style ).HeaderColor != Color.Empty )
 			{
-				backColor = ( ( StyleInfo ) style ).HeaderColor.ToArgb( );
+				backColor = Util.RGB( ( ( StyleInfo ) style ).HeaderColor );
 			}
 
             if (state is HeaderState && ((HeaderState)state).IsHovered)
@@ -79,6 +79,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 					GDI.MoveToEx( hDC, x, y + 7, out pp );
 					GDI.LineTo( hDC, x + 4, y + 3 );
 					GDI.LineTo( hDC, x + 9, y + 8 );
+					GDI.SelectObject( hDC, GridCellPainter.penCache.GetPen( Util.RGB( ColorEx.Brighten( c, 20 ) ) ) );
 					GDI.DeleteObject( hPen );
 				}
 				else if( ( ( HeaderState ) state ).SortOrder == HeaderState.SortOrders.Descending )
@@ -90,6 +91,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 					GDI.MoveToEx( hDC, x, y + 3, out pp );
 					GDI.LineTo( hDC, x + 4, y + 7 );
 					GDI.LineTo( hDC, x + 9, y + 2 );
+					GDI.SelectObject( hDC, GridCellPainter.penCache.GetPen( Util.RGB( ColorEx.Brighten( c, 20 ) ) ) );
 					GDI.DeleteObject( hPen );
 				}
 			}
