@@ -73,8 +73,8 @@ namespace Pelvirel.Windows.Forms.Grid
 
                 // COLORONCOLOR
                 Win32.GDI.SetStretchBltMode(memDC, 3);
-                Win32.GDI.StretchBlt(memDC, (size.Width - bmp.bmWidth) / 2,
-                        (size.Height - bmp.bmHeight) / 2,
+                Win32.GDI.StretchBlt(memDC, (size.Width - w) / 2,
+                        (size.Height - h) / 2,
                         stretchRect.Width,
                         stretchRect.Height,
                         hdcPic, 0, 0, bmp.bmWidth, bmp.bmHeight, Win32.GDI.SRCCOPY);
@@ -85,15 +85,14 @@ namespace Pelvirel.Windows.Forms.Grid
                     Win32.GDI.DeleteObject(hBmpPic);
                 }
 
-                // Borders and the final copy to the screen only happen when there is a value. With
-                // a null value the memory bitmap is painted but never shown.
-                PaintBorders(memDC, new Point(0, 0), size, style, null);
-                Win32.GDI.BitBlt(hDC, leftTop.X, leftTop.Y, size.Width, size.Height, memDC, 0, 0, Win32.GDI.SRCCOPY);
             }
+            // Borders and the final copy to the screen happen whether or not there is a value.
+            PaintBorders(memDC, new Point(0, 0), size, style, null);
+            Win32.GDI.BitBlt(hDC, leftTop.X, leftTop.Y, size.Width, size.Height, memDC, 0, 0, Win32.GDI.SRCCOPY);
             // Both the memory bitmap and the memory DC are released on every call, whether or not
             // a picture was drawn.
-            Win32.GDI.DeleteObject(memBmp);
             Win32.GDI.DeleteDC(memDC);
+            Win32.GDI.DeleteObject(memBmp);
         }
         #endregion
     }
