@@ -35,14 +35,14 @@ namespace Pelvirel.Windows.Forms.Grid
                 size.Height - spaceToBorder * 2);
             rcText.Offset(leftTop);
 
-            // The text colour is forced to black before drawing. barColor starts from this black,
-            // so a string value always gets a black bar.
+            // The text colour is forced to black before drawing. barColor starts unset, so a
+            // string value gets the light fallback bar colour.
             style.ForeColor = Color.Black;
             try
             {
                 if (cellValue != null)
                 {
-                    int barColor = style.ForeColorRGB;
+                    int barColor = -1;
 
                     double value = 0;
                     ProgressBarValue? progressValue = null;
@@ -80,7 +80,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
 
                         IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.SOLID, 1, Win32.Util.RGB(Color.Black));
-                        Win32.GDI.SelectObject(hDC, hPen);
+                        IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
 
 
                         Win32.GDI.Rectangle(hDC,
@@ -89,11 +89,12 @@ namespace Pelvirel.Windows.Forms.Grid
                             rcText.Left + barWidth,
                             rcText.Bottom);
 
+                        Win32.GDI.SelectObject(hDC, hOldPen);
                         Win32.GDI.DeleteObject(hPen);
 
 
 
-                        Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                        Win32.GDI.SetTextColor(hDC, style.ForeColor);
                         Win32.GDI.SetBkMode(hDC, Win32.GDI.TRANSPARENT);
                         Win32.GDI.SelectObject(hDC, style.Font.GetFont().Handle);
                         Win32.RECT textRect = new Win32.RECT(rect.X + 3, rect.Y + 1, rect.Width - 6, rect.Height - 2);
