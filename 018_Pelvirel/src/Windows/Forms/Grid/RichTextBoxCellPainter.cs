@@ -34,15 +34,15 @@ namespace Pelvirel.Windows.Forms.Grid
                 rtbDrawer = new RichTextBoxDrawer();
             }
 
-            // The value must be a non-null string. A string that starts with the RTF header is
-            // loaded as RTF; anything else is loaded as plain text.
-            if (((string)cellValue).StartsWith("{\\rtf"))
+            // The value must be a string or null; null is drawn as empty text. A string that starts
+            // with the RTF header is loaded as RTF; anything else is loaded as plain text.
+            if (cellValue != null && ((string)cellValue).StartsWith("{\\rtf"))
             {
                 rtbDrawer.Rtf = (string)cellValue;
             }
             else
             {
-                rtbDrawer.Text = (string)cellValue;
+                rtbDrawer.Text = (string)cellValue ?? string.Empty;
             }
 
             IntPtr hOldRgn = Win32.GDI.CreateRectRgn(0, 0, 0, 0);
@@ -163,6 +163,8 @@ namespace Pelvirel.Windows.Forms.Grid
                 Marshal.StructureToPtr(fmtRng, lParamFormatRange, false);
                 IntPtr res = RichTextBoxDrawer.SafeNativeMethods.SendMessage(Handle, SafeNativeMethods.EM_FORMATRANGE,
                                                  start, lParamFormatRange);
+                RichTextBoxDrawer.SafeNativeMethods.SendMessage(Handle, SafeNativeMethods.EM_FORMATRANGE,
+                                                 IntPtr.Zero, IntPtr.Zero);
                 // The unmanaged copy of the struct is freed immediately after the synchronous
                 // SendMessage returns.
                 Marshal.FreeCoTaskMem(lParamFormatRange);
