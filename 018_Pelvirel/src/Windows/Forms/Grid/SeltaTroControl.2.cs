@@ -224,7 +224,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
         public void SetSelectieKolomVisible(bool status)
         {
-            this.showSelectieKolomForNonFlexibleGrid = true;
+            this.showSelectieKolomForNonFlexibleGrid = status;
         }
         public void SetColumnSettings(byte[] colsData)
 		{
