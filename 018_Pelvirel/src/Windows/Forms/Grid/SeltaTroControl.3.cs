@@ -350,7 +350,14 @@ namespace Pelvirel.Windows.Forms.Grid
             HeaderState.SortOrders sortOrder = (direction == ListSortDirection.Ascending) ? HeaderState.SortOrders.Ascending : HeaderState.SortOrders.Descending;
             sortedColumnsIndices = colIndices;
             // Only the first entry is set to direction. The other columns keep their own order.
-            sortedColumnOrder[0] = sortOrder;
+            if (sortedColumnOrder.Count == 0)
+            {
+                sortedColumnOrder = new ArrayList() { sortOrder };
+            }
+            else
+            {
+                sortedColumnOrder[0] = sortOrder;
+            }
 
             int colICount = sortedColumnsIndices?.Count ?? 0;
             for (int i = 0; i < colICount; i++)
@@ -643,12 +650,11 @@ namespace Pelvirel.Windows.Forms.Grid
                         DifferentIndices = false;
                     }
                 }
-                 // When orders are given, the stored indices are sorted with them and colindices
-                 // only decides the count.
+                 // When orders are given, the requested indices are sorted with them.
                  if (sortOrders.Count > 0)
                 {
                     sortedColumnOrder = sortOrders;
-                    SortColumn(sortedColumnsIndices, sortedColumnOrder, originalRowValue);
+                    SortColumn(colindices, sortedColumnOrder, originalRowValue);
                 }
                 else if (DifferentIndices)
                 {
