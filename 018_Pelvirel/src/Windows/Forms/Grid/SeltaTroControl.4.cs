@@ -749,7 +749,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			// whole cell must equal the text.
 			while (!(found || (startingRow = startingRow + (direction == GridSearchDirection.Down ? 1 : -1)) <= 0 || startingRow > this.RowCount))
 			{
-				string recStr = model.GetCellValue(startingCol - 1, startingRow).ToString();
+				string recStr = model.GetCellValue(startingCol - 1, startingRow)?.ToString() ?? "";
 				if (!hoofdletterGevoelig)
 				{
 					recStr = recStr.ToLower();
@@ -983,7 +983,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			}
 			if (!found & startOnNextRow)
 			{
-				SearchColumn(omschrijving, columnArray, heleWoord, caseSensitive, false);
+				found = SearchColumn(omschrijving, columnArray, heleWoord, caseSensitive, false);
 			}
 			return found;
 		}
