@@ -77,9 +77,9 @@ namespace Pelvirel.Windows.Forms.Grid
                             if (col.GetWinforms().ColumnTotaal != null)
                                 UpdateTotalen(col);
 
-                            // x adds up the widths of the columns drawn so far. Widths of 80 and
-                            // 120 place the third drawn column at 200.
-                            Draw(hDC, col, x);
+                            // The total is drawn at the X of the column's header cell, so it lines
+                            // up under the matching grid column.
+                            Draw(hDC, col, pt.X);
 
                             if (pt.X >= 0)
                                 x += col.Width;
