@@ -43,21 +43,23 @@ namespace Pelvirel.Windows.Forms.Grid
             if (state == null || (CheckBoxCellState)state == CheckBoxCellState.Default)
             {
                 IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.SOLID, 1, Win32.Util.RGB(Color.LightGray));
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.SelectObject(hDC, brushCache.GetBrush(Win32.COLORREF.White));
 
                 Win32.GDI.Rectangle(hDC, rcCheckBox.Left, rcCheckBox.Top, rcCheckBox.Right, rcCheckBox.Bottom);
 
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
             else
             {
                 IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.SOLID, 1, Win32.Util.RGB(Color.Black));
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.SelectObject(hDC, brushCache.GetBrush(Win32.COLORREF.White));
 
                 Win32.GDI.Rectangle(hDC, rcCheckBox.Left, rcCheckBox.Top, rcCheckBox.Right, rcCheckBox.Bottom);
 
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
 
@@ -76,11 +78,12 @@ namespace Pelvirel.Windows.Forms.Grid
                    ref logBrush,
                    0,
                    null);
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.Polyline(hDC, new Win32.POINT[]{
                     new Win32.POINT(rcCheckBox.Left+3, rcCheckBox.Top+6),
                     new Win32.POINT(rcCheckBox.Left+5, rcCheckBox.Top+8),
                     new Win32.POINT(rcCheckBox.Left+9, rcCheckBox.Top+4)}, 3);
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
 
