@@ -129,7 +129,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 // A foreground colour of 0 leaves the DC's text colour unchanged. Otherwise the
                 // colour is set here and reset to black afterwards so it does not affect other
                 // cells.
-                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColor);
                 Win32.RECT rcText = new Win32.RECT(rect.X + 3, rect.Y + 1, rect.Width - 6, rect.Height - 2);
                 // Right alignment anchors the text at the right edge of the text area; every
                 // alignment other than Left is treated as right.
@@ -197,7 +197,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             if (cellValue != null)
             {
-                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColor);
                 Win32.RECT rcText = new Win32.RECT(rect.X + 3, rect.Y + 1, rect.Width - 6, rect.Height - 2);
                 Win32.GDI.SetTextAlign(hDC, (style.TextAlignment == HorizontalAlignment.Left) ?
                     Win32.GDI.TA_LEFT : Win32.GDI.TA_RIGHT);

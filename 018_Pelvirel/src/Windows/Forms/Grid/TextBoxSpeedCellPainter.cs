@@ -35,10 +35,10 @@ namespace Pelvirel.Windows.Forms.Grid
 
 			if (cellValue != null)
 			{
-				// A color of 0 keeps whatever text color the device context already has.
+				// A color of 0 keeps whatever text color the device context already has; -1 draws black.
 				if (style.ForeColorRGB != 0)
 				{
-					Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+					Win32.GDI.SetTextColor(hDC, style.ForeColor);
 				}
 
 				Win32.RECT TextBounds = new(CellBounds.X + 3, CellBounds.Y + 2, CellBounds.Width - 6, CellBounds.Height - 2);
