@@ -8,8 +8,8 @@ using Pelvirel.UILibrary;
 namespace Pelvirel.Windows.Forms.Grid
 {
     /// <summary>
-    /// One shared top-most tool window that Start points at the calling grid. Closing only hides
-    /// it.
+    /// One shared top-most tool window that Start points at the calling grid. Closing by the user
+    /// only hides it.
     /// </summary>
     [ToolboxItem(false)]
     public class Win_GridSearcher : Form
@@ -147,6 +147,12 @@ namespace Pelvirel.Windows.Forms.Grid
         protected override void OnClosing(CancelEventArgs e)
         {
             this.doorEnteren = false;
+            FormClosingEventArgs closingArgs = e as FormClosingEventArgs;
+            if (closingArgs != null && closingArgs.CloseReason != CloseReason.UserClosing)
+            {
+                base.OnClosing(e);
+                return;
+            }
             // Cancelled and hidden so the instance and its lists survive for the next Start.
             e.Cancel = true;
             this.Hide();
@@ -324,6 +330,7 @@ namespace Pelvirel.Windows.Forms.Grid
             this.cbHeaderNamesKolom.TabIndex = 8;
             this.cbHeaderNamesKolom.SelectedIndexChanged += new System.EventHandler(this.cbHeaderNamesKolom_SelectedIndexChanged);
             this.cbHeaderNamesKolom.TextChanged += new System.EventHandler(this.txtZoekKolom_TextChanged);
+            this.cbHeaderNamesKolom.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtZoekKolom_KeyPress);
             // 
             // txtZoek
             // 

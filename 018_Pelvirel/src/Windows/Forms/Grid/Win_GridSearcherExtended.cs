@@ -126,12 +126,18 @@ namespace Pelvirel.Windows.Forms.Grid
 		}
 		
 		/// <summary>
-		/// Closing is always cancelled and the form is hidden, so the single instance survives
+		/// Closing by the user is cancelled and the form is hidden, so the single instance survives
 		/// Escape and the close box. The column search is reset so the next Enter starts fresh.
 		/// </summary>
 		protected override void OnClosing(System.ComponentModel.CancelEventArgs e)
 		{
 			doorEnteren = false;
+			FormClosingEventArgs closingArgs = e as FormClosingEventArgs;
+			if (closingArgs != null && closingArgs.CloseReason != CloseReason.UserClosing)
+			{
+				base.OnClosing(e);
+				return;
+			}
 			e.Cancel = true;
 			this.Hide();
 		}
