@@ -273,7 +273,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			if (e.KeyChar == 13)
 			{
 				// Enter
-				DoSearch(true, doorEnteren, false);
+				DoSearch(doorEnteren, true, false);
 			}
 			else if (e.KeyChar == 10)
 			{
