@@ -15,7 +15,7 @@ namespace Pelvirel.Windows.Forms.Popup
         {
             this.ctrl = new DateTimePicker();
             this.ctrl.Dock = DockStyle.Fill;
-            this.ctrl.Click += new EventHandler(this.ctrl_Click);
+            this.ctrl.CloseUp += new EventHandler(this.ctrl_Click);
 
             // One pixel of padding leaves a visible border around the docked picker.
             this.DockPadding.All = 1;
@@ -34,7 +34,7 @@ namespace Pelvirel.Windows.Forms.Popup
         #region Events
 
         /// <summary>
-        /// Only a click reports the value; keyboard changes are not sent to the receiver here.
+        /// Only closing the drop-down calendar reports the value; keyboard changes are not sent to the receiver here.
         /// </summary>
         private void ctrl_Click(object sender, EventArgs e)
         {
