@@ -230,6 +230,7 @@ namespace Pelvirel.Windows.Forms
         protected override void OnClosed(EventArgs e)
         {
             this.IsClosed = true;
+            base.OnClosed(e);
         }
 
         /// <summary>
