@@ -295,10 +295,10 @@ namespace Pelvirel.Windows.Forms.Views
 				usesRemoteVirtualDataSource = true;
 			}
 
-			if (usesRemoteVirtualDataSource)
+			if (usesRemoteVirtualDataSource && result.VirtualDataSource is VirtualDataSourceView)
 			{
-				// This assumes the message supplied a VirtualDataSourceView; any other source or
-				// none makes virtualDataSource null and SetSource throws.
+				// Only a VirtualDataSourceView is wired to a remote source; any other source or
+				// none is left as the setter placed it.
 				var virtualDataSource = result.VirtualDataSource as VirtualDataSourceView;
 				var grid = new Pelvirel.Application.Views.GridControl.PagedVirtualDataSourceRemote(virtualDataSource);
 				// Initialize runs before SetSource so the wrapper never exposes a remote source
