@@ -454,6 +454,10 @@ internal class ChangesUpdaterQueryProvider
                     {
                         var targetPKeys = change.Navigation.GetTargetKeyFields();
                         var sourceFKeys = change.Navigation.GetSourceKeyFields();
+                        if (change.Entity == null)
+                        {
+                            continue;
+                        }
                         for (var i = 0; i < targetPKeys.Length; i++)
                         {
                             sourceFKeys[i].SetValue(e.Entity, targetPKeys[i].GetProviderValue(change.Entity));
@@ -463,6 +467,7 @@ internal class ChangesUpdaterQueryProvider
                     // Case-insensitive, so table column names match mapped names whatever their
                     // case.
                     var _setFields = new HashSet<string>(StringComparer.InvariantCultureIgnoreCase);
+                    var selectCreated = false;
 
                     //Kopier alle velden van de clone naar het entity.
                     void InsertEntity(EntityType entityType, object entity)
@@ -472,13 +477,17 @@ internal class ChangesUpdaterQueryProvider
                             return;
                         }
 
-                        insert.Select = new SelectStatement();
-                        insert.Select.Selection = new SelectFieldListExpression();
-                        insert.Select.From = new FromExpression();
-                        insert.Select.From.FromItems.Add(new TableNameFromItemExpression { TableName = e.EntityType.TableName });
-                        var where = new MultinaryExpression(Operator.And, e.EntityType.GetPrimaryKeyFields()
-                            .Select((p, i) => CreatePKeyFieldCompare(e.EntityType.TableName, p, i, e.Entry.ClonedFrom.Value)));
-                        insert.Select.Where = new WhereExpression {Condition = where};
+                        if (!selectCreated)
+                        {
+                            selectCreated = true;
+                            insert.Select = new SelectStatement();
+                            insert.Select.Selection = new SelectFieldListExpression();
+                            insert.Select.From = new FromExpression();
+                            insert.Select.From.FromItems.Add(new TableNameFromItemExpression { TableName = e.EntityType.TableName });
+                            var where = new MultinaryExpression(Operator.And, e.EntityType.GetPrimaryKeyFields()
+                                .Select((p, i) => CreatePKeyFieldCompare(e.EntityType.TableName, p, i, e.Entry.ClonedFrom.Value)));
+                            insert.Select.Where = new WhereExpression {Condition = where};
+                        }
 
                         foreach (var p in entityType.GetTableFields())
                         {
@@ -668,6 +677,7 @@ internal class ChangesUpdaterQueryProvider
                         {
                             if (f.IsMapped)
                             {
+                                _insert.Fields.Add(new FieldExpression(f.MappedName));
                                 _fields.Add(f.MappedNameLowerCase);
                             }
                         }
