@@ -103,8 +103,8 @@ namespace Pelvirel.Data.Cloning
         }
 
         /// <summary>
-        /// clone must be a new empty list. Elements go through GetClone, so null elements stay null
-        /// and shared elements share one clone.
+        /// clone must be a new empty list. A null cloner copies elements as they are; otherwise
+        /// elements go through GetClone, so null elements stay null and shared elements share one clone.
         /// </summary>
         public IList CloneList(ObjectCloner cloner, IList original, IList clone)
         {
@@ -113,7 +113,7 @@ namespace Pelvirel.Data.Cloning
             }
 
             for (int i = 0; i < original.Count; i++) {
-                clone.Add(GetClone(cloner, original[i]));
+                clone.Add(cloner == null ? original[i] : GetClone(cloner, original[i]));
             }
 
             return clone;
@@ -125,6 +125,10 @@ namespace Pelvirel.Data.Cloning
         /// </summary>
         public T[] CloneArray<T>(T[] source)
         {
+            if (source == null) {
+                return null;
+            }
+
             var clone = new T[source.Length];
             source.CopyTo(clone, 0);
             return clone;
@@ -208,14 +212,15 @@ namespace Pelvirel.Data.Cloning
                     }
                     else if (typeof(IList).IsAssignableFrom(propertyType)) {
                         if (propertyType.GenericTypeArguments.Length > 0) {
-                            var cloner = ObjectCloner.Get(propertyType.GenericTypeArguments[0]);
+                            var elementType = propertyType.GenericTypeArguments[0];
+                            var cloner = elementType.IsValueType || elementType == typeof(string) ? null : ObjectCloner.Get(elementType);
                             // The list type needs a public parameterless constructor.
                             var newExpr = Expression.New(propertyType);
                             var left = Expression.MakeMemberAccess(original, field);
                             var condExpr = Expression.Condition(
                                 Expression.MakeBinary(ExpressionType.Equal, left, Expression.Constant(null)),
                                 Expression.Convert(Expression.Constant(null), propertyType),
-                                Expression.Convert(Expression.Call(context, CloneListContextMethod, Expression.Constant(cloner), left, newExpr), propertyType));
+                                Expression.Convert(Expression.Call(context, CloneListContextMethod, Expression.Constant(cloner, typeof(ObjectCloner)), left, newExpr), propertyType));
 
                             exprList.Add(Expression.Assign(Expression.Field(clone, field), condExpr));
                         }
