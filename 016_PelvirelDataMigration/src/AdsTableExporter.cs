@@ -508,7 +508,7 @@ namespace Pelvirel.Data.Migration
                         var dt = (DateTime)value;
                         // Written without fraction or zone; only MinValue carries the explicit
                         // +00.
-                        txtValue = dt == DateTime.MinValue ? "0001-01-01 00:00:00+00" : dt.ToString("yyyy-MM-dd HH:mm:ss");
+                        txtValue = dt == DateTime.MinValue ? "0001-01-01 00:00:00+00" : dt.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
                         break;
                     default:
                         txtValue = value.ToString();

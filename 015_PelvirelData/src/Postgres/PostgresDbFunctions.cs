@@ -459,7 +459,7 @@ namespace Pelvirel.Data.Postgres
                 case DbFieldType.STRING:
                 case DbFieldType.MEMO: return "''";
                 case DbFieldType.DATE: return "'0001-01-01'";
-                case DbFieldType.DATETIME: return "'" + DateTime.MinValue.ToLocalTime().ToString("yyyy-MM-dd HH:mm:sszz") + "'";
+                case DbFieldType.DATETIME: return "'" + DateTime.MinValue.ToLocalTime().ToString("yyyy-MM-dd HH:mm:sszz", System.Globalization.CultureInfo.InvariantCulture) + "'";
                 case DbFieldType.TIME: return "'00:00:00'";
                 case DbFieldType.BOOLEAN: return "'f'";
                 default: throw new ArgumentOutOfRangeException(type.ToString());
@@ -1858,7 +1858,7 @@ $do$;";
         {
 
             using var cmd = conn.CreateCommand();
-            cmd.CommandText = "delete from fhisbak.audit where _modtime < '" + deleteOlderThanThis.ToString("yyyy-MM-dd 00:00") + "'";
+            cmd.CommandText = "delete from fhisbak.audit where _modtime < '" + deleteOlderThanThis.ToString("yyyy-MM-dd 00:00", System.Globalization.CultureInfo.InvariantCulture) + "'";
 
             using (conn.Lock(cmd.CommandText))
             {
@@ -1882,10 +1882,10 @@ $do$;";
 
             foreach (var kvp in deleteOlderThanThisPerTable)
             {
-                sqlBuilder.AppendLine($"when 'fhisbak.{kvp.Key.ToLowerInvariant().Trim()}_' then '{kvp.Value.ToString("yyyy-MM-dd 00:00")}'::timestamp");
+                sqlBuilder.AppendLine($"when 'fhisbak.{kvp.Key.ToLowerInvariant().Trim()}_' then '{kvp.Value.ToString("yyyy-MM-dd 00:00", System.Globalization.CultureInfo.InvariantCulture)}'::timestamp");
             }
 
-            sqlBuilder.AppendLine($"else '{deleteOlderThanThis.ToString("yyyy-MM-dd 00:00")}'::timestamp");
+            sqlBuilder.AppendLine($"else '{deleteOlderThanThis.ToString("yyyy-MM-dd 00:00", System.Globalization.CultureInfo.InvariantCulture)}'::timestamp");
             sqlBuilder.AppendLine("end)");
 
             cmd.CommandText = "delete from fhisbak.audit where _modtime < " + sqlBuilder.ToString();

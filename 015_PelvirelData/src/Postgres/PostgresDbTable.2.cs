@@ -795,7 +795,7 @@ public abstract partial class PostgresDbTable : IDisposable
         if (value is string)
             return "'" + ((string)value).TrimEnd().Replace("'", "''") + "'";
         if (value is DateTime)
-            return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+            return "'" + ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
         if (value is bool)
             return (bool)value ? "true" : "false"; 
         return value.ToString();

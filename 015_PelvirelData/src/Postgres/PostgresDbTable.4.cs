@@ -737,7 +737,7 @@ namespace Pelvirel.Data.Postgres {
                                 case DbFieldType.Timestamp: {
                                     // Only whole seconds are written; fractions of a second are
                                     // dropped.
-                                    value = "'" + ((DateTime) kvp.Value).ToString("yyyy-MM-dd HH:mm:ss") + "'";
+                                    value = "'" + ((DateTime) kvp.Value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                                     break;
                                 }
                                 case DbFieldType.Time: {

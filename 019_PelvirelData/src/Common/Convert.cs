@@ -273,7 +273,7 @@ public static class Convert
             case DbFieldType.TimeStamp:
             case DbFieldType.ModTime:
                 v = (DateTime)val;
-                return $"'{v.ToString("yyyy-MM-dd HH:mm:ss.fff")}'";
+                return $"'{v.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture)}'";
             case DbFieldType.Double:
                 return ((double)val).ToString(CultureInfo.InvariantCulture);
             case DbFieldType.Integer:

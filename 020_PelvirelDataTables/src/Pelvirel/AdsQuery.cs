@@ -292,7 +292,7 @@ namespace Pelvirel
 
         public void SetTimeStamp(string uFieldName, DateTime uNewValue) {
             // Uses the 24-hour clock with milliseconds, 23 characters in all.
-            var iso = uNewValue.ToString("yyyy-MM-dd HH:mm:ss.fff").Replace("/", "-");
+            var iso = uNewValue.ToString("yyyy-MM-dd HH:mm:ss.fff", System.Globalization.CultureInfo.InvariantCulture).Replace("/", "-");
             ACE32.Assert(ACE32.AdsSetTimeStamp(m_handle,uFieldName, iso, (ushort) iso.Length), "Error setting value");
         }
 

@@ -86,12 +86,12 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         {
             // The pickers show whole seconds, so the span is widened to cover both edge seconds.
             // For example, 10:24:51 to 10:25:00 becomes '…10:24:51.000' to '…10:25:00.999'.
-            return vanaf.Value.ToString("yyyy-MM-dd HH:mm:ss.000");
+            return vanaf.Value.ToString("yyyy-MM-dd HH:mm:ss.000", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private string GetTot()
         {
-            return tot.Value.ToString("yyyy-MM-dd HH:mm:ss.999");
+            return tot.Value.ToString("yyyy-MM-dd HH:mm:ss.999", System.Globalization.CultureInfo.InvariantCulture);
         }
 
         private string GetModtypes()

@@ -308,7 +308,7 @@ namespace Pelvirel.Data.Postgres.Entity
 				case Date d:
 					return "'" + d.ToString("yyyy-MM-dd") + "'::date";
 				case DateTime d:
-					return "'" + d.ToString("yyyy-MM-dd HH:mm:ss") + "'::timestamp";
+					return "'" + d.ToString("yyyy-MM-dd HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'::timestamp";
 				case Time d:
 					return "'" + d.ToString(@"hh\:mm\:ss") + "'::time";
 				case TimeSpan d:

@@ -87,7 +87,7 @@ internal static class FieldExtensions
     {
         // MinValue and MaxValue are written as fixed literals, so fractional seconds never appear
         // at the boundaries.
-        string s = dateTime == DateTime.MinValue ? "0001-01-01 00:00:00" : dateTime == DateTime.MaxValue ? "9999-12-31 23:59:59" : dateTime.ToString("yyyy-MM-dd HH:mm:ss");
+        string s = dateTime == DateTime.MinValue ? "0001-01-01 00:00:00" : dateTime == DateTime.MaxValue ? "9999-12-31 23:59:59" : dateTime.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
         return "'" + s + "'" + ToPostgresCastOperator(DbFieldType.DateTime, 0);
     }
 

@@ -1127,7 +1127,7 @@ namespace Pelvirel.Data.Linq {
           this.q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd"));
         }
         else {
-          this.q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd HH:mm:ss"));
+          this.q.Append(((DateTime)node.Value).ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture));
         }
         q.Append("'");
       }
