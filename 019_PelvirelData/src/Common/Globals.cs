@@ -21,6 +21,8 @@ public struct UserSettingsStatic<T>
     }
 
     internal T Value => userSettings ?? defaultSettings;
+
+    internal bool IsSet => userSettings != null;
 }
 public static class GlobalSettings
 {
@@ -30,9 +32,13 @@ public static class GlobalSettings
     public static string UserId
     {
         get => User.Value.UserId;
-        // Without a prior Set on this thread, this writes into the shared default that every
-        // thread without its own settings reads.
-        set => User.Value.UserId = value;
+        // Without a prior Set on this thread, this first gives the thread its own settings.
+        set
+        {
+            if (!User.IsSet)
+                User.Set(new UserSettings());
+            User.Value.UserId = value;
+        }
     }
 
     public static UserSettingsStatic<UserSettings> User;
