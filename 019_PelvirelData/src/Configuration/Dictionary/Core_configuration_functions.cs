@@ -242,7 +242,7 @@ namespace Pelvirel.Data.Configuration.Dictionary
 					) AS subquery
 			    );
 			END;
-			$$ LANGUAGE plpgsql IMMUTABLE;
+			$$ LANGUAGE plpgsql STABLE;
 			""");
 
 		/// <summary>
@@ -257,12 +257,13 @@ namespace Pelvirel.Data.Configuration.Dictionary
 			    p_context_tuple_text fs_core_configuration_tuple_element_text[] DEFAULT NULL,
 			    p_context_tuple_numeric fs_core_configuration_tuple_element_numeric[] DEFAULT NULL
 			) RETURNS TABLE (
-			    JSONB,
-			    BIGINT,
-			    INT
+			    result_value JSONB,
+			    result_tuple_id BIGINT,
+			    result_set_index INT,
+			    result_sort_order INT
 			) AS $$
 			BEGIN
-			    RETURN (
+			    RETURN QUERY (
 			        WITH context_tuple AS (
 			            SELECT 
 			                p_context_tuple_text AS text_elements,
@@ -300,7 +301,7 @@ namespace Pelvirel.Data.Configuration.Dictionary
 					) AS subquery
 			    );
 			END;
-			$$ LANGUAGE plpgsql IMMUTABLE;
+			$$ LANGUAGE plpgsql STABLE;
 			""");
 
 		/// <summary>
