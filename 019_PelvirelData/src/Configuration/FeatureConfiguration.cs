@@ -281,7 +281,13 @@ public class Tuple : IEquatable<Tuple>
     public override bool Equals(object? obj) => Equals(obj as Tuple); 
 
     public override int GetHashCode() 
-        => HashCode.Combine(Tuple_Text, Tuple_Numeric, Tuple_Numrange);
+    {
+        var hash = new HashCode();
+        foreach (var e in Tuple_Text) hash.Add(e);
+        foreach (var e in Tuple_Numeric) hash.Add(e);
+        foreach (var e in Tuple_Numrange) hash.Add(e);
+        return hash.ToHashCode();
+    }
 
 }
 
