@@ -188,6 +188,8 @@ namespace Pelvirel.Data.Entities.ChangeTracking
                         {
                             // Is new.
                             ChangeEntry targetEntry = _result.Get(navigation.Target, entity).WithState(EntityState.Added);
+
+                            Compare(targetEntry);
                         }
                         _entityChangesStack.Peek().ChangedOnOneNavigations.Add(new NavigationChange(navigation, entity, original));
                     }
