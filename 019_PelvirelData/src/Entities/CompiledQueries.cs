@@ -81,9 +81,9 @@ namespace Pelvirel.Data.Entities
 
 			protected override Expression VisitMethodCall(MethodCallExpression node)
 			{
-				// Only First calls on an IQueryable source are replaced; every other operator
-				// stays as written.
-				if (node.Method.Name == "First")
+				// Only First calls without a predicate on an IQueryable source are replaced;
+				// every other operator stays as written.
+				if (node.Method.Name == "First" && node.Arguments.Count == 1)
 				{
 					var queryExpression = node.Arguments[0];
 					if (typeof(IQueryable).IsAssignableFrom(queryExpression.Type))
