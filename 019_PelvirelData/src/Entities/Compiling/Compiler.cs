@@ -54,6 +54,7 @@ internal static class Compiler
 		{
 			if (_lookup.TryGetValue(entityType.Type, out var list))
 			{
+				lock (list)
 				for (var i = 0; i < list.Count; i++)
 				{
 					var tc = list[i];
@@ -80,6 +81,7 @@ internal static class Compiler
 		{
 			if (_lookupConstructor.TryGetValue(entityType.Type, out var list))
 			{
+				lock (list)
 				for (var i = 0; i < list.Count; i++)
 				{
 					var tc = list[i];
@@ -98,7 +100,7 @@ internal static class Compiler
 			_lookup.AddOrUpdate(
 				entityType.Type,
 				(t) => new List<TypeCache>() { tc },
-				(t, l) => { l.Add(tc); return l; });
+				(t, l) => { lock (l) { l.Add(tc); } return l; });
 		}
 
 		public void AddMaterializerConstructor(EntityType entityType, CreateMaterializerConstructor materializerConstructor)
@@ -107,7 +109,7 @@ internal static class Compiler
 			_lookupConstructor.AddOrUpdate(
 				entityType.Type,
 				(t) => new List<TypeCacheConstructor>() { tc },
-				(t, l) => { l.Add(tc); return l; });
+				(t, l) => { lock (l) { l.Add(tc); } return l; });
 		}
 	}
 
@@ -281,7 +283,8 @@ internal static class Compiler
 
 		// Two threads that miss at the same time may each compile and add an entry. Lookups return
 		// the first match in the list.
-		Cache.AddMaterializer(entityType, c);
+		if ((entityType.FieldsArray?.Length ?? 0) == 0 && (entityType.NavigationsArray?.Length ?? 0) == 0)
+			Cache.AddMaterializer(entityType, c);
 
 		return c;
 	}
