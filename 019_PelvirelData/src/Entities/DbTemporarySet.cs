@@ -27,7 +27,7 @@ public class DbTemporarySet<TEntity> : IQueryable<TEntity>, IDbSet, IDbTemporary
     }
 
     private void Initialize() {
-        // Uses the temporary lookup, while FromDbReader below uses Model.Find.
+        // Uses the temporary lookup; FromDbReader below reuses this type.
         _entityType = _dbcontext.Model.FindTemporary(typeof(TEntity));
     }
 
@@ -55,7 +55,7 @@ public class DbTemporarySet<TEntity> : IQueryable<TEntity>, IDbSet, IDbTemporary
     public List<TEntity> FromDbReader( IDataReader reader ) {
         List<TEntity> entities = new List<TEntity>(1);
 
-        var entityType = _dbcontext.Model.Find(typeof(TEntity));
+        var entityType = _entityType;
         var entityReader = new EntityReader( _dbcontext, entityType );
         entityReader.OnEntityRead = (parent, child, firstRead) => {
             if (firstRead) {
