@@ -16,6 +16,12 @@ namespace Pelvirel.Data.Entities
 		private static ConcurrentDictionary<Type, EntityShallowCloner> _cloners = new ConcurrentDictionary<Type, EntityShallowCloner>();
 		private static MethodInfo _compileMethod = typeof(EntityShallowCloner).GetMethod("GetCloner", BindingFlags.Static | BindingFlags.NonPublic)!;
 
+		/// <summary>
+		/// Cloners still being compiled on this thread, so a type that refers to itself gets the same instance.
+		/// </summary>
+		[ThreadStatic]
+		private static Dictionary<Type, EntityShallowCloner>? _pending;
+
 		protected IEntityShallowCloner _cloner = null!;
 
 		public object? Clone(object? original)
@@ -36,14 +42,22 @@ namespace Pelvirel.Data.Entities
 			// already stored, so every caller gets the same instance.
 			if (!_cloners.TryGetValue(type, out cloner))
 			{
-				// Reflection is needed because the type is only known at run time. GetCloner
-				// requires T : class, so a value type throws here.
-				var entityCloner = (_compileMethod.MakeGenericMethod(type).Invoke(null, new object[] { model }) as IEntityShallowCloner)!;
+				_pending ??= new Dictionary<Type, EntityShallowCloner>();
+				if (_pending.TryGetValue(type, out cloner)) return cloner;
 
-				cloner = new EntityShallowCloner()
+				cloner = new EntityShallowCloner();
+				_pending[type] = cloner;
+				try
 				{
-					_cloner = entityCloner
-				};
+					// Reflection is needed because the type is only known at run time. GetCloner
+					// requires T : class, so a value type throws here.
+					var entityCloner = (_compileMethod.MakeGenericMethod(type).Invoke(null, new object[] { model }) as IEntityShallowCloner)!;
+					cloner._cloner = entityCloner;
+				}
+				finally
+				{
+					_pending.Remove(type);
+				}
 				cloner = _cloners.AddOrUpdate(type, cloner, (t, c) => c);
 			}
 
@@ -105,6 +119,11 @@ namespace Pelvirel.Data.Entities
 			return clone;
 		}
 
+		private void AddClone(object original, object clone)
+		{
+			_clones[original] = clone;
+		}
+
 		private Dictionary<object, object?> _clones = new Dictionary<object, object?>(ReferenceEqualityComparer.Instance);
 	}
 
@@ -132,6 +151,7 @@ namespace Pelvirel.Data.Entities
 	{
 		private static MethodInfo cloneContextMethod = typeof(EntityCloneContext).GetMethod("GetClone", new[] { typeof(EntityShallowCloner), typeof(object) })!;
 		private static MethodInfo CloneListContextMethod = typeof(EntityCloneContext).GetMethod("CloneList", new[] { typeof(EntityShallowCloner), typeof(IList), typeof(IList) })!;
+		private static MethodInfo addCloneContextMethod = typeof(EntityCloneContext).GetMethod("AddClone", BindingFlags.Instance | BindingFlags.NonPublic)!;
 
 		internal static Func<EntityCloneContext, T, T> Compile<T>(Model model) where T : class
 		{
@@ -170,7 +190,20 @@ namespace Pelvirel.Data.Entities
 			}
 
 			// Requires a public parameterless constructor on T; Expression.New throws otherwise.
-			var cloner = Expression.Lambda<Func<EntityCloneContext, T, T>>( Expression.MemberInit(Expression.New(typeof(T)), bindings), contextParam, entityParam);
+			// The clone is recorded in the context before its properties are cloned, so references
+			// back to the original resolve to this clone.
+			var cloneVar = Expression.Variable(typeof(T));
+			var body = new List<Expression>
+			{
+				Expression.Assign(cloneVar, Expression.New(typeof(T))),
+				Expression.Call(contextParam, addCloneContextMethod, entityParam, cloneVar)
+			};
+			foreach (MemberAssignment binding in bindings)
+			{
+				body.Add(Expression.Assign(Expression.MakeMemberAccess(cloneVar, binding.Member), binding.Expression));
+			}
+			body.Add(cloneVar);
+			var cloner = Expression.Lambda<Func<EntityCloneContext, T, T>>(Expression.Block(new[] { cloneVar }, body), contextParam, entityParam);
 
 			return cloner.CompileFast();
 		}
