@@ -223,7 +223,7 @@ namespace Pelvirel.Data.Entities.Metadata
                 table.Name = $"#{table.Name}";
             foreach(var field in Fields)
             {
-                table.Add(new Field(field.Name, field.ToDbFieldType()));
+                table.Add(new Field(field.MappedName, field.ToDbFieldType()));
             }
             return table;
         }
