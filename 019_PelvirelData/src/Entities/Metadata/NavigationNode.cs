@@ -116,7 +116,7 @@ internal class NavigationNode
         // type's own property of the same name. This lets it match the concrete PropertyInfo keys.
         if (propertyInfo.DeclaringType.IsInterface && propertyInfo.DeclaringType.IsAssignableFrom(parent.Navigation.Target.Type))
         {
-            propertyInfo = parent.Navigation.Target.Type.GetProperty(propertyInfo.Name);
+            propertyInfo = parent.Navigation.Target.Type.GetProperty(propertyInfo.Name) ?? propertyInfo;
         }
 
         NavigationNode? navigationNode = parent.Children.TryGetValue(propertyInfo, out var n) ? n : null;
