@@ -109,7 +109,7 @@ internal class PropertyComparer : IEqualityComparer<Property>
 
     public int GetHashCode([DisallowNull] Property obj)
     {
-        return obj.MappedName.GetHashCode();
+        return obj is ComplexProperty ? obj.Name.GetHashCode() : (obj.MappedName?.GetHashCode() ?? 0);
     }
 }
 
@@ -156,7 +156,7 @@ internal class PropertyArray
         }
 
         // Reads the whole array, then takes one element by its zero-based index.
-        return ((_getter ??= Compiler.CompileEntityPropertyGetter(_entityType, this.PropertyInfo)).Invoke(entity) as Array).GetValue(index); 
+        return ((_getter ??= Compiler.CompileEntityPropertyGetter(_entityType, this.PropertyInfo)).Invoke(entity) as Array)?.GetValue(index); 
     }
 
     /// <summary>
