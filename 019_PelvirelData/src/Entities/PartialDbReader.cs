@@ -152,7 +152,7 @@ internal class PartialDbReader : IDataReader {
         for (int i = 0; i < fieldIndexes.Length; i++)
             values[i] = reader.GetValue(fieldIndexes[i]);
 
-        return 1;
+        return fieldIndexes.Length;
     }
 
     public bool IsDBNull(int i)
