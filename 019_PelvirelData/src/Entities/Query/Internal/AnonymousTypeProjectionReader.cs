@@ -68,9 +68,9 @@ namespace Pelvirel.Data.Entities.Query.Internal
                         // Login Navigation: Two OuterJoin 1:1 needed to Thoroughfare and LoginState.
                         // The select for Thoroughfare may be null, but the one for LoginState can still be valid.
                         isValid = false;
-                        // A null navigation marks the row invalid. The remaining fields are not
-                        // read and no object is built.
-                        break;
+                        // A null navigation marks the row invalid. The remaining fields are still
+                        // read so the row is fully consumed, but no object is built.
+                        continue;
                     }
                     fieldIndex += entityReader.CountEntityFieldsIncludingDescendants() - 1;
                 }
