@@ -146,6 +146,7 @@ internal class EntityQueryProvider : IAsyncQueryProvider, IQueryingEnumerable
                 throw new Exception("Entity Framework Invalid Cast: " + (entityReader?.GetDebugStateInvalidCast() ?? "<NO READER>")
                     + ".\r\n\r\n" + compilerResult?.Sql,
                     e);
+            throw;
         }
         catch (Exception e)
         {
