@@ -136,7 +136,7 @@ internal class EntityReader : ObjectReader
         }
 
         int arrayStartIndex = _entityType.Fields.Length;
-        for (int f = 0; _fields && f < _entityType.FieldsArray!.Length; f++)
+        for (int f = 0; _fields && _entityType.FieldsArray != null && f < _entityType.FieldsArray.Length; f++)
         {
             var fa = _entityType.FieldsArray![f];
             var elementType = _entityType.FieldsArray[f].PropertyType.GetElementType()!;
