@@ -27,9 +27,10 @@ namespace Pelvirel.Data.Entities.Query.Internal
     /// </summary>
     public override object? Read(object? parentEntity, RecordReader? reader)
     {
-      // With no reader, or a non-array value, the last record is read again. Conversions overwrite
+      // With no reader, or a non-null value that is not an array, the last record is read again. Conversions overwrite
       // the array in place, so a record already converted must not be converted twice.
-      object[]? values = reader?.GetValue() as object[] ?? currentRecord;
+      object? rawValue = reader?.GetValue();
+      object[]? values = reader != null && (rawValue == null || rawValue is DBNull) ? null : rawValue as object[] ?? currentRecord;
       // Evaluated before InitializeForObjectArray resets the converted flag.
       bool currentRecordConverted = values == currentRecord && _currentRecordConverted;
       this.InitializeForObjectArray(values);
@@ -132,7 +133,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
       var recordRaw = s.Split('¶');
       for (int i = 0; i < this._entityType.Fields.Length; i++)
       {
-        var propertyType = this._entityType.Fields[i].PropertyType;
+        var propertyType = Nullable.GetUnderlyingType(this._entityType.Fields[i].PropertyType) ?? this._entityType.Fields[i].PropertyType;
         object value;
         if (Type.GetTypeCode(propertyType) == TypeCode.Boolean)
         {
