@@ -15,7 +15,7 @@ internal class GroupByItemsExpressionVisitor : ExpressionVisitor
     internal static GroupByExpression Execute(QueryCompiler compiler, MethodCallExpression node)
     {
         var visitor = new GroupByItemsExpressionVisitor() { _compiler = compiler, _groupBy = new GroupByExpression() };
-        visitor.Visit(node);
+        visitor.Visit(node.Arguments[1]);
 
         return visitor._groupBy;
     }
