@@ -64,6 +64,8 @@ internal class GroupingSubquerySelectValueExpressionExtractor : ValueExpressionE
                 var p = ((node.Expression as MemberExpression)!.Member as PropertyInfo)!;
                 // The navigation's property type must be an entity type in the model.
                 var et = _generator!.Model.Find(p.PropertyType);
+                if (et == null)
+                    return node;
                 var subsel = SelectStatement.Create();
                 
                 var subfrom = new TableNameFromItemExpression()
@@ -87,7 +89,7 @@ internal class GroupingSubquerySelectValueExpressionExtractor : ValueExpressionE
                     var sse = new SelectFieldExpression()
                     {
                         Field = subsel,
-                        Alias = nameInDB,
+                        Alias = _generator.GetNextSubqueryAlias(),
                         AliasAsFieldName = true
                     };
                     _subquery.Select.Selection.Fields.Add(sse);
