@@ -184,9 +184,11 @@ internal class NavigationExtractor : ExpressionVisitor
                 if (node.Arguments.Count == 2)
                 {
                     push = true;
+                    var outerContext = _context;
                     this.Visit(node.Arguments[0]);
                     SetContextToLastAddedChildNode();
                     this.Visit(node.Arguments[1]);
+                    _previousContextNode = outerContext;
                     SetContextToPrevious();
                 }
                 else
@@ -328,19 +330,34 @@ internal class NavigationExtractor : ExpressionVisitor
         {
             var expression = node.Arguments[0];
             var declareType = target;
+            var inChain = node.Method.Name.StartsWith("ThenInclude");
             while (declareType.IsOwned)
             {
                 var mc = expression as MethodCallExpression;
                 if (mc != null)
                 {
                     var mbody2 = body as MemberExpression;
+                    var ownerType = mbody2.Expression.Type;
+                    if (inChain)
+                    {
+                        // The owner is the entity that the previous include reaches.
+                        var includeBody = ((mc.Arguments[1] as UnaryExpression).Operand as LambdaExpression).Body;
+                        while (includeBody is MethodCallExpression inner)
+                            includeBody = inner.Arguments[0];
+                        ownerType = includeBody.Type.IsGenericType ? includeBody.Type.GenericTypeArguments[0] : includeBody.Type;
+                        inChain = mc.Method.Name.StartsWith("ThenInclude");
+                    }
 
-                    declareType = _model.Find(mbody2.Expression.Type);
+                    declareType = _model.Find(ownerType);
                     expression = mc.Arguments[0];
                 }
                 else if (expression is ConstantExpression ce)
                 {
                     declareType = _model.Find(ce.Type.GenericTypeArguments[0]);
+                }
+                else if (expression is MemberExpression sourceMember)
+                {
+                    declareType = _model.Find(sourceMember.Type.GenericTypeArguments[0]);
                 }
             }
             forcedType = declareType;
@@ -545,6 +562,8 @@ internal class NavigationExtractor : ExpressionVisitor
                         // with that Include's source, and this Include and its ThenInclude calls
                         // are not handled again.
                         _._context = _.CreateNavigationNode(node, null, node.Method.Name == "IncludeCached");
+                        _._context.AddPropertyMappings(_propertyMappings);
+                        _propertyMappings = null;
 
                         if (methods.Any())
                         {
