@@ -68,7 +68,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
             
                 if (param == null)
                 {
-                    if (!(model.Find(((expression as MemberExpression)?.Member as PropertyInfo).PropertyType)?.IsOwned ?? false))
+                    if (!(model.Find(((expression as MemberExpression)?.Member as PropertyInfo)?.PropertyType)?.IsOwned ?? false))
                         break;
                 }
             }
