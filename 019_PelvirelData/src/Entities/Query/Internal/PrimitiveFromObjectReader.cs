@@ -48,10 +48,10 @@ namespace Pelvirel.Data.Entities.Query.Internal
                 initialValue = _defaultValue;
             }
 
-            if (_entityFieldConverters[0] != null)
+            else if (_entityFieldConverters[0] != null)
             {
-                // Runs after the DBNull substitution, so converters get the default value and
-                // never DBNull.
+                // Runs only for non-null values, since the default value already has the
+                // target type and converters never get DBNull.
                 initialValue = _entityFieldConverters[0](initialValue);
             }
 
