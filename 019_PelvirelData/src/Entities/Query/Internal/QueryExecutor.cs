@@ -78,6 +78,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
             {
                 if (reader != null)
                     throw new Exception("Entity Framework Invalid Cast: " + (reader?.GetDebugStateInvalidCast() ?? "<NO READER>") + ".\r\n\r\n" + compilerResult?.Sql, rex);
+                throw new Exception("Entity Framework Invalid Cast: <NO READER>.\r\n\r\n" + compilerResult?.Sql, rex);
             }
             catch (Exception ex)
             {
