@@ -340,7 +340,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
                 Visit(node.Right);
                 var right = _context.Pop();
 
-                _context.Push(new BinaryExpression(_context.Count > 0 ? _context.Pop() : null, left, op, right));
+                _context.Push(new BinaryExpression(null, left, op, right));
             }
             return node;
         }
@@ -1228,6 +1228,9 @@ namespace Pelvirel.Data.Entities.Query.Internal
                     _context.Push(GetSubqueryExpression(queryable, expr));
                     return node;
                 }
+                var lambda = System.Linq.Expressions.Expression.Lambda(node);
+                var func = FastExpressionCompiler.ExpressionCompiler.CompileFast(lambda);
+                _context.Push(CreateConstant(func.DynamicInvoke(), node.Type));
                 return node;
             }
 
