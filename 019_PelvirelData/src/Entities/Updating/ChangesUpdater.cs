@@ -111,12 +111,13 @@ namespace Pelvirel.Data.Entities.Updating
 							}
 							else
 							{
-								_dbcontext.Database.RollbackTransaction();
+								if ( ownedTransaction )
+									_dbcontext.Database.RollbackTransaction();
 								throw new DbUpdateConcurrencyException( $"Expecting {batch.NumberOfChanges} affected records, but getting {affectedRecords}.\r\n\r\n{batch.Sql}" );
 							}
 						}
 					}
-					catch
+					catch ( Exception e ) when ( !( e is DbUpdateConcurrencyException ) )
 					{
 						if ( ownedTransaction )
 							_dbcontext.Database.RollbackTransaction();
