@@ -86,9 +86,9 @@ namespace Pelvirel.Data.Entities.Updating
 				if ( !_valid )
 				{
 					Reset();
-					// The first value is yielded only if Start is above zero, so Range.Empty and
-					// any range starting at 0 or below enumerate nothing.
-					return _current > 0;
+					// The first value is yielded only if Start is above zero and not past End, so
+					// Range.Empty, any range starting at 0 or below, and any empty range enumerate nothing.
+					return _current > 0 && _current <= _range.End;
 				}
 				// Stops after End, which is included.
 				if ( this.Current < _range.End )
