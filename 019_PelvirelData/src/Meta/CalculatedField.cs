@@ -12,7 +12,7 @@ class CalculatedField
 
     public override int GetHashCode()
     {
-        return Alias.GetHashCode();
+        return StringComparer.InvariantCultureIgnoreCase.GetHashCode(Alias);
     }
 
     /// <summary>
