@@ -332,8 +332,8 @@ namespace Pelvirel.Data.Meta
                 if(defaultValue is string)
                 {
                     // Strings are wrapped in single quotes with trailing spaces removed, so "ab  "
-                    // gives 'ab'.
-                    result = "'" + ((string)defaultValue).TrimEnd() + "'";
+                    // gives 'ab'. Inner single quotes are doubled.
+                    result = "'" + ((string)defaultValue).TrimEnd().Replace("'", "''") + "'";
                 }
                 else if(defaultValue is int && (int)defaultValue >= 0)
                 {
@@ -345,10 +345,10 @@ namespace Pelvirel.Data.Meta
                 }
                 else if(defaultValue is DateTime)
                 {
-                    // Date fields get yyyy-MM-dd and every other type gets only the time of day,
-                    // so 05:06:07 on any date becomes '05:06:07'. The backslashes keep ':' literal
-                    // instead of the culture's time separator.
-                    result = "'" + (Type == DbFieldType.Date ? ((DateTime)defaultValue).ToString("yyyy\\-MM\\-dd") : ((DateTime)defaultValue).ToString("HH\\:mm\\:ss")) + "'";
+                    // Date fields get yyyy-MM-dd, TimeStamp fields get date and time, and every
+                    // other type gets only the time of day, so 05:06:07 on any date becomes
+                    // '05:06:07'. The backslashes keep ':' literal instead of the culture's time separator.
+                    result = "'" + (Type == DbFieldType.Date ? ((DateTime)defaultValue).ToString("yyyy\\-MM\\-dd") : Type == DbFieldType.TimeStamp ? ((DateTime)defaultValue).ToString("yyyy\\-MM\\-dd HH\\:mm\\:ss", CultureInfo.InvariantCulture) : ((DateTime)defaultValue).ToString("HH\\:mm\\:ss")) + "'";
                 }
                 else if(defaultValue is TimeSpan)
                 {

@@ -28,8 +28,8 @@ internal static class FieldExtensions
             if (o is string)
             {
                 // Trailing blanks are trimmed, so a padded default such as 'AB  ' is stored as
-                // 'AB'::text.
-                expr = "'" + ((string)o).TrimEnd() + "'" + ToPostgresCastOperator(DbFieldType.Text);
+                // 'AB'::text. Inner single quotes are doubled.
+                expr = "'" + ((string)o).TrimEnd().Replace("'", "''") + "'" + ToPostgresCastOperator(DbFieldType.Text);
             }
             else if (o is int && (int)o >= 0)
             {
