@@ -34,8 +34,8 @@ namespace Pelvirel.Data.Meta
         /// <returns>System.Byte[].</returns>
         public byte[] this[IRecordValues r]
         {
-            // This is a cast. Null gives null, while DBNull throws InvalidCastException.
-            get { return (byte[])r[Name]; }
+            // This is a cast. Null and DBNull give null.
+            get { var v = r[Name]; return v is DBNull ? null : (byte[])v; }
         }
     }
 }

@@ -34,9 +34,9 @@ namespace Pelvirel.Data.Meta
         /// <returns>System.String.</returns>
         public string this[IRecordValues r]
         {
-            // This is a cast, not a conversion. Null gives null, while DBNull or a non-string
+            // This is a cast, not a conversion. Null and DBNull give null, while a non-string
             // value throws InvalidCastException.
-            get { return (string)r[Name]; }
+            get { var v = r[Name]; return v is DBNull ? null : (string)v; }
         }
     }
 }
