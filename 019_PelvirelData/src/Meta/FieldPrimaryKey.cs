@@ -64,8 +64,7 @@ namespace Pelvirel.Data.Meta
         /// <returns>FieldPrimaryKey.</returns>
         public FieldPrimaryKey AttachTo<T>() where T : Table
         {
-            SetSequenceId("T");
-            return this;
+            return AttachTo(typeof(T).Name);
         }
     }
 }
