@@ -146,7 +146,7 @@ namespace Pelvirel.Data.Meta
             if (node.Object.Type.IsSubclassOf(typeof(Field)))
             {
                 // Type and length come from the field definition.
-                var f = Table.GetField((node.Object as MemberExpression).Member.Name);
+                var f = Table.GetField((node.Object as MemberExpression).Member.Name.TrimEnd('_'));
                 Type = f.Type;
                 Length = f.Length;
                 return node;
