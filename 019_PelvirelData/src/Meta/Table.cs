@@ -435,7 +435,7 @@ public partial class Table : ITable
             {
                 if (startFound)
                 {
-                    return r;
+                    break;
                 }
                 continue;
             }
@@ -689,9 +689,13 @@ public partial class Table : ITable
         }
         else
         {
-            // Id is the field's position at insertion, so the first field gets 0. Alias and Id
-            // collisions throw from Dictionary.Add.
+            // Id is the field's position at insertion, or the next free Id after it, so the first
+            // field gets 0. Alias collisions throw from Dictionary.Add.
             field.Id = Fields.Count;
+            while (FieldsById.ContainsKey(field.Id))
+            {
+                field.Id++;
+            }
             Fields.Add(field.Name, field);
             FieldsById.Add(field.Id, field);
             if (field.Alias != null)
