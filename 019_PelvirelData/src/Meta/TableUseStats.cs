@@ -66,14 +66,18 @@ class TableUseStats
             FieldUseStats stats = Get(field);
             // A TimeStamp of 0 means never used. A first use, or a use after more than 30 ticks,
             // sets both change flags so both selections are rebuilt.
-            changedCalculatedFields = changed = changed || stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+            bool newUse = stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+            changed = changed || newUse;
+            changedCalculatedFields = changedCalculatedFields || newUse;
             stats.TimeStamp = CurrentTimeStamp;
         }
         this.hasStats = true;
     }
     internal void RegisterUse(FieldUseStats stats)
     {
-        changedCalculatedFields = changed = changed || stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+        bool newUse = stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+        changed = changed || newUse;
+        changedCalculatedFields = changedCalculatedFields || newUse;
         stats.TimeStamp = CurrentTimeStamp;
         this.hasStats = true;
     }
@@ -84,7 +88,9 @@ class TableUseStats
             var stats = Get(field);
             // Same rule for calculated fields. This also sets 'changed', which forces the field
             // selection to be rebuilt.
-            changed = changedCalculatedFields = changedCalculatedFields || stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+            bool newUse = stats.TimeStamp == 0 || CurrentTimeStamp - stats.TimeStamp > ThresholdTimeStamp;
+            changedCalculatedFields = changedCalculatedFields || newUse;
+            changed = changed || newUse;
             stats.TimeStamp = CurrentTimeStamp;
         }
         this.hasStats = true;
