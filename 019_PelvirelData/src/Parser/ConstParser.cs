@@ -64,7 +64,7 @@ internal class ConstParser
         TokenType t = readToken.Type;
         // After DATE, TIME or TIMESTAMP the next token holds the text, and its kind comes from the
         // keyword, not from that token. idType is set only for those three keywords.
-        if (readToken.Type == TokenType.Identifier)
+        if (readToken.Type == TokenType.Identifier && idType.HasValue)
         {
             readToken = tokens.Read();
             t = idType!.Value;
