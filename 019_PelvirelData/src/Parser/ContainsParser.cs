@@ -26,7 +26,7 @@ internal class ContainsParser : Parser<ContainsExpression>
                 {
                     // The search argument is kept only when its constant value is a string. Any
                     // other value leaves SearchValue null.
-                    e.SearchValue = (Factory.ExpressionParser.Parse(tokens) as ConstExpression)!.Value as string;
+                    e.SearchValue = (Factory.ExpressionParser.Parse(tokens) as ConstExpression)?.Value as string;
                 }
                 
                 if (tokens.Peek() == Token.ParenthesisClose) tokens.Skip();
