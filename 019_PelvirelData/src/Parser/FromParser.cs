@@ -162,7 +162,7 @@ internal class FromParser : Parser<FromExpression>
         }
         if (tokens.Peek().IsIdentifier() &&
             (tokens.Peek().Type == TokenType.QuotedIdentifier || readAs || tokens.Peek().Unequals(Ids.WHERE, Ids.ORDER,
-                Ids.LEFT, Ids.JOIN, Ids.INNER, Ids.GROUP, Ids.FROM, Ids.FULL, Ids.IN, Ids.ON, Ids.OUTER,
+                Ids.LEFT, Ids.JOIN, Ids.INNER, Ids.CROSS, Ids.GROUP, Ids.FROM, Ids.FULL, Ids.IN, Ids.ON, Ids.OUTER,
                 Ids.RIGHT, Ids.USING, Ids.SET, Ids.UNION)))
         {
             alias = tokens.Read().Value;
