@@ -34,8 +34,8 @@ internal class FunctionParser : Parser<FunctionExpression>
         { "EMPTY", DbFieldType.Logical },
 
         // Statistical
-        { "max", DbFieldType.Logical },
-        { "min", DbFieldType.Logical },
+        { "max", DbFieldType.Numeric },
+        { "min", DbFieldType.Numeric },
         { "count", DbFieldType.Integer },
         
         // Cast functions - SQL/ODBC
