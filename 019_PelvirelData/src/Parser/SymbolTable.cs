@@ -162,7 +162,7 @@ namespace Pelvirel.Data.Parser
             {"lower", F(DbFieldType.String) },
             {"coalesce", F(DbFieldType.Unknown) },
             {"bool_or", F(DbFieldType.Logical, true) },
-            {"Locate", F(DbFieldType.String) },
+            {"Locate", F(DbFieldType.Integer) },
 
 
             {"DayOfWeek", F(DbFieldType.Integer) },
