@@ -456,6 +456,7 @@ namespace Pelvirel.Data.Parser
 			{
 				peek++;
 			}
+			if (peek >= s.Length) throw new ParserException(current, "No end character ']' found.") { SQL = s };
 			if (s[peek] == ']') peek++;
 			// The brackets are left out of the value.
 			return Token.New(TokenType.QuotedIdentifier, Read(1, 1));
