@@ -79,7 +79,7 @@ namespace Pelvirel.Data.Parser
                 // their parenthesised list here.
                 Expression right = ParseNoBinary(tokens, _operator);
 
-                // The first operator creates the root. Only this node goes through
+                // The first operator creates the root. Every node goes through
                 // NewBinaryExpression.
                 if (parentBinaryOperator == null)
                 {
@@ -89,10 +89,10 @@ namespace Pelvirel.Data.Parser
                 {
                     // Kijk of we in een bovenliggende binaryExpression moeten zitten
                     BinaryExpression parentBinaryExpression = parentBinaryOperator;
-                    // Climbs from the last node while the enclosing operator has a strictly higher
+                    // Climbs from the last node while the enclosing operator has a higher or equal
                     // precedence. Example: "a * b + c" has no enclosing node, so '+' wraps the '*'
                     // node and becomes the root.
-                    while ((parentBinaryExpression.ParentBinary != null) && (_operator.Precedence() < parentBinaryExpression.ParentBinary.Operator.Precedence()))
+                    while ((parentBinaryExpression.ParentBinary != null) && (_operator.Precedence() <= parentBinaryExpression.ParentBinary.Operator.Precedence()))
                     {
                         parentBinaryExpression = parentBinaryExpression.ParentBinary;
                     }
@@ -101,7 +101,7 @@ namespace Pelvirel.Data.Parser
 
                     // The climbed subtree becomes the left operand of the new node. The new node
                     // takes the subtree's place under the old parent.
-                    BinaryExpression newParent = new BinaryExpression(parentBinaryExpression.ParentBinary, parentBinaryExpression, _operator, right);
+                    BinaryExpression newParent = NewBinaryExpression(tokens, parentBinaryExpression.ParentBinary, parentBinaryExpression, _operator, right);
 
                     if (oldParent != null)
                     {
@@ -122,7 +122,7 @@ namespace Pelvirel.Data.Parser
                 {
                     // A tighter operator takes over the right operand of the last node. Example:
                     // "a + b * c" gives +(a, *(b, c)).
-                    BinaryExpression newBic = new BinaryExpression(parentBinaryOperator, parentBinaryOperator.Right, _operator, right);
+                    BinaryExpression newBic = NewBinaryExpression(tokens, parentBinaryOperator, parentBinaryOperator.Right, _operator, right);
 
                     parentBinaryOperator.Right = newBic;
                     parentBinaryOperator = newBic;
@@ -346,7 +346,7 @@ namespace Pelvirel.Data.Parser
             // IN and NOT IN must be followed by '('. Anything else throws ParserException.
             if (tokens.Peek() == Token.ParenthesisOpen)
             {
-                if (tokens.Peek() == Ids.SELECT)
+                if (tokens.Peek(2) == Ids.SELECT)
                 {
                     tokens.Read();
                     retval = Factory.SelectParser.Parse(tokens);
