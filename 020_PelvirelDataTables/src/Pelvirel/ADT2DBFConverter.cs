@@ -68,9 +68,8 @@ namespace Pelvirel
       }
 
       Hashtable dubbelTester = new Hashtable();
-      // The size comes from FCount, not from the chosen names, so with a partial field list the
-      // extra entries stay null.
-      string[] result = new string[this.table.FCount];
+      // The size comes from the chosen names, so it matches the field list used by GetFields.
+      string[] result = new string[VeldenOrigineel.Length];
       for (int i = 0; i < VeldenOrigineel.Length; i++)
       {
         result[i] = GetFieldName(VeldenOrigineel[i], dubbelTester);
