@@ -58,6 +58,7 @@ namespace Pelvirel
 			// Positions cached for the old order are meaningless under the new one.
 			orderKeys.Clear();
 			orderKeyCount = -1;
+			seekObjectCache.Clear();
 			return base.SetOrder (uOrder);
 		}
 
@@ -65,6 +66,7 @@ namespace Pelvirel
 		{
 			orderKeys.Clear();
 			orderKeyCount = -1;
+			seekObjectCache.Clear();
 			return base.SetOrderFast (uOrder);
 		}
 
@@ -144,17 +146,29 @@ namespace Pelvirel
 			bool bRet;
 
 			// The first pass over a seek records every visited record number into seekRecords.
-			// Once GotoDirect or Goto marks it ready, later Skips replay that list without
-			// touching the base table. The step count is ignored during replay.
+			// Once GotoDirect or Goto marks it ready, later single forward Skips replay that list
+			// without touching the base table; past its end the walk goes on in the base table and
+			// keeps recording. Any other step leaves the list.
 			if(SEEK_ENABLED && seekRecords != null)
 			{
-				if(seekRecords.IsReady == true)
+				if(nRecordCount != 1)
+				{
+					seekRecords = null;
+					CheckRecord();
+				}
+				else if(seekRecords.IsReady == true)
 				{
 					int recno = seekRecords.Skip();
 
-					UpdateRecno(recno);
-
-					return recno > 0;
+					if(recno > 0)
+					{
+						UpdateRecno(recno);
+						return true;
+					}
+					IntCollection seen = seekRecords.RecordNumbers;
+					if(seen.Count == 0 || seen[seen.Count - 1] != gewenstRecno)
+						seekRecords.Add(gewenstRecno);
+					CheckRecord();
 				}
 				else
 					seekRecords.Add(gewenstRecno);
@@ -819,6 +833,12 @@ namespace Pelvirel
 						orderKeys.RemoveAt(keyNo);
 						orderKeyCount --;
 					}
+					else
+					{
+						// The old slot is unknown, so the count and slots are built again.
+						orderKeyCount = -1;
+						OrderKeyCount();
+					}
 				}
 
 				recordCache.Remove(recno);
@@ -853,14 +873,23 @@ namespace Pelvirel
 						// Verplaats recordnummer, voor zover dat nog in de orderkeys aanwezig is
 						if(keyNo > 0)
 						{
-							// Remove, not RemoveAt: the old position is unknown, and the record
-							// may already be gone from the list.
-							orderKeys.Remove(recno);
+							// Remove, not RemoveAt: the old position is unknown. A record whose
+							// slot was never looked up is not in the list, so the count and slots
+							// are built again instead.
+							if(orderKeys.Contains(recno))
+							{
+								orderKeys.Remove(recno);
 
-							// en voeg recordnumer toe in orderkeys op juiste positie
-							keyNo = Math.Min(keyNo,orderKeys.Count);
+								// en voeg recordnumer toe in orderkeys op juiste positie
+								keyNo = Math.Min(keyNo,orderKeys.Count);
 
-							orderKeys.Insert(keyNo, recno);
+								orderKeys.Insert(keyNo, recno);
+							}
+							else
+							{
+								orderKeyCount = -1;
+								OrderKeyCount();
+							}
 							InvalidateRecno(recno);
 							baseTable.RefreshRecord();
 						}

@@ -98,6 +98,7 @@ namespace Pelvirel
 		{
 			orderKeys.Clear();
 			orderKeyCount = -1;
+			seekObjectCache.Clear();
             return base.SetOrder(uOrder);
 		}
 		
@@ -105,6 +106,7 @@ namespace Pelvirel
 		{
 			orderKeys.Clear();
 			orderKeyCount = -1;
+			seekObjectCache.Clear();
 			return base.SetOrderFast(uOrder);
 		}
 
@@ -175,14 +177,26 @@ namespace Pelvirel
 		{
 			bool gelukt = true;
 			// The first walk after a seek records gewenstRecno before each skip. Once IsReady is
-			// set, skips come from the list, so the index position is never advanced.
+			// set, single forward skips come from the list while it lasts; past its end the walk
+			// continues on the index and keeps recording.
 			if (SEEK_ENABLED && seekRecords != null)
 			{
-				if (seekRecords.IsReady)
+				if (nRecordCount != 1)
+				{
+					seekRecords = null;
+					CheckRecord();
+				}
+				else if (seekRecords.IsReady)
 				{
 					int seekRecno = seekRecords.Skip();
-					UpdateRecno(seekRecno);
-					return seekRecno > 0;
+					if (seekRecno > 0)
+					{
+						UpdateRecno(seekRecno);
+						return true;
+					}
+					IntCollection seen = seekRecords.RecordNumbers;
+					if (seen.Count == 0 || seen[seen.Count - 1] != gewenstRecno) seekRecords.Add(gewenstRecno);
+					CheckRecord();
 				}
 				else
 				{
@@ -258,9 +272,10 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					// The cache is keyed by currentRecno, which the CheckRecord call above has
-					// just set from the base position.
-					recordCache.Add(currentRecno, cache);
+					// The cache is keyed by gewenstRecno, the record the CheckRecord call above has
+					// just placed the base table on.
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldLI(cField, retVal);
 			}
@@ -453,7 +468,7 @@ namespace Pelvirel
 		
 		public override bool Append()
 		{
-			base.Append();
+			if (!base.Append()) return false;
 			// Sets up an empty cache for the new record and makes it current, so reads after
 			// Append skip any stale entry.
 			gewenstRecno = base.RecNo;
@@ -505,7 +520,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldC(cField, retVal);
 			}
@@ -528,7 +544,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldF(cField, retVal);
 			}
@@ -552,7 +569,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldI(cField, retVal);
 			}
@@ -575,7 +593,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldSI(cField, retVal);
 			}
@@ -598,7 +617,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.AddFieldL(cField, retVal);
 			}
@@ -622,7 +642,8 @@ namespace Pelvirel
 				if (cache == null)
 				{
 					cache = new AdsRecordCache();
-					recordCache.Add(currentRecno, cache);
+					cache.RecNo = gewenstRecno;
+					recordCache.Add(gewenstRecno, cache);
 				}
 				cache.SetFieldType(cField, retVal);
 			}
@@ -726,6 +747,7 @@ namespace Pelvirel
 			{
 				base.RecNo = value;
 				currentRecno = base.RecNo;
+				UpdateRecno(base.RecNo);
 			}
 		}
 
@@ -793,6 +815,12 @@ namespace Pelvirel
 						orderKeys.RemoveAt(keyNo);
 						orderKeyCount--;
 					}
+					else
+					{
+						// The old slot is unknown, so the count and slots are built again.
+						orderKeyCount = -1;
+						OrderKeyCount();
+					}
 				}
 				recordCache.Remove(recno);
 			}
@@ -826,9 +854,18 @@ namespace Pelvirel
 						{ //ALLEEN BIJ VALIDE ORDERS
 							// Moves the record to its new sort position: the old entry is removed
 							// first, then it is reinserted at the clamped key number.
-							orderKeys.Remove(recno);
-							keyNo = FInt.Maximaal(keyNo, orderKeys.Count);
-							orderKeys.Insert(keyNo, recno);
+							if (orderKeys.Contains(recno))
+							{
+								orderKeys.Remove(recno);
+								keyNo = FInt.Maximaal(keyNo, orderKeys.Count);
+								orderKeys.Insert(keyNo, recno);
+							}
+							else
+							{
+								// The old slot is unknown, so the count and slots are built again.
+								orderKeyCount = -1;
+								OrderKeyCount();
+							}
 							InvalidateRecno(recno);
 							baseTable.RefreshRecord();
 						}
