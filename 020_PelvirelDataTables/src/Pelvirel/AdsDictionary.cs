@@ -227,11 +227,15 @@ public class AdsDictionary : IDbDictionary
 
     public void AddDefaultColumns(string filterTables, bool backupDatabase)
     {
-        // The filter string is upper-cased but never read, so every table gets the columns.
+        // The filter is a ';'-terminated list of table names; listed tables get no columns.
         filterTables = filterTables.ToUpper();
         string[] tables = this.GetTables();
         for (int i = 0; i < tables.Length; i++)
         {
+            if (filterTables.IndexOf(tables[i].ToUpper() + ";") >= 0)
+            {
+                continue;
+            }
             IDbQuery query = connection.CreateQuery();
             string sql = string.Format("ALTER TABLE {0}\r\n", FString.UpperLower(tables[i], false));
             // A backup database gets plain types (Integer, Timestamp, Double). Otherwise the
@@ -338,6 +342,7 @@ public class AdsDictionary : IDbDictionary
                 + @" left outer join system.indexfiles as f on f.Parent = i.Parent"
                 + (table != null ? $" where i.Parent = '{table.Replace("'", "''")}'" : ""));
 
+        var gezienIndexen = new HashSet<string>();
         while (!tabelindexen.Eof)
         {
             var tabelNaam = tabelindexen.FieldGetC("Parent").TrimEnd().ToUpper();
@@ -354,7 +359,8 @@ public class AdsDictionary : IDbDictionary
                 IndexOptions = (DictionaryIndex.Options)(int)tabelindexen.FieldGetSI("Index_Options"),
                 Condition = tabelindexen.FieldGetC("Index_Condition").TrimEnd(),
             };
-            indexes.Add(index);
+            if (gezienIndexen.Add(tabelNaam + "\0" + index.Name))
+                indexes.Add(index);
 
             tabelindexen.Skip(1);
         }
