@@ -433,9 +433,10 @@ namespace Pelvirel
 		public int Seek(byte[] key)
 		{
 			ushort pusResult = 0;
-			// Result is ignored, and the caller gets RecNo. Unlike the other moves, this does not
-			// refresh the buffer.
+			// Result is ignored, and the caller gets RecNo. Like the other moves, this refreshes
+			// the buffer.
 			ACE32.AdsSeek(iOrderHandle, key, (ushort)key.Length, 1, 2, ref pusResult);
+			OnRecordMoved();
 			return RecNo;
 		}
 
@@ -475,9 +476,8 @@ namespace Pelvirel
 			AdsFieldDef adsFieldDef = fieldDefs[index];
 			fixed (byte* ptr = record)
 			{
-				// The first byte is skipped and the remaining length-1 bytes are decoded as
-				// UTF-16.
-				string text = new string((sbyte*)ptr, adsFieldDef.index + 1, adsFieldDef.length - 1, Encoding.Unicode);
+				// The whole slot is decoded as UTF-16.
+				string text = new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length, Encoding.Unicode);
 				if (text[0] == '\0')
 				{
 					return null;

@@ -118,10 +118,10 @@ namespace Pelvirel
 			else
 			{
 				ercd = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref phIndex);
-				// Returns true even when the index handle can't be obtained, and in that case the
+				// Returns false when the index handle can't be obtained, and in that case the
 				// order handle is left unchanged.
 				if (ercd != 0)
-					return true;
+					return false;
 
 				iOrderHandle = phIndex;
 			}
@@ -412,6 +412,7 @@ namespace Pelvirel
 			ushort usFound = 0;
 			// Returns the current record number even when the key was not found.
 			ACE32.AdsSeek(iOrderHandle, key, (ushort)key.Length, 1, 2, ref usFound);
+			OnRecordMoved();
 			return this.RecNo;
 		}
 
@@ -466,7 +467,7 @@ namespace Pelvirel
 			var fd = fieldDefs[index];
 			fixed (byte* _record = record)
 			{
-				string result = new string((sbyte*)_record, fd.index + 1, fd.length - 1, Encoding.Unicode);
+				string result = new string((sbyte*)_record, fd.index, fd.length, Encoding.Unicode);
 				return result[0] == 0 ? null : result;
 			}
 		}
