@@ -46,7 +46,7 @@ public class AdsFieldTypeConvertor
             case AdsFieldType.AutoInc: return typeof(int);
             case AdsFieldType.Binary: return typeof(byte[]);
             case AdsFieldType.CompactDate: return typeof(DateTime);
-            case AdsFieldType.CurDouble: return typeof(DateTime);
+            case AdsFieldType.CurDouble: return typeof(double);
             case AdsFieldType.Date: return typeof(DateTime);
             case AdsFieldType.Double: return typeof(double);
             case AdsFieldType.Image: return typeof(object);
@@ -73,7 +73,7 @@ public class AdsFieldTypeConvertor
             case AdsFieldType.AutoInc: return typeof(int);
             case AdsFieldType.Binary: return typeof(byte[]);
             case AdsFieldType.CompactDate: return typeof(DateTime);
-            case AdsFieldType.CurDouble: return typeof(DateTime);
+            case AdsFieldType.CurDouble: return typeof(double);
             case AdsFieldType.Date: return typeof(DateTime);
             case AdsFieldType.Double: if (decimals() == 0) return typeof(long); else return typeof(double);
             case AdsFieldType.Image: return typeof(object);
