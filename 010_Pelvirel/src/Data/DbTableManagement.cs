@@ -8,18 +8,22 @@ namespace Pelvirel.Data
         public static string GetRecordLockByMessage(DbTable table)
         {
             var mess = "";
+            IDbManagement adsM = null;
             try
             {
                 // Any error other than AdsException reaches the caller.
-                var adsM = DbConnection.NewManagement(table.GetDbConnection().DataPath);
+                adsM = DbConnection.NewManagement(table.GetDbConnection().DataPath);
                 var lockinfo = adsM.GetRecordLockBy(table.Name, table.RecNo);
-                adsM.Close();
                 // Concatenating with "" turns a null lock result into an empty string.
                 return lockinfo + "";
             }
             catch (AdsException rex)
             {
                 mess = "\r\nLocked by gives error: " + rex.ToString();
+            }
+            finally
+            {
+                adsM?.Close();
             }
             return mess;
         }

@@ -186,9 +186,10 @@ namespace Pelvirel
         public static string GetRecordLockByMessage(DbTable table)
         {
             string message = "";
+            AdsManagement mgmt = null;
             try {
                 var conn = table.GetDbConnection();
-                var mgmt = new AdsManagement(conn.DataPath.AddBackSlash() + "pelvirel.add", "ADSSYS", DbConnection.GetBriwenPassword());
+                mgmt = new AdsManagement(conn.DataPath.AddBackSlash() + "pelvirel.add", "ADSSYS", DbConnection.GetBriwenPassword());
                 var user = mgmt.GetRecordLockOwner(conn.DataPath.AddBackSlash() + table.Name + ".ADT", table.RecNo);
                 // user is null when the record holds no record lock. The exception that follows is
                 // caught below and reported as text.
@@ -197,6 +198,9 @@ namespace Pelvirel
 
             } catch(Exception ex) {
                 message = "\r\nLocked by gives error: " + ex.ToString();
+                if (mgmt != null) {
+                    try { mgmt.Close(); } catch { }
+                }
             }
             return message;
         }
