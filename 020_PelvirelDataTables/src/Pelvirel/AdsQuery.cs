@@ -102,6 +102,8 @@ namespace Pelvirel
 					// Cleared in finally so a throw never leaves this callback registered on the
 					// shared connection.
 					m_connection.ClearCallback();
+					cancelled = false;
+					cancelledByCancellationToken = false;
                 }
             }
 			// With columns, the result wraps the cursor. Otherwise it wraps the statement handle
