@@ -131,9 +131,7 @@ public class AdsRecord
                 s = "L" + Convert.ToBase64String(BitConverter.GetBytes(i));
                 break;
             case string s1:
-                // ASCII encoding turns non-ASCII characters into '?', so they do not read back the
-                // same.
-                s = "C" + Convert.ToBase64String(Encoding.ASCII.GetBytes(s1));
+                s = "C" + Convert.ToBase64String(Encoding.UTF8.GetBytes(s1));
                 break;
             case bool b:
                 s = "B" + Convert.ToBase64String(BitConverter.GetBytes(b));
@@ -167,7 +165,7 @@ public class AdsRecord
             case 'L':
                 return b != null ? BitConverter.ToInt64(b, 0) : 0;
             case 'C':
-                return b != null ? Encoding.ASCII.GetString(b) : "";
+                return b != null ? Encoding.UTF8.GetString(b) : "";
             case 'B':
                 return b != null ? BitConverter.ToBoolean(b, 0) : false;
             case 'D':

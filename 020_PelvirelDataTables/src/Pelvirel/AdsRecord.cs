@@ -144,7 +144,7 @@ namespace Pelvirel
             else if (value is DateTime) s = "T" + Convert.ToBase64String(BitConverter.GetBytes(((DateTime)value).Ticks));
             else if (value is short) s = "S" + Convert.ToBase64String(BitConverter.GetBytes((short)value));
             else if (value is long) s = "L" + Convert.ToBase64String(BitConverter.GetBytes((long)value));
-            else if (value is String) s = "C" + Convert.ToBase64String(Encoding.ASCII.GetBytes((String)value));
+            else if (value is String) s = "C" + Convert.ToBase64String(Encoding.UTF8.GetBytes((String)value));
             else if (value is bool) s = "B" + Convert.ToBase64String(BitConverter.GetBytes((bool)value));
             else if (value is double) s = "D" + Convert.ToBase64String(BitConverter.GetBytes((double)value));
             else if (value is TimeSpan) s = "A" + Convert.ToBase64String(BitConverter.GetBytes(((TimeSpan)value).Ticks));
@@ -169,7 +169,7 @@ namespace Pelvirel
                 case 'T': return (data != null ? new DateTime(BitConverter.ToInt64(data, 0)) : DateTime.MinValue);
                 case 'S': return (data != null ? BitConverter.ToInt16(data, 0) : (short)0);
                 case 'L': return (data != null ? BitConverter.ToInt64(data, 0) : 0L);
-                case 'C': return (data != null ? Encoding.ASCII.GetString(data) : "");
+                case 'C': return (data != null ? Encoding.UTF8.GetString(data) : "");
                 case 'B': return (data != null ? BitConverter.ToBoolean(data, 0) : false);
                 case 'D': return (data != null ? BitConverter.ToDouble(data, 0) : 0.0);
                 case 'A': return ((data != null) ? new TimeSpan(BitConverter.ToInt64(data, 0)) : TimeSpan.MinValue);
