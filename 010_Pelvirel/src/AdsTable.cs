@@ -1312,7 +1312,7 @@ namespace Pelvirel
 			bool fieldsSaved = false;
 			if (isRecordModified)
 			{
-				if (oConnection.FHISBAK_ENABLED)
+				if (oConnection != null && oConnection.FHISBAK_ENABLED)
 				{
 					if (FieldPos("_Userid") > 0)
 					{

@@ -1556,7 +1556,7 @@ namespace Pelvirel
 
             if (isRecordModified)
             {
-                if (oConnection.FHISBAK_ENABLED)
+                if (oConnection != null && oConnection.FHISBAK_ENABLED)
                 {
                     if (FieldPos("_Userid") > 0)
                     {
@@ -1824,8 +1824,7 @@ namespace Pelvirel
             {
 
                 // The slashes are quoted so they stay '/' whatever the current culture's date
-                // separator. The unquoted "MM/dd/yyyy" used elsewhere takes the culture's
-                // separator instead.
+                // separator.
                 string date = uNewValue.ToString("MM'/'dd'/'yyyy");
                 var retVal = ACE32.AdsSetDate(iTableHandle, uFieldName, date, (ushort)date.Length);
                 if (retVal == 5035)
@@ -1891,8 +1890,8 @@ namespace Pelvirel
 
         public override void FieldPutTS(string uFieldName, DateTime uNewValue)
         {
-            // An unquoted '/' in this format is replaced by the current culture's date separator.
-            string date = uNewValue.ToString("MM/dd/yyyy");
+            // The slashes are quoted so they stay '/' whatever the current culture's date separator.
+            string date = uNewValue.ToString("MM'/'dd'/'yyyy");
 
             var retVal = ACE32.AdsSetDate(iTableHandle, uFieldName, date, (ushort)date.Length);
             if (retVal == 5035)
@@ -1921,7 +1920,7 @@ namespace Pelvirel
         public override void FieldPutTimestamp(string uFieldName, DateTime uNewValue)
         {
 
-            string date = uNewValue.ToString("MM/dd/yyyy");
+            string date = uNewValue.ToString("MM'/'dd'/'yyyy");
 
             var retVal = ACE32.AdsSetDate(iTableHandle, uFieldName, date, (ushort) date.Length);
             if (retVal == 5035)
@@ -2282,7 +2281,7 @@ namespace Pelvirel
 
                     break;
                 case DBOI.EXPRESSION:
-                    ACE32.AdsGetIndexName(iOrderHandle, suiBuffer, ref sType);
+                    ACE32.AdsGetIndexExpr(iOrderHandle, suiBuffer, ref sType);
                     oTmp = suiBuffer.ToString().Substring(0, sType);
                     RETURNValue = oTmp;
                     break;
@@ -2624,7 +2623,7 @@ namespace Pelvirel
                 }
                 else if (fieldValue is DateTime)
                 {
-                    string dat = ((DateTime) fieldValue).ToString("MM/dd/yyyy");
+                    string dat = ((DateTime) fieldValue).ToString("MM'/'dd'/'yyyy");
                     wInt = ACE32.AdsSetDate(iOrderHandle, uField, dat, (ushort) dat.Length);
                 }
                 else if (fieldValue is bool)
@@ -2709,7 +2708,7 @@ namespace Pelvirel
                 }
                 else if (uKey is DateTime)
                 {
-                    string dat = ((DateTime)uKey).ToString("MM/dd/yyyy");
+                    string dat = ((DateTime)uKey).ToString("MM'/'dd'/'yyyy");
                     int wInt = ACE32.AdsSetDate(iOrderHandle, cField, dat, (ushort)dat.Length);
                     if (adsTimeStamp)
                     {
@@ -2788,7 +2787,7 @@ namespace Pelvirel
                 }
                 else if (uKey is DateTime)
                 {
-                    string dat = ((DateTime)uKey).ToString("MM/dd/yyyy");
+                    string dat = ((DateTime)uKey).ToString("MM'/'dd'/'yyyy");
                     var retvar = ACE32.AdsSetDate(iOrderHandle, uField, dat, (ushort)dat.Length);
                     if (timeStamp)
                     {
@@ -2847,7 +2846,7 @@ namespace Pelvirel
                 }
                 else if (uKey is DateTime)
                 {
-                    string dat = ((DateTime)uKey).ToString("MM/dd/yyyy");
+                    string dat = ((DateTime)uKey).ToString("MM'/'dd'/'yyyy");
                     var retvar = ACE32.AdsSetDate(iOrderHandle, uField, dat, (ushort)dat.Length);
                     if (timeStamp)
                     {
@@ -2902,7 +2901,7 @@ namespace Pelvirel
                 }
                 else if (uKey is DateTime)
                 {
-                    string dat = ((DateTime)uKey).ToString("MM/dd/yyyy");
+                    string dat = ((DateTime)uKey).ToString("MM'/'dd'/'yyyy");
                     var retvar = ACE32.AdsSetDate(iOrderHandle, uField, dat, (ushort)dat.Length);
                     if (timestamp)
                     {
@@ -3192,7 +3191,7 @@ namespace Pelvirel
 
             ushort lpbFound = 0;
             // The double itself is passed as the key, with length 8 (sizeof(double)).
-            ACE32.Assert(ACE32.AdsSeek(iOrderHandle, key, (ushort)sizeof(double), 2, 2, ref lpbFound));
+            ACE32.Assert(ACE32.AdsSeek(iOrderHandle, key, (ushort)sizeof(double), 4, 2, ref lpbFound));
 
             RelRecno = 0;
             currentRecno = -1;
@@ -3467,7 +3466,7 @@ namespace Pelvirel
             else
             {
                 iRetVal = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref hOrder);
-                if (iRetVal != 0) return true;
+                if (iRetVal != 0) return false;
 
                 iOrderHandle = hOrder;
                 // Clears any scope left on the newly selected order before moving to its top.
