@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data.Common;
 using System.Data;
 using System.Linq;
+using System.Globalization;
 
 using System.Text;
 
@@ -188,9 +189,9 @@ namespace Pelvirel.Data.Ads.Entity
 					}
 					else
 					{
-						// Non-string values are written with their default ToString, so the output
-						// depends on the current culture. A null leaves an empty slot.
-						sb.Append($"{entityField.GetValue(r)}");
+						// Non-string values are written with the invariant culture. A null becomes NULL.
+						object value = entityField.GetValue(r);
+						sb.Append(value == null ? "NULL" : Convert.ToString(value, CultureInfo.InvariantCulture));
 					}
 				}
 				sb.AppendLine($");");
