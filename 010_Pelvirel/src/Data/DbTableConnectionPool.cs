@@ -69,6 +69,7 @@ namespace Pelvirel.Data
         private IDbConnection mainConnection;
         private int poolSize;
         private List<IDbConnection> pool;
+        private List<IDbConnection> openedConnections = new List<IDbConnection>();
         private bool mainInPool;
         private bool isResetting;
 
@@ -84,6 +85,7 @@ namespace Pelvirel.Data
 
         public void Close()
         {
+            CloseOpenedConnections();
             if (pool != null)
                 foreach (IDbConnection c in pool)
                 {
@@ -111,12 +113,20 @@ namespace Pelvirel.Data
                     }
                     pool.Clear();
                 }
+                CloseOpenedConnections();
                 Initialize(poolSize, mainInPool);
             }
             finally
             {
                 isResetting = false;
             }
+        }
+
+        private void CloseOpenedConnections()
+        {
+            foreach (var c in openedConnections)
+                c.Close();
+            openedConnections.Clear();
         }
 
         private void Initialize(int poolSize, bool mainInPool)
@@ -145,6 +155,7 @@ namespace Pelvirel.Data
             newConn.UserId = DbConnectionFactory.GetApplicationID();
             var conn = new DbConnectionFromPool(this, newConn, index);
             pool.Add(conn);
+            openedConnections.Add(newConn);
             newConn.Pool = this;
             return conn;
         }
@@ -330,6 +341,9 @@ namespace Pelvirel.Data
             using (_lock.Enter(null))
             {
                 var dconn = conn as DbConnectionFromPool;
+                // The main connection, handed out when pooling is off, is no pooled connection.
+                if (dconn == null)
+                    return;
                 // A connection taken from the outside pool is passed on to that pool, so each
                 // queue gets back only its own connections.
                 if (this != dconn.Pool)

@@ -225,9 +225,9 @@ namespace Pelvirel.Data
             foreach (var fv in fieldValues)
             {
                 s += (first ? "" : ", ") + fv.Key.Trim().ToUpper() + " = ";
-                // fv.Value.GetType() throws on a null value, so the null-conditional in the last
-                // branch is never reached for null.
-                if (fv.Value.GetType() == typeof(string))
+                if (fv.Value == null)
+                    s += "null";
+                else if (fv.Value.GetType() == typeof(string))
                     s += '"' + fv.Value.ToString().Trim() + '"';
                 else if (fv.Value.GetType() == typeof(bool))
                     s += (bool)fv.Value ? "true" : "false";

@@ -210,7 +210,9 @@ namespace Pelvirel.Data {
 			bool first = true;
 			foreach(KeyValuePair<string, object> item in fieldValues) {
 				str += (first ? "" : ", ") + item.Key.Trim().ToUpper() + " = ";
-				if(item.Value.GetType() == typeof(string)) {
+				if(item.Value == null) {
+					str += "null";
+				} else if(item.Value.GetType() == typeof(string)) {
 					str += "\"" + item.Value.ToString().Trim() + "\"";
 				} else if(item.Value.GetType() == typeof(bool)) {
 					str += (bool)item.Value ? "true" : "false";
@@ -282,6 +284,7 @@ namespace Pelvirel.Data {
 
 		private IDbConnection mainConnection = null;
 		private List<IDbConnection> pool = null;
+		private List<IDbConnection> openedConnections = new List<IDbConnection>();
 		private Pelvirel.Threading.Lock _lock = new Pelvirel.Threading.Lock();
 		int poolIndex = -1;
 		internal DbConnectionPool(IDbConnection mainConnection, int poolSize = 0, bool mainInPool = false) {
@@ -291,6 +294,7 @@ namespace Pelvirel.Data {
 			Initialize(poolSize, mainInPool);
 		}
 		public void Close() {
+			CloseOpenedConnections();
 			if(pool != null) {
 				for(int idx = 0; idx < pool.Count; idx++) {
 					if((pool[idx] != mainConnection)) {
@@ -313,10 +317,18 @@ namespace Pelvirel.Data {
 					}
 					pool.Clear();
 				}
+				CloseOpenedConnections();
 				Initialize(poolSize, mainInPool);
 			}finally {
 				isResetting = false;
 			}
+		}
+
+		private void CloseOpenedConnections() {
+			foreach(var c in openedConnections) {
+				c.Close();
+			}
+			openedConnections.Clear();
 		}
 
 		private void Initialize(int poolSize, bool mainInPool) {
@@ -339,6 +351,7 @@ namespace Pelvirel.Data {
 			decoratedconnection.SetApplicationID(DbConnectionFactory.GetApplicationID(), $"connectionpool({index})");
 			decoratedconnection.UserId = DbConnectionFactory.GetApplicationID();
 			pool.Add(new DbConnectionFromPool(this, decoratedconnection, index));
+			openedConnections.Add(decoratedconnection);
 			decoratedconnection.Pool = this;
 			return decoratedconnection;
 		}
@@ -482,6 +495,9 @@ namespace Pelvirel.Data {
 		public void Return(IDbConnection conn) {
 			using(_lock.Enter()) {
 				var reconn = conn as DbConnectionFromPool;
+				if(reconn == null) {
+					return; //not a pooled connection, e.g. the main connection when pooling is disabled
+				}
 				// Connections handed out by the outside pool name it as their Pool, so they go
 				// back to its queue.
 				if(this == reconn.Pool) {
