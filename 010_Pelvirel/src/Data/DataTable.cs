@@ -488,12 +488,15 @@ namespace Pelvirel.Data
         #region Order Methodes
 
         /// <summary>
-        /// Rebuilds the index on every call, reading the whole source and leaving it past the end.
-        /// The count does not include the placeholder.
+        /// Rebuilds the index on every call, reading the whole source, and then puts the source
+        /// back on the record it was on. The count does not include the placeholder.
         /// </summary>
         public override int OrderKeyCount()
         {
+            int recno = source.RecNo;
             RefreshData();
+            source.GotoDirect(recno);
+            OrderKeyNo();
             return mapper.Count - 1; // the -1 is for the dummy key
         }
 
@@ -502,8 +505,7 @@ namespace Pelvirel.Data
         /// </summary>
         public override int OrderKeyCountEstimated()
         {
-            RefreshData();
-            return mapper.Count - 1; // the -1 is for the dummy key
+            return OrderKeyCount();
         }
 
         /// <summary>
@@ -511,8 +513,7 @@ namespace Pelvirel.Data
         /// </summary>
         public override int OrderKeyCountFast()
         {
-            RefreshData();
-            return mapper.Count - 1; // the -1 is for the dummy key
+            return OrderKeyCount();
         }
 
         /// <summary>

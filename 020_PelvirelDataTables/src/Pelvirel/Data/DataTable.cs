@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.Linq;
 
 namespace Pelvirel.Data
@@ -95,11 +96,11 @@ namespace Pelvirel.Data
           // that a record number now holds a different row, for example after a pack or a reuse of
           // deleted space.
           item.Primarykey = source.FieldGetLI("PARTIJNR").ToString();
-          // Sort key is the article text followed directly by the length in "N3" format. For
-          // example, text "ROOS" with length 60 gives "ROOS60.000". The comparison is on this
-          // string, so lengths compare as text: "ROOS100.000" sorts before "ROOS60.000". The "N"
-          // format also follows the current culture, so separators can differ per machine.
-          item.Text = source.FieldGetC("ARTTXT") + source.FieldGetI("ARTLEN").ToString("N3");
+          // Sort key is the article text followed directly by the length as a ten-digit,
+          // zero-padded number. For example, text "ROOS" with length 60 gives "ROOS0000000060".
+          // All lengths have the same width, so comparing this string orders lengths numerically,
+          // and the invariant culture keeps the result the same on every machine.
+          item.Text = source.FieldGetC("ARTTXT") + source.FieldGetI("ARTLEN").ToString("D10", CultureInfo.InvariantCulture);
           sortlist.Add(item);
           source.Skip(1);
         }
@@ -400,7 +401,10 @@ namespace Pelvirel.Data
       /// </summary>
       public override int OrderKeyCount()
       {
+        int savedRecNo = source.RecNo;
         RefreshData();
+        source.GotoDirect(savedRecNo);
+        OrderKeyNo();
         return mapper.Count - 1;
       }
 
@@ -409,8 +413,7 @@ namespace Pelvirel.Data
       /// </summary>
       public override int OrderKeyCountFast()
       {
-        RefreshData();
-        return mapper.Count - 1;
+        return OrderKeyCount();
       }
 
       /// <summary>
