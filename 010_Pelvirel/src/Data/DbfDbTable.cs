@@ -821,7 +821,7 @@ namespace Pelvirel.Data
 
         public override bool Empty => GetRecordCount() == 0;
 
-        public override bool Eof => RecNo > dbf.Records.Count;
+        public override bool Eof => RecNo > GetRecordCount();
 
         public override bool Bof => RecNo < 1;
 

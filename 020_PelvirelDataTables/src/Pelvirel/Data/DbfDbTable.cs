@@ -33,9 +33,9 @@ namespace Pelvirel.Data
         public override int RecNoFast { get => RecNo; }
         public override int RecNoFast2 { get => RecNo; }
         public override bool Bof { get => RecNo < 0; }
-        public override bool Eof { get => RecNo >= dbf.Records.Count; }
+        public override bool Eof { get { Load(); return RecNo >= dbf.Records.Count; } }
         public override bool Deleted { get => dbf.Records[RecNo].Deleted; }
-        public override bool Empty { get => dbf.Records.Count == 0; }
+        public override bool Empty { get { Load(); return dbf.Records.Count == 0; } }
         public override IsamFilterBuilder IsamFilterBuilder { get; }
         public override AdsField[] DBStructCache { get; }
 
@@ -97,7 +97,7 @@ namespace Pelvirel.Data
         public override object FieldGet(int fieldIndex)
         {
             // An unknown field gives null instead of an error.
-            if (fieldIndex < 0) return null;
+            if (fieldIndex < 0 || !IsRecnoValid()) return null;
 
             return dbf.Records[RecNo].Data[fieldIndex];
         }
@@ -110,9 +110,9 @@ namespace Pelvirel.Data
 
             int index = dbf.Fields.FindIndex(f => string.Compare(f.Name, cField, true) == 0);
             // An unknown field gives an empty string here, unlike FieldGet, which gives null.
-            if(index < 0) return string.Empty;
+            if(index < 0 || !IsRecnoValid()) return string.Empty;
 
-            return dbf.Records[RecNo].Data[index].ToString();
+            return dbf.Records[RecNo].Data[index]?.ToString() ?? string.Empty;
         }
 
         public override string FieldPut(string uFieldName, string uNewValue)
