@@ -45,7 +45,7 @@ namespace Pelvirel.Data.Exporting
         /// </summary>
         public static DbTableToCsv Create(DbTable table, IEnumerable<int> recnos, params CsvWriter[] writers)
         {
-            var enumerator = new TableRecNosRecordEnumerator(table, recnos.GetEnumerator());
+            var enumerator = new TableRecNosRecordEnumerator(table, new List<int>(recnos).GetEnumerator());
             return new DbTableToCsv(enumerator, writers);
         }
 
@@ -248,7 +248,7 @@ namespace Pelvirel.Data.Exporting
                     break;
 
                 default:
-                    result = value.ToString();
+                    result = Convert.ToString(value, CultureInfo.InvariantCulture);
                     break;
             }
 

@@ -34,7 +34,7 @@ namespace Pelvirel.Data.Exporting
 
 		public static DbTableToCsv Create(DbTable table, IEnumerable<int> recnos, params CsvWriter[] writers)
 		{
-			var enumerator = new TableRecNosRecordEnumerator(table, recnos.GetEnumerator());
+			var enumerator = new TableRecNosRecordEnumerator(table, new List<int>(recnos).GetEnumerator());
 			return new DbTableToCsv(enumerator, writers);
 		}
 
@@ -194,9 +194,8 @@ namespace Pelvirel.Data.Exporting
 					s = ((TimeSpan)value).ToString("hh\\:mm\\:ss");
 					break;
 				default:
-					// Other field types use the value's own ToString, which follows the current
-					// culture.
-					s = value.ToString()!;
+					// Other field types are formatted with the invariant culture.
+					s = Convert.ToString(value, CultureInfo.InvariantCulture)!;
 					break;
 			}
 			return s;
