@@ -129,7 +129,11 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
         }
         e.Selection.Accept(this);
         e.From?.Accept(this);
-        e.Where?.Accept(this);
+        // The merged query's where is written on its own when this statement has none.
+        if (e.Where != null || merge?.Where == null)
+            e.Where?.Accept(this);
+        else
+            merge.Where.Accept(this);
         e.GroupBy?.Accept(this);
         e.Having?.Accept(this);
         e.Union?.Accept(this);
@@ -786,10 +790,9 @@ internal class AdsExpressionToStringVisitor : ExpressionVisitor
         {
             s.Append(" where ");
         }
-        // The merged query's condition is ANDed in front of this statement's condition. A merged
-        // where without a where of its own is not written, because this method runs only when the
-        // statement has a where.
-        if (merge?.Where != null)
+        // The merged query's condition is ANDed in front of this statement's condition, except
+        // when the merged where is itself the one being visited.
+        if (merge?.Where != null && merge.Where != e)
         {
             Pelvirel.Data.Expressions.Factory.And(merge.Where.Condition, e.Condition).Accept(this);
         }

@@ -96,7 +96,7 @@ namespace Pelvirel.Data.Expressions.Visitors
           s.Append(" as SQL_TIMESTAMP)");
           break;
         default:
-          s.Append(e.Value == null ? "null" : e.Value);
+          s.Append(e.Value == null ? "null" : Convert.ToString(e.Value, System.Globalization.CultureInfo.InvariantCulture));
           break;
       }
     }
@@ -135,7 +135,12 @@ namespace Pelvirel.Data.Expressions.Visitors
 
       e.Selection.Accept(this);
       e.From?.Accept(this);
-      e.Where?.Accept(this);
+      if (e.Where is null && merge?.Where != null) {
+        merge.Where.Accept(this);
+      }
+      else {
+        e.Where?.Accept(this);
+      }
       e.GroupBy?.Accept(this);
       e.Having?.Accept(this);
       e.Union?.Accept(this);
@@ -232,14 +237,16 @@ namespace Pelvirel.Data.Expressions.Visitors
 
       merge?.Selection?.ContainsField("");
       // Fields from the merge statement are always appended after this statement's own fields,
-      // each preceded by a comma, so this list must not come out empty when merged fields exist.
+      // each preceded by a comma when a field has already been written.
       var mergedFields = merge?.Selection?.Fields;
       if (IgnoreSelectedFields) {
         mergedFields = merge?.Selection?.Fields.Where(f => !ignoreSelectedField(f));
       }
       if (mergedFields != null && mergedFields.Any()) {
+        var needComma = fields.Any();
         foreach (var field in mergedFields) {
-          s.Append(", ");
+          if (needComma) s.Append(", ");
+          needComma = true;
           field.Accept(this);
         }
       }
@@ -766,7 +773,7 @@ namespace Pelvirel.Data.Expressions.Visitors
 
       // A where from the merge statement is combined with this condition using "and", with the
       // merge condition first.
-      if(merge?.Where != null) {
+      if(merge?.Where != null && merge.Where != e) {
         var where = Factory.And(merge.Where.Condition, e.Condition);
         where.Accept(this);
       }
