@@ -33,6 +33,8 @@ public class CSVSourceReader : SourceReader
         if (!initialized)
         {
             initialized = true;
+            csvparser?.Close();
+            filestream?.Dispose();
             filestream = File.OpenRead(filename);
 
             // Determine hasFieldsEnclosedInQuotes
@@ -104,6 +106,12 @@ public class CSVSourceReader : SourceReader
         Initialize();
         // This MoveNext consumes the header line, so the next call yields the first data row.
         MoveNext();
+    }
+
+    public override void Dispose()
+    {
+        csvparser?.Close();
+        filestream?.Dispose();
     }
 
     class CSVSourceRecordReader : SourceRecordReader
