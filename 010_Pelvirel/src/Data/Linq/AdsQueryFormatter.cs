@@ -215,6 +215,7 @@ namespace Pelvirel.Data.Linq
                         q.Append("*");
                         q.Append(" FROM ");
                         VisitFromExpression(node.Arguments[0]);
+                        VisitRelations();
                     }
 
                     // The source is visited before this condition, so in a chain of Where calls

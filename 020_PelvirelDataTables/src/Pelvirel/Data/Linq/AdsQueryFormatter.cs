@@ -185,6 +185,8 @@ namespace Pelvirel.Data.Linq {
 
             this.q.Append(" FROM ");
             this.VisitFromExpression(node.Arguments[0]);
+
+            this.VisitRelations();
           }
 
           // The source is visited after the SELECT ... FROM header and before this predicate, so
@@ -458,8 +460,7 @@ namespace Pelvirel.Data.Linq {
             var subquery = this.ExtractSubquery(node.Object ?? node.Arguments[0]);
             var tupleExpressions = (subquery == null) ? TupleExpressionsExtractor.ExtractFrom(node.Object ?? node.Arguments[0]) : null;
             // An empty literal list would produce the invalid "IN ()", so it becomes an
-            // always-false predicate instead. The NOT form gets the same false result, even when
-            // negated.
+            // always-false predicate instead, or an always-true predicate when negated.
             if ((tupleExpressions == null) || tupleExpressions.Any()) {
               Visit(node.Arguments.Last());
 
@@ -482,7 +483,7 @@ namespace Pelvirel.Data.Linq {
               }
             }
             else {
-              q.Append("(true = false)");
+              q.Append(negate ? "(true = true)" : "(true = false)");
             }
             return;
 
