@@ -35,6 +35,8 @@ namespace Pelvirel.Data.Linq
 
                 return (Visit(node.Arguments[0]));
             }
+            else if (node.Arguments.Count == 0)
+                return (node);
             else
                 return (Visit(node.Arguments[0]));
         }

@@ -36,6 +36,8 @@ internal class AliasFromJoinsExtractor : ExpressionVisitor
             // first argument.
             return Visit(node.Arguments[0]);
         }
+        else if (node.Arguments.Count == 0)
+            return node;
         else
             return Visit(node.Arguments[0]);
     }
