@@ -247,7 +247,7 @@ internal abstract class FilterFormatter : ExpressionVisitor
     protected virtual void VisitContains(MethodCallExpression node, bool negate, bool isEmpty = false)
     {
         IEnumerable<Expression> values = TupleExpressionsExtractor.ExtractFrom(node.Object ?? node.Arguments[0]);
-        if ((values == null) || (values.Any()))
+        if ((values != null) && (values.Any()))
         {
             // A list of string pairs compares each pair element with the matching following call
             // argument, e.g. ((a = 'p') AND (b = 'q')) per pair.
@@ -866,9 +866,9 @@ internal abstract class FilterFormatter : ExpressionVisitor
             // Comparisons against a date field print the date only, e.g. 03/07/2024; all others
             // add the time as HH:mm:ss.
             if (binaryLeft?.Type == typeof(FieldDate))
-                q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy"));
+                q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture));
             else
-                q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy HH:mm:ss"));
+                q.Append(((DateTime)node.Value).ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
             q.Append("'");
         }
         else
