@@ -28,31 +28,29 @@ namespace Pelvirel.Data.Linq
 
         protected override Expression VisitMember(MemberExpression node)
         {
-            // A member on a constant is a captured variable, so its current value is read now and
-            // each element becomes a constant.
-            if (node.Expression!.NodeType == ExpressionType.Constant)
+            // A member on a constant, a static member, or a member chain starting at one of them is
+            // a captured variable, so its current value is read now and each element becomes a
+            // constant.
+            if (IsCaptured(node.Expression))
             {
-                object? value = null;
-
-                if (node.Member is FieldInfo clr_field)
-                    value = clr_field.GetValue(((ConstantExpression)node.Expression).Value);
-                else if (node.Member is PropertyInfo prop)
-                    value = prop.GetValue(((ConstantExpression)node.Expression).Value, null);
-
-                // A captured value that is not enumerable makes ExtractExpressionList throw on the
-                // null it receives.
-                result = ExtractExpressionList(value as IEnumerable);
+                if (Expression.Lambda(node).Compile().DynamicInvoke() is IEnumerable value)
+                    result = ExtractExpressionList(value);
                 return node;
             }
 
             return (base.VisitMember(node));
         }
 
-        List<Expression> ExtractExpressionList(IEnumerable? value)
+        static bool IsCaptured(Expression? node)
+        {
+            return (node == null || node.NodeType == ExpressionType.Constant || (node is MemberExpression member && IsCaptured(member.Expression)));
+        }
+
+        List<Expression> ExtractExpressionList(IEnumerable value)
         {
             var list = new List<Expression>();
 
-            foreach (var obj in value!)
+            foreach (var obj in value)
                 list.Add(Expression.Constant(obj));
 
             return (list);

@@ -23,24 +23,26 @@ internal class TupleExpressionsExtractor : ExpressionVisitor
 
     protected override Expression VisitMember(MemberExpression node)
     {
-        if (node.Expression.NodeType == ExpressionType.Constant)
+        if (IsCaptured(node.Expression))
         {
-            object value = null;
-
-            if (node.Member is FieldInfo field)
-                value = field.GetValue((node.Expression as ConstantExpression).Value);
-            else
-            if (node.Member is PropertyInfo property)
-                value = property.GetValue((node.Expression as ConstantExpression).Value, null);
-
             // Each captured element becomes its own constant expression so callers can visit them
             // like literal array items.
-            result = ExtractExpressionList(value as IEnumerable);
+            if (Expression.Lambda(node).Compile().DynamicInvoke() is IEnumerable enumerable)
+                result = ExtractExpressionList(enumerable);
 
             return node;
         }
         else
             return base.VisitMember(node);
+    }
+
+    /// <summary>
+    /// A static member, a constant closure, or a member chain starting at one of them, such as a
+    /// captured object's collection member.
+    /// </summary>
+    private static bool IsCaptured(Expression node)
+    {
+        return node == null || node.NodeType == ExpressionType.Constant || (node is MemberExpression member && IsCaptured(member.Expression));
     }
 
     private List<Expression> ExtractExpressionList(IEnumerable value)
