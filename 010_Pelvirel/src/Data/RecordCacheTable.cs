@@ -7,6 +7,7 @@ namespace Pelvirel.Data
     public class RecordCacheTable
     {
         static Hashtable recordCacheTables = new Hashtable();
+        static readonly object recordCacheTablesLock = new object();
         /// <summary>
         /// Each instance has its own synchronized record map, while the static table registry is a
         /// plain Hashtable.
@@ -23,20 +24,23 @@ namespace Pelvirel.Data
         /// </summary>
         public static RecordCacheTable GetRecordCache(string tableName)
         {
-            if (recordCacheTables == null)
-                recordCacheTables = new Hashtable();
-
             // Names are upper-cased so table lookups ignore case: "orders" and "ORDERS" share one
             // cache.
             tableName = tableName.ToUpper();
 
-            RecordCacheTable table = (RecordCacheTable)recordCacheTables[tableName];
-            if (table == null)
+            lock (recordCacheTablesLock)
             {
-                table = new RecordCacheTable();
-                recordCacheTables[tableName] = table;
+                if (recordCacheTables == null)
+                    recordCacheTables = new Hashtable();
+
+                RecordCacheTable table = (RecordCacheTable)recordCacheTables[tableName];
+                if (table == null)
+                {
+                    table = new RecordCacheTable();
+                    recordCacheTables[tableName] = table;
+                }
+                return table;
             }
-            return table;
         }
 
         public void Add(int recno, AdsRecordCache cache)
@@ -72,7 +76,8 @@ namespace Pelvirel.Data
         {
             // The next GetRecordCache call builds a fresh registry, so caches handed out before
             // this are no longer shared.
-            recordCacheTables = null;
+            lock (recordCacheTablesLock)
+                recordCacheTables = null;
         }
     }
 }

@@ -13,6 +13,7 @@ namespace Pelvirel.Data
         }
 
         static Hashtable recordCacheTables = new Hashtable();
+        static readonly object recordCacheTablesLock = new object();
         /// <summary>
         /// The synchronized wrapper serializes single reads and writes on one table's records.
         /// </summary>
@@ -24,15 +25,18 @@ namespace Pelvirel.Data
         /// </summary>
         public static RecordCacheTable GetRecordCache(string tableName)
         {
-            recordCacheTables = recordCacheTables ?? new Hashtable();
             tableName = tableName.ToUpper();
-            RecordCacheTable table = (RecordCacheTable)recordCacheTables[tableName];
-            if (table == null)
+            lock (recordCacheTablesLock)
             {
-                table = new RecordCacheTable();
-                recordCacheTables[tableName] = table;
+                recordCacheTables = recordCacheTables ?? new Hashtable();
+                RecordCacheTable table = (RecordCacheTable)recordCacheTables[tableName];
+                if (table == null)
+                {
+                    table = new RecordCacheTable();
+                    recordCacheTables[tableName] = table;
+                }
+                return table;
             }
-            return table;
         }
 
         public void Add(int recno, AdsRecordCache cache)
@@ -69,7 +73,10 @@ namespace Pelvirel.Data
         /// </summary>
         internal static void DetachTrigger()
         {
-            recordCacheTables = null;
+            lock (recordCacheTablesLock)
+            {
+                recordCacheTables = null;
+            }
         }
     }
 }
