@@ -62,7 +62,7 @@ namespace Pelvirel.Data.Reporting
     /// </summary>
     private string GetFieldName(string field)
     {
-      if (field.Length <= 10 || _fields.Contains(field))
+      if (field.Length < 10 || _fields.Contains(field))
         return field;  // inherited can handle
 
       string fullName;
