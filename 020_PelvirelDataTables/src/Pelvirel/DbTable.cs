@@ -1950,7 +1950,7 @@ namespace Pelvirel
                     oReturn = this.FieldGetC(fieldName);
                     break;
                 case DbFieldType.Decimal:
-                    oReturn = this.FieldGetG(fieldName);
+                    oReturn = this.FieldGetF(fieldName);
                     break;
                 case DbFieldType.Varbinary:
                     oReturn = this.FieldGetC(fieldName);
