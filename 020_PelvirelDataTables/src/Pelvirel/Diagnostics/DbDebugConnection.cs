@@ -16,7 +16,13 @@ namespace Pelvirel.Diagnostics
         /// thread. Every thread starts with it set to true.
         /// </summary>
         [ThreadStatic]
-        private static bool diagnoseEnabled = true;
+        private static bool diagnoseDisabled;
+
+        private static bool diagnoseEnabled
+        {
+            get { return !diagnoseDisabled; }
+            set { diagnoseDisabled = !value; }
+        }
 
         public override void ExcludeDiagnose(Action action)
         {
