@@ -103,11 +103,13 @@ namespace Pelvirel.Diagnostics
             if (conn != null)
             {
                 conn.Close();
+                conn = null;
             }
 
             if (connLocal != null)
             {
                 connLocal.Close();
+                connLocal = null;
             }
         }
 
@@ -170,7 +172,8 @@ namespace Pelvirel.Diagnostics
             iniFile.WriteString("AUTOLOGIN", "USERID", session.UserID);
             // The stored USERID is trimmed only at the end and compared exactly with
             // session.UserID. If no user matches, an empty password is written.
-            Record userRecord = session.Tables["USERS"].ReadRecords.Find(r => (r.GetC("USERID") ?? "").TrimEnd() == session.UserID);
+            DiagnoseSessionTable usersTable = session.Tables.GetAll().FirstOrDefault(t => string.Compare(t.Name, "USERS", true) == 0);
+            Record userRecord = usersTable != null ? usersTable.ReadRecords.Find(r => (r.GetC("USERID") ?? "").TrimEnd() == session.UserID) : null;
             iniFile.WriteString("AUTOLOGIN", "PASSWORD", userRecord != null ? userRecord.GetC("PASSWORD") : "");
             iniFile.WriteString("AUTOLOGIN", "AUTOSTART", "ON");
         }
