@@ -98,7 +98,7 @@ namespace Pelvirel
                 // set in GetFields.
                 if ((fi != null) && (fi.AsFieldType != null) && (fi.AsFieldType == typeof(string)))
                 {
-                    retval[i] = propInfos[i].GetValue(enumerator.Current, null).ToString();
+                    retval[i] = propInfos[i].GetValue(enumerator.Current, null)?.ToString();
                 }
                 else
                     retval[i] = propInfos[i].GetValue(enumerator.Current, null);
