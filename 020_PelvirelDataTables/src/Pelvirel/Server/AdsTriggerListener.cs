@@ -89,6 +89,8 @@ namespace Pelvirel.Server
             while (!stop)
             {
                 string s = reader.ReadLine();
+                if (s == null)
+                    break;
                 // Each line is acknowledged with "OK" before it is parsed or dispatched.
                 writer.WriteLine("OK");
                 writer.Flush();
