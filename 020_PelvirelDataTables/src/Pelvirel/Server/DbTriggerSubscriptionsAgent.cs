@@ -26,7 +26,7 @@ namespace Pelvirel.Server
         /// </summary>
         ~DbTriggerSubscriptionsAgent()
         {
-            Dispose();
+            System.Threading.Tasks.Task.Run(() => Dispose());
         }
 
         public TriggerSubscription GetSubscription(int id)
