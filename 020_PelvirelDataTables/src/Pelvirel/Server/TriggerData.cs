@@ -240,7 +240,7 @@ namespace Pelvirel.Server
                 case 'C' :
                     return data;
                 case 'D' :
-                    return FString.ToDouble(data);
+                    return double.Parse(data, System.Globalization.CultureInfo.InvariantCulture);
             }
             return data;
         }
@@ -260,7 +260,7 @@ namespace Pelvirel.Server
                 case TypeCode.String :
                     return "C" + val.ToString();
                 case TypeCode.Double :
-                    return "D" + ((double)val).ToString("F5");
+                    return "D" + ((double)val).ToString("F5", System.Globalization.CultureInfo.InvariantCulture);
             }
             return "C" + val.ToString();
         }
