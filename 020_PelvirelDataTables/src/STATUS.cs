@@ -292,8 +292,8 @@ namespace Pelvirel.Data.Tables
         public bool SetFilter_DESTUSER(string destination)
         {
             // The destination is right-padded to eight characters to match the stored fixed width.
-            // For example, "JAN" becomes "JAN     ". The value is put into the filter text as is.
-            return this.SetFilter(SystemExtensions2.F("DESTUSER='{0}'", FString.PadR(destination, 8)), false, false);
+            // For example, "JAN" becomes "JAN     ". Quotes in the value are doubled in the filter text.
+            return this.SetFilter(SystemExtensions2.F("DESTUSER='{0}'", FString.PadR(destination, 8).Replace("'", "''")), false, false);
         }
     }
 }
