@@ -32,7 +32,7 @@ namespace Pelvirel.Data.Linq
         protected override void VisitContains(MethodCallExpression node, bool negate, bool isEmpty = false)
         {
             var values = TupleExpressionsExtractor.ExtractFrom(node.Object ?? node.Arguments[0]);
-            if (values is null || values.Any())
+            if (values != null && values.Any())
             {
                 // Tuple values are compared as a row: the field arguments after the first form
                 // "(a, b)", matched against a list of value tuples.
