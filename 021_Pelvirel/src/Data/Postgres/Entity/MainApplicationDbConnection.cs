@@ -100,7 +100,7 @@ namespace Pelvirel.Data.Postgres.Entity
 
         public bool IsInTransaction()
         {
-            return _tx != null;
+            return _tx != null && _postgresDbConnection.InTransaction;
         }
 
         /// <summary>
