@@ -740,7 +740,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 
 	/// <summary>
 	/// dictionaryPath is not used. Sessions are read from pg_stat_activity for this database, with
-	/// the name uppercased and quotes doubled. application_name is split on ';' into app id, user,
+	/// the name as given and quotes doubled. application_name is split on ';' into app id, user,
 	/// OS login and terminal address, and only app ids with the listed prefixes are kept. NULL
 	/// values become "" or 0.
 	/// </summary>
@@ -750,7 +750,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
 
 		// puur ad hoc opgelost zodat componenten die processen detecteren ook bij PG werken
 
-        conn.CommandExecuteReader($@"select pid, split_part(application_name, ';', 1) AppId, split_part(application_name, ';', 2) UserName, split_part(application_name, ';', 3) OsUserLoginName, split_part(application_name, ';', 4) TsAddress, client_addr::text Address from pg_stat_activity where datname = '{database.Info.Database.ToUpper().Replace("'", "''")}' and (split_part(application_name, ';', 1) like 'PELVIREL%' or split_part(application_name, ';', 1) like 'Service1%' or split_part(application_name, ';', 1) like 'WebService%' or split_part(application_name, ';', 1) like 'fs_%')", 
+        conn.CommandExecuteReader($@"select pid, split_part(application_name, ';', 1) AppId, split_part(application_name, ';', 2) UserName, split_part(application_name, ';', 3) OsUserLoginName, split_part(application_name, ';', 4) TsAddress, client_addr::text Address from pg_stat_activity where datname = '{database.Info.Database.Replace("'", "''")}' and (split_part(application_name, ';', 1) like 'PELVIREL%' or split_part(application_name, ';', 1) like 'Service1%' or split_part(application_name, ';', 1) like 'WebService%' or split_part(application_name, ';', 1) like 'fs_%')", 
 			r =>
         {
             while (r.Read())

@@ -380,7 +380,7 @@ public class PostgresConnection : Pelvirel.IDbConnection
 		// unpacks its four fields. Only sessions on this database whose AppId has one of the
 		// listed prefixes are returned. Quotes in the database name are doubled because the name
 		// is inlined into the SQL.
-		conn.CommandExecuteReader($"select pid, split_part(application_name, ';', 1) AppId, split_part(application_name, ';', 2) UserName, split_part(application_name, ';', 3) OsUserLoginName, split_part(application_name, ';', 4) TsAddress, client_addr::text Address from pg_stat_activity where datname = '{database.Info.Database.ToUpper().Replace("'", "''")}' and (split_part(application_name, ';', 1) like 'PELVIREL%' or split_part(application_name, ';', 1) like 'Service1%' or split_part(application_name, ';', 1) like 'WebService%' or split_part(application_name, ';', 1) like 'fs_%')", r =>
+		conn.CommandExecuteReader($"select pid, split_part(application_name, ';', 1) AppId, split_part(application_name, ';', 2) UserName, split_part(application_name, ';', 3) OsUserLoginName, split_part(application_name, ';', 4) TsAddress, client_addr::text Address from pg_stat_activity where datname = '{database.Info.Database.Replace("'", "''")}' and (split_part(application_name, ';', 1) like 'PELVIREL%' or split_part(application_name, ';', 1) like 'Service1%' or split_part(application_name, ';', 1) like 'WebService%' or split_part(application_name, ';', 1) like 'fs_%')", r =>
 		{
 			while (r.Read())
 			{
