@@ -39,6 +39,7 @@ internal class PostgresManagement : IDbManagement
     public void Close()
     {
         activityQueryTable?.Close();
+        conn.Close();
     }
 
     public AdsMgmtRecordInfo[] GetLocks(string tableName, string user)
