@@ -96,7 +96,8 @@ internal class PostgresQuery : IDbQuery
 
 	public DbTable DirectSQL(string iSQL)
 	{
-		// Replaces the current query table without closing the previous one, and runs it at once.
+		// Closes and replaces the current query table, and runs the new one at once.
+		dbQueryTable?.Close();
 		var table = new PostgresTableQuery(conn, (dbQueryTable = conn.OpenQueryTable(iSQL, false, this.ServerCursor, this.HasDedicatedConnection)));
         dbQueryTable.CommandTimeout= this.CommandTimeout;
         executeTable = null;
@@ -106,6 +107,7 @@ internal class PostgresQuery : IDbQuery
 
 	public DbTable DirectUpdateSQL(string iSQL, bool backup = true)
 	{
+		dbQueryTable?.Close();
 		var table = new PostgresTableQuery(conn, (dbQueryTable = conn.OpenQueryTable(iSQL, false, this.ServerCursor, this.HasDedicatedConnection)));
         dbQueryTable.CommandTimeout = this.CommandTimeout;
         executeTable = null;
