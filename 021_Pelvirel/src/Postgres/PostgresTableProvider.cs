@@ -15,6 +15,10 @@ namespace Pelvirel.Postgres
         /// One slot per TableNames enum value, indexed by the value cast to int.
         /// </summary>
         DbTable[] tables = new DbTable[Enum.GetValues(typeof(AdsTableProvider.TableNames)).Length];
+        /// <summary>
+        /// The group code each enum slot in tables was opened with (zero for the plain table name).
+        /// </summary>
+        int[] groepCodes = new int[Enum.GetValues(typeof(AdsTableProvider.TableNames)).Length];
 
         public PostgresTableProvider(PostgresConnection conn)
         {
@@ -62,10 +66,11 @@ namespace Pelvirel.Postgres
         public DbTable GetTableFast(AdsTableProvider.TableNames tableName, int groepCode = 0)
         {
             var table = tables[(int)tableName];
-            // A group code of zero or less selects the plain table name. The slot is keyed only by
-            // the enum value, so a later call with a different group code returns the table cached
-            // for the first code while it stays Used.
-            if (table == null || !table.Used) {
+            int code = groepCode > 0 ? groepCode : 0;
+            // A group code of zero or less selects the plain table name. The slot remembers the group
+            // code it was opened with, and a call with a different group code opens that group's table.
+            if (table == null || !table.Used || groepCodes[(int)tableName] != code) {
+                groepCodes[(int)tableName] = code;
                 tables[(int)tableName] = table = groepCode > 0 ?
                     GetTable(tableName.ToString(), groepCode) :
                     GetTable(tableName.ToString());
