@@ -107,16 +107,30 @@ namespace Pelvirel.Server
 
         private bool started;
         private bool timerCallbackBusy;
+        private readonly object timerCallbackLock = new object();
         private void TimerCallback(object state)
         {
             // Skips a tick while the previous check is still running, so slow checks never
-            // overlap.
-            if (timerCallbackBusy) return;
-            timerCallbackBusy = true;
-            // Skips the check if one ran within the last 4 seconds, for example one started from
-            // elsewhere.
-            if ((DateTime.Now - checkedForChanges).TotalSeconds >= 4) CheckForChanges();
-            timerCallbackBusy = false;
+            // overlap; the flag is checked and set under a lock.
+            lock (timerCallbackLock)
+            {
+                if (timerCallbackBusy) return;
+                timerCallbackBusy = true;
+            }
+            try
+            {
+                // Skips the check if one ran within the last 4 seconds, for example one started from
+                // elsewhere.
+                if ((DateTime.Now - checkedForChanges).TotalSeconds >= 4) CheckForChanges();
+            }
+            catch (Exception)
+            {
+                // The next timer round checks again.
+            }
+            finally
+            {
+                lock (timerCallbackLock) timerCallbackBusy = false;
+            }
         }
 
         public override void UnregisterSubscription(TriggerSubscription subscription, bool removeFromCollection)
@@ -315,9 +329,8 @@ namespace Pelvirel.Server
                 bool tableMatches = true;
                 foreach (var tableEvent in sub.TableEvents)
                 {
-                    // Values are compared as strings, so an event value that is not a string makes
-                    // this cast throw.
-                    if (!Equals(table.GetValue(tableEvent.FieldName), (string)tableEvent.FieldValue))
+                    // The field value is compared with the event value as an object.
+                    if (!Equals(table.GetValue(tableEvent.FieldName), tableEvent.FieldValue))
                     {
                         tableMatches = false;
                         break;

@@ -168,14 +168,14 @@ namespace Pelvirel.Server
             }
 
             /// <summary>
-            /// Each condition value is cast to string, so a non-string condition value throws here.
+            /// Each field value is compared with the condition value as an object.
             /// </summary>
             private bool IsValidFor(PostgresDbTable table, TriggerSubscription sub)
             {
                 bool include = true;
                 foreach (var tfv in sub.TableEvents)
                 {
-                    if (!Object.Equals(table.GetValue(tfv.FieldName), (string)tfv.FieldValue))
+                    if (!Object.Equals(table.GetValue(tfv.FieldName), tfv.FieldValue))
                     {
                         include = false;
                         break;
@@ -229,6 +229,7 @@ namespace Pelvirel.Server
         bool started = false;
         System.Threading.Timer timer;
         bool timerCallbackBusy = false;
+        readonly object timerCallbackLock = new object();
         DateTime checkedForChanges = DateTime.MinValue;
 
         public override bool RegisterSubscription(TriggerSubscription subscription)
@@ -318,18 +319,34 @@ namespace Pelvirel.Server
 
         private void TimerCallback(object state)
         {
-            // The flag is not synchronized, so two overlapping callbacks can both get past it.
-            if (timerCallbackBusy) 
-                // This can happen when the processing takes longer than the interval
-                // of the timer.
-                return;
-            timerCallbackBusy = true;
-            // Skips a round when a check ran less than 4 seconds ago, for example one started by a
-            // notification.
-            if ((DateTime.Now - checkedForChanges).TotalSeconds >= 4.0) {
-                CheckForChanges();
+            // The flag is checked and set under a lock, so only one callback gets past it.
+            lock (timerCallbackLock)
+            {
+                if (timerCallbackBusy) 
+                    // This can happen when the processing takes longer than the interval
+                    // of the timer.
+                    return;
+                timerCallbackBusy = true;
             }
-            timerCallbackBusy = false;
+            try
+            {
+                // Skips a round when a check ran less than 4 seconds ago, for example one started by a
+                // notification.
+                if ((DateTime.Now - checkedForChanges).TotalSeconds >= 4.0) {
+                    CheckForChanges();
+                }
+            }
+            catch (Exception)
+            {
+                // The next timer round checks again.
+            }
+            finally
+            {
+                lock (timerCallbackLock)
+                {
+                    timerCallbackBusy = false;
+                }
+            }
         }
 
         public override void UnregisterSubscription(TriggerSubscription subscription, bool removeFromCollection)
