@@ -51,6 +51,67 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void ClickingTheCheckBoxOfAnEmptyYesNoCellChecksIt()
+        {
+            var source = new FlagAndNoteSource();
+            var grid = new ClickableGrid { Size = new System.Drawing.Size(400, 200) };
+            grid.VirtualDataSource = source;
+            System.Drawing.Rectangle cell = grid.Model.GetGridCellBoundary(new GridCell(0, 1));
+
+            grid.ClickAt(new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+
+            Assert.Equal(true, source.Flag);
+        }
+
+        [Fact]
+        public void EditingARichTextCellKeepsItsFormatting()
+        {
+            var source = new FlagAndNoteSource();
+            var grid = new SeltaTroControl { Size = new System.Drawing.Size(400, 200) };
+            grid.VirtualDataSource = source;
+
+            Assert.True(grid.StartEditCell(new GridCell(1, 1)));
+            Assert.True(grid.EndEditCell(false));
+
+            Assert.StartsWith(@"{\rtf", (string)source.Note);
+            Assert.Contains(@"\b", (string)source.Note);
+        }
+
+        /// <summary>
+        /// One row: a yes/no column without a value (an empty string, as the Data Architect's table
+        /// view gives a null logical field) and a rich text column.
+        /// </summary>
+        private sealed class FlagAndNoteSource : IVirtualDataSource
+        {
+            public object Flag = "";
+            public object Note = @"{\rtf1\ansi {\b Vet} en gewoon}";
+
+            public void DefineColumns(ColumnStyleInfoCollection columns)
+            {
+                columns.Add(new ColumnStyleInfo("Actief", typeof(bool), 60) { HeaderId = "Actief" });
+                columns.Add(new ColumnStyleInfo("Notitie", typeof(string), 200) { HeaderId = "Notitie", CellType = "RichTextBox" });
+            }
+
+            public object GetCellValue(int rowIndex, int colIndex, StyleInfo style) => colIndex == 1 ? Flag : Note;
+
+            public int GetRowCount() => 1;
+
+            public int GetRowValue(int rowIndex) => rowIndex;
+
+            public void OnCellValueChanged(int rowIndex, int colIndex, object newValue, ref FSPoint activeCellPos)
+            {
+                if (colIndex == 1)
+                    Flag = newValue;
+                else
+                    Note = newValue;
+            }
+
+            public void OnValidateCellValue(int rowIndex, int colIndex, string validatingValue, ref object cellValue, ref bool valid)
+            {
+            }
+        }
+
+        [Fact]
         public void SearchMovesTheCurrentCellToTheRowHoldingTheValue()
         {
             var grid = Grids.Create(new PeopleSource());
