@@ -128,6 +128,30 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void SortingOnAnotherColumnWithAnOrderSortsOnThatColumn()
+        {
+            var grid = Grids.Create(new PeopleSource());
+            grid.Sort(new System.Collections.IntCollection { 2 }, new ArrayList { HeaderState.SortOrders.Ascending });
+
+            grid.Sort(new System.Collections.IntCollection { 0 }, new ArrayList { HeaderState.SortOrders.Ascending });
+
+            Assert.Equal(new object[] { "Anna", "Bram", "Dirk", "Eva", "Karel" }, Grids.Column(grid, 0));
+        }
+
+        [Fact]
+        public void SearchPassesOverAnEmptyCell()
+        {
+            var source = new PeopleSource();
+            source.Rows[1] = (null, "Gouda", 10);
+            var grid = Grids.Create(source);
+            grid.MoveTo(1, 1);
+
+            grid.Search("eva", false, true, GridSearchDirection.Down);
+
+            Assert.Equal(3, grid.CurrentCell.RowIndex);
+        }
+
+        [Fact]
         public void ColumnFilterKeepsOnlyTheMatchingRowsAndClearingBringsThemBack()
         {
             var grid = Grids.Create(new PeopleSource());
