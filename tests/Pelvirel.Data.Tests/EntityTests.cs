@@ -77,6 +77,44 @@ public class BestelregelMetArtikel
     public Artikel Artikel { get; set; }
 }
 
+/// <summary>
+/// The stock of an ARTIKEL as a complex value; its member maps to the VOORRAAD column.
+/// </summary>
+[Pelvirel.Data.Entities.ComplexType]
+public class Voorraad
+{
+    public int VOORRAAD { get; set; }
+}
+
+public class VoorraadConverter : ValueConverterProvider<Voorraad, object[]>
+{
+    public override ValueConverter<Voorraad, object[]> CreateValueConverter()
+        => new ValueConverter<Voorraad, object[]>(v => new object[] { v.VOORRAAD }, a => new Voorraad { VOORRAAD = (int)a[0] });
+}
+
+[Table("ARTIKEL")]
+public class ArtikelMetVoorraad
+{
+    public long ID { get; set; }
+    public string CODE { get; set; }
+    public string NAAM { get; set; }
+    [ValueConverterProvider(typeof(VoorraadConverter))]
+    public Voorraad Voorraad { get; set; }
+}
+
+/// <summary>
+/// BESTELREGEL with the line it follows.
+/// </summary>
+[Table("BESTELREGEL")]
+public class BestelregelMetVorige
+{
+    public long ID { get; set; }
+    public long ARTIKELID { get; set; }
+    public int AANTAL { get; set; }
+    [Relation(new[] { "ARTIKELID" }, new[] { "ID" })]
+    public BestelregelMetVorige Vorige { get; set; }
+}
+
 public class ShopContext : DbContext
 {
 }
@@ -238,5 +276,33 @@ public class EntityTests : IDisposable
         Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = 'PEER' and naam is null"));
         Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = 'KIWI' and naam = 'Kiwi' and voorraad = 7"));
         conn.Close();
+    }
+
+    [Fact]
+    public void Entity_WithComplexProperty_Added_Saved_WritesItsColumns()
+    {
+        using (var ctx = new ShopContext())
+        {
+            ctx.Add(new ArtikelMetVoorraad { CODE = "PEER", NAAM = "Peer", Voorraad = new Voorraad { VOORRAAD = 3 } });
+            ctx.SaveChanges();
+        }
+
+        var conn = db.Connect();
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where code = 'PEER' and voorraad = 3"));
+        conn.Close();
+    }
+
+    [Fact]
+    public void AddClone_OfEntityReferringToItself_ClonesTheReference()
+    {
+        using (var ctx = new ShopContext())
+        {
+            var regel = new BestelregelMetVorige { ID = 1, ARTIKELID = 7, AANTAL = 2 };
+            regel.Vorige = regel;
+            var clone = ctx.AddClone(regel);
+            Assert.NotSame(regel, clone);
+            Assert.Same(clone, clone.Vorige);
+            Assert.Equal(7, clone.ARTIKELID);
+        }
     }
 }
