@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Pelvirel.Data.Common;
 using Pelvirel.Data.Expressions;
@@ -52,6 +53,13 @@ public class ORDERS : Table<ORDERS>
     {
         Customer = RelationToOne<CUSTOMER>().WithSourceKeys(CUSTCODE).WithTargetKeys(c => c.CODE);
     }
+}
+
+public class Basket
+{
+    public int[] Codes { get; set; }
+    public List<string> Names { get; set; }
+    public List<int> Counts { get; set; }
 }
 
 public class DataCoreTests
@@ -132,13 +140,70 @@ public class DataCoreTests
         Assert.Same(or, and.ParentBinary);
     }
 
+    [Fact]
+    public void Parser_EqualPrecedenceAroundATighterOperator_GroupsFromTheLeft()
+    {
+        var select = (SelectStatement)ParseAds("SELECT a FROM t WHERE a - b * c + d = 0");
+
+        var sum = Assert.IsType<BinaryExpression>(((BinaryExpression)select.Where.Condition).Left);
+        Assert.Equal(Operator.Add, sum.Operator);
+        Assert.Equal(Operator.Subtract, Assert.IsType<BinaryExpression>(sum.Left).Operator);
+    }
+
+    [Fact]
+    public void Parser_LikeAfterAnd_TakesItsEscape()
+    {
+        var select = (SelectStatement)ParseAds("SELECT a FROM t WHERE a = 1 AND b LIKE 'x!%' ESCAPE '!'");
+
+        var like = Assert.IsType<LikeExpression>(((BinaryExpression)select.Where.Condition).Right);
+        Assert.Equal("!", Assert.IsType<ConstExpression>(like.Escape).Value);
+    }
+
+    [Fact]
+    public void Parser_InSubquery_GivesASelect()
+    {
+        var select = (SelectStatement)ParseAds("SELECT a FROM t WHERE a IN (SELECT b FROM u)");
+
+        Assert.IsType<SelectStatement>(((BinaryExpression)select.Where.Condition).Right);
+    }
+
+    [Fact]
+    public void Parser_CrossJoinAfterTableWithoutAlias_IsACrossJoin()
+    {
+        var select = (SelectStatement)ParseAds("SELECT a FROM t CROSS JOIN u");
+
+        var join = Assert.IsType<JoinFromItemExpression>(Assert.Single(select.From.FromItems));
+        Assert.Equal(JoinType.CrossJoin, join.JoinType);
+        Assert.Null(((TableNameFromItemExpression)join.Left).Alias);
+    }
+
     [Theory]
+    [InlineData("SELECT a FROM [t")]
     [InlineData("SELECT a FROM t WHERE a IN 1")]
     [InlineData("SELECT a FROM t WHERE a = 1 garbage more")]
     [InlineData("SELECT from FROM t")]
     public void Parser_MalformedText_RaisesParserException(string sql)
     {
         Assert.Throws<ParserException>(() => ParseAds(sql));
+    }
+
+    [Fact]
+    public void ObjectCloner_NullArrayAndListsOfStringsAndInts_AreCloned()
+    {
+        var original = new Basket { Names = new List<string> { "a" }, Counts = new List<int> { 1 } };
+
+        var clone = (Basket)Pelvirel.Data.Cloning.ObjectCloner.Get(typeof(Basket)).Clone(original);
+
+        Assert.Null(clone.Codes);
+        Assert.Equal(new[] { "a" }, clone.Names);
+        Assert.NotSame(original.Names, clone.Names);
+        Assert.Equal(new[] { 1 }, clone.Counts);
+    }
+
+    [Fact]
+    public void Val_NegativeDecimalFollowedByASpace()
+    {
+        Assert.Equal(-3.5, Table.VAL("-3.5 kg"));
     }
 
     [Fact]
