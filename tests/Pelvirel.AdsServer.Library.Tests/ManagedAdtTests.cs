@@ -90,5 +90,42 @@ public class ManagedAdtTests : IDisposable
         Assert.Equal("C3", again.FieldGetC("CODE").TrimEnd());
         again.Close();
     }
-}
 
+    [Fact]
+    public void MoneyFieldExportedToCsv_UnderADutchCulture_KeepsTheDecimalPoint()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("prijs.adt", new[] { new AdsField("PRIJS", AdsFieldType.Money, 8, 2) }, true);
+        Assert.True(table.Append());
+        table.FieldPut("PRIJS", 12.5);
+        table.Close();
+
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("nl-NL");
+        var text = new StringWriter();
+        try
+        {
+            var export = Pelvirel.Data.Exporting.DbTableToCsv.Create(conn.OpenTable("prijs.adt"), new Pelvirel.Data.Exporting.CsvWriter(text, ";"));
+            export.TableName = false;
+            export.Export();
+        }
+        finally
+        {
+            System.Globalization.CultureInfo.CurrentCulture = culture;
+        }
+        Assert.Equal("12.5", text.ToString().Split('\n')[1].Trim());
+    }
+
+    [Fact]
+    public void DbfTable_JustOpened_AnswersEofWithoutReadingFirst()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("stad.dbf", new[] { new AdsField("NAAM", AdsFieldType.String, 10, 0) }, true);
+        Assert.True(table.Append());
+        table.FieldPut("NAAM", "Delft");
+        table.Close();
+        var again = conn.OpenTable("stad.dbf");
+        Assert.False(again.Eof);
+        again.Close();
+    }
+}
