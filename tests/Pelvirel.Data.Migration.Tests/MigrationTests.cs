@@ -95,6 +95,41 @@ public class MigrationTests
     }
 
     /// <summary>
+    /// A _MODTIME column is exported under the name _timestamp, its values still read from _MODTIME.
+    /// </summary>
+    [Fact]
+    public void ExportsModTimeColumnUnderTheNameTimestamp()
+    {
+        var work = Directory.CreateTempSubdirectory("migration_modtime").FullName;
+        var data = Path.Combine(work, "data");
+        var csv = Path.Combine(work, "csv");
+        Directory.CreateDirectory(data);
+
+        AppContext.SetSwitch("Pelvirel.Framework.ManagedLocalConnection", true);
+        var local = DbConnection.CreateLocal(data);
+        var table = local.CreateFreeTable(Path.Combine(data, "TEST.adt"),
+            new[] { new AdsField("A", AdsFieldType.Integer, 4, 0), new AdsField("_MODTIME", AdsFieldType.TimeStamp, 8, 0) }, true);
+        table.Append();
+        table.FieldPut("A", 1);
+        table.FieldPutTimestamp("_MODTIME", new DateTime(2026, 12, 14, 13, 5, 9));
+        table.Commit();
+        table.Close();
+
+        try
+        {
+            var export = Run(work, "export", data, csv, "-test");
+            Assert.True(export.ExitCode == 0, export.Output);
+            var lines = File.ReadAllLines(Path.Combine(csv, "Test_1.csv"));
+            Assert.Contains(",_timestamp;", lines[0]);
+            Assert.Equal("1,1,1,2026-12-14 13:05:09", lines[1]);
+        }
+        finally
+        {
+            Directory.Delete(work, true);
+        }
+    }
+
+    /// <summary>
     /// The tool without -test: the meta database is read from a real meta folder (a Bin folder with the
     /// built Pelvirel.Dictionary.dll beside FSSYSTEM.DBF), on export from the data folder and on import from
     /// -meta.
