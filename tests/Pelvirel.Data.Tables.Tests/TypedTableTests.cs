@@ -72,4 +72,59 @@ public class TypedTableTests
             drop.ExecuteNonQuery();
         }
     }
+
+    /// <summary>
+    /// SetFilter_DESTUSER keeps the rows of a destination whose name holds a quote, and only those.
+    /// </summary>
+    [Fact]
+    public void SetFilterDestUser_FindsDestinationWithQuote()
+    {
+        var info = new DatabaseConnectionInfo
+        {
+            Server = Host, Port = Port, Database = "tables_" + Guid.NewGuid().ToString("N").Substring(0, 12),
+            UserId = "postgres", Password = Password, Postgres = true, MetaFromDatabase = true,
+        };
+        var admin = PostgresDbConnection.CreateAdminConnection(Host, Port, Password);
+        admin.Open();
+        PostgresDbFunctions.CreateDatabase(admin, info.Database);
+        try
+        {
+            var meta = new Pelvirel.Data.Meta.ZenviLio { Info = info };
+            var metaConnection = new PostgresDbConnection(meta, info.UserId, info.Password);
+            metaConnection.Open();
+            PostgresDbFunctions.InsertDefaultFunctions(metaConnection);
+            var table = meta.Public.Tables.Get("STATUS");
+            PostgresDbFunctions.CreateTable(metaConnection, table);
+            foreach (var index in table.Indexes.GetAll())
+                PostgresDbFunctions.CreateIndex(metaConnection, index, false, "");
+            metaConnection.Close();
+
+            DbConnectionFactory.SetFactory(new PostgresConnectionFactory());
+            var connection = DbConnection.New(info, AdsServerType.Remote, info.UserId, info.Password);
+            var status = connection.OpenTable<STATUS>();
+            foreach (var (id, destination) in new[] { (1L, "O'NEIL"), (2L, "JAN") })
+            {
+                status.Append();
+                status.FieldPut("STATUSID", id);
+                status.FieldPut("DESTUSER", destination);
+                status.Commit();
+            }
+
+            status.SetFilter_DESTUSER("O'NEIL");
+            Assert.True(status.GoTop());
+            Assert.Equal("O'NEIL", status.FieldGetC("DESTUSER").Trim());
+            status.Skip(1);
+            Assert.True(status.Eof);
+            status.Close();
+            connection.Close();
+        }
+        finally
+        {
+            admin.Close();
+            using var pg = new NpgsqlConnection($"Host={Host};Port={Port};Username=postgres;Password={Password};Database=postgres");
+            pg.Open();
+            using var drop = new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{info.Database}\" WITH (FORCE)", pg);
+            drop.ExecuteNonQuery();
+        }
+    }
 }
