@@ -25,6 +25,14 @@ public class Part014MendTests : IClassFixture<PostgresDataFolder>
         Assert.False(((IDbConnectionExtended)db).IsInTransaction());
     }
 
+    [Fact]
+    public void GetActiveUsers_OnLowerCaseDatabase_ListsOwnSession()
+    {
+        using var conn = folder.Open();
+
+        Assert.NotEmpty(conn.GetActiveUsers(null));
+    }
+
     public enum Tables { ARTIKEL }
 
     [Fact]
