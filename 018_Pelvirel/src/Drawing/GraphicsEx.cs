@@ -141,7 +141,8 @@ namespace Pelvirel.Drawing
 		public static void DrawBitmapAlphaBlended(IntPtr hDC, Bitmap bitmap, int x, int y, byte alphaBlend)
 		{
 			IntPtr hMemoryDC = GDI.CreateCompatibleDC(hDC);
-			GDI.SelectObject(hMemoryDC, bitmap.GetHbitmap());
+			IntPtr hBitmap = bitmap.GetHbitmap();
+			GDI.SelectObject(hMemoryDC, hBitmap);
 
 			BLENDFUNCTION bf = new BLENDFUNCTION();
 			bf.BlendOp = GDI.AC_SRC_OVER;
@@ -162,9 +163,10 @@ namespace Pelvirel.Drawing
 				bitmap.Height,
 				bf); //Simple blend Bitmap with control background
 
-			// Only the memory DC is released here. The handle returned by GetHbitmap is not
-			// deleted in this method.
+			// The memory DC is released first, then the handle returned by GetHbitmap is
+			// deleted.
 			GDI.DeleteDC(hMemoryDC);
+			GDI.DeleteObject(hBitmap);
 		}
 
 		/// <summary>
@@ -182,16 +184,17 @@ namespace Pelvirel.Drawing
 		}
 
 		/// <summary>
-		/// The pen and brush stay selected in the DC after they are deleted. Later drawing on this
-		/// DC uses whatever objects are still selected.
+		/// The DC's own pen and brush are selected back before the new ones are deleted.
 		/// </summary>
 		public static void FillRectangle(IntPtr hDC, int color, int x, int y, int width, int height)
 		{
 			IntPtr hPen = GDI.CreatePen(0, 1, color);
 			IntPtr hBrush = GDI.CreateSolidBrush(color);
-			GDI.SelectObject(hDC, hPen);
-			GDI.SelectObject(hDC, hBrush);
+			IntPtr hOldPen = GDI.SelectObject(hDC, hPen);
+			IntPtr hOldBrush = GDI.SelectObject(hDC, hBrush);
 			GDI.Rectangle(hDC, x, y, x + width, y + height);
+			GDI.SelectObject(hDC, hOldPen);
+			GDI.SelectObject(hDC, hOldBrush);
 
 			GDI.DeleteObject(hPen);
 			GDI.DeleteObject(hBrush);
@@ -317,9 +320,12 @@ namespace Pelvirel.Drawing
 				HorizontalAlignment.Right => GDI.TA_RIGHT,
 				_ => GDI.TA_CENTER
 			});
-			// With centre alignment the x coordinate is the right edge, so the text is centred on
-			// rect.Right rather than on the middle of the rectangle.
-			int left = (alignment == HorizontalAlignment.Left ? rect.Left : rect.Right);
+			// With centre alignment the x coordinate is the middle of the rectangle.
+			int left = (alignment switch {
+				HorizontalAlignment.Left => (rect.Left),
+				HorizontalAlignment.Right => (rect.Right),
+				_ => (rect.Right - rect.Left) / 2 + rect.Left,
+			});
 			GDI.ExtTextOut(hDC, left, rect.Top, GDI.ETO_CLIPPED, ref rect, text, text.Length, 0);
 		}
 

@@ -43,21 +43,23 @@ namespace Pelvirel.Windows.Forms.Grid
             if (state == null || (CheckBoxCellState)state == CheckBoxCellState.Default)
             {
                 IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.SOLID, 1, Win32.Util.RGB(Color.LightGray));
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.SelectObject(hDC, brushCache.GetBrush(Win32.COLORREF.White));
 
                 Win32.GDI.Rectangle(hDC, rcCheckBox.Left, rcCheckBox.Top, rcCheckBox.Right, rcCheckBox.Bottom);
 
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
             else
             {
                 IntPtr hPen = Win32.GDI.CreatePen(Win32.GDI.PS.SOLID, 1, Win32.Util.RGB(Color.Black));
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.SelectObject(hDC, brushCache.GetBrush(Win32.COLORREF.White));
 
                 Win32.GDI.Rectangle(hDC, rcCheckBox.Left, rcCheckBox.Top, rcCheckBox.Right, rcCheckBox.Bottom);
 
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
 
@@ -76,11 +78,12 @@ namespace Pelvirel.Windows.Forms.Grid
                    ref logBrush,
                    0,
                    null);
-                Win32.GDI.SelectObject(hDC, hPen);
+                IntPtr hOldPen = Win32.GDI.SelectObject(hDC, hPen);
                 Win32.GDI.Polyline(hDC, new Win32.POINT[]{
                     new Win32.POINT(rcCheckBox.Left+3, rcCheckBox.Top+6),
                     new Win32.POINT(rcCheckBox.Left+5, rcCheckBox.Top+8),
                     new Win32.POINT(rcCheckBox.Left+9, rcCheckBox.Top+4)}, 3);
+                Win32.GDI.SelectObject(hDC, hOldPen);
                 Win32.GDI.DeleteObject(hPen);
             }
 
@@ -126,7 +129,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 // A foreground colour of 0 leaves the DC's text colour unchanged. Otherwise the
                 // colour is set here and reset to black afterwards so it does not affect other
                 // cells.
-                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColor);
                 Win32.RECT rcText = new Win32.RECT(rect.X + 3, rect.Y + 1, rect.Width - 6, rect.Height - 2);
                 // Right alignment anchors the text at the right edge of the text area; every
                 // alignment other than Left is treated as right.
@@ -194,7 +197,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             if (cellValue != null)
             {
-                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColorRGB);
+                if (style.ForeColorRGB != 0) Win32.GDI.SetTextColor(hDC, style.ForeColor);
                 Win32.RECT rcText = new Win32.RECT(rect.X + 3, rect.Y + 1, rect.Width - 6, rect.Height - 2);
                 Win32.GDI.SetTextAlign(hDC, (style.TextAlignment == HorizontalAlignment.Left) ?
                     Win32.GDI.TA_LEFT : Win32.GDI.TA_RIGHT);
