@@ -144,19 +144,19 @@ namespace Pelvirel.Data.Tables
 			// The field is read as a wider integer and narrowed to short. In an unchecked context
 			// a stored 40000 comes back as -25536 instead of throwing. The setter widens to int
 			// and loses nothing. This applies to every short property here.
-			get { return (short)FieldGetSI("ARTLEN"); }
+			get { return FieldGetSI("ARTLEN"); }
 			set { FieldPut("ARTLEN", (int)value); }
 		}
 
 		public short GEWICHT
 		{
-			get { return (short)FieldGetSI("GEWICHT"); }
+			get { return FieldGetSI("GEWICHT"); }
 			set { FieldPut("GEWICHT", (int)value); }
 		}
 
 		public short POTMAAT
 		{
-			get { return (short)FieldGetSI("POTMAAT"); }
+			get { return FieldGetSI("POTMAAT"); }
 			set { FieldPut("POTMAAT", (int)value); }
 		}
 
@@ -273,85 +273,85 @@ namespace Pelvirel.Data.Tables
 
 		public short S1
 		{
-			get { return (short)FieldGetSI("S1"); }
+			get { return FieldGetSI("S1"); }
 			set { FieldPut("S1", (int)value); }
 		}
 
 		public short S2
 		{
-			get { return (short)FieldGetSI("S2"); }
+			get { return FieldGetSI("S2"); }
 			set { FieldPut("S2", (int)value); }
 		}
 
 		public short S3
 		{
-			get { return (short)FieldGetSI("S3"); }
+			get { return FieldGetSI("S3"); }
 			set { FieldPut("S3", (int)value); }
 		}
 
 		public short S4
 		{
-			get { return (short)FieldGetSI("S4"); }
+			get { return FieldGetSI("S4"); }
 			set { FieldPut("S4", (int)value); }
 		}
 
 		public short S5
 		{
-			get { return (short)FieldGetSI("S5"); }
+			get { return FieldGetSI("S5"); }
 			set { FieldPut("S5", (int)value); }
 		}
 
 		public short S6
 		{
-			get { return (short)FieldGetSI("S6"); }
+			get { return FieldGetSI("S6"); }
 			set { FieldPut("S6", (int)value); }
 		}
 
 		public short S7
 		{
-			get { return (short)FieldGetSI("S7"); }
+			get { return FieldGetSI("S7"); }
 			set { FieldPut("S7", (int)value); }
 		}
 
 		public short SCODE1
 		{
-			get { return (short)FieldGetSI("SCODE1"); }
+			get { return FieldGetSI("SCODE1"); }
 			set { FieldPut("SCODE1", (int)value); }
 		}
 
 		public short SCODE2
 		{
-			get { return (short)FieldGetSI("SCODE2"); }
+			get { return FieldGetSI("SCODE2"); }
 			set { FieldPut("SCODE2", (int)value); }
 		}
 
 		public short SCODE3
 		{
-			get { return (short)FieldGetSI("SCODE3"); }
+			get { return FieldGetSI("SCODE3"); }
 			set { FieldPut("SCODE3", (int)value); }
 		}
 
 		public short SCODE4
 		{
-			get { return (short)FieldGetSI("SCODE4"); }
+			get { return FieldGetSI("SCODE4"); }
 			set { FieldPut("SCODE4", (int)value); }
 		}
 
 		public short SCODE5
 		{
-			get { return (short)FieldGetSI("SCODE5"); }
+			get { return FieldGetSI("SCODE5"); }
 			set { FieldPut("SCODE5", (int)value); }
 		}
 
 		public short SCODE6
 		{
-			get { return (short)FieldGetSI("SCODE6"); }
+			get { return FieldGetSI("SCODE6"); }
 			set { FieldPut("SCODE6", (int)value); }
 		}
 
 		public short SCODE7
 		{
-			get { return (short)FieldGetSI("SCODE7"); }
+			get { return FieldGetSI("SCODE7"); }
 			set { FieldPut("SCODE7", (int)value); }
 		}
 
@@ -531,7 +531,7 @@ namespace Pelvirel.Data.Tables
 
 		public short MUTATIE
 		{
-			get { return (short)FieldGetSI("MUTATIE"); }
+			get { return FieldGetSI("MUTATIE"); }
 			set { FieldPut("MUTATIE", (int)value); }
 		}
 
@@ -657,7 +657,7 @@ namespace Pelvirel.Data.Tables
 
 		public short Printer
 		{
-			get { return (short)FieldGetSI("Printer"); }
+			get { return FieldGetSI("Printer"); }
 			set { FieldPut("Printer", (int)value); }
 		}
 
@@ -690,7 +690,7 @@ namespace Pelvirel.Data.Tables
 
 		public short FeatureCod
 		{
-			get { return (short)FieldGetSI("FeatureCod"); }
+			get { return FieldGetSI("FeatureCod"); }
 			set { FieldPut("FeatureCod", (int)value); }
 		}
 
@@ -714,7 +714,7 @@ namespace Pelvirel.Data.Tables
 
 		public short PrintStatus
 		{
-			get { return (short)FieldGetSI("PrintStatus"); }
+			get { return FieldGetSI("PrintStatus"); }
 			set { FieldPut("PrintStatus", (int)value); }
 		}
 
