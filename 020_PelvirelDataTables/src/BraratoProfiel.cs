@@ -19,13 +19,13 @@ namespace Pelvirel.Data.Tables
         
         public System.Int64 Id
         {
-            get { return (System.Int64)FieldGetLI("Id"); }
+            get { return FieldGetLI("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public string Omschrijving
         {
-            get { return (string)FieldGetC("Omschrijving"); }
+            get { return FieldGetC("Omschrijving"); }
             set { FieldPut("Omschrijving", value); }
         }
         
@@ -34,7 +34,7 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string Instellingen
         {
-            get { return (string)FieldGetMemo("Instellingen"); }
+            get { return FieldGetMemo("Instellingen"); }
             set { FieldPut("Instellingen", value); }
         }
 
