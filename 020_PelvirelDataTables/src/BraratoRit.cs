@@ -20,7 +20,7 @@ namespace Pelvirel.Data.Tables
         
         public System.Int32 Id
         {
-            get { return (System.Int32)FieldGetI("Id"); }
+            get { return FieldGetI("Id"); }
             set { FieldPut("Id", value); }
         }
         
@@ -29,31 +29,31 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int16 TypeRit
         {
-            get { return (System.Int16)FieldGetSI("TypeRit"); }
+            get { return FieldGetSI("TypeRit"); }
             set { FieldPut("TypeRit", value); }
         }
         
         public string LijnCode
         {
-            get { return (string)FieldGetC("LijnCode"); }
+            get { return FieldGetC("LijnCode"); }
             set { FieldPut("LijnCode", value); }
         }
         
         public string BestellijstCode
         {
-            get { return (string)FieldGetC("BestellijstCode"); }
+            get { return FieldGetC("BestellijstCode"); }
             set { FieldPut("BestellijstCode", value); }
         }
         
         public string BestelSublijstCode
         {
-            get { return (string)FieldGetC("BestelSublijstCode"); }
+            get { return FieldGetC("BestelSublijstCode"); }
             set { FieldPut("BestelSublijstCode", value); }
         }
         
         public string UserId
         {
-            get { return (string)FieldGetC("UserId"); }
+            get { return FieldGetC("UserId"); }
             set { FieldPut("UserId", value); }
         }
         
@@ -62,25 +62,25 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.DateTime DatumRit
         {
-            get { return (System.DateTime)FieldGetD("DatumRit"); }
+            get { return FieldGetD("DatumRit"); }
             set { FieldPut("DatumRit", value); }
         }
         
         public System.DateTime Creatie
         {
-            get { return (System.DateTime)FieldGetTS("Creatie"); }
+            get { return FieldGetTS("Creatie"); }
             set { FieldPut("Creatie", value); }
         }
         
         public System.Int32 DebiteurGroepCode
         {
-            get { return (System.Int32)FieldGetI("DebiteurGroepCode"); }
+            get { return FieldGetI("DebiteurGroepCode"); }
             set { FieldPut("DebiteurGroepCode", value); }
         }
         
         public bool Bezig
         {
-            get { return (bool)FieldGetL("Bezig"); }
+            get { return FieldGetL("Bezig"); }
             set { FieldPut("Bezig", value); }
         }
         
@@ -89,49 +89,49 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int64 BraratoProfielId
         {
-            get { return (System.Int64)FieldGetLI("BraratoProfielId"); }
+            get { return FieldGetLI("BraratoProfielId"); }
             set { FieldPut("BraratoProfielId", value); }
         }
         
         public string RetourlijstCode
         {
-            get { return (string)FieldGetC("RetourlijstCode"); }
+            get { return FieldGetC("RetourlijstCode"); }
             set { FieldPut("RetourlijstCode", value); }
         }
         
         public string DeviceID
         {
-            get { return (string)FieldGetC("DeviceID"); }
+            get { return FieldGetC("DeviceID"); }
             set { FieldPut("DeviceID", value); }
         }
         
         public string VoorCod
         {
-            get { return (string)FieldGetC("VoorCod"); }
+            get { return FieldGetC("VoorCod"); }
             set { FieldPut("VoorCod", value); }
         }
         
         public bool SyncOpenPosten
         {
-            get { return (bool)FieldGetL("SyncOpenPosten"); }
+            get { return FieldGetL("SyncOpenPosten"); }
             set { FieldPut("SyncOpenPosten", value); }
         }
         
         public string TextLetter
         {
-            get { return (string)FieldGetC("TextLetter"); }
+            get { return FieldGetC("TextLetter"); }
             set { FieldPut("TextLetter", value); }
         }
         
         public bool SyncPrijzenInValuta
         {
-            get { return (bool)FieldGetL("SyncPrijzenInValuta"); }
+            get { return FieldGetL("SyncPrijzenInValuta"); }
             set { FieldPut("SyncPrijzenInValuta", value); }
         }
         
         public string DigitalPreprintFilename
         {
-            get { return (string)FieldGetC("DigitalPreprintFilename"); }
+            get { return FieldGetC("DigitalPreprintFilename"); }
             set { FieldPut("DigitalPreprintFilename", value); }
         }
 
