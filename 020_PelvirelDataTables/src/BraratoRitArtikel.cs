@@ -22,13 +22,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int32 RITID
         {
-            get { return (System.Int32)FieldGetI("RITID"); }
+            get { return FieldGetI("RITID"); }
             set { FieldPut("RITID", value); }
         }
         
         public string ARTNR
         {
-            get { return (string)FieldGetC("ARTNR"); }
+            get { return FieldGetC("ARTNR"); }
             set { FieldPut("ARTNR", value); }
         }
     }
