@@ -22,13 +22,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int32 BraratoRitId
         {
-            get { return (System.Int32)FieldGetI("BraratoRitId"); }
+            get { return FieldGetI("BraratoRitId"); }
             set { FieldPut("BraratoRitId", value); }
         }
         
         public string DebiteurNummer
         {
-            get { return (string)FieldGetC("DebiteurNummer"); }
+            get { return FieldGetC("DebiteurNummer"); }
             set { FieldPut("DebiteurNummer", value); }
         }
     }
