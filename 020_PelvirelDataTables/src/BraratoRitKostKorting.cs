@@ -20,25 +20,25 @@ namespace Pelvirel.Data.Tables
         
         public System.Int32 Id
         {
-            get { return (System.Int32)FieldGetI("Id"); }
+            get { return FieldGetI("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public System.Int32 BraratoRitId
         {
-            get { return (System.Int32)FieldGetI("BraratoRitId"); }
+            get { return FieldGetI("BraratoRitId"); }
             set { FieldPut("BraratoRitId", value); }
         }
         
         public string KostKortingAfdeling
         {
-            get { return (string)FieldGetC("KostKortingAfdeling"); }
+            get { return FieldGetC("KostKortingAfdeling"); }
             set { FieldPut("KostKortingAfdeling", value); }
         }
         
         public string KostKortingCode
         {
-            get { return (string)FieldGetC("KostKortingCode"); }
+            get { return FieldGetC("KostKortingCode"); }
             set { FieldPut("KostKortingCode", value); }
         }
         
@@ -59,7 +59,7 @@ namespace Pelvirel.Data.Tables
         
         public System.Int16 Type
         {
-            get { return (System.Int16)FieldGetSI("Type"); }
+            get { return FieldGetSI("Type"); }
             set { FieldPut("Type", value); }
         }
 
