@@ -33,7 +33,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("COLORID");
 			}
 			set {
-				this.FieldPut("COLORID", (int) value);
+				this.FieldPut("COLORID", value);
 			}
 		}
 		/// <summary>
@@ -68,7 +68,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("COLORTYPE");
 			}
 			set {
-				this.FieldPut("COLORTYPE", (int) value);
+				this.FieldPut("COLORTYPE", value);
 			}
 		}
 		/// <summary>
@@ -79,7 +79,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("OMSCHR");
 			}
 			set {
-				this.FieldPut("OMSCHR", (string) value);
+				this.FieldPut("OMSCHR", value);
 			}
 		}
 		/// <summary>
@@ -90,7 +90,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("COLORCODE");
 			}
 			set {
-				this.FieldPut("COLORCODE", (int) value);
+				this.FieldPut("COLORCODE", value);
 			}
 		}
 		/// <summary>
