@@ -31,7 +31,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("CPARTIJNR");
 			}
 			set {
-				this.FieldPut("CPARTIJNR", (long) value);
+				this.FieldPut("CPARTIJNR", value);
 			}
 		}
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("PARTIJNR");
 			}
 			set {
-				this.FieldPut("PARTIJNR", (long) value);
+				this.FieldPut("PARTIJNR", value);
 			}
 		}
 		/// <summary>
@@ -66,7 +66,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("BINNEN");
 			}
 			set {
-				this.FieldPut("BINNEN", (bool) value);
+				this.FieldPut("BINNEN", value);
 			}
 		}
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("AANTAL");
 			}
 			set {
-				this.FieldPut("AANTAL", (int) value);
+				this.FieldPut("AANTAL", value);
 			}
 		}
 		/// <summary>
@@ -88,7 +88,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("ARTNR");
 			}
 			set {
-				this.FieldPut("ARTNR", (string) value);
+				this.FieldPut("ARTNR", value);
 			}
 		}
 		/// <summary>
@@ -99,7 +99,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("LOCATIE");
 			}
 			set {
-				this.FieldPut("LOCATIE", (string) value);
+				this.FieldPut("LOCATIE", value);
 			}
 		}
 		/// <summary>
