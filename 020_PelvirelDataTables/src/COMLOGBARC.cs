@@ -30,7 +30,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("CBARCODE");
 			}
 			set {
-				this.FieldPut("CBARCODE", (long) value);
+				this.FieldPut("CBARCODE", value);
 			}
 		}
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("BARCODE");
 			}
 			set {
-				this.FieldPut("BARCODE", (long) value);
+				this.FieldPut("BARCODE", value);
 			}
 		}
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetSI("ORDER");
 			}
 			set {
-				this.FieldPut("ORDER", (short) value);
+				this.FieldPut("ORDER", value);
 			}
 		}
 		/// <summary>
