@@ -31,7 +31,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("COMMID");
 			}
 			set {
-				this.FieldPut("COMMID", (long) value);
+				this.FieldPut("COMMID", value);
 			}
 		}
 		/// <summary>
@@ -42,7 +42,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("INUSERID");
 			}
 			set {
-				this.FieldPut("INUSERID", (string) value);
+				this.FieldPut("INUSERID", value);
 			}
 		}
 		/// <summary>
@@ -54,7 +54,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("INDEBNR");
 			}
 			set {
-				this.FieldPut("INDEBNR", (string) value);
+				this.FieldPut("INDEBNR", value);
 			}
 		}
 		/// <summary>
@@ -65,7 +65,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("OUTUSERID");
 			}
 			set {
-				this.FieldPut("OUTUSERID", (string) value);
+				this.FieldPut("OUTUSERID", value);
 			}
 		}
 		/// <summary>
@@ -77,7 +77,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("OUTDEBNR");
 			}
 			set {
-				this.FieldPut("OUTDEBNR", (string) value);
+				this.FieldPut("OUTDEBNR", value);
 			}
 		}
 		/// <summary>
@@ -90,7 +90,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetMemo("TEXT");
 			}
 			set {
-				this.FieldPut("TEXT", (string) value);
+				this.FieldPut("TEXT", value);
 			}
 		}
 		/// <summary>
@@ -125,7 +125,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("MEDIUM");
 			}
 			set {
-				this.FieldPut("MEDIUM", (int) value);
+				this.FieldPut("MEDIUM", value);
 			}
 		}
 		/// <summary>
@@ -136,7 +136,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("PROBID");
 			}
 			set {
-				this.FieldPut("PROBID", (long) value);
+				this.FieldPut("PROBID", value);
 			}
 		}
 		/// <summary>
@@ -147,7 +147,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("GEREED");
 			}
 			set {
-				this.FieldPut("GEREED", (bool) value);
+				this.FieldPut("GEREED", value);
 			}
 		}
 		/// <summary>
@@ -158,7 +158,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("AANPASSING");
 			}
 			set {
-				this.FieldPut("AANPASSING", (bool) value);
+				this.FieldPut("AANPASSING", value);
 			}
 		}
 		/// <summary>
@@ -169,7 +169,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("TIJDREG");
 			}
 			set {
-				this.FieldPut("TIJDREG", (int) value);
+				this.FieldPut("TIJDREG", value);
 			}
 		}
 		/// <summary>
@@ -181,7 +181,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("CATEGORIE");
 			}
 			set {
-				this.FieldPut("CATEGORIE", (string) value);
+				this.FieldPut("CATEGORIE", value);
 			}
 		}
 		/// <summary>
@@ -204,7 +204,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("PROG");
 			}
 			set {
-				this.FieldPut("PROG", (string) value);
+				this.FieldPut("PROG", value);
 			}
 		}
 		/// <summary>
@@ -216,7 +216,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("CONTACTPERS");
 			}
 			set {
-				this.FieldPut("CONTACTPERS", (string) value);
+				this.FieldPut("CONTACTPERS", value);
 			}
 		}
 		/// <summary>
@@ -227,7 +227,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("BIJLAGEID");
 			}
 			set {
-				this.FieldPut("BIJLAGEID", (int) value);
+				this.FieldPut("BIJLAGEID", value);
 			}
 		}
 		/// <summary>
@@ -239,7 +239,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("ONDERWERP");
 			}
 			set {
-				this.FieldPut("ONDERWERP", (string) value);
+				this.FieldPut("ONDERWERP", value);
 			}
 		}
 		/// <summary>
@@ -250,7 +250,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("BELSTATUS");
 			}
 			set {
-				this.FieldPut("BELSTATUS", (bool) value);
+				this.FieldPut("BELSTATUS", value);
 			}
 		}
 		/// <summary>
@@ -261,7 +261,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("FACTURATIE");
 			}
 			set {
-				this.FieldPut("FACTURATIE", (bool) value);
+				this.FieldPut("FACTURATIE", value);
 			}
 		}
 		/// <summary>
@@ -272,7 +272,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("GELEZEN");
 			}
 			set {
-				this.FieldPut("GELEZEN", (bool) value);
+				this.FieldPut("GELEZEN", value);
 			}
 		}
 		/// <summary>
@@ -294,7 +294,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("CATID");
 			}
 			set {
-				this.FieldPut("CATID", (int) value);
+				this.FieldPut("CATID", value);
 			}
 		}
 		/// <summary>
@@ -305,7 +305,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("AUTO");
 			}
 			set {
-				this.FieldPut("AUTO", (bool) value);
+				this.FieldPut("AUTO", value);
 			}
 		}
 		/// <summary>
@@ -316,7 +316,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("DEBVISIBLE");
 			}
 			set {
-				this.FieldPut("DEBVISIBLE", (bool) value);
+				this.FieldPut("DEBVISIBLE", value);
 			}
 		}
 		/// <summary>
@@ -338,7 +338,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("EERST");
 			}
 			set {
-				this.FieldPut("EERST", (bool) value);
+				this.FieldPut("EERST", value);
 			}
 		}
 		/// <summary>
@@ -361,7 +361,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("BEANTUSER");
 			}
 			set {
-				this.FieldPut("BEANTUSER", (string) value);
+				this.FieldPut("BEANTUSER", value);
 			}
 		}
 		/// <summary>
@@ -373,7 +373,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("PROG2");
 			}
 			set {
-				this.FieldPut("PROG2", (string) value);
+				this.FieldPut("PROG2", value);
 			}
 		}
 		/// <summary>
@@ -385,7 +385,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("PROG2CHNG");
 			}
 			set {
-				this.FieldPut("PROG2CHNG", (string) value);
+				this.FieldPut("PROG2CHNG", value);
 			}
 		}
 		/// <summary>
@@ -397,7 +397,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("WBSOTIJD");
 			}
 			set {
-				this.FieldPut("WBSOTIJD", (int) value);
+				this.FieldPut("WBSOTIJD", value);
 			}
 		}
 		/// <summary>
@@ -409,7 +409,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("WBSOPROJ");
 			}
 			set {
-				this.FieldPut("WBSOPROJ", (string) value);
+				this.FieldPut("WBSOPROJ", value);
 			}
 		}
 		/// <summary>
@@ -421,7 +421,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("LINKEDID");
 			}
 			set {
-				this.FieldPut("LINKEDID", (string) value);
+				this.FieldPut("LINKEDID", value);
 			}
 		}
 		/// <summary>
@@ -432,7 +432,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetMemo("PLAINTXT");
 			}
 			set {
-				this.FieldPut("PLAINTXT", (string) value);
+				this.FieldPut("PLAINTXT", value);
 			}
 		}
 		/// <summary>
@@ -445,7 +445,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("DEBEMAIL");
 			}
 			set {
-				this.FieldPut("DEBEMAIL", (string) value);
+				this.FieldPut("DEBEMAIL", value);
 			}
 		}
 		/// <summary>
@@ -456,7 +456,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("TIMER");
 			}
 			set {
-				this.FieldPut("TIMER", (bool) value);
+				this.FieldPut("TIMER", value);
 			}
 		}
 		/// <summary>
@@ -467,7 +467,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("PROJECTID");
 			}
 			set {
-				this.FieldPut("PROJECTID", (int) value);
+				this.FieldPut("PROJECTID", value);
 			}
 		}
 		/// <summary>
@@ -478,7 +478,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("KLTAKKOORD");
 			}
 			set {
-				this.FieldPut("KLTAKKOORD", (bool) value);
+				this.FieldPut("KLTAKKOORD", value);
 			}
 		}
 		/// <summary>
@@ -489,7 +489,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("AUTOLOCK");
 			}
 			set {
-				this.FieldPut("AUTOLOCK", (bool) value);
+				this.FieldPut("AUTOLOCK", value);
 			}
 		}
 		/// <summary>
@@ -500,7 +500,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("DEBTELNR");
 			}
 			set {
-				this.FieldPut("DEBTELNR", (string) value);
+				this.FieldPut("DEBTELNR", value);
 			}
 		}
 		/// <summary>
@@ -511,7 +511,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("SAASOFFNR");
 			}
 			set {
-				this.FieldPut("SAASOFFNR", (string) value);
+				this.FieldPut("SAASOFFNR", value);
 			}
 		}
 		/// <summary>
@@ -522,7 +522,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("NORMOFFNR");
 			}
 			set {
-				this.FieldPut("NORMOFFNR", (string) value);
+				this.FieldPut("NORMOFFNR", value);
 			}
 		}
 		/// <summary>
@@ -535,7 +535,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("COMMTYPE");
 			}
 			set {
-				this.FieldPut("COMMTYPE", (int) value);
+				this.FieldPut("COMMTYPE", value);
 			}
 		}
 		/// <summary>
@@ -546,7 +546,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("FSAPPS");
 			}
 			set {
-				this.FieldPut("FSAPPS", (int) value);
+				this.FieldPut("FSAPPS", value);
 			}
 		}
 		/// <summary>
@@ -557,7 +557,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("AUTONEGEER");
 			}
 			set {
-				this.FieldPut("AUTONEGEER", (bool) value);
+				this.FieldPut("AUTONEGEER", value);
 			}
 		}
 		/// <summary>
@@ -568,7 +568,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("GROEPNR");
 			}
 			set {
-				this.FieldPut("GROEPNR", (int) value);
+				this.FieldPut("GROEPNR", value);
 			}
 		}
 		/// <summary>
@@ -579,7 +579,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetSI("STATUSID");
 			}
 			set {
-				this.FieldPut("STATUSID", (short) value);
+				this.FieldPut("STATUSID", value);
 			}
 		}
 		/// <summary>
@@ -591,7 +591,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("SUPTYPE");
 			}
 			set {
-				this.FieldPut("SUPTYPE", (string) value);
+				this.FieldPut("SUPTYPE", value);
 			}
 		}
 		/// <summary>
@@ -602,7 +602,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("LOCKEDBY");
 			}
 			set {
-				this.FieldPut("LOCKEDBY", (string) value);
+				this.FieldPut("LOCKEDBY", value);
 			}
 		}
 		/// <summary>
@@ -613,7 +613,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("PERCENTAGE");
 			}
 			set {
-				this.FieldPut("PERCENTAGE", (int) value);
+				this.FieldPut("PERCENTAGE", value);
 			}
 		}
 		/// <summary>
@@ -624,7 +624,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("IMPACODE");
 			}
 			set {
-				this.FieldPut("IMPACODE", (int) value);
+				this.FieldPut("IMPACODE", value);
 			}
 		}
 		/// <summary>
@@ -635,7 +635,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("AGENDAUSER");
 			}
 			set {
-				this.FieldPut("AGENDAUSER", (string) value);
+				this.FieldPut("AGENDAUSER", value);
 			}
 		}
 		/// <summary>
@@ -646,7 +646,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("INGEPLAND");
 			}
 			set {
-				this.FieldPut("INGEPLAND", (bool) value);
+				this.FieldPut("INGEPLAND", value);
 			}
 		}
 		/// <summary>
@@ -657,7 +657,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("PRIO");
 			}
 			set {
-				this.FieldPut("PRIO", (int) value);
+				this.FieldPut("PRIO", value);
 			}
 		}
 		/// <summary>
@@ -668,7 +668,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("AGENDAID");
 			}
 			set {
-				this.FieldPut("AGENDAID", (long) value);
+				this.FieldPut("AGENDAID", value);
 			}
 		}
 		/// <summary>
@@ -695,7 +695,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("AGENDAIDS");
 			}
 			set {
-				this.FieldPut("AGENDAIDS", (string) value);
+				this.FieldPut("AGENDAIDS", value);
 			}
 		}
 		/// <summary>
@@ -706,7 +706,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("MODULE");
 			}
 			set {
-				this.FieldPut("MODULE", (string) value);
+				this.FieldPut("MODULE", value);
 			}
 		}
 		public int WeekpuntPrio {
@@ -714,7 +714,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("WeekpuntPrio");
 			}
 			set {
-				this.FieldPut("WeekpuntPrio", (int) value);
+				this.FieldPut("WeekpuntPrio", value);
 			}
 		}
 		public string WeekpuntVoor {
@@ -722,7 +722,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("WeekpuntVoor");
 			}
 			set {
-				this.FieldPut("WeekpuntVoor", (string) value);
+				this.FieldPut("WeekpuntVoor", value);
 			}
 		}
 		public int TicketPrioriteit {
@@ -730,7 +730,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("TicketPrioriteit");
 			}
 			set {
-				this.FieldPut("TicketPrioriteit", (int) value);
+				this.FieldPut("TicketPrioriteit", value);
 			}
 		}
 		public string MDTEXT {
@@ -739,7 +739,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetMemo("MDTEXT");
 			}
 			set {
-				this.FieldPut("MDTEXT", (string) value);
+				this.FieldPut("MDTEXT", value);
 			}
 		}
 		/// <summary>
@@ -750,7 +750,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("MessageTypeId");
 			}
 			set {
-				this.FieldPut("MessageTypeId", (int) value);
+				this.FieldPut("MessageTypeId", value);
 			}
 		}
 		/// <summary>
@@ -761,7 +761,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("OnderdeelId");
 			}
 			set {
-				this.FieldPut("OnderdeelId", (long) value);
+				this.FieldPut("OnderdeelId", value);
 			}
 		}
 		/// <summary>
@@ -772,7 +772,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("CommChannelId");
 			}
 			set {
-				this.FieldPut("CommChannelId", (long) value);
+				this.FieldPut("CommChannelId", value);
 			}
 		}
 		/// <summary>
@@ -783,7 +783,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("ContactPersoonId");
 			}
 			set {
-				this.FieldPut("ContactPersoonId", (long) value);
+				this.FieldPut("ContactPersoonId", value);
 			}
 		}
 		/// <summary>
@@ -794,7 +794,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("Sentiment");
 			}
 			set {
-				this.FieldPut("Sentiment", (int) value);
+				this.FieldPut("Sentiment", value);
 			}
 		}
 		/// <summary>
@@ -805,7 +805,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("Consultancy");
 			}
 			set {
-				this.FieldPut("Consultancy", (int) value);
+				this.FieldPut("Consultancy", value);
 			}
 		}
 		/// <summary>
@@ -816,7 +816,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("AiPrioriteit");
 			}
 			set {
-				this.FieldPut("AiPrioriteit", (int) value);
+				this.FieldPut("AiPrioriteit", value);
 			}
 		}
 		/// <summary>
@@ -827,7 +827,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetI("CommPrioriteitID");
 			}
 			set {
-				this.FieldPut("CommPrioriteitID", (int) value);
+				this.FieldPut("CommPrioriteitID", value);
 			}
 		}
 		/// <summary>
@@ -838,7 +838,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetL("VerbergVoorKlantOpPortal");
 			}
 			set {
-				this.FieldPut("VerbergVoorKlantOpPortal", (bool) value);
+				this.FieldPut("VerbergVoorKlantOpPortal", value);
 			}
 		}
 		/// <summary>
