@@ -30,7 +30,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("Id");
 			}
 			set {
-				this.FieldPut("Id", (long) value);
+				this.FieldPut("Id", value);
 			}
 		}
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("PartijNr");
 			}
 			set {
-				this.FieldPut("PartijNr", (long) value);
+				this.FieldPut("PartijNr", value);
 			}
 		}
 		/// <summary>
@@ -52,7 +52,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("LandCode");
 			}
 			set {
-				this.FieldPut("LandCode", (string) value);
+				this.FieldPut("LandCode", value);
 			}
 		}
 		/// <summary>
@@ -64,7 +64,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetSI("Status");
 			}
 			set {
-				this.FieldPut("Status", (short) value);
+				this.FieldPut("Status", value);
 			}
 		}
 		/// <summary>
@@ -86,7 +86,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("LevCod");
 			}
 			set {
-				this.FieldPut("LevCod", (string) value);
+				this.FieldPut("LevCod", value);
 			}
 		}
 		/// <summary>
