@@ -30,7 +30,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetLI("ID");
 			}
 			set {
-				this.FieldPut("ID", (long) value);
+				this.FieldPut("ID", value);
 			}
 		}
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Pelvirel.Data.Tables {
 				return this.FieldGetC("Naam");
 			}
 			set {
-				this.FieldPut("Naam", (string) value);
+				this.FieldPut("Naam", value);
 			}
 		}
 		/// <summary>
