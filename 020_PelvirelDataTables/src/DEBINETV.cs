@@ -179,7 +179,7 @@ namespace Pelvirel.Data.Tables
                 // The stored number is read as an int and narrowed to short with an unchecked
                 // cast. A value outside -32768..32767 wraps, for example 40000 becomes -25536. The
                 // same applies to every short property in this class.
-                return (short)base.FieldGetSI("OPSLAGC");
+                return base.FieldGetSI("OPSLAGC");
             }
             set
             {
@@ -253,7 +253,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("PRIJSGRP_P");
+                return base.FieldGetSI("PRIJSGRP_P");
             }
             set
             {
@@ -295,7 +295,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("OPSLC2");
+                return base.FieldGetSI("OPSLC2");
             }
             set
             {
@@ -932,7 +932,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("EINDDAGEN");
+                return base.FieldGetSI("EINDDAGEN");
             }
             set
             {
@@ -1002,7 +1002,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("OPENDAGKEY");
+                return base.FieldGetSI("OPENDAGKEY");
             }
             set
             {
@@ -1030,7 +1030,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("KWEKGRPCOD");
+                return base.FieldGetSI("KWEKGRPCOD");
             }
             set
             {
@@ -1142,7 +1142,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("VERTROSTKEY");
+                return base.FieldGetSI("VERTROSTKEY");
             }
             set
             {
@@ -1226,7 +1226,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("FLNETVEIL");
+                return base.FieldGetSI("FLNETVEIL");
             }
             set
             {
@@ -1268,7 +1268,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("MAXLEN");
+                return base.FieldGetSI("MAXLEN");
             }
             set
             {
@@ -1282,7 +1282,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("ORDDATDAG");
+                return base.FieldGetSI("ORDDATDAG");
             }
             set
             {
@@ -1548,7 +1548,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("BesDagKey");
+                return base.FieldGetSI("BesDagKey");
             }
             set
             {
@@ -1562,7 +1562,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("StandaardVerkoopeenheid");
+                return base.FieldGetSI("StandaardVerkoopeenheid");
             }
             set
             {
@@ -1702,7 +1702,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("DoorboekenVeIsInhBosOption");
+                return base.FieldGetSI("DoorboekenVeIsInhBosOption");
             }
             set
             {
@@ -1716,7 +1716,7 @@ namespace Pelvirel.Data.Tables
         { 
             get
             {
-                return (short)base.FieldGetSI("PrijsOvernameKwekerFactuur");
+                return base.FieldGetSI("PrijsOvernameKwekerFactuur");
             }
             set
             {
