@@ -99,12 +99,12 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
         // unchecked context, a stored value outside -32768..32767 wraps instead of failing. For
         // example, 40000 comes back as -25536 (40000 - 65536). All the short properties share this
         // cast and this behavior.
-        get => (short)FieldGetSI("EKTFUSTMEE");
+        get => FieldGetSI("EKTFUSTMEE");
         set => FieldPut("EKTFUSTMEE", value);
     }    
     public short PRSPRINTER
     {
-        get => (short)FieldGetSI("PRSPRINTER");
+        get => FieldGetSI("PRSPRINTER");
         set => FieldPut("PRSPRINTER", value);
     }    
     public int LEVERDAGEN
@@ -300,7 +300,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short HANDCOD
     {
-        get => (short)FieldGetSI("HANDCOD");
+        get => FieldGetSI("HANDCOD");
         set => FieldPut("HANDCOD", value);
     }    
     public bool FINBTW
@@ -400,7 +400,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     {
         // This is a short, like the other day and count fields in this class, so the wrap
         // described for the first short property applies here too.
-        get => (short)FieldGetSI("ORDDATDAG");
+        get => FieldGetSI("ORDDATDAG");
         set => FieldPut("ORDDATDAG", value);
     }    
     public bool ZENDKVKPRS
@@ -582,7 +582,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short DAGKOPKEY
     {
-        get => (short)FieldGetSI("DAGKOPKEY");
+        get => FieldGetSI("DAGKOPKEY");
         set => FieldPut("DAGKOPKEY", value);
     }    
     public bool CLEXPORT
@@ -608,7 +608,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     public short UITLEVDAG
     {
         // This is a short, read with the same cast and wrap as the other short properties.
-        get => (short)FieldGetSI("UITLEVDAG");
+        get => FieldGetSI("UITLEVDAG");
         set => FieldPut("UITLEVDAG", value);
     }    
     public bool WSBESTINAC
@@ -638,7 +638,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short WSPARTMIN
     {
-        get => (short)FieldGetSI("WSPARTMIN");
+        get => FieldGetSI("WSPARTMIN");
         set => FieldPut("WSPARTMIN", value);
     }    
     public bool WSVDNOEKT
@@ -673,7 +673,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short WSPRODGROUP
     {
-        get => (short)FieldGetSI("WSPRODGROUP");
+        get => FieldGetSI("WSPRODGROUP");
         set => FieldPut("WSPRODGROUP", value);
     }    
     public bool ALTIJDCON
@@ -700,7 +700,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short FUSTAOPFAC
     {
-        get => (short)FieldGetSI("FUSTAOPFAC");
+        get => FieldGetSI("FUSTAOPFAC");
         set => FieldPut("FUSTAOPFAC", value);
     }    
     public bool WSNEWPARC
@@ -755,17 +755,17 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short LEVERSTAFF
     {
-        get => (short)FieldGetSI("LEVERSTAFF");
+        get => FieldGetSI("LEVERSTAFF");
         set => FieldPut("LEVERSTAFF", value);
     }    
     public short OPHAALSTAF
     {
-        get => (short)FieldGetSI("OPHAALSTAF");
+        get => FieldGetSI("OPHAALSTAF");
         set => FieldPut("OPHAALSTAF", value);
     }    
     public short KWDPTYBT
     {
-        get => (short)FieldGetSI("KWDPTYBT");
+        get => FieldGetSI("KWDPTYBT");
         set => FieldPut("KWDPTYBT", value);
     }    
     public bool SUBWELKWD
@@ -905,7 +905,7 @@ public abstract partial class DEBITEUR_BASE : DecoratedDbTable, IStronglyTypedDb
     }    
     public short EINDPRSOVR
     {
-        get => (short)FieldGetSI("EINDPRSOVR");
+        get => FieldGetSI("EINDPRSOVR");
         // This is a short, read with the same cast and wrap as the other short properties.
         set => FieldPut("EINDPRSOVR", value);
     }    
