@@ -27,31 +27,31 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Guid Id
         {
-            get { return (System.Guid)FieldGetG("Id"); }
+            get { return FieldGetG("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public string Data
         {
-            get { return (string)FieldGetC("Data"); }
+            get { return FieldGetC("Data"); }
             set { FieldPut("Data", value); }
         }
         
         public string Levcod
         {
-            get { return (string)FieldGetC("Levcod"); }
+            get { return FieldGetC("Levcod"); }
             set { FieldPut("Levcod", value); }
         }
         
         public bool Active
         {
-            get { return (bool)FieldGetL("Active"); }
+            get { return FieldGetL("Active"); }
             set { FieldPut("Active", value); }
         }
         
         public System.DateTime LastModified
         {
-            get { return (System.DateTime)FieldGetTS("LastModified"); }
+            get { return FieldGetTS("LastModified"); }
             set { FieldPut("LastModified", value); }
         }
 
