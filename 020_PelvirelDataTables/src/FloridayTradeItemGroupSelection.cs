@@ -20,49 +20,49 @@ namespace Pelvirel.Data.Tables
         
         public System.Guid Id
         {
-            get { return (System.Guid)FieldGetG("Id"); }
+            get { return FieldGetG("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public string Data
         {
-            get { return (string)FieldGetC("Data"); }
+            get { return FieldGetC("Data"); }
             set { FieldPut("Data", value); }
         }
         
         public string SupplySelectionName
         {
-            get { return (string)FieldGetC("SupplySelectionName"); }
+            get { return FieldGetC("SupplySelectionName"); }
             set { FieldPut("SupplySelectionName", value); }
         }
         
         public string LevCod
         {
-            get { return (string)FieldGetC("LevCod"); }
+            get { return FieldGetC("LevCod"); }
             set { FieldPut("LevCod", value); }
         }
         
         public string VoorCod
         {
-            get { return (string)FieldGetC("VoorCod"); }
+            get { return FieldGetC("VoorCod"); }
             set { FieldPut("VoorCod", value); }
         }
         
         public string BestCod
         {
-            get { return (string)FieldGetC("BestCod"); }
+            get { return FieldGetC("BestCod"); }
             set { FieldPut("BestCod", value); }
         }
         
         public bool ArtikelenViaKwekerBepalen
         {
-            get { return (bool)FieldGetL("ArtikelenViaKwekerBepalen"); }
+            get { return FieldGetL("ArtikelenViaKwekerBepalen"); }
             set { FieldPut("ArtikelenViaKwekerBepalen", value); }
         }
         
         public bool IsDeleted
         {
-            get { return (bool)FieldGetL("IsDeleted"); }
+            get { return FieldGetL("IsDeleted"); }
             set { FieldPut("IsDeleted", value); }
         }
 
