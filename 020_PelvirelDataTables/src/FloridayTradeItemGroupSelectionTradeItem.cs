@@ -20,19 +20,19 @@ namespace Pelvirel.Data.Tables
         
         public System.Guid TradeItemGroupSelectionId
         {
-            get { return (System.Guid)FieldGetG("TradeItemGroupSelectionId"); }
+            get { return FieldGetG("TradeItemGroupSelectionId"); }
             set { FieldPut("TradeItemGroupSelectionId", value); }
         }
         
         public System.Guid TradeItemId
         {
-            get { return (System.Guid)FieldGetG("TradeItemId"); }
+            get { return FieldGetG("TradeItemId"); }
             set { FieldPut("TradeItemId", value); }
         }
         
         public string Levcod
         {
-            get { return (string)FieldGetC("Levcod"); }
+            get { return FieldGetC("Levcod"); }
             set { FieldPut("Levcod", value); }
         }
 
