@@ -19,37 +19,37 @@ namespace Pelvirel.Data.Tables
         
         public System.Guid Id
         {
-            get { return (System.Guid)FieldGetG("Id"); }
+            get { return FieldGetG("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public System.Guid OrganisationId
         {
-            get { return (System.Guid)FieldGetG("OrganisationId"); }
+            get { return FieldGetG("OrganisationId"); }
             set { FieldPut("OrganisationId", value); }
         }
         
         public string Levcod
         {
-            get { return (string)FieldGetC("Levcod"); }
+            get { return FieldGetC("Levcod"); }
             set { FieldPut("Levcod", value); }
         }
         
         public string Data
         {
-            get { return (string)FieldGetC("Data"); }
+            get { return FieldGetC("Data"); }
             set { FieldPut("Data", value); }
         }
         
         public string Address
         {
-            get { return (string)FieldGetC("Address"); }
+            get { return FieldGetC("Address"); }
             set { FieldPut("Address", value); }
         }
         
         public string OrganisationName
         {
-            get { return (string)FieldGetC("OrganisationName"); }
+            get { return FieldGetC("OrganisationName"); }
             set { FieldPut("OrganisationName", value); }
         }
 
