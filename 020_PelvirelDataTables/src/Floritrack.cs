@@ -20,25 +20,25 @@ namespace Pelvirel.Data.Tables
         
         public System.Int64 Id
         {
-            get { return (System.Int64)FieldGetLI("Id"); }
+            get { return FieldGetLI("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public System.Int64 TrackTraceId
         {
-            get { return (System.Int64)FieldGetLI("TrackTraceId"); }
+            get { return FieldGetLI("TrackTraceId"); }
             set { FieldPut("TrackTraceId", value); }
         }
         
         public System.Int64 VerpakkingId
         {
-            get { return (System.Int64)FieldGetLI("VerpakkingId"); }
+            get { return FieldGetLI("VerpakkingId"); }
             set { FieldPut("VerpakkingId", value); }
         }
         
         public string FustCode
         {
-            get { return (string)FieldGetC("FustCode"); }
+            get { return FieldGetC("FustCode"); }
             set { FieldPut("FustCode", value); }
         }
         
@@ -47,43 +47,43 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int32 ShipmentId
         {
-            get { return (System.Int32)FieldGetI("ShipmentId"); }
+            get { return FieldGetI("ShipmentId"); }
             set { FieldPut("ShipmentId", value); }
         }
         
         public System.DateTime PostedAt
         {
-            get { return (System.DateTime)FieldGetTS("PostedAt"); }
+            get { return FieldGetTS("PostedAt"); }
             set { FieldPut("PostedAt", value); }
         }
         
         public System.DateTime PickupAt
         {
-            get { return (System.DateTime)FieldGetTS("PickupAt"); }
+            get { return FieldGetTS("PickupAt"); }
             set { FieldPut("PickupAt", value); }
         }
         
         public System.DateTime DeliverAt
         {
-            get { return (System.DateTime)FieldGetTS("DeliverAt"); }
+            get { return FieldGetTS("DeliverAt"); }
             set { FieldPut("DeliverAt", value); }
         }
         
         public System.DateTime Created
         {
-            get { return (System.DateTime)FieldGetTS("Created"); }
+            get { return FieldGetTS("Created"); }
             set { FieldPut("Created", value); }
         }
         
         public string UserId
         {
-            get { return (string)FieldGetC("UserId"); }
+            get { return FieldGetC("UserId"); }
             set { FieldPut("UserId", value); }
         }
         
         public string LevCod
         {
-            get { return (string)FieldGetC("LevCod"); }
+            get { return FieldGetC("LevCod"); }
             set { FieldPut("LevCod", value); }
         }
         
@@ -92,7 +92,7 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int16 AfgeleverdBij
         {
-            get { return (System.Int16)FieldGetSI("AfgeleverdBij"); }
+            get { return FieldGetSI("AfgeleverdBij"); }
             set { FieldPut("AfgeleverdBij", value); }
         }
         
@@ -102,7 +102,7 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.DateTime PrintedAt
         {
-            get { return (System.DateTime)FieldGetTS("PrintedAt"); }
+            get { return FieldGetTS("PrintedAt"); }
             set { FieldPut("PrintedAt", value); }
         }
 
