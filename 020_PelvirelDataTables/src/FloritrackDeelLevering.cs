@@ -20,7 +20,7 @@ namespace Pelvirel.Data.Tables
         
         public System.Int64 Id
         {
-            get { return (System.Int64)FieldGetLI("Id"); }
+            get { return FieldGetLI("Id"); }
             set { FieldPut("Id", value); }
         }
         
@@ -29,25 +29,25 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int64 FloritrackId
         {
-            get { return (System.Int64)FieldGetLI("FloritrackId"); }
+            get { return FieldGetLI("FloritrackId"); }
             set { FieldPut("FloritrackId", value); }
         }
         
         public System.Int32 Volgnummer
         {
-            get { return (System.Int32)FieldGetI("Volgnummer"); }
+            get { return FieldGetI("Volgnummer"); }
             set { FieldPut("Volgnummer", value); }
         }
         
         public string DebiteurNummer
         {
-            get { return (string)FieldGetC("DebiteurNummer"); }
+            get { return FieldGetC("DebiteurNummer"); }
             set { FieldPut("DebiteurNummer", value); }
         }
         
         public string OrderNummer
         {
-            get { return (string)FieldGetC("OrderNummer"); }
+            get { return FieldGetC("OrderNummer"); }
             set { FieldPut("OrderNummer", value); }
         }
         
@@ -56,37 +56,37 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.Int16 Status
         {
-            get { return (System.Int16)FieldGetSI("Status"); }
+            get { return FieldGetSI("Status"); }
             set { FieldPut("Status", value); }
         }
         
         public System.Int32 DocumentId
         {
-            get { return (System.Int32)FieldGetI("DocumentId"); }
+            get { return FieldGetI("DocumentId"); }
             set { FieldPut("DocumentId", value); }
         }
         
         public System.DateTime Modify
         {
-            get { return (System.DateTime)FieldGetTS("Modify"); }
+            get { return FieldGetTS("Modify"); }
             set { FieldPut("Modify", value); }
         }
         
         public System.DateTime Created
         {
-            get { return (System.DateTime)FieldGetTS("Created"); }
+            get { return FieldGetTS("Created"); }
             set { FieldPut("Created", value); }
         }
         
         public string UserId
         {
-            get { return (string)FieldGetC("UserId"); }
+            get { return FieldGetC("UserId"); }
             set { FieldPut("UserId", value); }
         }
         
         public System.Int32 ShipmentId
         {
-            get { return (System.Int32)FieldGetI("ShipmentId"); }
+            get { return FieldGetI("ShipmentId"); }
             set { FieldPut("ShipmentId", value); }
         }
 
