@@ -19,37 +19,37 @@ namespace Pelvirel.Data.Tables
         
         public string Debnr
         {
-            get { return (string)FieldGetC("Debnr"); }
+            get { return FieldGetC("Debnr"); }
             set { FieldPut("Debnr", value); }
         }
         
         public string Ordnr
         {
-            get { return (string)FieldGetC("Ordnr"); }
+            get { return FieldGetC("Ordnr"); }
             set { FieldPut("Ordnr", value); }
         }
         
         public System.Int32 ShipmentId
         {
-            get { return (System.Int32)FieldGetI("ShipmentId"); }
+            get { return FieldGetI("ShipmentId"); }
             set { FieldPut("ShipmentId", value); }
         }
         
         public System.Int32 DocumentId
         {
-            get { return (System.Int32)FieldGetI("DocumentId"); }
+            get { return FieldGetI("DocumentId"); }
             set { FieldPut("DocumentId", value); }
         }
         
         public bool Uitgegeven
         {
-            get { return (bool)FieldGetL("Uitgegeven"); }
+            get { return FieldGetL("Uitgegeven"); }
             set { FieldPut("Uitgegeven", value); }
         }
         
         public System.DateTime Creatie
         {
-            get { return (System.DateTime)FieldGetTS("Creatie"); }
+            get { return FieldGetTS("Creatie"); }
             set { FieldPut("Creatie", value); }
         }
 
