@@ -19,37 +19,37 @@ namespace Pelvirel.Data.Tables
         
         public System.Int64 Id
         {
-            get { return (System.Int64)FieldGetLI("Id"); }
+            get { return FieldGetLI("Id"); }
             set { FieldPut("Id", value); }
         }
         
         public System.Int32 ShipmentId
         {
-            get { return (System.Int32)FieldGetI("ShipmentId"); }
+            get { return FieldGetI("ShipmentId"); }
             set { FieldPut("ShipmentId", value); }
         }
         
         public string Status
         {
-            get { return (string)FieldGetC("Status"); }
+            get { return FieldGetC("Status"); }
             set { FieldPut("Status", value); }
         }
         
         public System.DateTime StatusReceived
         {
-            get { return (System.DateTime)FieldGetTS("StatusReceived"); }
+            get { return FieldGetTS("StatusReceived"); }
             set { FieldPut("StatusReceived", value); }
         }
         
         public System.DateTime Creatie
         {
-            get { return (System.DateTime)FieldGetTS("Creatie"); }
+            get { return FieldGetTS("Creatie"); }
             set { FieldPut("Creatie", value); }
         }
         
         public string JsonFileName
         {
-            get { return (string)FieldGetC("JsonFileName"); }
+            get { return FieldGetC("JsonFileName"); }
             set { FieldPut("JsonFileName", value); }
         }
 
