@@ -19,49 +19,49 @@ namespace Pelvirel.Data.Tables
         
         public System.Int64 ID
         {
-            get { return (System.Int64)FieldGetLI("ID"); }
+            get { return FieldGetLI("ID"); }
             set { FieldPut("ID", value); }
         }
         
         public string SESSIONUID
         {
-            get { return (string)FieldGetC("SESSIONUID"); }
+            get { return FieldGetC("SESSIONUID"); }
             set { FieldPut("SESSIONUID", value); }
         }
         
         public System.Int32 TYPE
         {
-            get { return (System.Int32)FieldGetI("TYPE"); }
+            get { return FieldGetI("TYPE"); }
             set { FieldPut("TYPE", value); }
         }
         
         public string REFERENCE
         {
-            get { return (string)FieldGetC("REFERENCE"); }
+            get { return FieldGetC("REFERENCE"); }
             set { FieldPut("REFERENCE", value); }
         }
         
         public string FORMSUBJECT
         {
-            get { return (string)FieldGetC("FORMSUBJECT"); }
+            get { return FieldGetC("FORMSUBJECT"); }
             set { FieldPut("FORMSUBJECT", value); }
         }
         
         public string USERID
         {
-            get { return (string)FieldGetC("USERID"); }
+            get { return FieldGetC("USERID"); }
             set { FieldPut("USERID", value); }
         }
         
         public string IPADDRESS
         {
-            get { return (string)FieldGetC("IPADDRESS"); }
+            get { return FieldGetC("IPADDRESS"); }
             set { FieldPut("IPADDRESS", value); }
         }
         
         public string USERAGENT
         {
-            get { return (string)FieldGetC("USERAGENT"); }
+            get { return FieldGetC("USERAGENT"); }
             set { FieldPut("USERAGENT", value); }
         }
         
@@ -70,13 +70,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string DATA
         {
-            get { return (string)FieldGetMemo("DATA"); }
+            get { return FieldGetMemo("DATA"); }
             set { FieldPut("DATA", value); }
         }
         
         public System.DateTime TIMESTAMP
         {
-            get { return (System.DateTime)FieldGetTS("TIMESTAMP"); }
+            get { return FieldGetTS("TIMESTAMP"); }
             set { FieldPut("TIMESTAMP", value); }
         }
 
