@@ -33,7 +33,7 @@ namespace Pelvirel.Data.Tables
 			{
 				// Character fields are read with FieldGetC, memo fields with FieldGetMemo, so a
 				// field's storage type sets which getter it needs.
-				return(string)FieldGetC("LEVCOD");
+				return FieldGetC("LEVCOD");
 			}
 			set
 			{
@@ -45,7 +45,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVKEY");
+				return FieldGetC("LEVKEY");
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVNAAM");
+				return FieldGetC("LEVNAAM");
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVADRES");
+				return FieldGetC("LEVADRES");
 			}
 			set
 			{
@@ -81,7 +81,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVPC");
+				return FieldGetC("LEVPC");
 			}
 			set
 			{
@@ -93,7 +93,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVPLAATS");
+				return FieldGetC("LEVPLAATS");
 			}
 			set
 			{
@@ -105,7 +105,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVLANDCD");
+				return FieldGetC("LEVLANDCD");
 			}
 			set
 			{
@@ -117,7 +117,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVCONT");
+				return FieldGetC("LEVCONT");
 			}
 			set
 			{
@@ -129,7 +129,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVTFNR");
+				return FieldGetC("LEVTFNR");
 			}
 			set
 			{
@@ -141,7 +141,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVFAXNR");
+				return FieldGetC("LEVFAXNR");
 			}
 			set
 			{
@@ -156,7 +156,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("BETTERMIJN");
+				return FieldGetSI("BETTERMIJN");
 			}
 			set
 			{
@@ -168,7 +168,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSVALCOD");
+				return FieldGetC("WSVALCOD");
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VALCOD");
+				return FieldGetC("VALCOD");
 			}
 			set
 			{
@@ -192,7 +192,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BOXCOD");
+				return FieldGetC("BOXCOD");
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("CALCEMFUST");
+				return FieldGetL("CALCEMFUST");
 			}
 			set
 			{
@@ -231,7 +231,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EKTZENDEN");
+				return FieldGetL("EKTZENDEN");
 			}
 			set
 			{
@@ -243,7 +243,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("EKTEMAIL");
+				return FieldGetC("EKTEMAIL");
 			}
 			set
 			{
@@ -255,7 +255,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSURL");
+				return FieldGetC("WSURL");
 			}
 			set
 			{
@@ -267,7 +267,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSUSERID");
+				return FieldGetC("WSUSERID");
 			}
 			set
 			{
@@ -279,7 +279,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSWACHTW");
+				return FieldGetC("WSWACHTW");
 			}
 			set
 			{
@@ -291,7 +291,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WEBSERVICE");
+				return FieldGetL("WEBSERVICE");
 			}
 			set
 			{
@@ -303,7 +303,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FINDEBNR");
+				return FieldGetC("FINDEBNR");
 			}
 			set
 			{
@@ -315,7 +315,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("INVOORCOD");
+				return FieldGetC("INVOORCOD");
 			}
 			set
 			{
@@ -327,7 +327,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("EMAIL");
+				return FieldGetC("EMAIL");
 			}
 			set
 			{
@@ -339,7 +339,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ONDERWEG");
+				return FieldGetL("ONDERWEG");
 			}
 			set
 			{
@@ -351,7 +351,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EINDKLANT");
+				return FieldGetL("EINDKLANT");
 			}
 			set
 			{
@@ -363,7 +363,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VEILCOD");
+				return FieldGetC("VEILCOD");
 			}
 			set
 			{
@@ -375,7 +375,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VERKVOORCOD");
+				return FieldGetC("VERKVOORCOD");
 			}
 			set
 			{
@@ -387,7 +387,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INKNAVERK");
+				return FieldGetL("INKNAVERK");
 			}
 			set
 			{
@@ -399,7 +399,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSTYPE");
+				return FieldGetI("WSTYPE");
 			}
 			set
 			{
@@ -411,7 +411,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSEAN");
+				return FieldGetC("WSEAN");
 			}
 			set
 			{
@@ -423,7 +423,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PASSWORD");
+				return FieldGetC("PASSWORD");
 			}
 			set
 			{
@@ -435,7 +435,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("DEFARTGRP");
+				return FieldGetC("DEFARTGRP");
 			}
 			set
 			{
@@ -447,7 +447,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VODEBNR");
+				return FieldGetC("VODEBNR");
 			}
 			set
 			{
@@ -459,7 +459,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("RETDEBNR");
+				return FieldGetC("RETDEBNR");
 			}
 			set
 			{
@@ -471,7 +471,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("DEBNR");
+				return FieldGetC("DEBNR");
 			}
 			set
 			{
@@ -483,7 +483,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AFREKENING");
+				return FieldGetL("AFREKENING");
 			}
 			set
 			{
@@ -495,7 +495,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VARBNR");
+				return FieldGetC("VARBNR");
 			}
 			set
 			{
@@ -507,7 +507,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FUSTVERREK");
+				return FieldGetL("FUSTVERREK");
 			}
 			set
 			{
@@ -519,7 +519,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EIGENOMS");
+				return FieldGetL("EIGENOMS");
 			}
 			set
 			{
@@ -531,7 +531,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VEMEE");
+				return FieldGetL("VEMEE");
 			}
 			set
 			{
@@ -543,7 +543,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("USELISTLOC");
+				return FieldGetL("USELISTLOC");
 			}
 			set
 			{
@@ -555,7 +555,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VESTIGNR");
+				return FieldGetC("VESTIGNR");
 			}
 			set
 			{
@@ -567,7 +567,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FLAGX");
+				return FieldGetL("FLAGX");
 			}
 			set
 			{
@@ -579,7 +579,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ARTGRPADD");
+				return FieldGetC("ARTGRPADD");
 			}
 			set
 			{
@@ -591,7 +591,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSSTAFKEY");
+				return FieldGetI("WSSTAFKEY");
 			}
 			set
 			{
@@ -603,7 +603,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOVERKPRS");
+				return FieldGetL("NOVERKPRS");
 			}
 			set
 			{
@@ -615,7 +615,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("KWEKCOD");
+				return FieldGetC("KWEKCOD");
 			}
 			set
 			{
@@ -627,7 +627,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("KWEKVEIL");
+				return FieldGetC("KWEKVEIL");
 			}
 			set
 			{
@@ -639,7 +639,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SORTAPART");
+				return FieldGetL("SORTAPART");
 			}
 			set
 			{
@@ -651,7 +651,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ARTPREFIX");
+				return FieldGetC("ARTPREFIX");
 			}
 			set
 			{
@@ -663,7 +663,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("CREATEGRPS");
+				return FieldGetL("CREATEGRPS");
 			}
 			set
 			{
@@ -675,7 +675,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VRDSERVICE");
+				return FieldGetL("VRDSERVICE");
 			}
 			set
 			{
@@ -687,7 +687,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEINDKLNT");
+				return FieldGetL("WSEINDKLNT");
 			}
 			set
 			{
@@ -703,7 +703,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("ZENDTIJD");
+				return FieldGetTS("ZENDTIJD");
 			}
 			set
 			{
@@ -715,7 +715,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("DATUMZEND");
+				return FieldGetTS("DATUMZEND");
 			}
 			set
 			{
@@ -727,7 +727,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVLAYCOD");
+				return FieldGetC("LEVLAYCOD");
 			}
 			set
 			{
@@ -739,7 +739,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("WSINTERVAL");
+				return FieldGetTS("WSINTERVAL");
 			}
 			set
 			{
@@ -751,7 +751,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("WSLASTMOD");
+				return FieldGetTS("WSLASTMOD");
 			}
 			set
 			{
@@ -763,7 +763,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTWSVE");
+				return FieldGetL("BESTWSVE");
 			}
 			set
 			{
@@ -775,7 +775,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("DEFBTWCOD");
+				return FieldGetSI("DEFBTWCOD");
 			}
 			set
 			{
@@ -790,7 +790,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("BETVRWDN");
+				return FieldGetMemo("BETVRWDN");
 			}
 			set
 			{
@@ -802,7 +802,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("USEGEBRKOL");
+				return FieldGetL("USEGEBRKOL");
 			}
 			set
 			{
@@ -814,7 +814,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KENMERKMEE");
+				return FieldGetL("KENMERKMEE");
 			}
 			set
 			{
@@ -826,7 +826,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("USEVEILART");
+				return FieldGetL("USEVEILART");
 			}
 			set
 			{
@@ -838,7 +838,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VEILART");
+				return FieldGetC("VEILART");
 			}
 			set
 			{
@@ -850,7 +850,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOTBTW");
+				return FieldGetL("WSNOTBTW");
 			}
 			set
 			{
@@ -862,7 +862,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("VERWRKTYPE");
+				return FieldGetI("VERWRKTYPE");
 			}
 			set
 			{
@@ -874,7 +874,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("INKSTAFFEL");
+				return FieldGetI("INKSTAFFEL");
 			}
 			set
 			{
@@ -886,7 +886,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PRODGRPMEE");
+				return FieldGetL("PRODGRPMEE");
 			}
 			set
 			{
@@ -898,7 +898,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("GROEPNR");
+				return FieldGetC("GROEPNR");
 			}
 			set
 			{
@@ -910,7 +910,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INKISVERK");
+				return FieldGetL("INKISVERK");
 			}
 			set
 			{
@@ -922,7 +922,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOMODIFY");
+				return FieldGetL("NOMODIFY");
 			}
 			set
 			{
@@ -934,7 +934,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("OWNCELDESC");
+				return FieldGetL("OWNCELDESC");
 			}
 			set
 			{
@@ -958,7 +958,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("GLNCODE");
+				return FieldGetC("GLNCODE");
 			}
 			set
 			{
@@ -970,7 +970,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VERDPART");
+				return FieldGetL("VERDPART");
 			}
 			set
 			{
@@ -982,7 +982,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BVERDVERK");
+				return FieldGetL("BVERDVERK");
 			}
 			set
 			{
@@ -994,7 +994,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSAFLNR");
+				return FieldGetC("WSAFLNR");
 			}
 			set
 			{
@@ -1006,7 +1006,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BRANCHCOD");
+				return FieldGetC("BRANCHCOD");
 			}
 			set
 			{
@@ -1018,7 +1018,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SENDLIJN");
+				return FieldGetL("SENDLIJN");
 			}
 			set
 			{
@@ -1030,7 +1030,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GETVOLUME");
+				return FieldGetL("GETVOLUME");
 			}
 			set
 			{
@@ -1042,7 +1042,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTVIAEX");
+				return FieldGetL("ARTVIAEX");
 			}
 			set
 			{
@@ -1054,7 +1054,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SKIPHIST");
+				return FieldGetL("SKIPHIST");
 			}
 			set
 			{
@@ -1078,7 +1078,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BERKUUB");
+				return FieldGetL("BERKUUB");
 			}
 			set
 			{
@@ -1090,7 +1090,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ADVALSVERK");
+				return FieldGetL("ADVALSVERK");
 			}
 			set
 			{
@@ -1102,7 +1102,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTSTATUS");
+				return FieldGetL("PARTSTATUS");
 			}
 			set
 			{
@@ -1114,7 +1114,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EKTFUSTCOD");
+				return FieldGetL("EKTFUSTCOD");
 			}
 			set
 			{
@@ -1126,7 +1126,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GEBKOLPRYS");
+				return FieldGetL("GEBKOLPRYS");
 			}
 			set
 			{
@@ -1138,7 +1138,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GEBKOLOPSL");
+				return FieldGetL("GEBKOLOPSL");
 			}
 			set
 			{
@@ -1150,7 +1150,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("INKFORMULE");
+				return FieldGetMemo("INKFORMULE");
 			}
 			set
 			{
@@ -1162,7 +1162,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("OMSPREFIX");
+				return FieldGetC("OMSPREFIX");
 			}
 			set
 			{
@@ -1174,7 +1174,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSINHUNTCD");
+				return FieldGetL("WSINHUNTCD");
 			}
 			set
 			{
@@ -1186,7 +1186,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVEMINQUA");
+				return FieldGetL("WSVEMINQUA");
 			}
 			set
 			{
@@ -1198,7 +1198,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSINKOPER");
+				return FieldGetC("WSINKOPER");
 			}
 			set
 			{
@@ -1210,7 +1210,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSLAATX");
+				return FieldGetL("WSLAATX");
 			}
 			set
 			{
@@ -1222,7 +1222,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSAPINKOOP");
+				return FieldGetL("WSAPINKOOP");
 			}
 			set
 			{
@@ -1234,7 +1234,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOEXFOTO");
+				return FieldGetL("WSNOEXFOTO");
 			}
 			set
 			{
@@ -1246,7 +1246,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTGRPSTAF");
+				return FieldGetL("ARTGRPSTAF");
 			}
 			set
 			{
@@ -1258,7 +1258,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PCBEELDURL");
+				return FieldGetC("PCBEELDURL");
 			}
 			set
 			{
@@ -1270,7 +1270,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHELEKOLLI");
+				return FieldGetL("WSHELEKOLLI");
 			}
 			set
 			{
@@ -1282,7 +1282,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VPARTNOLOC");
+				return FieldGetL("VPARTNOLOC");
 			}
 			set
 			{
@@ -1294,7 +1294,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AFLEVERLOC");
+				return FieldGetC("AFLEVERLOC");
 			}
 			set
 			{
@@ -1306,7 +1306,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AANVCODE");
+				return FieldGetC("AANVCODE");
 			}
 			set
 			{
@@ -1318,7 +1318,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PRINTTYPE");
+				return FieldGetI("PRINTTYPE");
 			}
 			set
 			{
@@ -1330,7 +1330,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("MAILTYPES");
+				return FieldGetI("MAILTYPES");
 			}
 			set
 			{
@@ -1342,7 +1342,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PICKLAYOUT");
+				return FieldGetC("PICKLAYOUT");
 			}
 			set
 			{
@@ -1354,7 +1354,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PLANTNUL");
+				return FieldGetL("PLANTNUL");
 			}
 			set
 			{
@@ -1366,7 +1366,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSFOTOVEIL");
+				return FieldGetL("WSFOTOVEIL");
 			}
 			set
 			{
@@ -1378,7 +1378,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("BESTVERZ");
+				return FieldGetTS("BESTVERZ");
 			}
 			set
 			{
@@ -1390,7 +1390,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BESTMINKOL");
+				return FieldGetI("BESTMINKOL");
 			}
 			set
 			{
@@ -1402,7 +1402,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BESTTYDKEY");
+				return FieldGetI("BESTTYDKEY");
 			}
 			set
 			{
@@ -1414,7 +1414,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VERKPFORM");
+				return FieldGetL("VERKPFORM");
 			}
 			set
 			{
@@ -1426,7 +1426,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("VERSTAFFEL");
+				return FieldGetI("VERSTAFFEL");
 			}
 			set
 			{
@@ -1438,7 +1438,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEINDBARC");
+				return FieldGetL("WSEINDBARC");
 			}
 			set
 			{
@@ -1450,7 +1450,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("URLBEHOUD");
+				return FieldGetL("URLBEHOUD");
 			}
 			set
 			{
@@ -1462,7 +1462,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("INLEESTIJD");
+				return FieldGetTS("INLEESTIJD");
 			}
 			set
 			{
@@ -1474,7 +1474,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("INLEESMIN");
+				return FieldGetI("INLEESMIN");
 			}
 			set
 			{
@@ -1486,7 +1486,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSSELLER");
+				return FieldGetC("WSSELLER");
 			}
 			set
 			{
@@ -1498,7 +1498,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("LEVERDAGEN");
+				return FieldGetI("LEVERDAGEN");
 			}
 			set
 			{
@@ -1510,7 +1510,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTOPNUL");
+				return FieldGetL("PARTOPNUL");
 			}
 			set
 			{
@@ -1522,7 +1522,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTIDBARC");
+				return FieldGetL("PARTIDBARC");
 			}
 			set
 			{
@@ -1534,7 +1534,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTIDARTN");
+				return FieldGetL("PARTIDARTN");
 			}
 			set
 			{
@@ -1546,7 +1546,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTIDOMSC");
+				return FieldGetL("PARTIDOMSC");
 			}
 			set
 			{
@@ -1558,7 +1558,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DEFARTGPLD");
+				return FieldGetL("DEFARTGPLD");
 			}
 			set
 			{
@@ -1570,7 +1570,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ARTGPLDBTW");
+				return FieldGetSI("ARTGPLDBTW");
 			}
 			set
 			{
@@ -1582,7 +1582,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("EXCLASTCOL");
+				return FieldGetC("EXCLASTCOL");
 			}
 			set
 			{
@@ -1594,7 +1594,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("EXCSTART");
+				return FieldGetI("EXCSTART");
 			}
 			set
 			{
@@ -1606,7 +1606,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EXCNOAANT");
+				return FieldGetL("EXCNOAANT");
 			}
 			set
 			{
@@ -1618,7 +1618,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FILLBLOBS");
+				return FieldGetL("FILLBLOBS");
 			}
 			set
 			{
@@ -1630,7 +1630,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSLOCATIE");
+				return FieldGetC("WSLOCATIE");
 			}
 			set
 			{
@@ -1646,7 +1646,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("LASTAVKOP");
+				return FieldGetLI("LASTAVKOP");
 			}
 			set
 			{
@@ -1658,7 +1658,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSFOTOLOC");
+				return FieldGetC("WSFOTOLOC");
 			}
 			set
 			{
@@ -1670,7 +1670,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE1");
+				return FieldGetSI("SCODE1");
 			}
 			set
 			{
@@ -1682,7 +1682,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE2");
+				return FieldGetSI("SCODE2");
 			}
 			set
 			{
@@ -1694,7 +1694,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE3");
+				return FieldGetSI("SCODE3");
 			}
 			set
 			{
@@ -1706,7 +1706,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE4");
+				return FieldGetSI("SCODE4");
 			}
 			set
 			{
@@ -1718,7 +1718,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE5");
+				return FieldGetSI("SCODE5");
 			}
 			set
 			{
@@ -1730,7 +1730,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE6");
+				return FieldGetSI("SCODE6");
 			}
 			set
 			{
@@ -1742,7 +1742,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("SCODE7");
+				return FieldGetSI("SCODE7");
 			}
 			set
 			{
@@ -1754,7 +1754,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVEISLAAG");
+				return FieldGetL("WSVEISLAAG");
 			}
 			set
 			{
@@ -1766,7 +1766,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVIAEXART");
+				return FieldGetL("WSVIAEXART");
 			}
 			set
 			{
@@ -1778,7 +1778,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SUPPARTNR");
+				return FieldGetL("SUPPARTNR");
 			}
 			set
 			{
@@ -1790,7 +1790,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PLANTCONN");
+				return FieldGetL("PLANTCONN");
 			}
 			set
 			{
@@ -1802,7 +1802,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MINSUPPLY");
+				return FieldGetL("MINSUPPLY");
 			}
 			set
 			{
@@ -1814,7 +1814,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KOLMINQUA");
+				return FieldGetL("KOLMINQUA");
 			}
 			set
 			{
@@ -1826,7 +1826,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VERDPRIJS");
+				return FieldGetL("VERDPRIJS");
 			}
 			set
 			{
@@ -1838,7 +1838,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTORD");
+				return FieldGetL("WSBESTORD");
 			}
 			set
 			{
@@ -1850,7 +1850,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSBESTOD");
+				return FieldGetSI("WSBESTOD");
 			}
 			set
 			{
@@ -1862,7 +1862,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTINK");
+				return FieldGetL("WSBESTINK");
 			}
 			set
 			{
@@ -1874,7 +1874,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSSVINK");
+				return FieldGetL("WSSVINK");
 			}
 			set
 			{
@@ -1886,7 +1886,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOTE");
+				return FieldGetL("WSNOTE");
 			}
 			set
 			{
@@ -1898,7 +1898,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KWFACVERK");
+				return FieldGetL("KWFACVERK");
 			}
 			set
 			{
@@ -1910,7 +1910,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSLEVERCOL");
+				return FieldGetSI("WSLEVERCOL");
 			}
 			set
 			{
@@ -1922,7 +1922,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBINKPRS");
+				return FieldGetL("WSBINKPRS");
 			}
 			set
 			{
@@ -1934,7 +1934,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSKLNTOPM");
+				return FieldGetL("WSKLNTOPM");
 			}
 			set
 			{
@@ -1946,7 +1946,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FLAGXENUM");
+				return FieldGetI("FLAGXENUM");
 			}
 			set
 			{
@@ -1958,7 +1958,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("DEFHNDTYPE");
+				return FieldGetI("DEFHNDTYPE");
 			}
 			set
 			{
@@ -1970,7 +1970,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UN2ASYNC");
+				return FieldGetL("UN2ASYNC");
 			}
 			set
 			{
@@ -1982,7 +1982,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FUSTKOST");
+				return FieldGetL("FUSTKOST");
 			}
 			set
 			{
@@ -1994,7 +1994,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FUSTBESTEL");
+				return FieldGetL("FUSTBESTEL");
 			}
 			set
 			{
@@ -2006,7 +2006,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BLSETTINGS");
+				return FieldGetL("BLSETTINGS");
 			}
 			set
 			{
@@ -2018,7 +2018,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CHATDEST");
+				return FieldGetC("CHATDEST");
 			}
 			set
 			{
@@ -2030,7 +2030,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSCELTRANS");
+				return FieldGetL("WSCELTRANS");
 			}
 			set
 			{
@@ -2042,7 +2042,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVOLLOS");
+				return FieldGetL("WSVOLLOS");
 			}
 			set
 			{
@@ -2054,7 +2054,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ARTGRPOPSLAG");
+				return FieldGetSI("ARTGRPOPSLAG");
 			}
 			set
 			{
@@ -2066,7 +2066,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PARTIJTEMPL");
+				return FieldGetI("PARTIJTEMPL");
 			}
 			set
 			{
@@ -2078,7 +2078,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSORDSYS");
+				return FieldGetI("WSORDSYS");
 			}
 			set
 			{
@@ -2090,7 +2090,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTFOTO");
+				return FieldGetL("PARTFOTO");
 			}
 			set
 			{
@@ -2102,7 +2102,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FILTERATT");
+				return FieldGetC("FILTERATT");
 			}
 			set
 			{
@@ -2114,7 +2114,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSPRODGRP");
+				return FieldGetL("WSPRODGRP");
 			}
 			set
 			{
@@ -2126,7 +2126,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VIAEXKWEK");
+				return FieldGetL("VIAEXKWEK");
 			}
 			set
 			{
@@ -2138,7 +2138,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("STASMINAF");
+				return FieldGetL("STASMINAF");
 			}
 			set
 			{
@@ -2150,7 +2150,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSEXTVRD");
+				return FieldGetC("WSEXTVRD");
 			}
 			set
 			{
@@ -2162,7 +2162,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTEX");
+				return FieldGetL("WSBESTEX");
 			}
 			set
 			{
@@ -2174,7 +2174,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEDIREGEL");
+				return FieldGetL("WSEDIREGEL");
 			}
 			set
 			{
@@ -2186,7 +2186,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLEVDAGEN");
+				return FieldGetI("WSLEVDAGEN");
 			}
 			set
 			{
@@ -2198,7 +2198,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSSENDORDD");
+				return FieldGetL("WSSENDORDD");
 			}
 			set
 			{
@@ -2210,7 +2210,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("WSSENDPATH");
+				return FieldGetMemo("WSSENDPATH");
 			}
 			set
 			{
@@ -2222,7 +2222,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSSENDTYPE");
+				return FieldGetI("WSSENDTYPE");
 			}
 			set
 			{
@@ -2234,7 +2234,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INVOERB");
+				return FieldGetL("INVOERB");
 			}
 			set
 			{
@@ -2246,7 +2246,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTPRS");
+				return FieldGetL("WSBESTPRS");
 			}
 			set
 			{
@@ -2270,7 +2270,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTMINIM");
+				return FieldGetL("BESTMINIM");
 			}
 			set
 			{
@@ -2282,7 +2282,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTDEL");
+				return FieldGetL("WSBESTDEL");
 			}
 			set
 			{
@@ -2294,7 +2294,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHELEVE");
+				return FieldGetL("WSHELEVE");
 			}
 			set
 			{
@@ -2306,7 +2306,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSKOLMIN");
+				return FieldGetL("WSKOLMIN");
 			}
 			set
 			{
@@ -2318,7 +2318,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ZICHTBAAR3");
+				return FieldGetSI("ZICHTBAAR3");
 			}
 			set
 			{
@@ -2330,7 +2330,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PREFQUAL");
+				return FieldGetI("PREFQUAL");
 			}
 			set
 			{
@@ -2342,7 +2342,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANTANNUL");
+				return FieldGetL("AANTANNUL");
 			}
 			set
 			{
@@ -2354,7 +2354,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("TIMERID");
+				return FieldGetSI("TIMERID");
 			}
 			set
 			{
@@ -2366,7 +2366,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("KWALOPMERK");
+				return FieldGetMemo("KWALOPMERK");
 			}
 			set
 			{
@@ -2378,7 +2378,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSDELPRICE");
+				return FieldGetL("WSDELPRICE");
 			}
 			set
 			{
@@ -2390,7 +2390,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ADMINNR");
+				return FieldGetC("ADMINNR");
 			}
 			set
 			{
@@ -2402,7 +2402,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSINHPCKG");
+				return FieldGetL("WSINHPCKG");
 			}
 			set
 			{
@@ -2414,7 +2414,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOREGKOPEN");
+				return FieldGetL("NOREGKOPEN");
 			}
 			set
 			{
@@ -2426,7 +2426,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOMUTS");
+				return FieldGetL("WSNOMUTS");
 			}
 			set
 			{
@@ -2438,7 +2438,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTDEBOVN");
+				return FieldGetL("BESTDEBOVN");
 			}
 			set
 			{
@@ -2450,7 +2450,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTSPRIJS");
+				return FieldGetL("BESTSPRIJS");
 			}
 			set
 			{
@@ -2462,7 +2462,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BATCHSALE");
+				return FieldGetL("BATCHSALE");
 			}
 			set
 			{
@@ -2474,7 +2474,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBSTORDN");
+				return FieldGetL("WSBSTORDN");
 			}
 			set
 			{
@@ -2486,7 +2486,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GS1APERAK");
+				return FieldGetL("GS1APERAK");
 			}
 			set
 			{
@@ -2498,7 +2498,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSFEATURE");
+				return FieldGetL("WSFEATURE");
 			}
 			set
 			{
@@ -2510,7 +2510,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AUTHTOKEN");
+				return FieldGetC("AUTHTOKEN");
 			}
 			set
 			{
@@ -2522,7 +2522,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVERDDAT");
+				return FieldGetL("WSVERDDAT");
 			}
 			set
 			{
@@ -2534,7 +2534,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EANIPVEIND");
+				return FieldGetL("EANIPVEIND");
 			}
 			set
 			{
@@ -2546,7 +2546,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("GLNCOD");
+				return FieldGetC("GLNCOD");
 			}
 			set
 			{
@@ -2558,7 +2558,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INACTIEF");
+				return FieldGetL("INACTIEF");
 			}
 			set
 			{
@@ -2570,7 +2570,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTHAND");
+				return FieldGetL("WSBESTHAND");
 			}
 			set
 			{
@@ -2582,7 +2582,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CUSTCODE");
+				return FieldGetC("CUSTCODE");
 			}
 			set
 			{
@@ -2594,7 +2594,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CUSTNAME");
+				return FieldGetC("CUSTNAME");
 			}
 			set
 			{
@@ -2606,7 +2606,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CARRCODE");
+				return FieldGetC("CARRCODE");
 			}
 			set
 			{
@@ -2618,7 +2618,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CARRNAME");
+				return FieldGetC("CARRNAME");
 			}
 			set
 			{
@@ -2630,7 +2630,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ASYNC");
+				return FieldGetL("ASYNC");
 			}
 			set
 			{
@@ -2642,7 +2642,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("EMAILBODY");
+				return FieldGetMemo("EMAILBODY");
 			}
 			set
 			{
@@ -2654,7 +2654,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANVONDERW");
+				return FieldGetL("AANVONDERW");
 			}
 			set
 			{
@@ -2666,7 +2666,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSMAILSSL");
+				return FieldGetL("WSMAILSSL");
 			}
 			set
 			{
@@ -2678,7 +2678,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSKWEKOPSL");
+				return FieldGetL("WSKWEKOPSL");
 			}
 			set
 			{
@@ -2690,7 +2690,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSBSTORDN2");
+				return FieldGetSI("WSBSTORDN2");
 			}
 			set
 			{
@@ -2702,7 +2702,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEXTCONST");
+				return FieldGetL("WSEXTCONST");
 			}
 			set
 			{
@@ -2714,7 +2714,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MAILKOPEN");
+				return FieldGetL("MAILKOPEN");
 			}
 			set
 			{
@@ -2726,7 +2726,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("MAILMODTYD");
+				return FieldGetI("MAILMODTYD");
 			}
 			set
 			{
@@ -2738,7 +2738,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("MAILFREQ");
+				return FieldGetI("MAILFREQ");
 			}
 			set
 			{
@@ -2750,7 +2750,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("LEVMAILTYD");
+				return FieldGetTS("LEVMAILTYD");
 			}
 			set
 			{
@@ -2762,7 +2762,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVMAILLAY");
+				return FieldGetC("LEVMAILLAY");
 			}
 			set
 			{
@@ -2774,7 +2774,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBESTINKP");
+				return FieldGetL("WSBESTINKP");
 			}
 			set
 			{
@@ -2786,7 +2786,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOTEOMS");
+				return FieldGetL("WSNOTEOMS");
 			}
 			set
 			{
@@ -2798,7 +2798,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSOUDBSTPT");
+				return FieldGetL("WSOUDBSTPT");
 			}
 			set
 			{
@@ -2810,7 +2810,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GS1SUBDAT");
+				return FieldGetI("GS1SUBDAT");
 			}
 			set
 			{
@@ -2822,7 +2822,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BESTSTAFF");
+				return FieldGetI("BESTSTAFF");
 			}
 			set
 			{
@@ -2834,7 +2834,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTCALCEM");
+				return FieldGetL("BESTCALCEM");
 			}
 			set
 			{
@@ -2846,7 +2846,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTOPSLAG");
+				return FieldGetL("BESTOPSLAG");
 			}
 			set
 			{
@@ -2858,7 +2858,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GNHPTYNUL");
+				return FieldGetL("GNHPTYNUL");
 			}
 			set
 			{
@@ -2870,7 +2870,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTPRYSST");
+				return FieldGetL("BESTPRYSST");
 			}
 			set
 			{
@@ -2882,7 +2882,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBARTBAR");
+				return FieldGetL("WSBARTBAR");
 			}
 			set
 			{
@@ -2894,7 +2894,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHPTYSTAF");
+				return FieldGetL("WSHPTYSTAF");
 			}
 			set
 			{
@@ -2906,7 +2906,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBSTPRSGP");
+				return FieldGetL("WSBSTPRSGP");
 			}
 			set
 			{
@@ -2918,7 +2918,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("AVEENHEID");
+				return FieldGetI("AVEENHEID");
 			}
 			set
 			{
@@ -2930,7 +2930,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("STAFOPSTAF");
+				return FieldGetL("STAFOPSTAF");
 			}
 			set
 			{
@@ -2942,7 +2942,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSARTASEX2");
+				return FieldGetL("WSARTASEX2");
 			}
 			set
 			{
@@ -2954,7 +2954,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SENDINKPR2");
+				return FieldGetL("SENDINKPR2");
 			}
 			set
 			{
@@ -2966,7 +2966,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOVERDID");
+				return FieldGetL("NOVERDID");
 			}
 			set
 			{
@@ -2978,7 +2978,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GRPOVTYPE");
+				return FieldGetI("GRPOVTYPE");
 			}
 			set
 			{
@@ -2990,7 +2990,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NONWPRIJS");
+				return FieldGetL("NONWPRIJS");
 			}
 			set
 			{
@@ -3002,7 +3002,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EXPART2REL");
+				return FieldGetL("EXPART2REL");
 			}
 			set
 			{
@@ -3014,7 +3014,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTARTEX");
+				return FieldGetL("BESTARTEX");
 			}
 			set
 			{
@@ -3026,7 +3026,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("TIMEOUTSEC");
+				return FieldGetI("TIMEOUTSEC");
 			}
 			set
 			{
@@ -3038,7 +3038,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("NOREGVERD");
+				return FieldGetMemo("NOREGVERD");
 			}
 			set
 			{
@@ -3050,7 +3050,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSFUSTVERD");
+				return FieldGetL("WSFUSTVERD");
 			}
 			set
 			{
@@ -3062,7 +3062,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GENPARSER");
+				return FieldGetI("GENPARSER");
 			}
 			set
 			{
@@ -3074,7 +3074,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSETVEUNIT");
+				return FieldGetL("WSETVEUNIT");
 			}
 			set
 			{
@@ -3086,7 +3086,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNOCOLOR");
+				return FieldGetL("WSNOCOLOR");
 			}
 			set
 			{
@@ -3098,7 +3098,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FUSTVRDCOD");
+				return FieldGetC("FUSTVRDCOD");
 			}
 			set
 			{
@@ -3110,7 +3110,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVOLKAR");
+				return FieldGetL("WSVOLKAR");
 			}
 			set
 			{
@@ -3134,7 +3134,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSCUSTEAN");
+				return FieldGetC("WSCUSTEAN");
 			}
 			set
 			{
@@ -3146,7 +3146,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LEVLOGDEB");
+				return FieldGetL("LEVLOGDEB");
 			}
 			set
 			{
@@ -3158,7 +3158,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("TRANSDAGEN");
+				return FieldGetSI("TRANSDAGEN");
 			}
 			set
 			{
@@ -3170,7 +3170,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSAUTODAG");
+				return FieldGetL("WSAUTODAG");
 			}
 			set
 			{
@@ -3182,7 +3182,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ONVERTREKD");
+				return FieldGetL("ONVERTREKD");
 			}
 			set
 			{
@@ -3194,7 +3194,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ETKENMERK");
+				return FieldGetC("ETKENMERK");
 			}
 			set
 			{
@@ -3206,7 +3206,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ETWAARDE");
+				return FieldGetC("ETWAARDE");
 			}
 			set
 			{
@@ -3218,7 +3218,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ETBARCTYPE");
+				return FieldGetSI("ETBARCTYPE");
 			}
 			set
 			{
@@ -3230,7 +3230,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("DEFMPS");
+				return FieldGetSI("DEFMPS");
 			}
 			set
 			{
@@ -3242,7 +3242,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEXTPRS");
+				return FieldGetL("WSEXTPRS");
 			}
 			set
 			{
@@ -3254,7 +3254,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSNOTEOPT");
+				return FieldGetSI("WSNOTEOPT");
 			}
 			set
 			{
@@ -3266,7 +3266,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NIETANNUL");
+				return FieldGetL("NIETANNUL");
 			}
 			set
 			{
@@ -3278,7 +3278,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("TIMEZONEID");
+				return FieldGetC("TIMEZONEID");
 			}
 			set
 			{
@@ -3290,7 +3290,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOBEVMAIL");
+				return FieldGetL("NOBEVMAIL");
 			}
 			set
 			{
@@ -3302,7 +3302,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSPARTLOC");
+				return FieldGetL("WSPARTLOC");
 			}
 			set
 			{
@@ -3314,7 +3314,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHUBKEY");
+				return FieldGetL("WSHUBKEY");
 			}
 			set
 			{
@@ -3326,7 +3326,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PARTIJMARK");
+				return FieldGetI("PARTIJMARK");
 			}
 			set
 			{
@@ -3338,7 +3338,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("PARTONDRW");
+				return FieldGetTS("PARTONDRW");
 			}
 			set
 			{
@@ -3350,7 +3350,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PARTVERT");
+				return FieldGetI("PARTVERT");
 			}
 			set
 			{
@@ -3362,7 +3362,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTMARK");
+				return FieldGetL("BESTMARK");
 			}
 			set
 			{
@@ -3374,7 +3374,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("COMMVRD");
+				return FieldGetC("COMMVRD");
 			}
 			set
 			{
@@ -3386,7 +3386,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETADDVEILC");
+				return FieldGetL("ETADDVEILC");
 			}
 			set
 			{
@@ -3398,7 +3398,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVERDHAND");
+				return FieldGetL("WSVERDHAND");
 			}
 			set
 			{
@@ -3410,7 +3410,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSMYOMS");
+				return FieldGetL("WSMYOMS");
 			}
 			set
 			{
@@ -3422,7 +3422,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSMYPRIJS");
+				return FieldGetL("WSMYPRIJS");
 			}
 			set
 			{
@@ -3434,7 +3434,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSMYPRIJSFOREVER");
+				return FieldGetL("WSMYPRIJSFOREVER");
 			}
 			set
 			{
@@ -3446,7 +3446,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSINCVE");
+				return FieldGetL("WSINCVE");
 			}
 			set
 			{
@@ -3458,7 +3458,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSSCNCODIN");
+				return FieldGetL("WSSCNCODIN");
 			}
 			set
 			{
@@ -3470,7 +3470,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GEENPICK");
+				return FieldGetL("GEENPICK");
 			}
 			set
 			{
@@ -3482,7 +3482,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSXMLCONF");
+				return FieldGetL("WSXMLCONF");
 			}
 			set
 			{
@@ -3494,7 +3494,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSRESERVAT");
+				return FieldGetL("WSRESERVAT");
 			}
 			set
 			{
@@ -3506,7 +3506,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ORDBBEPAAL");
+				return FieldGetI("ORDBBEPAAL");
 			}
 			set
 			{
@@ -3518,7 +3518,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FORMA");
+				return FieldGetL("FORMA");
 			}
 			set
 			{
@@ -3530,7 +3530,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTPRGRP");
+				return FieldGetL("BESTPRGRP");
 			}
 			set
 			{
@@ -3542,7 +3542,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBINKFORM");
+				return FieldGetL("WSBINKFORM");
 			}
 			set
 			{
@@ -3554,7 +3554,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTGRPISTF");
+				return FieldGetL("ARTGRPISTF");
 			}
 			set
 			{
@@ -3566,7 +3566,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETREADMARK");
+				return FieldGetL("ETREADMARK");
 			}
 			set
 			{
@@ -3578,7 +3578,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSINKFORM");
+				return FieldGetL("WSINKFORM");
 			}
 			set
 			{
@@ -3590,7 +3590,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSDEBPRCON");
+				return FieldGetC("WSDEBPRCON");
 			}
 			set
 			{
@@ -3602,7 +3602,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSINVOICID");
+				return FieldGetC("WSINVOICID");
 			}
 			set
 			{
@@ -3614,7 +3614,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSWIJZIG");
+				return FieldGetL("WSWIJZIG");
 			}
 			set
 			{
@@ -3626,7 +3626,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOWSPRCO1");
+				return FieldGetL("NOWSPRCO1");
 			}
 			set
 			{
@@ -3638,7 +3638,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSARTGRPVE");
+				return FieldGetL("WSARTGRPVE");
 			}
 			set
 			{
@@ -3650,7 +3650,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETKOLCONV");
+				return FieldGetL("ETKOLCONV");
 			}
 			set
 			{
@@ -3662,7 +3662,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MAXANDBEST");
+				return FieldGetL("MAXANDBEST");
 			}
 			set
 			{
@@ -3674,7 +3674,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FLORAMONDO");
+				return FieldGetL("FLORAMONDO");
 			}
 			set
 			{
@@ -3686,7 +3686,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AANVINKVAL");
+				return FieldGetC("AANVINKVAL");
 			}
 			set
 			{
@@ -3698,7 +3698,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETHELESTAF");
+				return FieldGetL("ETHELESTAF");
 			}
 			set
 			{
@@ -3710,7 +3710,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("INCLPRSDEB");
+				return FieldGetC("INCLPRSDEB");
 			}
 			set
 			{
@@ -3722,7 +3722,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INKHIST");
+				return FieldGetL("INKHIST");
 			}
 			set
 			{
@@ -3734,7 +3734,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VEILCODART");
+				return FieldGetC("VEILCODART");
 			}
 			set
 			{
@@ -3746,7 +3746,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETTRANSLAT");
+				return FieldGetL("ETTRANSLAT");
 			}
 			set
 			{
@@ -3758,7 +3758,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ET7L11INHB");
+				return FieldGetL("ET7L11INHB");
 			}
 			set
 			{
@@ -3770,7 +3770,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DVNOBINNEN");
+				return FieldGetL("DVNOBINNEN");
 			}
 			set
 			{
@@ -3782,7 +3782,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GS1DTMTYPE");
+				return FieldGetI("GS1DTMTYPE");
 			}
 			set
 			{
@@ -3794,7 +3794,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MINAFBESTP");
+				return FieldGetL("MINAFBESTP");
 			}
 			set
 			{
@@ -3842,7 +3842,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("HPDETDL");
+				return FieldGetL("HPDETDL");
 			}
 			set
 			{
@@ -3854,7 +3854,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNEWPART");
+				return FieldGetL("WSNEWPART");
 			}
 			set
 			{
@@ -3878,7 +3878,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("AVERKSTAF");
+				return FieldGetI("AVERKSTAF");
 			}
 			set
 			{
@@ -3902,7 +3902,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("EXPORTTYPE");
+				return FieldGetI("EXPORTTYPE");
 			}
 			set
 			{
@@ -3914,7 +3914,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FTPHOST");
+				return FieldGetC("FTPHOST");
 			}
 			set
 			{
@@ -3926,7 +3926,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FTPUSER");
+				return FieldGetC("FTPUSER");
 			}
 			set
 			{
@@ -3938,7 +3938,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FTPPASS");
+				return FieldGetC("FTPPASS");
 			}
 			set
 			{
@@ -3950,7 +3950,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VERDNOFACT");
+				return FieldGetL("VERDNOFACT");
 			}
 			set
 			{
@@ -3962,7 +3962,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOCOPYLINK");
+				return FieldGetL("NOCOPYLINK");
 			}
 			set
 			{
@@ -3974,7 +3974,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BARCTOEFAC");
+				return FieldGetL("BARCTOEFAC");
 			}
 			set
 			{
@@ -3986,7 +3986,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHPARTDAT");
+				return FieldGetL("WSHPARTDAT");
 			}
 			set
 			{
@@ -3998,7 +3998,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSLOCTKMST");
+				return FieldGetL("WSLOCTKMST");
 			}
 			set
 			{
@@ -4010,7 +4010,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("WSLEVOPM");
+				return FieldGetMemo("WSLEVOPM");
 			}
 			set
 			{
@@ -4022,7 +4022,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("KLEUR");
+				return FieldGetI("KLEUR");
 			}
 			set
 			{
@@ -4034,7 +4034,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SCANEXPART");
+				return FieldGetL("SCANEXPART");
 			}
 			set
 			{
@@ -4046,7 +4046,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVERMARK");
+				return FieldGetC("LEVERMARK");
 			}
 			set
 			{
@@ -4058,7 +4058,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LEESEXARTNR");
+				return FieldGetL("LEESEXARTNR");
 			}
 			set
 			{
@@ -4070,7 +4070,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EXDEBEIND");
+				return FieldGetL("EXDEBEIND");
 			}
 			set
 			{
@@ -4082,7 +4082,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("TAKESERVCOD");
+				return FieldGetL("TAKESERVCOD");
 			}
 			set
 			{
@@ -4094,7 +4094,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FTXCOITYPE");
+				return FieldGetI("FTXCOITYPE");
 			}
 			set
 			{
@@ -4106,7 +4106,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ORDSYSDEB");
+				return FieldGetI("ORDSYSDEB");
 			}
 			set
 			{
@@ -4118,7 +4118,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INKFORMSTF");
+				return FieldGetL("INKFORMSTF");
 			}
 			set
 			{
@@ -4130,7 +4130,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FINUNIT");
+				return FieldGetC("FINUNIT");
 			}
 			set
 			{
@@ -4142,7 +4142,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSVOLVIA");
+				return FieldGetSI("WSVOLVIA");
 			}
 			set
 			{
@@ -4154,7 +4154,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SENDUSERID");
+				return FieldGetL("SENDUSERID");
 			}
 			set
 			{
@@ -4166,7 +4166,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MAILWEBCL");
+				return FieldGetL("MAILWEBCL");
 			}
 			set
 			{
@@ -4178,7 +4178,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FLASYNC");
+				return FieldGetL("FLASYNC");
 			}
 			set
 			{
@@ -4190,7 +4190,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTFILBEST");
+				return FieldGetL("ARTFILBEST");
 			}
 			set
 			{
@@ -4202,7 +4202,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTIJSCAN");
+				return FieldGetL("PARTIJSCAN");
 			}
 			set
 			{
@@ -4226,7 +4226,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSINKFTYPE");
+				return FieldGetI("WSINKFTYPE");
 			}
 			set
 			{
@@ -4238,7 +4238,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DEFARTPRYS");
+				return FieldGetL("DEFARTPRYS");
 			}
 			set
 			{
@@ -4250,7 +4250,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DESADVVERD");
+				return FieldGetL("DESADVVERD");
 			}
 			set
 			{
@@ -4262,7 +4262,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSORDVNDG");
+				return FieldGetL("WSORDVNDG");
 			}
 			set
 			{
@@ -4274,7 +4274,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSXRDONLY");
+				return FieldGetL("WSXRDONLY");
 			}
 			set
 			{
@@ -4286,7 +4286,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSDELHPART");
+				return FieldGetL("WSDELHPART");
 			}
 			set
 			{
@@ -4298,7 +4298,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANVFORM");
+				return FieldGetL("AANVFORM");
 			}
 			set
 			{
@@ -4310,7 +4310,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSKVVRGPRS");
+				return FieldGetL("WSKVVRGPRS");
 			}
 			set
 			{
@@ -4322,7 +4322,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EDILEVDTM2");
+				return FieldGetL("EDILEVDTM2");
 			}
 			set
 			{
@@ -4334,7 +4334,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("INHOPSKEY");
+				return FieldGetI("INHOPSKEY");
 			}
 			set
 			{
@@ -4346,7 +4346,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FOTODWNPIC");
+				return FieldGetL("FOTODWNPIC");
 			}
 			set
 			{
@@ -4358,7 +4358,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ETPRICETYP");
+				return FieldGetI("ETPRICETYP");
 			}
 			set
 			{
@@ -4370,7 +4370,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NIETSMNVGN");
+				return FieldGetL("NIETSMNVGN");
 			}
 			set
 			{
@@ -4382,7 +4382,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BVMAGZEND");
+				return FieldGetL("BVMAGZEND");
 			}
 			set
 			{
@@ -4394,7 +4394,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEIGENCEL");
+				return FieldGetL("WSEIGENCEL");
 			}
 			set
 			{
@@ -4406,7 +4406,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("SOFTLEV");
+				return FieldGetC("SOFTLEV");
 			}
 			set
 			{
@@ -4418,7 +4418,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ETEINDTYPE");
+				return FieldGetI("ETEINDTYPE");
 			}
 			set
 			{
@@ -4430,7 +4430,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VERZBESLAY");
+				return FieldGetC("VERZBESLAY");
 			}
 			set
 			{
@@ -4442,7 +4442,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSXVINK");
+				return FieldGetL("WSXVINK");
 			}
 			set
 			{
@@ -4454,7 +4454,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ET7EKSPACE");
+				return FieldGetL("ET7EKSPACE");
 			}
 			set
 			{
@@ -4466,7 +4466,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOINVOER");
+				return FieldGetL("NOINVOER");
 			}
 			set
 			{
@@ -4478,7 +4478,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("USEKWEKEAN");
+				return FieldGetL("USEKWEKEAN");
 			}
 			set
 			{
@@ -4493,7 +4493,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(TimeSpan)FieldGetT("UITBESTIJD");
+				return FieldGetT("UITBESTIJD");
 			}
 			set
 			{
@@ -4505,7 +4505,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(TimeSpan)FieldGetT("LEVERTIJD");
+				return FieldGetT("LEVERTIJD");
 			}
 			set
 			{
@@ -4517,7 +4517,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AFLEVLOC");
+				return FieldGetC("AFLEVLOC");
 			}
 			set
 			{
@@ -4529,7 +4529,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(TimeSpan)FieldGetT("TRANSPTIJD");
+				return FieldGetT("TRANSPTIJD");
 			}
 			set
 			{
@@ -4541,7 +4541,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LEVVOLGDAG");
+				return FieldGetL("LEVVOLGDAG");
 			}
 			set
 			{
@@ -4553,7 +4553,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AFLLOCVEIL");
+				return FieldGetC("AFLLOCVEIL");
 			}
 			set
 			{
@@ -4565,7 +4565,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SENDHUBCOD");
+				return FieldGetL("SENDHUBCOD");
 			}
 			set
 			{
@@ -4577,7 +4577,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AUTOPRINT");
+				return FieldGetL("AUTOPRINT");
 			}
 			set
 			{
@@ -4589,7 +4589,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AUTOLAYOUT");
+				return FieldGetC("AUTOLAYOUT");
 			}
 			set
 			{
@@ -4601,7 +4601,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NOCOPYLIN2");
+				return FieldGetL("NOCOPYLIN2");
 			}
 			set
 			{
@@ -4613,7 +4613,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEXOPMVUL");
+				return FieldGetL("WSEXOPMVUL");
 			}
 			set
 			{
@@ -4625,7 +4625,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AUTOPRNTR");
+				return FieldGetC("AUTOPRNTR");
 			}
 			set
 			{
@@ -4637,7 +4637,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BETCONDID");
+				return FieldGetC("BETCONDID");
 			}
 			set
 			{
@@ -4649,7 +4649,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("HAVVERTID");
+				return FieldGetSI("HAVVERTID");
 			}
 			set
 			{
@@ -4661,7 +4661,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("HAVAANKID");
+				return FieldGetSI("HAVAANKID");
 			}
 			set
 			{
@@ -4673,7 +4673,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANVINKRO");
+				return FieldGetL("AANVINKRO");
 			}
 			set
 			{
@@ -4685,7 +4685,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("OSYSBEST");
+				return FieldGetC("OSYSBEST");
 			}
 			set
 			{
@@ -4697,7 +4697,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("USESORTREQ");
+				return FieldGetL("USESORTREQ");
 			}
 			set
 			{
@@ -4709,7 +4709,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("EXPARTAFB");
+				return FieldGetSI("EXPARTAFB");
 			}
 			set
 			{
@@ -4721,7 +4721,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("HELEKOLPR");
+				return FieldGetL("HELEKOLPR");
 			}
 			set
 			{
@@ -4733,7 +4733,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LEVID");
+				return FieldGetC("LEVID");
 			}
 			set
 			{
@@ -4745,7 +4745,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MINSUP");
+				return FieldGetL("MINSUP");
 			}
 			set
 			{
@@ -4757,7 +4757,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MARKETCHECK");
+				return FieldGetL("MARKETCHECK");
 			}
 			set
 			{
@@ -4769,7 +4769,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSFROMVAL");
+				return FieldGetC("WSFROMVAL");
 			}
 			set
 			{
@@ -4781,7 +4781,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FSINTBARC");
+				return FieldGetL("FSINTBARC");
 			}
 			set
 			{
@@ -4793,7 +4793,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTFILTINV");
+				return FieldGetL("ARTFILTINV");
 			}
 			set
 			{
@@ -4805,7 +4805,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ETDLDTMIN");
+				return FieldGetI("ETDLDTMIN");
 			}
 			set
 			{
@@ -4817,7 +4817,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANVWEBPRS");
+				return FieldGetL("AANVWEBPRS");
 			}
 			set
 			{
@@ -4829,7 +4829,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AVWEBNOPRS");
+				return FieldGetL("AVWEBNOPRS");
 			}
 			set
 			{
@@ -4841,7 +4841,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSCODE64");
+				return FieldGetL("WSCODE64");
 			}
 			set
 			{
@@ -4853,7 +4853,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSARTVE");
+				return FieldGetL("WSARTVE");
 			}
 			set
 			{
@@ -4865,7 +4865,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("FSBARCSGM");
+				return FieldGetSI("FSBARCSGM");
 			}
 			set
 			{
@@ -4877,7 +4877,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INHKOLVE");
+				return FieldGetL("INHKOLVE");
 			}
 			set
 			{
@@ -4889,7 +4889,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSHIDENAAM");
+				return FieldGetL("WSHIDENAAM");
 			}
 			set
 			{
@@ -4901,7 +4901,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("XMLOPSLAAN");
+				return FieldGetL("XMLOPSLAAN");
 			}
 			set
 			{
@@ -4913,7 +4913,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ETPRODGRP");
+				return FieldGetSI("ETPRODGRP");
 			}
 			set
 			{
@@ -4925,7 +4925,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BACVSSEND");
+				return FieldGetL("BACVSSEND");
 			}
 			set
 			{
@@ -4937,7 +4937,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSREADOPM");
+				return FieldGetL("WSREADOPM");
 			}
 			set
 			{
@@ -4949,7 +4949,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETPGVERTON");
+				return FieldGetL("ETPGVERTON");
 			}
 			set
 			{
@@ -4961,7 +4961,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LATPARTDAT");
+				return FieldGetL("LATPARTDAT");
 			}
 			set
 			{
@@ -4973,7 +4973,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KALEPRVERK");
+				return FieldGetL("KALEPRVERK");
 			}
 			set
 			{
@@ -4985,7 +4985,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ARTFILTEXT");
+				return FieldGetL("ARTFILTEXT");
 			}
 			set
 			{
@@ -4997,7 +4997,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PARTIJOPH");
+				return FieldGetL("PARTIJOPH");
 			}
 			set
 			{
@@ -5009,7 +5009,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("HSTKOLFUST");
+				return FieldGetL("HSTKOLFUST");
 			}
 			set
 			{
@@ -5021,7 +5021,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("XMLKOPEN");
+				return FieldGetL("XMLKOPEN");
 			}
 			set
 			{
@@ -5033,7 +5033,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("KPLOGDATE");
+				return FieldGetTS("KPLOGDATE");
 			}
 			set
 			{
@@ -5045,7 +5045,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FACTFLIP");
+				return FieldGetL("FACTFLIP");
 			}
 			set
 			{
@@ -5057,7 +5057,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CONNECKWEK");
+				return FieldGetC("CONNECKWEK");
 			}
 			set
 			{
@@ -5069,7 +5069,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("GS1OBIART6");
+				return FieldGetL("GS1OBIART6");
 			}
 			set
 			{
@@ -5081,7 +5081,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("SJABLOON");
+				return FieldGetC("SJABLOON");
 			}
 			set
 			{
@@ -5093,7 +5093,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSPRSGRPSERV");
+				return FieldGetL("WSPRSGRPSERV");
 			}
 			set
 			{
@@ -5105,7 +5105,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSPREINKST");
+				return FieldGetC("WSPREINKST");
 			}
 			set
 			{
@@ -5117,7 +5117,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSANNMINTN");
+				return FieldGetI("WSANNMINTN");
 			}
 			set
 			{
@@ -5129,7 +5129,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESAUTOACC");
+				return FieldGetL("BESAUTOACC");
 			}
 			set
 			{
@@ -5141,7 +5141,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BESAUTOKEY");
+				return FieldGetI("BESAUTOKEY");
 			}
 			set
 			{
@@ -5153,7 +5153,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WSDELIVLOC");
+				return FieldGetSI("WSDELIVLOC");
 			}
 			set
 			{
@@ -5165,7 +5165,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSVERKPIN");
+				return FieldGetL("WSVERKPIN");
 			}
 			set
 			{
@@ -5177,7 +5177,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSFXCHECK");
+				return FieldGetL("WSFXCHECK");
 			}
 			set
 			{
@@ -5189,7 +5189,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEDDTRTYD");
+				return FieldGetL("WSEDDTRTYD");
 			}
 			set
 			{
@@ -5201,7 +5201,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSNONEWART");
+				return FieldGetL("WSNONEWART");
 			}
 			set
 			{
@@ -5213,7 +5213,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("INKVERKIMP");
+				return FieldGetL("INKVERKIMP");
 			}
 			set
 			{
@@ -5225,7 +5225,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("AVKPRSSTAF");
+				return FieldGetI("AVKPRSSTAF");
 			}
 			set
 			{
@@ -5237,7 +5237,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("RETRLOCEAN");
+				return FieldGetC("RETRLOCEAN");
 			}
 			set
 			{
@@ -5249,7 +5249,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ETVOLVIA");
+				return FieldGetSI("ETVOLVIA");
 			}
 			set
 			{
@@ -5261,7 +5261,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("XVINKSTPPN");
+				return FieldGetC("XVINKSTPPN");
 			}
 			set
 			{
@@ -5273,7 +5273,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EXFOTOLEV");
+				return FieldGetL("EXFOTOLEV");
 			}
 			set
 			{
@@ -5285,7 +5285,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("HOOFDEIND");
+				return FieldGetL("HOOFDEIND");
 			}
 			set
 			{
@@ -5297,7 +5297,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AFVIADEB");
+				return FieldGetL("AFVIADEB");
 			}
 			set
 			{
@@ -5309,7 +5309,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSDELIVDT");
+				return FieldGetL("WSDELIVDT");
 			}
 			set
 			{
@@ -5321,7 +5321,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BESTCOD");
+				return FieldGetC("BESTCOD");
 			}
 			set
 			{
@@ -5333,7 +5333,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("WSIMPDIR");
+				return FieldGetMemo("WSIMPDIR");
 			}
 			set
 			{
@@ -5345,7 +5345,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSWEBDELIV");
+				return FieldGetL("WSWEBDELIV");
 			}
 			set
 			{
@@ -5357,7 +5357,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ALTSCHEMA");
+				return FieldGetI("ALTSCHEMA");
 			}
 			set
 			{
@@ -5369,7 +5369,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(TimeSpan)FieldGetT("AUTOPRTIJD");
+				return FieldGetT("AUTOPRTIJD");
 			}
 			set
 			{
@@ -5381,7 +5381,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ACCBESTZPL");
+				return FieldGetC("ACCBESTZPL");
 			}
 			set
 			{
@@ -5393,7 +5393,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSENDDATE");
+				return FieldGetI("WSENDDATE");
 			}
 			set
 			{
@@ -5405,7 +5405,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBSTAFLTD");
+				return FieldGetL("WSBSTAFLTD");
 			}
 			set
 			{
@@ -5417,7 +5417,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSMAXDAG");
+				return FieldGetL("WSMAXDAG");
 			}
 			set
 			{
@@ -5429,7 +5429,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DELKLNRTOD");
+				return FieldGetL("DELKLNRTOD");
 			}
 			set
 			{
@@ -5441,7 +5441,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("AUTHSITE");
+				return FieldGetMemo("AUTHSITE");
 			}
 			set
 			{
@@ -5453,7 +5453,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BASEPATH");
+				return FieldGetC("BASEPATH");
 			}
 			set
 			{
@@ -5465,7 +5465,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("APIPICPATH");
+				return FieldGetC("APIPICPATH");
 			}
 			set
 			{
@@ -5477,7 +5477,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("APIID");
+				return FieldGetC("APIID");
 			}
 			set
 			{
@@ -5489,7 +5489,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("APISECRET");
+				return FieldGetC("APISECRET");
 			}
 			set
 			{
@@ -5501,7 +5501,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("APIBEARER");
+				return FieldGetMemo("APIBEARER");
 			}
 			set
 			{
@@ -5513,7 +5513,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("APIREFRESH");
+				return FieldGetMemo("APIREFRESH");
 			}
 			set
 			{
@@ -5525,7 +5525,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("APIKEY");
+				return FieldGetC("APIKEY");
 			}
 			set
 			{
@@ -5537,7 +5537,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PLAATALSVE");
+				return FieldGetL("PLAATALSVE");
 			}
 			set
 			{
@@ -5549,7 +5549,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DKIPVDEBNR");
+				return FieldGetL("DKIPVDEBNR");
 			}
 			set
 			{
@@ -5561,7 +5561,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("DEFWAREHOUSE");
+				return FieldGetC("DEFWAREHOUSE");
 			}
 			set
 			{
@@ -5573,7 +5573,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LEESKKEN");
+				return FieldGetL("LEESKKEN");
 			}
 			set
 			{
@@ -5585,7 +5585,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("INKFACT");
+				return FieldGetC("INKFACT");
 			}
 			set
 			{
@@ -5597,7 +5597,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FINCODE");
+				return FieldGetC("FINCODE");
 			}
 			set
 			{
@@ -5609,7 +5609,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("APBNOTBINM");
+				return FieldGetL("APBNOTBINM");
 			}
 			set
 			{
@@ -5621,7 +5621,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VERDPRSVAL");
+				return FieldGetL("VERDPRSVAL");
 			}
 			set
 			{
@@ -5633,7 +5633,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BESTPRLAY");
+				return FieldGetC("BESTPRLAY");
 			}
 			set
 			{
@@ -5645,7 +5645,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BESTXPRLAY");
+				return FieldGetC("BESTXPRLAY");
 			}
 			set
 			{
@@ -5657,7 +5657,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CERTCODE");
+				return FieldGetC("CERTCODE");
 			}
 			set
 			{
@@ -5669,7 +5669,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UpdateInkoopPrijsFormuleVolumeKolo");
+				return FieldGetL("UpdateInkoopPrijsFormuleVolumeKolo");
 			}
 			set
 			{
@@ -5681,7 +5681,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UpdateInkoopPrijsFormuleInhoudFust");
+				return FieldGetL("UpdateInkoopPrijsFormuleInhoudFust");
 			}
 			set
 			{
@@ -5693,7 +5693,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PartijenNietVerwijderenBijInlezenNieuwAanbod");
+				return FieldGetL("PartijenNietVerwijderenBijInlezenNieuwAanbod");
 			}
 			set
 			{
@@ -5705,7 +5705,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UpdateInkoopPrijsFormuleKalePrijs");
+				return FieldGetL("UpdateInkoopPrijsFormuleKalePrijs");
 			}
 			set
 			{
@@ -5717,7 +5717,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("InkoopPrijsFormuleUpdateInkoopPrijs");
+				return FieldGetL("InkoopPrijsFormuleUpdateInkoopPrijs");
 			}
 			set
 			{
@@ -5729,7 +5729,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("RetailPrijsWijzigingSturen");
+				return FieldGetL("RetailPrijsWijzigingSturen");
 			}
 			set
 			{
@@ -5741,7 +5741,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VbnNummerOpslaanAlsVeilingArtikelnummer");
+				return FieldGetL("VbnNummerOpslaanAlsVeilingArtikelnummer");
 			}
 			set
 			{
@@ -5753,7 +5753,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PartijUniekeIDMetShipmentNo");
+				return FieldGetL("PartijUniekeIDMetShipmentNo");
 			}
 			set
 			{
@@ -5765,7 +5765,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("REGIOGLN");
+				return FieldGetC("REGIOGLN");
 			}
 			set
 			{
@@ -5777,7 +5777,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AFLEVGLN");
+				return FieldGetC("AFLEVGLN");
 			}
 			set
 			{
@@ -5789,7 +5789,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloricastPartijenTonen");
+				return FieldGetL("FloricastPartijenTonen");
 			}
 			set
 			{
@@ -5801,7 +5801,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSEERSTEWEBDELIV");
+				return FieldGetL("WSEERSTEWEBDELIV");
 			}
 			set
 			{
@@ -5813,7 +5813,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LeverancierUitsluitenCommissieFactuur");
+				return FieldGetL("LeverancierUitsluitenCommissieFactuur");
 			}
 			set
 			{
@@ -5825,7 +5825,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebServiceDefaultFustCode");
+				return FieldGetC("WebServiceDefaultFustCode");
 			}
 			set
 			{
@@ -5841,7 +5841,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("SalesOrderSequenceNummer");
+				return FieldGetLI("SalesOrderSequenceNummer");
 			}
 			set
 			{
@@ -5853,7 +5853,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MaakKwekerFoto");
+				return FieldGetL("MaakKwekerFoto");
 			}
 			set
 			{
@@ -5865,7 +5865,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("InhoudBosAlsInhoudKolli");
+				return FieldGetL("InhoudBosAlsInhoudKolli");
 			}
 			set
 			{
@@ -5877,7 +5877,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VerdelingenNietVersturenWelMarkeren");
+				return FieldGetL("VerdelingenNietVersturenWelMarkeren");
 			}
 			set
 			{
@@ -5889,7 +5889,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MinAfnameVullenMetFust");
+				return FieldGetL("MinAfnameVullenMetFust");
 			}
 			set
 			{
@@ -5901,7 +5901,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSFUSTCODEALTIJD");
+				return FieldGetL("WSFUSTCODEALTIJD");
 			}
 			set
 			{
@@ -5913,7 +5913,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebServiceSaleCategoriesOvernemen");
+				return FieldGetL("WebServiceSaleCategoriesOvernemen");
 			}
 			set
 			{
@@ -5925,7 +5925,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebServiceMinimaleAfnameOvernemen");
+				return FieldGetL("WebServiceMinimaleAfnameOvernemen");
 			}
 			set
 			{
@@ -5937,7 +5937,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebServiceMinimaleAfnamePrijsConfigDebnr");
+				return FieldGetC("WebServiceMinimaleAfnamePrijsConfigDebnr");
 			}
 			set
 			{
@@ -5949,7 +5949,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebServiceMinimaleAfname2Overnemen");
+				return FieldGetL("WebServiceMinimaleAfname2Overnemen");
 			}
 			set
 			{
@@ -5961,7 +5961,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebServiceMinimaleAfname2PrijsConfigDebnr");
+				return FieldGetC("WebServiceMinimaleAfname2PrijsConfigDebnr");
 			}
 			set
 			{
@@ -5973,7 +5973,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("InkoopFactuurParserType");
+				return FieldGetI("InkoopFactuurParserType");
 			}
 			set
 			{
@@ -5985,7 +5985,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceKlantBarcodeVersturen");
+				return FieldGetL("WebserviceKlantBarcodeVersturen");
 			}
 			set
 			{
@@ -5997,7 +5997,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceVerkoopEenheidViaArtikel");
+				return FieldGetL("WebserviceVerkoopEenheidViaArtikel");
 			}
 			set
 			{
@@ -6009,7 +6009,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("VoorraadPartijDatumNaDoorboeken");
+				return FieldGetSI("VoorraadPartijDatumNaDoorboeken");
 			}
 			set
 			{
@@ -6021,7 +6021,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EndUserPartyNameMeesturen");
+				return FieldGetL("EndUserPartyNameMeesturen");
 			}
 			set
 			{
@@ -6037,7 +6037,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySupplyLineSequence");
+				return FieldGetLI("FloridaySupplyLineSequence");
 			}
 			set
 			{
@@ -6049,7 +6049,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayTradeItemSequence");
+				return FieldGetLI("FloridayTradeItemSequence");
 			}
 			set
 			{
@@ -6061,7 +6061,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayFulfillmentInboundSequence");
+				return FieldGetLI("FloridayFulfillmentInboundSequence");
 			}
 			set
 			{
@@ -6073,7 +6073,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSURLFOTO");
+				return FieldGetC("WSURLFOTO");
 			}
 			set
 			{
@@ -6085,7 +6085,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LeverancierOpzoekenViaKwekerEan");
+				return FieldGetL("LeverancierOpzoekenViaKwekerEan");
 			}
 			set
 			{
@@ -6097,7 +6097,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("EtradeArtikelgroepOvernemen");
+				return FieldGetSI("EtradeArtikelgroepOvernemen");
 			}
 			set
 			{
@@ -6109,7 +6109,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EtradeKenmerkUitSorteringSFT");
+				return FieldGetL("EtradeKenmerkUitSorteringSFT");
 			}
 			set
 			{
@@ -6121,7 +6121,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySavePacking");
+				return FieldGetL("FloridaySavePacking");
 			}
 			set
 			{
@@ -6133,7 +6133,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BoxAantalUitBarcode");
+				return FieldGetL("BoxAantalUitBarcode");
 			}
 			set
 			{
@@ -6145,7 +6145,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("FloridayTradePeriodMin");
+				return FieldGetSI("FloridayTradePeriodMin");
 			}
 			set
 			{
@@ -6157,7 +6157,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("FloridayTradePeriodMax");
+				return FieldGetSI("FloridayTradePeriodMax");
 			}
 			set
 			{
@@ -6172,7 +6172,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("XCodesPerID");
+				return FieldGetLI("XCodesPerID");
 			}
 			set
 			{
@@ -6184,7 +6184,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayPrefixOrdernummer");
+				return FieldGetC("FloridayPrefixOrdernummer");
 			}
 			set
 			{
@@ -6196,7 +6196,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayDeliveryOrderSequence");
+				return FieldGetLI("FloridayDeliveryOrderSequence");
 			}
 			set
 			{
@@ -6208,7 +6208,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WebserviceArtikelGroepCodeType");
+				return FieldGetI("WebserviceArtikelGroepCodeType");
 			}
 			set
 			{
@@ -6220,7 +6220,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSPelvirelArtikelCodeType");
+				return FieldGetI("WSPelvirelArtikelCodeType");
 			}
 			set
 			{
@@ -6232,7 +6232,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSPelvirelArtikelGroepOvernemen");
+				return FieldGetI("WSPelvirelArtikelGroepOvernemen");
 			}
 			set
 			{
@@ -6244,7 +6244,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSTemplateArtikelGroepCode");
+				return FieldGetC("WSTemplateArtikelGroepCode");
 			}
 			set
 			{
@@ -6256,7 +6256,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ProductgroepLocatieGebruiken");
+				return FieldGetL("ProductgroepLocatieGebruiken");
 			}
 			set
 			{
@@ -6268,7 +6268,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AfwijsEmail");
+				return FieldGetC("AfwijsEmail");
 			}
 			set
 			{
@@ -6280,7 +6280,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("IncVeViaUnitcode");
+				return FieldGetL("IncVeViaUnitcode");
 			}
 			set
 			{
@@ -6292,7 +6292,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ETradeDistributieBarcodeType");
+				return FieldGetI("ETradeDistributieBarcodeType");
 			}
 			set
 			{
@@ -6304,7 +6304,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("InkoopPrijsFormuleUpdateNietVerkoopPijs");
+				return FieldGetL("InkoopPrijsFormuleUpdateNietVerkoopPijs");
 			}
 			set
 			{
@@ -6316,7 +6316,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("InkoopPijsForuleStartPrijs");
+				return FieldGetSI("InkoopPijsForuleStartPrijs");
 			}
 			set
 			{
@@ -6328,7 +6328,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceGebrKolliOverKalePrijs");
+				return FieldGetL("WebserviceGebrKolliOverKalePrijs");
 			}
 			set
 			{
@@ -6340,7 +6340,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceDefaultXKenmerkenOvernemen");
+				return FieldGetL("WebserviceDefaultXKenmerkenOvernemen");
 			}
 			set
 			{
@@ -6352,7 +6352,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSVolledigAanbodTijdenKey");
+				return FieldGetI("WSVolledigAanbodTijdenKey");
 			}
 			set
 			{
@@ -6364,7 +6364,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("WSLaatsteVolledigAanbodOphaalActie");
+				return FieldGetTS("WSLaatsteVolledigAanbodOphaalActie");
 			}
 			set
 			{
@@ -6376,7 +6376,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceInlezenSplitsCodes");
+				return FieldGetL("WebserviceInlezenSplitsCodes");
 			}
 			set
 			{
@@ -6388,7 +6388,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("OpeningstijdenBestellijstTijdenKey");
+				return FieldGetI("OpeningstijdenBestellijstTijdenKey");
 			}
 			set
 			{
@@ -6400,7 +6400,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceWebdelivSturenMiddelOrderDatum");
+				return FieldGetL("WebserviceWebdelivSturenMiddelOrderDatum");
 			}
 			set
 			{
@@ -6412,7 +6412,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebservicePartijDebVulDefaultPrijsMitsLeeg");
+				return FieldGetL("WebservicePartijDebVulDefaultPrijsMitsLeeg");
 			}
 			set
 			{
@@ -6424,7 +6424,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceUpdateBestelpartij");
+				return FieldGetL("WebserviceUpdateBestelpartij");
 			}
 			set
 			{
@@ -6436,7 +6436,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("CultureCodesCorrigerenVoorInlezen");
+				return FieldGetL("CultureCodesCorrigerenVoorInlezen");
 			}
 			set
 			{
@@ -6448,7 +6448,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("LogistiekWebserviceID");
+				return FieldGetI("LogistiekWebserviceID");
 			}
 			set
 			{
@@ -6460,7 +6460,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LogistiekWebserviceAuthenticationToken");
+				return FieldGetC("LogistiekWebserviceAuthenticationToken");
 			}
 			set
 			{
@@ -6472,7 +6472,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("OriginAirportID");
+				return FieldGetI("OriginAirportID");
 			}
 			set
 			{
@@ -6484,7 +6484,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FarmCode");
+				return FieldGetC("FarmCode");
 			}
 			set
 			{
@@ -6496,7 +6496,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LogistiekWebserviceURL");
+				return FieldGetC("LogistiekWebserviceURL");
 			}
 			set
 			{
@@ -6508,7 +6508,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AccorderenInkoopPrijsFormuleUpdateVerkoopPrijs");
+				return FieldGetL("AccorderenInkoopPrijsFormuleUpdateVerkoopPrijs");
 			}
 			set
 			{
@@ -6520,7 +6520,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VERKOOPNR");
+				return FieldGetC("VERKOOPNR");
 			}
 			set
 			{
@@ -6532,7 +6532,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSGewijzigdeVENietOverschrijven");
+				return FieldGetL("WSGewijzigdeVENietOverschrijven");
 			}
 			set
 			{
@@ -6544,7 +6544,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceVerkoopEenheidHalveInhKolliL11");
+				return FieldGetL("WebserviceVerkoopEenheidHalveInhKolliL11");
 			}
 			set
 			{
@@ -6556,7 +6556,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("DefaultLandVanHerkomst");
+				return FieldGetC("DefaultLandVanHerkomst");
 			}
 			set
 			{
@@ -6568,7 +6568,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("StartEindDatumType");
+				return FieldGetI("StartEindDatumType");
 			}
 			set
 			{
@@ -6580,7 +6580,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSKoppelingsBeheerder");
+				return FieldGetL("WSKoppelingsBeheerder");
 			}
 			set
 			{
@@ -6592,7 +6592,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BestelTotaalKostPrijsPrijsConfigDebNr");
+				return FieldGetC("BestelTotaalKostPrijsPrijsConfigDebNr");
 			}
 			set
 			{
@@ -6604,7 +6604,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayBatchSequence");
+				return FieldGetLI("FloridayBatchSequence");
 			}
 			set
 			{
@@ -6616,7 +6616,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayVerschilDebiteur");
+				return FieldGetC("FloridayVerschilDebiteur");
 			}
 			set
 			{
@@ -6628,7 +6628,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("DocumentTypeId");
+				return FieldGetLI("DocumentTypeId");
 			}
 			set
 			{
@@ -6640,7 +6640,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("GoederenStatus");
+				return FieldGetSI("GoederenStatus");
 			}
 			set
 			{
@@ -6652,7 +6652,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceKwekerArtnrOvernemen");
+				return FieldGetL("WebserviceKwekerArtnrOvernemen");
 			}
 			set
 			{
@@ -6664,7 +6664,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayKoperSelectedTradeItemMaxSequence");
+				return FieldGetLI("FloridayKoperSelectedTradeItemMaxSequence");
 			}
 			set
 			{
@@ -6676,7 +6676,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ZPLAccorderenBestelingBevestigen");
+				return FieldGetSI("ZPLAccorderenBestelingBevestigen");
 			}
 			set
 			{
@@ -6688,7 +6688,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ZPLAccorderenWachtOpFactuur");
+				return FieldGetSI("ZPLAccorderenWachtOpFactuur");
 			}
 			set
 			{
@@ -6700,7 +6700,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("VrdKoppelingMisluktCounter");
+				return FieldGetSI("VrdKoppelingMisluktCounter");
 			}
 			set
 			{
@@ -6712,7 +6712,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("MaxAantalMislukkingen");
+				return FieldGetSI("MaxAantalMislukkingen");
 			}
 			set
 			{
@@ -6724,7 +6724,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LOCGLN");
+				return FieldGetC("LOCGLN");
 			}
 			set
 			{
@@ -6736,7 +6736,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("WebserviceHubCodeZenden");
+				return FieldGetSI("WebserviceHubCodeZenden");
 			}
 			set
 			{
@@ -6748,7 +6748,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("PickorderBarcodeType");
+				return FieldGetSI("PickorderBarcodeType");
 			}
 			set
 			{
@@ -6760,7 +6760,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("StandaardPartijMarkering");
+				return FieldGetC("StandaardPartijMarkering");
 			}
 			set
 			{
@@ -6772,7 +6772,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("InkPrijsFormuleBijSelectieAlsAssortiment");
+				return FieldGetL("InkPrijsFormuleBijSelectieAlsAssortiment");
 			}
 			set
 			{
@@ -6784,7 +6784,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BoxVerdeelStickerSort");
+				return FieldGetC("BoxVerdeelStickerSort");
 			}
 			set
 			{
@@ -6796,7 +6796,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WsKentekenSturen");
+				return FieldGetL("WsKentekenSturen");
 			}
 			set
 			{
@@ -6808,7 +6808,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BestelBasisPrijsPrijsConfigDebNr");
+				return FieldGetC("BestelBasisPrijsPrijsConfigDebNr");
 			}
 			set
 			{
@@ -6820,7 +6820,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestellijstInkPrijsWijzigUpdateBestelPrijs");
+				return FieldGetL("BestellijstInkPrijsWijzigUpdateBestelPrijs");
 			}
 			set
 			{
@@ -6832,7 +6832,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebserviceVolumeDrager");
+				return FieldGetC("WebserviceVolumeDrager");
 			}
 			set
 			{
@@ -6844,7 +6844,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BoxBarcodeAantalFallBackType");
+				return FieldGetI("BoxBarcodeAantalFallBackType");
 			}
 			set
 			{
@@ -6856,7 +6856,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BtwNummer");
+				return FieldGetC("BtwNummer");
 			}
 			set
 			{
@@ -6868,7 +6868,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceVoorraadAantalMinOngeprintePickorders");
+				return FieldGetL("WebserviceVoorraadAantalMinOngeprintePickorders");
 			}
 			set
 			{
@@ -6880,7 +6880,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("WSVerkoopEenheidVolgorde");
+				return FieldGetMemo("WSVerkoopEenheidVolgorde");
 			}
 			set
 			{
@@ -6892,7 +6892,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BESTELOMSCHRIJVING");
+				return FieldGetL("BESTELOMSCHRIJVING");
 			}
 			set
 			{
@@ -6904,7 +6904,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("XlsLayout");
+				return FieldGetC("XlsLayout");
 			}
 			set
 			{
@@ -6916,7 +6916,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AccordeerVerzendXls");
+				return FieldGetL("AccordeerVerzendXls");
 			}
 			set
 			{
@@ -6928,7 +6928,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("StandaardTransporteur");
+				return FieldGetC("StandaardTransporteur");
 			}
 			set
 			{
@@ -6940,7 +6940,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("StandaardLeverlocatie");
+				return FieldGetLI("StandaardLeverlocatie");
 			}
 			set
 			{
@@ -6952,7 +6952,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("StandaardLeverwijze");
+				return FieldGetI("StandaardLeverwijze");
 			}
 			set
 			{
@@ -6964,7 +6964,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PaklijstMailOnderwerp");
+				return FieldGetC("PaklijstMailOnderwerp");
 			}
 			set
 			{
@@ -6976,7 +6976,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BoxVpartBinnenPrintN");
+				return FieldGetL("BoxVpartBinnenPrintN");
 			}
 			set
 			{
@@ -6988,7 +6988,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("NieuwePartijScancodeViaVpartij");
+				return FieldGetL("NieuwePartijScancodeViaVpartij");
 			}
 			set
 			{
@@ -7000,7 +7000,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SyncInkPrijs1");
+				return FieldGetL("SyncInkPrijs1");
 			}
 			set
 			{
@@ -7012,7 +7012,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceLeverancierVeilingInPartij");
+				return FieldGetL("WebserviceLeverancierVeilingInPartij");
 			}
 			set
 			{
@@ -7024,7 +7024,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ETradeLeverDagBepaling");
+				return FieldGetI("ETradeLeverDagBepaling");
 			}
 			set
 			{
@@ -7036,7 +7036,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ArtnrsVoorCloneBijImport");
+				return FieldGetC("ArtnrsVoorCloneBijImport");
 			}
 			set
 			{
@@ -7048,7 +7048,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ArtikelAanmaakmethode");
+				return FieldGetSI("ArtikelAanmaakmethode");
 			}
 			set
 			{
@@ -7060,7 +7060,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AccorderenBestellingenSupportedLayouts");
+				return FieldGetC("AccorderenBestellingenSupportedLayouts");
 			}
 			set
 			{
@@ -7072,7 +7072,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AccorderenBestellingenPDFLayout");
+				return FieldGetC("AccorderenBestellingenPDFLayout");
 			}
 			set
 			{
@@ -7084,7 +7084,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("StandaardLadgingDrager");
+				return FieldGetC("StandaardLadgingDrager");
 			}
 			set
 			{
@@ -7096,7 +7096,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayServiceOrganizationMaxSequence");
+				return FieldGetLI("FloridayServiceOrganizationMaxSequence");
 			}
 			set
 			{
@@ -7108,7 +7108,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("ActuelePartijenMaxDagenVoorEtOrdDat");
+				return FieldGetSI("ActuelePartijenMaxDagenVoorEtOrdDat");
 			}
 			set
 			{
@@ -7120,7 +7120,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GenericExcelEmailSettingsID");
+				return FieldGetI("GenericExcelEmailSettingsID");
 			}
 			set
 			{
@@ -7132,7 +7132,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AANVKARPUBLICATIEAPARTEPARTIJPERREGEL");
+				return FieldGetL("AANVKARPUBLICATIEAPARTEPARTIJPERREGEL");
 			}
 			set
 			{
@@ -7144,7 +7144,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(TimeSpan)FieldGetT("TijdVoorOvernemenVolgendeWerkdag");
+				return FieldGetT("TijdVoorOvernemenVolgendeWerkdag");
 			}
 			set
 			{
@@ -7156,7 +7156,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierPrijsGroepen");
+				return FieldGetL("FloridaySupplierPrijsGroepen");
 			}
 			set
 			{
@@ -7168,7 +7168,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EstDelDatTransporttijdAftrekken");
+				return FieldGetL("EstDelDatTransporttijdAftrekken");
 			}
 			set
 			{
@@ -7180,7 +7180,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSDagenSchemaGebruikenVoorWSBESTOD");
+				return FieldGetL("WSDagenSchemaGebruikenVoorWSBESTOD");
 			}
 			set
 			{
@@ -7192,7 +7192,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("ArtikelGroepOpslagDebGroep");
+				return FieldGetI("ArtikelGroepOpslagDebGroep");
 			}
 			set
 			{
@@ -7204,7 +7204,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSEmailSettingsID");
+				return FieldGetI("WSEmailSettingsID");
 			}
 			set
 			{
@@ -7216,7 +7216,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomSyncSupplySequence");
+				return FieldGetLI("FloridayCustomSyncSupplySequence");
 			}
 			set
 			{
@@ -7228,7 +7228,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("TransactieKostenBerekenen");
+				return FieldGetL("TransactieKostenBerekenen");
 			}
 			set
 			{
@@ -7240,7 +7240,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayFactuurPerAfleverGLNLoc");
+				return FieldGetL("FloridayFactuurPerAfleverGLNLoc");
 			}
 			set
 			{
@@ -7252,7 +7252,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayProductSrtBloemVoorcod");
+				return FieldGetC("FloridayProductSrtBloemVoorcod");
 			}
 			set
 			{
@@ -7264,7 +7264,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayProductSrtPlantVoorcod");
+				return FieldGetC("FloridayProductSrtPlantVoorcod");
 			}
 			set
 			{
@@ -7276,7 +7276,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayProductSrtTuinplantVoorcod");
+				return FieldGetC("FloridayProductSrtTuinplantVoorcod");
 			}
 			set
 			{
@@ -7288,7 +7288,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayProductSrtDecoratieVoorcod");
+				return FieldGetC("FloridayProductSrtDecoratieVoorcod");
 			}
 			set
 			{
@@ -7300,7 +7300,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WebserviceExternePrijsgroep");
+				return FieldGetI("WebserviceExternePrijsgroep");
 			}
 			set
 			{
@@ -7312,7 +7312,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayInhKarAlsPartijVolume");
+				return FieldGetL("FloridayInhKarAlsPartijVolume");
 			}
 			set
 			{
@@ -7324,7 +7324,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebserviceCustomerID");
+				return FieldGetC("WebserviceCustomerID");
 			}
 			set
 			{
@@ -7336,7 +7336,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayXVinkAanLegeEstDelDat");
+				return FieldGetL("FloridayXVinkAanLegeEstDelDat");
 			}
 			set
 			{
@@ -7348,7 +7348,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FotoDownAanmakenBijKoop");
+				return FieldGetL("FotoDownAanmakenBijKoop");
 			}
 			set
 			{
@@ -7360,7 +7360,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestellijstKoppelingKleurCodeOverslaan");
+				return FieldGetL("BestellijstKoppelingKleurCodeOverslaan");
 			}
 			set
 			{
@@ -7372,7 +7372,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KwekerEANVoorraadPartijenUpdaten");
+				return FieldGetL("KwekerEANVoorraadPartijenUpdaten");
 			}
 			set
 			{
@@ -7384,7 +7384,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("BestelAccorderenKwekerStatussen");
+				return FieldGetMemo("BestelAccorderenKwekerStatussen");
 			}
 			set
 			{
@@ -7396,7 +7396,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("KoopValidatieViaEstDelDat");
+				return FieldGetL("KoopValidatieViaEstDelDat");
 			}
 			set
 			{
@@ -7408,7 +7408,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestellijstKoppelingKwekArtNrOverslaan");
+				return FieldGetL("BestellijstKoppelingKwekArtNrOverslaan");
 			}
 			set
 			{
@@ -7420,7 +7420,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("UnosofBillCustomer");
+				return FieldGetC("UnosofBillCustomer");
 			}
 			set
 			{
@@ -7432,7 +7432,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("UnosofShipCustomer");
+				return FieldGetC("UnosofShipCustomer");
 			}
 			set
 			{
@@ -7444,7 +7444,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("UnosofCargoagency");
+				return FieldGetC("UnosofCargoagency");
 			}
 			set
 			{
@@ -7456,7 +7456,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("UnosofApiKey");
+				return FieldGetC("UnosofApiKey");
 			}
 			set
 			{
@@ -7468,7 +7468,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySupplyLineVersion");
+				return FieldGetLI("FloridaySupplyLineVersion");
 			}
 			set
 			{
@@ -7480,7 +7480,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("VerdelingVerplaatsenNaarVoorraad");
+				return FieldGetC("VerdelingVerplaatsenNaarVoorraad");
 			}
 			set
 			{
@@ -7492,7 +7492,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCatalogusPrijzen");
+				return FieldGetL("FloridayCatalogusPrijzen");
 			}
 			set
 			{
@@ -7504,7 +7504,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySelectedTradeItemVersion");
+				return FieldGetLI("FloridaySelectedTradeItemVersion");
 			}
 			set
 			{
@@ -7516,7 +7516,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayTradeItemVersion");
+				return FieldGetLI("FloridayTradeItemVersion");
 			}
 			set
 			{
@@ -7528,7 +7528,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBestellingenInPeriode");
+				return FieldGetL("WSBestellingenInPeriode");
 			}
 			set
 			{
@@ -7540,7 +7540,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayConnectLeverancier");
+				return FieldGetC("FloridayConnectLeverancier");
 			}
 			set
 			{
@@ -7552,7 +7552,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayConnectPackingOrganizationGLN");
+				return FieldGetC("FloridayConnectPackingOrganizationGLN");
 			}
 			set
 			{
@@ -7564,7 +7564,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("TaalCode");
+				return FieldGetC("TaalCode");
 			}
 			set
 			{
@@ -7576,7 +7576,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayConnectBestellijstCode");
+				return FieldGetC("FloridayConnectBestellijstCode");
 			}
 			set
 			{
@@ -7588,7 +7588,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayConnectBestelPartijTemplate");
+				return FieldGetLI("FloridayConnectBestelPartijTemplate");
 			}
 			set
 			{
@@ -7600,7 +7600,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PdfLayout");
+				return FieldGetC("PdfLayout");
 			}
 			set
 			{
@@ -7612,7 +7612,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AccordeerVerzendPdf");
+				return FieldGetL("AccordeerVerzendPdf");
 			}
 			set
 			{
@@ -7624,7 +7624,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayPartijPerPackingConfiguration");
+				return FieldGetL("FloridayPartijPerPackingConfiguration");
 			}
 			set
 			{
@@ -7636,7 +7636,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FustConversieHanteren");
+				return FieldGetL("FustConversieHanteren");
 			}
 			set
 			{
@@ -7648,7 +7648,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("StaffelAantalUnitHanterenVoorKoop");
+				return FieldGetL("StaffelAantalUnitHanterenVoorKoop");
 			}
 			set
 			{
@@ -7660,7 +7660,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSAlsKwekerOnbekendNaarTussenVoorraad");
+				return FieldGetL("WSAlsKwekerOnbekendNaarTussenVoorraad");
 			}
 			set
 			{
@@ -7672,7 +7672,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UitsluitenFloriShieldWebserviceMeldingen");
+				return FieldGetL("UitsluitenFloriShieldWebserviceMeldingen");
 			}
 			set
 			{
@@ -7684,7 +7684,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("UitsluitenDouaneIndelen");
+				return FieldGetL("UitsluitenDouaneIndelen");
 			}
 			set
 			{
@@ -7696,7 +7696,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayAanvoerbrievenInlezen");
+				return FieldGetL("FloridayAanvoerbrievenInlezen");
 			}
 			set
 			{
@@ -7708,7 +7708,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayShippingNoticeSequence");
+				return FieldGetLI("FloridayShippingNoticeSequence");
 			}
 			set
 			{
@@ -7720,7 +7720,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayKwekerCodeOvernemen");
+				return FieldGetL("FloridayKwekerCodeOvernemen");
 			}
 			set
 			{
@@ -7732,7 +7732,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PelvirelSendUserId");
+				return FieldGetL("PelvirelSendUserId");
 			}
 			set
 			{
@@ -7744,7 +7744,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FlorecomFloridayAddOrderId");
+				return FieldGetL("FlorecomFloridayAddOrderId");
 			}
 			set
 			{
@@ -7756,7 +7756,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SkipSentOrders");
+				return FieldGetL("SkipSentOrders");
 			}
 			set
 			{
@@ -7768,7 +7768,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VerschepingenGebruiken");
+				return FieldGetL("VerschepingenGebruiken");
 			}
 			set
 			{
@@ -7780,7 +7780,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DebiteurOpBasisVanEanEnGlnCode");
+				return FieldGetL("DebiteurOpBasisVanEanEnGlnCode");
 			}
 			set
 			{
@@ -7792,7 +7792,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ReverseImportOrder");
+				return FieldGetL("ReverseImportOrder");
 			}
 			set
 			{
@@ -7804,7 +7804,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("GrowerEan");
+				return FieldGetC("GrowerEan");
 			}
 			set
 			{
@@ -7816,7 +7816,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("BBBestelPartijZoekOverride");
+				return FieldGetMemo("BBBestelPartijZoekOverride");
 			}
 			set
 			{
@@ -7828,7 +7828,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("FSProxyBestelPartijKenmerkenOverride");
+				return FieldGetMemo("FSProxyBestelPartijKenmerkenOverride");
 			}
 			set
 			{
@@ -7840,7 +7840,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("PrintPrijsStickerOvernemenVia");
+				return FieldGetI("PrintPrijsStickerOvernemenVia");
 			}
 			set
 			{
@@ -7852,7 +7852,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("DefaultPrintPrijsStickerStatus");
+				return FieldGetI("DefaultPrintPrijsStickerStatus");
 			}
 			set
 			{
@@ -7864,7 +7864,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PartijLocatieSturen");
+				return FieldGetL("PartijLocatieSturen");
 			}
 			set
 			{
@@ -7876,7 +7876,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("CheckValidCertificate");
+				return FieldGetL("CheckValidCertificate");
 			}
 			set
 			{
@@ -7888,7 +7888,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("AccordeerStatus");
+				return FieldGetSI("AccordeerStatus");
 			}
 			set
 			{
@@ -7900,7 +7900,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ScanCodeHanterenAlsCbsCode");
+				return FieldGetL("ScanCodeHanterenAlsCbsCode");
 			}
 			set
 			{
@@ -7912,7 +7912,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("DefaultVeilArtikel");
+				return FieldGetC("DefaultVeilArtikel");
 			}
 			set
 			{
@@ -7924,7 +7924,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestellingAccorderenPrintSubLevKolDBF");
+				return FieldGetL("BestellingAccorderenPrintSubLevKolDBF");
 			}
 			set
 			{
@@ -7936,7 +7936,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("KeuringBloemenDagenGeldig");
+				return FieldGetI("KeuringBloemenDagenGeldig");
 			}
 			set
 			{
@@ -7948,7 +7948,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("KeuringPlantenDagenGeldig");
+				return FieldGetI("KeuringPlantenDagenGeldig");
 			}
 			set
 			{
@@ -7960,7 +7960,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SVinkUitBijVerwijderdePartijen");
+				return FieldGetL("SVinkUitBijVerwijderdePartijen");
 			}
 			set
 			{
@@ -7972,7 +7972,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySalesOrderSequence");
+				return FieldGetLI("FloridaySalesOrderSequence");
 			}
 			set
 			{
@@ -7984,7 +7984,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySalesOrderCorrectionRequestSequence");
+				return FieldGetLI("FloridaySalesOrderCorrectionRequestSequence");
 			}
 			set
 			{
@@ -7996,7 +7996,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySubCustomerSalesOrderSequence");
+				return FieldGetLI("FloridaySubCustomerSalesOrderSequence");
 			}
 			set
 			{
@@ -8008,7 +8008,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySalesOrdersInlezen");
+				return FieldGetL("FloridaySalesOrdersInlezen");
 			}
 			set
 			{
@@ -8020,7 +8020,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayShippingNoticeVersion");
+				return FieldGetLI("FloridayShippingNoticeVersion");
 			}
 			set
 			{
@@ -8032,7 +8032,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("LogistiekeWebserviceBarcodeType");
+				return FieldGetI("LogistiekeWebserviceBarcodeType");
 			}
 			set
 			{
@@ -8044,7 +8044,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("LogistiekeWebserviceDoosPerVolume");
+				return FieldGetL("LogistiekeWebserviceDoosPerVolume");
 			}
 			set
 			{
@@ -8056,7 +8056,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySalesOrderVersion");
+				return FieldGetLI("FloridaySalesOrderVersion");
 			}
 			set
 			{
@@ -8068,7 +8068,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridaySalesOrdersVerdelenNaar");
+				return FieldGetC("FloridaySalesOrdersVerdelenNaar");
 			}
 			set
 			{
@@ -8080,7 +8080,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayInlezenGTIN");
+				return FieldGetL("FloridayInlezenGTIN");
 			}
 			set
 			{
@@ -8092,7 +8092,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncVerpakkingen");
+				return FieldGetI("WSLastAutoIncVerpakkingen");
 			}
 			set
 			{
@@ -8104,7 +8104,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncDoosInh");
+				return FieldGetI("WSLastAutoIncDoosInh");
 			}
 			set
 			{
@@ -8116,7 +8116,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayInlezenUpdateEtDelDat");
+				return FieldGetL("FloridayInlezenUpdateEtDelDat");
 			}
 			set
 			{
@@ -8128,7 +8128,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayUpdateMinAfnamePrijs2BijPrijsUpdateBestaandePartij");
+				return FieldGetL("FloridayUpdateMinAfnamePrijs2BijPrijsUpdateBestaandePartij");
 			}
 			set
 			{
@@ -8140,7 +8140,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("LogistiekeWebserviceBarcodePreFix");
+				return FieldGetC("LogistiekeWebserviceBarcodePreFix");
 			}
 			set
 			{
@@ -8152,7 +8152,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestellijstKalePrijsWijzigUpdateBestelInkPrijs");
+				return FieldGetL("BestellijstKalePrijsWijzigUpdateBestelInkPrijs");
 			}
 			set
 			{
@@ -8164,7 +8164,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("OverslaanBarcodeUitDesAdv");
+				return FieldGetL("OverslaanBarcodeUitDesAdv");
 			}
 			set
 			{
@@ -8176,7 +8176,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("PrijsGroepenNaarValuta");
+				return FieldGetL("PrijsGroepenNaarValuta");
 			}
 			set
 			{
@@ -8188,7 +8188,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSLeverancierAlsDefaultKweker");
+				return FieldGetL("WSLeverancierAlsDefaultKweker");
 			}
 			set
 			{
@@ -8200,7 +8200,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayMultiFustPackingConfigurations");
+				return FieldGetL("FloridayMultiFustPackingConfigurations");
 			}
 			set
 			{
@@ -8212,7 +8212,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBestellingOpServerVerwerkenViaVoorraadCtrlB");
+				return FieldGetL("WSBestellingOpServerVerwerkenViaVoorraadCtrlB");
 			}
 			set
 			{
@@ -8224,7 +8224,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSBestelKoppelingAPIURL");
+				return FieldGetC("WSBestelKoppelingAPIURL");
 			}
 			set
 			{
@@ -8236,7 +8236,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("IgnoreZeroPriceOnImport");
+				return FieldGetL("IgnoreZeroPriceOnImport");
 			}
 			set
 			{
@@ -8248,7 +8248,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerSpecificPartijen");
+				return FieldGetL("FloridayCustomerSpecificPartijen");
 			}
 			set
 			{
@@ -8260,7 +8260,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayDownloadFulfilmentOrder");
+				return FieldGetL("FloridayDownloadFulfilmentOrder");
 			}
 			set
 			{
@@ -8272,7 +8272,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("CopyTranslationsFromArticle");
+				return FieldGetL("CopyTranslationsFromArticle");
 			}
 			set
 			{
@@ -8284,7 +8284,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceGeenFactuurRegelsAanmaken");
+				return FieldGetL("WebserviceGeenFactuurRegelsAanmaken");
 			}
 			set
 			{
@@ -8296,7 +8296,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FSProxyBestelPartijFinderDisableDefault");
+				return FieldGetL("FSProxyBestelPartijFinderDisableDefault");
 			}
 			set
 			{
@@ -8308,7 +8308,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierSyncTables");
+				return FieldGetL("FloridaySupplierSyncTables");
 			}
 			set
 			{
@@ -8320,7 +8320,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebserviceBestellijstCode");
+				return FieldGetC("WebserviceBestellijstCode");
 			}
 			set
 			{
@@ -8332,7 +8332,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WebserviceReserveBestellijstCode");
+				return FieldGetC("WebserviceReserveBestellijstCode");
 			}
 			set
 			{
@@ -8344,7 +8344,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BestelPartijScanCodeOvernemen");
+				return FieldGetL("BestelPartijScanCodeOvernemen");
 			}
 			set
 			{
@@ -8356,7 +8356,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayUpdateTradeItem");
+				return FieldGetL("FloridayUpdateTradeItem");
 			}
 			set
 			{
@@ -8368,7 +8368,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayUpdateTradeItemPhoto");
+				return FieldGetL("FloridayUpdateTradeItemPhoto");
 			}
 			set
 			{
@@ -8380,7 +8380,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("LogistiekeWebserviceProductDescription");
+				return FieldGetI("LogistiekeWebserviceProductDescription");
 			}
 			set
 			{
@@ -8392,7 +8392,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("LogistiekeWebserviceEstimatedDate");
+				return FieldGetI("LogistiekeWebserviceEstimatedDate");
 			}
 			set
 			{
@@ -8404,7 +8404,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceGeenBandUitgangPrefixSturen");
+				return FieldGetL("WebserviceGeenBandUitgangPrefixSturen");
 			}
 			set
 			{
@@ -8416,7 +8416,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySetAsConnect");
+				return FieldGetL("FloridaySetAsConnect");
 			}
 			set
 			{
@@ -8428,7 +8428,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomSyncWarehouseSequence");
+				return FieldGetLI("FloridayCustomSyncWarehouseSequence");
 			}
 			set
 			{
@@ -8440,7 +8440,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayGetMinimalQuantity");
+				return FieldGetL("FloridayGetMinimalQuantity");
 			}
 			set
 			{
@@ -8452,7 +8452,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayMinimumQuantityBasedOnSalesUnit");
+				return FieldGetL("FloridayMinimumQuantityBasedOnSalesUnit");
 			}
 			set
 			{
@@ -8464,7 +8464,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayUseGrowerArticleId");
+				return FieldGetL("FloridayUseGrowerArticleId");
 			}
 			set
 			{
@@ -8476,7 +8476,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySyncAdditionalServiceSequence");
+				return FieldGetLI("FloridaySyncAdditionalServiceSequence");
 			}
 			set
 			{
@@ -8488,7 +8488,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySyncSupplySequence");
+				return FieldGetLI("FloridaySyncSupplySequence");
 			}
 			set
 			{
@@ -8500,7 +8500,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETrade0P7InlezenLinearDimension");
+				return FieldGetL("ETrade0P7InlezenLinearDimension");
 			}
 			set
 			{
@@ -8512,7 +8512,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierPostSalesOrders");
+				return FieldGetL("FloridaySupplierPostSalesOrders");
 			}
 			set
 			{
@@ -8524,7 +8524,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierOnlySendSalesOrdersForPickedOrders");
+				return FieldGetL("FloridaySupplierOnlySendSalesOrdersForPickedOrders");
 			}
 			set
 			{
@@ -8536,7 +8536,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierReadClockSales");
+				return FieldGetL("FloridaySupplierReadClockSales");
 			}
 			set
 			{
@@ -8548,7 +8548,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BestellijstWebserviceKalePrijsType");
+				return FieldGetI("BestellijstWebserviceKalePrijsType");
 			}
 			set
 			{
@@ -8560,7 +8560,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierProcessSalesOrdersBelowStockAmount");
+				return FieldGetL("FloridaySupplierProcessSalesOrdersBelowStockAmount");
 			}
 			set
 			{
@@ -8572,7 +8572,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierSalesOrderUseDeliveryDateAsOrderDate");
+				return FieldGetL("FloridaySupplierSalesOrderUseDeliveryDateAsOrderDate");
 			}
 			set
 			{
@@ -8584,7 +8584,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("BusinessCentralAuthToken");
+				return FieldGetMemo("BusinessCentralAuthToken");
 			}
 			set
 			{
@@ -8596,7 +8596,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("BusinessCentralAuthExpiration");
+				return FieldGetTS("BusinessCentralAuthExpiration");
 			}
 			set
 			{
@@ -8611,7 +8611,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(Guid)FieldGetG("BusinessCentralClientId");
+				return FieldGetG("BusinessCentralClientId");
 			}
 			set
 			{
@@ -8623,7 +8623,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BusinessCentralClientSecret");
+				return FieldGetC("BusinessCentralClientSecret");
 			}
 			set
 			{
@@ -8635,7 +8635,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(short)FieldGetSI("BusinessCentralEnvironment");
+				return FieldGetSI("BusinessCentralEnvironment");
 			}
 			set
 			{
@@ -8647,7 +8647,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(Guid)FieldGetG("BusinessCentralCompanyId");
+				return FieldGetG("BusinessCentralCompanyId");
 			}
 			set
 			{
@@ -8659,7 +8659,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(Guid)FieldGetG("BusinessCentralTenantId");
+				return FieldGetG("BusinessCentralTenantId");
 			}
 			set
 			{
@@ -8671,7 +8671,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BusinessCentralBatchSize");
+				return FieldGetI("BusinessCentralBatchSize");
 			}
 			set
 			{
@@ -8683,7 +8683,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("BusinessCentralFilterStockZero");
+				return FieldGetL("BusinessCentralFilterStockZero");
 			}
 			set
 			{
@@ -8695,7 +8695,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BusinessCentralCustomParcelEndpoint");
+				return FieldGetC("BusinessCentralCustomParcelEndpoint");
 			}
 			set
 			{
@@ -8707,7 +8707,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySyncTradeItemGroupSelectionSequence");
+				return FieldGetLI("FloridaySyncTradeItemGroupSelectionSequence");
 			}
 			set
 			{
@@ -8719,7 +8719,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridaySyncTradeItemGroupSelectionTradeItemSequence");
+				return FieldGetLI("FloridaySyncTradeItemGroupSelectionTradeItemSequence");
 			}
 			set
 			{
@@ -8731,7 +8731,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("PartijDoorschuivenEnkelBijVoorCod");
+				return FieldGetC("PartijDoorschuivenEnkelBijVoorCod");
 			}
 			set
 			{
@@ -8743,7 +8743,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BestickeringsOptie");
+				return FieldGetI("BestickeringsOptie");
 			}
 			set
 			{
@@ -8791,7 +8791,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VerdeelprijsAlsKalePrijs");
+				return FieldGetL("VerdeelprijsAlsKalePrijs");
 			}
 			set
 			{
@@ -8803,7 +8803,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("BestellingAccorderenMailTextId");
+				return FieldGetI("BestellingAccorderenMailTextId");
 			}
 			set
 			{
@@ -8815,7 +8815,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridaySupplierSalesOrderStockCode");
+				return FieldGetC("FloridaySupplierSalesOrderStockCode");
 			}
 			set
 			{
@@ -8827,7 +8827,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("Gearchiveerd");
+				return FieldGetL("Gearchiveerd");
 			}
 			set
 			{
@@ -8839,7 +8839,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("ProductGroupPrefix");
+				return FieldGetC("ProductGroupPrefix");
 			}
 			set
 			{
@@ -8851,7 +8851,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayImageDimensionParameters");
+				return FieldGetC("FloridayImageDimensionParameters");
 			}
 			set
 			{
@@ -8863,7 +8863,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(Guid)FieldGetG("FloridayBestellijstTradeItemGroupSelectionId");
+				return FieldGetG("FloridayBestellijstTradeItemGroupSelectionId");
 			}
 			set
 			{
@@ -8875,7 +8875,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridaySupplierReadTradeItems");
+				return FieldGetL("FloridaySupplierReadTradeItems");
 			}
 			set
 			{
@@ -8887,7 +8887,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridaySupplierOrderlist");
+				return FieldGetC("FloridaySupplierOrderlist");
 			}
 			set
 			{
@@ -8899,7 +8899,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SkipParcelsWithNoPhoto");
+				return FieldGetL("SkipParcelsWithNoPhoto");
 			}
 			set
 			{
@@ -8911,7 +8911,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("DontFillMinQtyIfVeEqual");
+				return FieldGetL("DontFillMinQtyIfVeEqual");
 			}
 			set
 			{
@@ -8923,7 +8923,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSPelvirelProductGroepOvernemen");
+				return FieldGetI("WSPelvirelProductGroepOvernemen");
 			}
 			set
 			{
@@ -8935,7 +8935,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AccumulateAndMailPickorderStickers");
+				return FieldGetL("AccumulateAndMailPickorderStickers");
 			}
 			set
 			{
@@ -8947,7 +8947,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VervangKoopBijWijzigingWebshop");
+				return FieldGetL("VervangKoopBijWijzigingWebshop");
 			}
 			set
 			{
@@ -8959,7 +8959,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CheckedInParcelLocation");
+				return FieldGetC("CheckedInParcelLocation");
 			}
 			set
 			{
@@ -8971,7 +8971,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncOrderreg");
+				return FieldGetI("WSLastAutoIncOrderreg");
 			}
 			set
 			{
@@ -8983,7 +8983,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncArtikel");
+				return FieldGetI("WSLastAutoIncArtikel");
 			}
 			set
 			{
@@ -8995,7 +8995,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncArtikgrp");
+				return FieldGetI("WSLastAutoIncArtikgrp");
 			}
 			set
 			{
@@ -9007,7 +9007,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncCel");
+				return FieldGetI("WSLastAutoIncCel");
 			}
 			set
 			{
@@ -9019,7 +9019,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncColor");
+				return FieldGetI("WSLastAutoIncColor");
 			}
 			set
 			{
@@ -9031,7 +9031,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncFust");
+				return FieldGetI("WSLastAutoIncFust");
 			}
 			set
 			{
@@ -9043,7 +9043,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncSlotplaat");
+				return FieldGetI("WSLastAutoIncSlotplaat");
 			}
 			set
 			{
@@ -9055,7 +9055,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncSCode");
+				return FieldGetI("WSLastAutoIncSCode");
 			}
 			set
 			{
@@ -9067,7 +9067,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncArticleXCode");
+				return FieldGetI("WSLastAutoIncArticleXCode");
 			}
 			set
 			{
@@ -9079,7 +9079,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSLastAutoIncKweker");
+				return FieldGetI("WSLastAutoIncKweker");
 			}
 			set
 			{
@@ -9091,7 +9091,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AddToSameBoxParcel");
+				return FieldGetL("AddToSameBoxParcel");
 			}
 			set
 			{
@@ -9103,7 +9103,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomerDeliveryConditionSetSequence");
+				return FieldGetLI("FloridayCustomerDeliveryConditionSetSequence");
 			}
 			set
 			{
@@ -9115,7 +9115,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomerOrganizationSequence");
+				return FieldGetLI("FloridayCustomerOrganizationSequence");
 			}
 			set
 			{
@@ -9127,7 +9127,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomerSupplierTradeSettingsSequence");
+				return FieldGetLI("FloridayCustomerSupplierTradeSettingsSequence");
 			}
 			set
 			{
@@ -9139,7 +9139,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(long)FieldGetLI("FloridayCustomerPurchaseOrderRequestSequence");
+				return FieldGetLI("FloridayCustomerPurchaseOrderRequestSequence");
 			}
 			set
 			{
@@ -9151,7 +9151,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSSendTrolleyStagingAreaIfHub");
+				return FieldGetL("WSSendTrolleyStagingAreaIfHub");
 			}
 			set
 			{
@@ -9163,7 +9163,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerSalesOrdersMatchNextLeg");
+				return FieldGetL("FloridayCustomerSalesOrdersMatchNextLeg");
 			}
 			set
 			{
@@ -9175,7 +9175,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FloridayCustomerOrderReferenceOption");
+				return FieldGetI("FloridayCustomerOrderReferenceOption");
 			}
 			set
 			{
@@ -9187,7 +9187,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerSetWebshopVisibility");
+				return FieldGetL("FloridayCustomerSetWebshopVisibility");
 			}
 			set
 			{
@@ -9199,7 +9199,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("MoveDivisionSaveCustomerNoToParcelRemark");
+				return FieldGetL("MoveDivisionSaveCustomerNoToParcelRemark");
 			}
 			set
 			{
@@ -9211,7 +9211,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSImportFust");
+				return FieldGetL("WSImportFust");
 			}
 			set
 			{
@@ -9223,7 +9223,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSImportFustDraagCod");
+				return FieldGetC("WSImportFustDraagCod");
 			}
 			set
 			{
@@ -9235,7 +9235,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSImportFustBepaalVol");
+				return FieldGetL("WSImportFustBepaalVol");
 			}
 			set
 			{
@@ -9247,7 +9247,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSImportFustIsDoos");
+				return FieldGetL("WSImportFustIsDoos");
 			}
 			set
 			{
@@ -9259,7 +9259,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSImportFustGebruikExCode");
+				return FieldGetL("WSImportFustGebruikExCode");
 			}
 			set
 			{
@@ -9271,7 +9271,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FloridaySupplierSupplylineTradePeriodDays");
+				return FieldGetI("FloridaySupplierSupplylineTradePeriodDays");
 			}
 			set
 			{
@@ -9283,7 +9283,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSUseVolumeLosAsVolumeValue");
+				return FieldGetL("WSUseVolumeLosAsVolumeValue");
 			}
 			set
 			{
@@ -9295,7 +9295,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerShippingNoticeAsKowadi");
+				return FieldGetL("FloridayCustomerShippingNoticeAsKowadi");
 			}
 			set
 			{
@@ -9307,7 +9307,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("BestellingVerkoopPrijsPrijsConfigDebNr");
+				return FieldGetC("BestellingVerkoopPrijsPrijsConfigDebNr");
 			}
 			set
 			{
@@ -9319,7 +9319,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSInkPrijs1PrijsConfigDebNr");
+				return FieldGetC("WSInkPrijs1PrijsConfigDebNr");
 			}
 			set
 			{
@@ -9331,7 +9331,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("WSInkPrijsInclusiefPrijsConfigDebNr");
+				return FieldGetC("WSInkPrijsInclusiefPrijsConfigDebNr");
 			}
 			set
 			{
@@ -9355,7 +9355,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("DefaultSorteringPrio");
+				return FieldGetI("DefaultSorteringPrio");
 			}
 			set
 			{
@@ -9367,7 +9367,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerSalesOrdersAsEkt");
+				return FieldGetL("FloridayCustomerSalesOrdersAsEkt");
 			}
 			set
 			{
@@ -9379,7 +9379,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayCustomerSalesOrdersBloemenVoorraadCode");
+				return FieldGetC("FloridayCustomerSalesOrdersBloemenVoorraadCode");
 			}
 			set
 			{
@@ -9391,7 +9391,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayCustomerSalesOrdersPlantVoorraadCode");
+				return FieldGetC("FloridayCustomerSalesOrdersPlantVoorraadCode");
 			}
 			set
 			{
@@ -9403,7 +9403,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayCustomerSalesOrdersDecoVoorraadCode");
+				return FieldGetC("FloridayCustomerSalesOrdersDecoVoorraadCode");
 			}
 			set
 			{
@@ -9415,7 +9415,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayCustomerSalesOrdersTuinPlantVoorraadCode");
+				return FieldGetC("FloridayCustomerSalesOrdersTuinPlantVoorraadCode");
 			}
 			set
 			{
@@ -9427,7 +9427,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("AfwijkendeAccorderenBestellingenPDFLayout");
+				return FieldGetC("AfwijkendeAccorderenBestellingenPDFLayout");
 			}
 			set
 			{
@@ -9439,7 +9439,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("TijdSchemaVoorPickOrderStickers");
+				return FieldGetI("TijdSchemaVoorPickOrderStickers");
 			}
 			set
 			{
@@ -9451,7 +9451,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayIgnoreFlowersOnImport");
+				return FieldGetL("FloridayIgnoreFlowersOnImport");
 			}
 			set
 			{
@@ -9463,7 +9463,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSBestellijstArtnNrOverschrijven");
+				return FieldGetL("WSBestellijstArtnNrOverschrijven");
 			}
 			set
 			{
@@ -9475,7 +9475,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayNoCorrectionDays");
+				return FieldGetL("FloridayNoCorrectionDays");
 			}
 			set
 			{
@@ -9487,7 +9487,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetMemo("FloridayGeblokkeerdeBestelVertrekdagen");
+				return FieldGetMemo("FloridayGeblokkeerdeBestelVertrekdagen");
 			}
 			set
 			{
@@ -9499,7 +9499,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSTemplateArtikelGroepCopyMarkup");
+				return FieldGetL("WSTemplateArtikelGroepCopyMarkup");
 			}
 			set
 			{
@@ -9511,7 +9511,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSAlternativeFustCodeGebruiken");
+				return FieldGetL("WSAlternativeFustCodeGebruiken");
 			}
 			set
 			{
@@ -9523,7 +9523,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("VolumeKiloBerekenen");
+				return FieldGetL("VolumeKiloBerekenen");
 			}
 			set
 			{
@@ -9535,7 +9535,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("SupplierAssignedIDAsBestelPartijNr");
+				return FieldGetL("SupplierAssignedIDAsBestelPartijNr");
 			}
 			set
 			{
@@ -9547,7 +9547,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("MinimumMinutesBeforeSentByAsync");
+				return FieldGetI("MinimumMinutesBeforeSentByAsync");
 			}
 			set
 			{
@@ -9559,7 +9559,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("CertificateNumber");
+				return FieldGetC("CertificateNumber");
 			}
 			set
 			{
@@ -9571,7 +9571,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FloridayCustomerDeliveryLocation");
+				return FieldGetI("FloridayCustomerDeliveryLocation");
 			}
 			set
 			{
@@ -9583,7 +9583,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("FloridayCustomerNextLegIdentifier");
+				return FieldGetI("FloridayCustomerNextLegIdentifier");
 			}
 			set
 			{
@@ -9595,7 +9595,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("ETradeEFactBarcAlsVFactBarc");
+				return FieldGetL("ETradeEFactBarcAlsVFactBarc");
 			}
 			set
 			{
@@ -9607,7 +9607,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayPriceGroupsBestCod");
+				return FieldGetC("FloridayPriceGroupsBestCod");
 			}
 			set
 			{
@@ -9619,7 +9619,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("FloridayOrderParcelMatchBestCod");
+				return FieldGetC("FloridayOrderParcelMatchBestCod");
 			}
 			set
 			{
@@ -9631,7 +9631,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("GebrokenKolliDoorschuifAantalOptie");
+				return FieldGetI("GebrokenKolliDoorschuifAantalOptie");
 			}
 			set
 			{
@@ -9643,7 +9643,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("EtradeReferencedDocumentONInlezen");
+				return FieldGetL("EtradeReferencedDocumentONInlezen");
 			}
 			set
 			{
@@ -9655,7 +9655,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WSUseDeliveryDaysScheduleForWSLEVDAGEN");
+				return FieldGetL("WSUseDeliveryDaysScheduleForWSLEVDAGEN");
 			}
 			set
 			{
@@ -9667,7 +9667,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(int)FieldGetI("WSVisible3RetainStyle");
+				return FieldGetI("WSVisible3RetainStyle");
 			}
 			set
 			{
@@ -9679,7 +9679,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("AfwijkendeKalePrijsVullen");
+				return FieldGetL("AfwijkendeKalePrijsVullen");
 			}
 			set
 			{
@@ -9691,7 +9691,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("FloridayCustomerSalesOrderNoDubCheck");
+				return FieldGetL("FloridayCustomerSalesOrderNoDubCheck");
 			}
 			set
 			{
@@ -9703,7 +9703,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceSendClientData");
+				return FieldGetL("WebserviceSendClientData");
 			}
 			set
 			{
@@ -9715,7 +9715,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceGebrokenKolliPrijsInHPartij");
+				return FieldGetL("WebserviceGebrokenKolliPrijsInHPartij");
 			}
 			set
 			{
@@ -9727,7 +9727,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(bool)FieldGetL("WebserviceWebdelivAlleenSnelsteLevermoment");
+				return FieldGetL("WebserviceWebdelivAlleenSnelsteLevermoment");
 			}
 			set
 			{
@@ -9739,7 +9739,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("B2CClientId");
+				return FieldGetC("B2CClientId");
 			}
 			set
 			{
@@ -9751,7 +9751,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("B2CClientSecret");
+				return FieldGetC("B2CClientSecret");
 			}
 			set
 			{
@@ -9763,7 +9763,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("B2CFulfillmentServiceId");
+				return FieldGetC("B2CFulfillmentServiceId");
 			}
 			set
 			{
@@ -9775,7 +9775,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(string)FieldGetC("B2CFulfillmentLocationId");
+				return FieldGetC("B2CFulfillmentLocationId");
 			}
 			set
 			{
@@ -9787,7 +9787,7 @@ namespace Pelvirel.Data.Tables
 		{
 			get
 			{
-				return(DateTime)FieldGetTS("LogisticWebserviceLoggingUntilDateTime");
+				return FieldGetTS("LogisticWebserviceLoggingUntilDateTime");
 			}
 			set
 			{
