@@ -85,7 +85,7 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public short FACTREGEL
 		{
-			get { return (short)FieldGetSI("FACTREGEL"); }
+			get { return FieldGetSI("FACTREGEL"); }
 			set { FieldPut("FACTREGEL", (int)value); }
 		}
 		public string EXARTNR
@@ -101,7 +101,7 @@ namespace Pelvirel.Data.Tables
 		public long EXBKPARTNR
 		{
 			// The (long) cast drops any fractional part of the stored value, so 12.9 reads as 12.
-			get { return (long)FieldGetLI("EXBKPARTNR"); }
+			get { return FieldGetLI("EXBKPARTNR"); }
 			set { FieldPut("EXBKPARTNR", (double)value); }
 		}
 		public string ARTNR
@@ -131,7 +131,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long PARTIJNR
 		{
-			get { return (long)FieldGetLI("PARTIJNR"); }
+			get { return FieldGetLI("PARTIJNR"); }
 			set { FieldPut("PARTIJNR", (double)value); }
 		}
 		public int TOTBESTELD
@@ -166,7 +166,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short POTMAAT
 		{
-			get { return (short)FieldGetSI("POTMAAT"); }
+			get { return FieldGetSI("POTMAAT"); }
 			set { FieldPut("POTMAAT", (int)value); }
 		}
 		public double PART1PRIJS
@@ -250,7 +250,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short KLOKNR
 		{
-			get { return (short)FieldGetSI("KLOKNR"); }
+			get { return FieldGetSI("KLOKNR"); }
 			set { FieldPut("KLOKNR", (int)value); }
 		}
 		public string DEVISIE
@@ -295,22 +295,22 @@ namespace Pelvirel.Data.Tables
 		}
 		public short ARTLEN
 		{
-			get { return (short)FieldGetSI("ARTLEN"); }
+			get { return FieldGetSI("ARTLEN"); }
 			set { FieldPut("ARTLEN", (int)value); }
 		}
 		public short GEWICHT
 		{
-			get { return (short)FieldGetSI("GEWICHT"); }
+			get { return FieldGetSI("GEWICHT"); }
 			set { FieldPut("GEWICHT", (int)value); }
 		}
 		public long VPARTIJNR
 		{
-			get { return (long)FieldGetLI("VPARTIJNR"); }
+			get { return FieldGetLI("VPARTIJNR"); }
 			set { FieldPut("VPARTIJNR", (double)value); }
 		}
 		public long PAKLIJSTNR
 		{
-			get { return (long)FieldGetLI("PAKLIJSTNR"); }
+			get { return FieldGetLI("PAKLIJSTNR"); }
 			set { FieldPut("PAKLIJSTNR", (double)value); }
 		}
 		/// <summary>
@@ -319,17 +319,17 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public long EXBARCODE
 		{
-			get { return (long)FieldGetLI("EXBARCODE"); }
+			get { return FieldGetLI("EXBARCODE"); }
 			set { FieldPut("EXBARCODE", (double)value); }
 		}
 		public long BARCODE
 		{
-			get { return (long)FieldGetLI("BARCODE"); }
+			get { return FieldGetLI("BARCODE"); }
 			set { FieldPut("BARCODE", (double)value); }
 		}
 		public long BESTELART
 		{
-			get { return (long)FieldGetLI("BESTELART"); }
+			get { return FieldGetLI("BESTELART"); }
 			set { FieldPut("BESTELART", (double)value); }
 		}
 		public bool BOEKET
@@ -384,7 +384,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long FACTIDENT
 		{
-			get { return (long)FieldGetLI("FACTIDENT"); }
+			get { return FieldGetLI("FACTIDENT"); }
 			set { FieldPut("FACTIDENT", (double)value); }
 		}
 		public int LIJNSCAN
@@ -577,12 +577,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public short S4
 		{
-			get { return (short)FieldGetSI("S4"); }
+			get { return FieldGetSI("S4"); }
 			set { FieldPut("S4", (int)value); }
 		}
 		public short S5
 		{
-			get { return (short)FieldGetSI("S5"); }
+			get { return FieldGetSI("S5"); }
 			set { FieldPut("S5", (int)value); }
 		}
 		public int APERAK
@@ -662,52 +662,52 @@ namespace Pelvirel.Data.Tables
 		}
 		public short SCODE1
 		{
-			get { return (short)FieldGetSI("SCODE1"); }
+			get { return FieldGetSI("SCODE1"); }
 			set { FieldPut("SCODE1", (int)value); }
 		}
 		public short SCODE2
 		{
-			get { return (short)FieldGetSI("SCODE2"); }
+			get { return FieldGetSI("SCODE2"); }
 			set { FieldPut("SCODE2", (int)value); }
 		}
 		public short SCODE3
 		{
-			get { return (short)FieldGetSI("SCODE3"); }
+			get { return FieldGetSI("SCODE3"); }
 			set { FieldPut("SCODE3", (int)value); }
 		}
 		public short SCODE4
 		{
-			get { return (short)FieldGetSI("SCODE4"); }
+			get { return FieldGetSI("SCODE4"); }
 			set { FieldPut("SCODE4", (int)value); }
 		}
 		public short SCODE5
 		{
-			get { return (short)FieldGetSI("SCODE5"); }
+			get { return FieldGetSI("SCODE5"); }
 			set { FieldPut("SCODE5", (int)value); }
 		}
 		public short SCODE6
 		{
-			get { return (short)FieldGetSI("SCODE6"); }
+			get { return FieldGetSI("SCODE6"); }
 			set { FieldPut("SCODE6", (int)value); }
 		}
 		public short SCODE7
 		{
-			get { return (short)FieldGetSI("SCODE7"); }
+			get { return FieldGetSI("SCODE7"); }
 			set { FieldPut("SCODE7", (int)value); }
 		}
 		public short SCODE8
 		{
-			get { return (short)FieldGetSI("SCODE8"); }
+			get { return FieldGetSI("SCODE8"); }
 			set { FieldPut("SCODE8", (int)value); }
 		}
 		public short SCODE9
 		{
-			get { return (short)FieldGetSI("SCODE9"); }
+			get { return FieldGetSI("SCODE9"); }
 			set { FieldPut("SCODE9", (int)value); }
 		}
 		public short SCODE10
 		{
-			get { return (short)FieldGetSI("SCODE10"); }
+			get { return FieldGetSI("SCODE10"); }
 			set { FieldPut("SCODE10", (int)value); }
 		}
 		public double PARTIJPRIJS1
@@ -717,7 +717,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short S1
 		{
-			get { return (short)FieldGetSI("S1"); }
+			get { return FieldGetSI("S1"); }
 			set { FieldPut("S1", (int)value); }
 		}
 		public double PART1PRIJS2
@@ -737,37 +737,37 @@ namespace Pelvirel.Data.Tables
 		}
 		public short S2
 		{
-			get { return (short)FieldGetSI("S2"); }
+			get { return FieldGetSI("S2"); }
 			set { FieldPut("S2", (int)value); }
 		}
 		public short S3
 		{
-			get { return (short)FieldGetSI("S3"); }
+			get { return FieldGetSI("S3"); }
 			set { FieldPut("S3", (int)value); }
 		}
 		public short S6
 		{
-			get { return (short)FieldGetSI("S6"); }
+			get { return FieldGetSI("S6"); }
 			set { FieldPut("S6", (int)value); }
 		}
 		public short S7
 		{
-			get { return (short)FieldGetSI("S7"); }
+			get { return FieldGetSI("S7"); }
 			set { FieldPut("S7", (int)value); }
 		}
 		public short S8
 		{
-			get { return (short)FieldGetSI("S8"); }
+			get { return FieldGetSI("S8"); }
 			set { FieldPut("S8", (int)value); }
 		}
 		public short S9
 		{
-			get { return (short)FieldGetSI("S9"); }
+			get { return FieldGetSI("S9"); }
 			set { FieldPut("S9", (int)value); }
 		}
 		public short S10
 		{
-			get { return (short)FieldGetSI("S10"); }
+			get { return FieldGetSI("S10"); }
 			set { FieldPut("S10", (int)value); }
 		}
 		public int VE
@@ -792,7 +792,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long OPDRACHTNR
 		{
-			get { return (long)FieldGetLI("OPDRACHTNR"); }
+			get { return FieldGetLI("OPDRACHTNR"); }
 			set { FieldPut("OPDRACHTNR", (double)value); }
 		}
 		public double PRIJSGRP_6
@@ -876,7 +876,7 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public long PARENTBARC
 		{
-			get { return (long)FieldGetLI("PARENTBARC"); }
+			get { return FieldGetLI("PARENTBARC"); }
 			set { FieldPut("PARENTBARC", (double)value); }
 		}
 		public bool ISCREDIT
@@ -911,12 +911,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public long EXTBESTID
 		{
-			get { return (long)FieldGetLI("EXTBESTID"); }
+			get { return FieldGetLI("EXTBESTID"); }
 			set { FieldPut("EXTBESTID", (double)value); }
 		}
 		public long BESTID
 		{
-			get { return (long)FieldGetLI("BESTID"); }
+			get { return FieldGetLI("BESTID"); }
 			set { FieldPut("BESTID", (double)value); }
 		}
 		public DateTime BEVESTTIJD
@@ -961,7 +961,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long EXPARTIJNR
 		{
-			get { return (long)FieldGetLI("EXPARTIJNR"); }
+			get { return FieldGetLI("EXPARTIJNR"); }
 			set { FieldPut("EXPARTIJNR", (double)value); }
 		}
 		/// <summary>
@@ -985,12 +985,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public long HORDERBARC
 		{
-			get { return (long)FieldGetLI("HORDERBARC"); }
+			get { return FieldGetLI("HORDERBARC"); }
 			set { FieldPut("HORDERBARC", (double)value); }
 		}
 		public long BESTPARTNR
 		{
-			get { return (long)FieldGetLI("BESTPARTNR"); }
+			get { return FieldGetLI("BESTPARTNR"); }
 			set { FieldPut("BESTPARTNR", (double)value); }
 		}
 		public string BESTCOD
@@ -1060,7 +1060,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long VERDEELID
 		{
-			get { return (long)FieldGetLI("VERDEELID"); }
+			get { return FieldGetLI("VERDEELID"); }
 			set { FieldPut("VERDEELID", (double)value); }
 		}
 		public double GEBKOLOPS
@@ -1110,7 +1110,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long RESTBARC
 		{
-			get { return (long)FieldGetLI("RESTBARC"); }
+			get { return FieldGetLI("RESTBARC"); }
 			set { FieldPut("RESTBARC", (double)value); }
 		}
 		public bool ALTBESTEL
@@ -1125,7 +1125,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short INHDOOS
 		{
-			get { return (short)FieldGetSI("INHDOOS"); }
+			get { return FieldGetSI("INHDOOS"); }
 			set { FieldPut("INHDOOS", (int)value); }
 		}
 		public double VOLKILO
@@ -1145,7 +1145,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short MARKERING
 		{
-			get { return (short)FieldGetSI("MARKERING"); }
+			get { return FieldGetSI("MARKERING"); }
 			set { FieldPut("MARKERING", (int)value); }
 		}
 		public string LIJN_GRP
@@ -1253,12 +1253,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public short FEATURECOD
 		{
-			get { return (short)FieldGetSI("FEATURECOD"); }
+			get { return FieldGetSI("FEATURECOD"); }
 			set { FieldPut("FEATURECOD", (int)value); }
 		}
 		public short PTYVWDAANT
 		{
-			get { return (short)FieldGetSI("PTYVWDAANT"); }
+			get { return FieldGetSI("PTYVWDAANT"); }
 			set { FieldPut("PTYVWDAANT", (int)value); }
 		}
 		public string BESTELCODE
@@ -1473,7 +1473,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short PARTTYPE
 		{
-			get { return (short)FieldGetSI("PARTTYPE"); }
+			get { return FieldGetSI("PARTTYPE"); }
 			set { FieldPut("PARTTYPE", (int)value); }
 		}
 		public bool STKOVZPK
@@ -1488,12 +1488,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public long TVSESID
 		{
-			get { return (long)FieldGetLI("TVSESID"); }
+			get { return FieldGetLI("TVSESID"); }
 			set { FieldPut("TVSESID", (double)value); }
 		}
 		public long BRONVERDID
 		{
-			get { return (long)FieldGetLI("BRONVERDID"); }
+			get { return FieldGetLI("BRONVERDID"); }
 			set { FieldPut("BRONVERDID", (double)value); }
 		}
 		public bool EXTRAELEM
@@ -1503,7 +1503,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long DEBREGNR
 		{
-			get { return (long)FieldGetLI("DEBREGNR"); }
+			get { return FieldGetLI("DEBREGNR"); }
 			set { FieldPut("DEBREGNR", (double)value); }
 		}
 		public int EXELEMID
@@ -1538,7 +1538,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long BOEKWERKID
 		{
-			get { return (long)FieldGetLI("BOEKWERKID"); }
+			get { return FieldGetLI("BOEKWERKID"); }
 			set { FieldPut("BOEKWERKID", (double)value); }
 		}
 		public string KOWADIBARC
@@ -1558,7 +1558,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long CPARTIJNR
 		{
-			get { return (long)FieldGetLI("CPARTIJNR"); }
+			get { return FieldGetLI("CPARTIJNR"); }
 			set { FieldPut("CPARTIJNR", (double)value); }
 		}
 		public string EINDKLANT
@@ -1583,7 +1583,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short EVENTCODE
 		{
-			get { return (short)FieldGetSI("EVENTCODE"); }
+			get { return FieldGetSI("EVENTCODE"); }
 			set { FieldPut("EVENTCODE", (int)value); }
 		}
 		public string REFORDNR
@@ -1628,7 +1628,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long RPARTIJNR
 		{
-			get { return (long)FieldGetLI("RPARTIJNR"); }
+			get { return FieldGetLI("RPARTIJNR"); }
 			set { FieldPut("RPARTIJNR", (double)value); }
 		}
 		public int VEILKOPRNR
@@ -1723,7 +1723,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short VERKVCODE
 		{
-			get { return (short)FieldGetSI("VERKVCODE"); }
+			get { return FieldGetSI("VERKVCODE"); }
 			set { FieldPut("VERKVCODE", (int)value); }
 		}
 		public string EXPAKLNR
@@ -1793,7 +1793,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long FROMVERPID
 		{
-			get { return (long)FieldGetLI("FROMVERPID"); }
+			get { return FieldGetLI("FROMVERPID"); }
 			set { FieldPut("FROMVERPID", (double)value); }
 		}
 		public double PRSPRE1EWZ
@@ -1813,7 +1813,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short VOLUMETYPE
 		{
-			get { return (short)FieldGetSI("VOLUMETYPE"); }
+			get { return FieldGetSI("VOLUMETYPE"); }
 			set { FieldPut("VOLUMETYPE", (int)value); }
 		}
 		public int VRTNR
@@ -1823,7 +1823,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long BRONBARC
 		{
-			get { return (long)FieldGetLI("BRONBARC"); }
+			get { return FieldGetLI("BRONBARC"); }
 			set { FieldPut("BRONBARC", (double)value); }
 		}
 		public int ORGAANTAL
@@ -1883,7 +1883,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long VERPID
 		{
-			get { return (long)FieldGetLI("VERPID"); }
+			get { return FieldGetLI("VERPID"); }
 			set { FieldPut("VERPID", (double)value); }
 		}
 		public string VEREXARTNR
@@ -1898,7 +1898,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long COMMID
 		{
-			get { return (long)FieldGetLI("COMMID"); }
+			get { return FieldGetLI("COMMID"); }
 			set { FieldPut("COMMID", (double)value); }
 		}
 		public string OorsprongsDebNr
@@ -1958,7 +1958,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long FromBarcode
 		{
-			get { return (long)FieldGetLI("FromBarcode"); }
+			get { return FieldGetLI("FromBarcode"); }
 			set { FieldPut("FromBarcode", (double)value); }
 		}
 		public string VoertuigNrPDA
@@ -2012,7 +2012,7 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public long CCBarcode
 		{
-			get { return (long)FieldGetLI("CCBarcode"); }
+			get { return FieldGetLI("CCBarcode"); }
 			set { FieldPut("CCBarcode", (double)value); }
 		}
 		public string SCANCODE2
@@ -2022,12 +2022,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public long BoeketId
 		{
-			get { return (long)FieldGetLI("BoeketId"); }
+			get { return FieldGetLI("BoeketId"); }
 			set { FieldPut("BoeketId", (double)value); }
 		}
 		public long FustConversieID
 		{
-			get { return (long)FieldGetLI("FustConversieID"); }
+			get { return FieldGetLI("FustConversieID"); }
 			set { FieldPut("FustConversieID", (double)value); }
 		}
 		public bool PrijsstickerExport
@@ -2042,12 +2042,12 @@ namespace Pelvirel.Data.Tables
 		}
 		public long TrackTraceId
 		{
-			get { return (long)FieldGetLI("TrackTraceId"); }
+			get { return FieldGetLI("TrackTraceId"); }
 			set { FieldPut("TrackTraceId", (double)value); }
 		}
 		public long VerpakFustId
 		{
-			get { return (long)FieldGetLI("VerpakFustId"); }
+			get { return FieldGetLI("VerpakFustId"); }
 			set { FieldPut("VerpakFustId", (double)value); }
 		}
 		public double BestellijstKostprijsOriginal
@@ -2122,7 +2122,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long ColliTrackerTransactionId
 		{
-			get { return (long)FieldGetLI("ColliTrackerTransactionId"); }
+			get { return FieldGetLI("ColliTrackerTransactionId"); }
 			set { FieldPut("ColliTrackerTransactionId", (double)value); }
 		}
 		public DateTime ProductExpirationDate
@@ -2167,7 +2167,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long AanvoerKopID
 		{
-			get { return (long)FieldGetLI("AanvoerKopID"); }
+			get { return FieldGetLI("AanvoerKopID"); }
 			set { FieldPut("AanvoerKopID", (double)value); }
 		}
 		public DateTime FromOrdDat
@@ -2204,7 +2204,7 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public long KortingsPercentage
 		{
-			get { return (long)FieldGetLI("KortingsPercentage"); }
+			get { return FieldGetLI("KortingsPercentage"); }
 			set { FieldPut("KortingsPercentage", (double)value); }
 		}
 		public int PartijMark
@@ -2234,7 +2234,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short PrijsBepalingType
 		{
-			get { return (short)FieldGetSI("PrijsBepalingType"); }
+			get { return FieldGetSI("PrijsBepalingType"); }
 			set { FieldPut("PrijsBepalingType", (int)value); }
 		}
 		public string RetailOmschrijving
@@ -2249,7 +2249,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public short RetailVerkoopEenheid
 		{
-			get { return (short)FieldGetSI("RetailVerkoopEenheid"); }
+			get { return FieldGetSI("RetailVerkoopEenheid"); }
 			set { FieldPut("RetailVerkoopEenheid", (int)value); }
 		}
 		public string RetailScanCode
@@ -2274,7 +2274,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long RetailPartijNr
 		{
-			get { return (long)FieldGetLI("RetailPartijNr"); }
+			get { return FieldGetLI("RetailPartijNr"); }
 			set { FieldPut("RetailPartijNr", (double)value); }
 		}
 		public bool BlockedForGrowerInvoice
@@ -2293,7 +2293,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long FloridaySupplierOrderParcelId
 		{
-			get { return (long)FieldGetLI("FloridaySupplierOrderParcelId"); }
+			get { return FieldGetLI("FloridaySupplierOrderParcelId"); }
 			set { FieldPut("FloridaySupplierOrderParcelId", (double)value); }
 		}
 		public bool ManualPick
@@ -2308,7 +2308,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long BronPartijNr
 		{
-			get { return (long)FieldGetLI("BronPartijNr"); }
+			get { return FieldGetLI("BronPartijNr"); }
 			set { FieldPut("BronPartijNr", (double)value); }
 		}
 		public double RetailKostPrijs
@@ -2333,7 +2333,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long StandaardKostenPrijsLogEventId
 		{
-			get { return (long)FieldGetLI("StandaardKostenPrijsLogEventId"); }
+			get { return FieldGetLI("StandaardKostenPrijsLogEventId"); }
 			set { FieldPut("StandaardKostenPrijsLogEventId", (double)value); }
 		}
 		public string LogInCustomerNo
@@ -2353,7 +2353,7 @@ namespace Pelvirel.Data.Tables
 		}
 		public long RetailVPartijNr
 		{
-			get { return (long)FieldGetLI("RetailVPartijNr"); }
+			get { return FieldGetLI("RetailVPartijNr"); }
 			set { FieldPut("RetailVPartijNr", (double)value); }
 		}
 		public string RetailVoorraadCode
@@ -2402,12 +2402,12 @@ namespace Pelvirel.Data.Tables
 		/// </summary>
 		public long SessionId
 		{
-			get { return (long)FieldGetLI("SessionId"); }
+			get { return FieldGetLI("SessionId"); }
 			set { FieldPut("SessionId", (double)value); }
 		}
 		public long SessionPackingListNumber
 		{
-			get { return (long)FieldGetLI("SessionPackingListNumber"); }
+			get { return FieldGetLI("SessionPackingListNumber"); }
 			set { FieldPut("SessionPackingListNumber", (double)value); }
 		}
 		public int RetailInhKolli
