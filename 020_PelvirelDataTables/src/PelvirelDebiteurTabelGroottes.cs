@@ -19,25 +19,25 @@ namespace Pelvirel.Data.Tables
         
         public System.DateTime GEMAILD
         {
-            get { return (System.DateTime)FieldGetTS("GEMAILD"); }
+            get { return FieldGetTS("GEMAILD"); }
             set { FieldPut("GEMAILD", value); }
         }
         
         public string DEBNR
         {
-            get { return (string)FieldGetC("DEBNR"); }
+            get { return FieldGetC("DEBNR"); }
             set { FieldPut("DEBNR", value); }
         }
         
         public string TABELNAAM
         {
-            get { return (string)FieldGetC("TABELNAAM"); }
+            get { return FieldGetC("TABELNAAM"); }
             set { FieldPut("TABELNAAM", value); }
         }
         
         public string GROOTTE
         {
-            get { return (string)FieldGetC("GROOTTE"); }
+            get { return FieldGetC("GROOTTE"); }
             set { FieldPut("GROOTTE", value); }
         }
 
