@@ -42,7 +42,7 @@ namespace Pelvirel.Data.Tables
         public string DEVISIE
         {
             get => FieldGetC("DEVISIE");
-            set => FieldPut("DEVISIE", (string?)value);
+            set => FieldPut("DEVISIE", value);
         }
         #endregion
         #region BOEKETDEBNR
@@ -53,42 +53,42 @@ namespace Pelvirel.Data.Tables
         public string BOEKETDEBNR
         {
             get => FieldGetC("BOEKETDEBNR");
-            set => FieldPut("BOEKETDEBNR", (string?)value);
+            set => FieldPut("BOEKETDEBNR", value);
         }
         #endregion
         #region DEBNR
         public string DEBNR
         {
             get => FieldGetC("DEBNR");
-            set => FieldPut("DEBNR", (string?)value);
+            set => FieldPut("DEBNR", value);
         }
         #endregion
         #region BESTORDNR
         public string BESTORDNR
         {
             get => FieldGetC("BESTORDNR");
-            set => FieldPut("BESTORDNR", (string?)value);
+            set => FieldPut("BESTORDNR", value);
         }
         #endregion
         #region REFORDNR
         public string REFORDNR
         {
             get => FieldGetC("REFORDNR");
-            set => FieldPut("REFORDNR", (string?)value);
+            set => FieldPut("REFORDNR", value);
         }
         #endregion
         #region ORDNR
         public string ORDNR
         {
             get => FieldGetC("ORDNR");
-            set => FieldPut("ORDNR", (string?)value);
+            set => FieldPut("ORDNR", value);
         }
         #endregion
         #region AFDELING
         public string AFDELING
         {
             get => FieldGetC("AFDELING");
-            set => FieldPut("AFDELING", (string?)value);
+            set => FieldPut("AFDELING", value);
         }
         #endregion
         #region BOEKPARTNR
@@ -127,7 +127,7 @@ namespace Pelvirel.Data.Tables
         public string ARTNR
         {
             get => FieldGetC("ARTNR");
-            set => FieldPut("ARTNR", (string?)value);
+            set => FieldPut("ARTNR", value);
         }
         #endregion
         #region PARTIJDAT
@@ -138,7 +138,7 @@ namespace Pelvirel.Data.Tables
         public DateTime PARTIJDAT
         {
             get => FieldGetD("PARTIJDAT");
-            set => FieldPut("PARTIJDAT", (DateTime)value);
+            set => FieldPut("PARTIJDAT", value);
         }
         #endregion
         #region BESTAANTAL
@@ -149,14 +149,14 @@ namespace Pelvirel.Data.Tables
         public int BESTAANTAL
         {
             get => FieldGetI("BESTAANTAL");
-            set => FieldPut("BESTAANTAL", (int)value);
+            set => FieldPut("BESTAANTAL", value);
         }
         #endregion
         #region AANTAL
         public int AANTAL
         {
             get => FieldGetI("AANTAL");
-            set => FieldPut("AANTAL", (int)value);
+            set => FieldPut("AANTAL", value);
         }
         #endregion
         #region PARTIJNR
@@ -170,28 +170,28 @@ namespace Pelvirel.Data.Tables
         public int FUSTAANTAL
         {
             get => FieldGetI("FUSTAANTAL");
-            set => FieldPut("FUSTAANTAL", (int)value);
+            set => FieldPut("FUSTAANTAL", value);
         }
         #endregion
         #region INHKOLLI
         public int INHKOLLI
         {
             get => FieldGetI("INHKOLLI");
-            set => FieldPut("INHKOLLI", (int)value);
+            set => FieldPut("INHKOLLI", value);
         }
         #endregion
         #region BOSAANTAL
         public int BOSAANTAL
         {
             get => FieldGetI("BOSAANTAL");
-            set => FieldPut("BOSAANTAL", (int)value);
+            set => FieldPut("BOSAANTAL", value);
         }
         #endregion
         #region ARTTXT
         public string ARTTXT
         {
             get => FieldGetC("ARTTXT");
-            set => FieldPut("ARTTXT", (string?)value);
+            set => FieldPut("ARTTXT", value);
         }
         #endregion
         #region ARTLEN
@@ -209,7 +209,7 @@ namespace Pelvirel.Data.Tables
         public string KWALCOD
         {
             get => FieldGetC("KWALCOD");
-            set => FieldPut("KWALCOD", (string?)value);
+            set => FieldPut("KWALCOD", value);
         }
         #endregion
         #region POTMAAT
@@ -244,49 +244,49 @@ namespace Pelvirel.Data.Tables
         public string FUSTCOD
         {
             get => FieldGetC("FUSTCOD");
-            set => FieldPut("FUSTCOD", (string?)value);
+            set => FieldPut("FUSTCOD", value);
         }
         #endregion
         #region KOLAANTAL
         public int KOLAANTAL
         {
             get => FieldGetI("KOLAANTAL");
-            set => FieldPut("KOLAANTAL", (int)value);
+            set => FieldPut("KOLAANTAL", value);
         }
         #endregion
         #region LOKATIE
         public string LOKATIE
         {
             get => FieldGetC("LOKATIE");
-            set => FieldPut("LOKATIE", (string?)value);
+            set => FieldPut("LOKATIE", value);
         }
         #endregion
         #region USERID
         public string USERID
         {
             get => FieldGetC("USERID");
-            set => FieldPut("USERID", (string?)value);
+            set => FieldPut("USERID", value);
         }
         #endregion
         #region INVTIJD
         public int INVTIJD
         {
             get => FieldGetI("INVTIJD");
-            set => FieldPut("INVTIJD", (int)value);
+            set => FieldPut("INVTIJD", value);
         }
         #endregion
         #region CELCOD
         public string CELCOD
         {
             get => FieldGetC("CELCOD");
-            set => FieldPut("CELCOD", (string?)value);
+            set => FieldPut("CELCOD", value);
         }
         #endregion
         #region HANDLING
         public string HANDLING
         {
             get => FieldGetC("HANDLING");
-            set => FieldPut("HANDLING", (string?)value);
+            set => FieldPut("HANDLING", value);
         }
         #endregion
         #region KLOKNR
@@ -300,7 +300,7 @@ namespace Pelvirel.Data.Tables
         public string INKOPERNR
         {
             get => FieldGetC("INKOPERNR");
-            set => FieldPut("INKOPERNR", (string?)value);
+            set => FieldPut("INKOPERNR", value);
         }
         #endregion
         #region VPARTIJNR
@@ -340,14 +340,14 @@ namespace Pelvirel.Data.Tables
         public string BESTSUB
         {
             get => FieldGetC("BESTSUB");
-            set => FieldPut("BESTSUB", (string?)value);
+            set => FieldPut("BESTSUB", value);
         }
         #endregion
         #region KOLLITXT
         public string KOLLITXT
         {
             get => FieldGetC("KOLLITXT");
-            set => FieldPut("KOLLITXT", (string?)value);
+            set => FieldPut("KOLLITXT", value);
         }
         #endregion
         #region FAXED
@@ -357,28 +357,28 @@ namespace Pelvirel.Data.Tables
         public bool FAXED
         {
             get => FieldGetL("FAXED");
-            set => FieldPut("FAXED", (bool)value);
+            set => FieldPut("FAXED", value);
         }
         #endregion
         #region BOEKET
         public bool BOEKET
         {
             get => FieldGetL("BOEKET");
-            set => FieldPut("BOEKET", (bool)value);
+            set => FieldPut("BOEKET", value);
         }
         #endregion
         #region INETVERD
         public bool INETVERD
         {
             get => FieldGetL("INETVERD");
-            set => FieldPut("INETVERD", (bool)value);
+            set => FieldPut("INETVERD", value);
         }
         #endregion
         #region VERPAKFUST
         public string VERPAKFUST
         {
             get => FieldGetC("VERPAKFUST");
-            set => FieldPut("VERPAKFUST", (string?)value);
+            set => FieldPut("VERPAKFUST", value);
         }
         #endregion
         #region BESTPRIJS
@@ -392,7 +392,7 @@ namespace Pelvirel.Data.Tables
         public string KLNTBESTID
         {
             get => FieldGetC("KLNTBESTID");
-            set => FieldPut("KLNTBESTID", (string?)value);
+            set => FieldPut("KLNTBESTID", value);
         }
         #endregion
         #region OPMERKING
@@ -403,28 +403,28 @@ namespace Pelvirel.Data.Tables
         public string OPMERKING
         {
             get => FieldGetMemo("OPMERKING");
-            set => FieldPut("OPMERKING", (string?)value);
+            set => FieldPut("OPMERKING", value);
         }
         #endregion
         #region BESTARTNR
         public string BESTARTNR
         {
             get => FieldGetC("BESTARTNR");
-            set => FieldPut("BESTARTNR", (string?)value);
+            set => FieldPut("BESTARTNR", value);
         }
         #endregion
         #region VE
         public int VE
         {
             get => FieldGetI("VE");
-            set => FieldPut("VE", (int)value);
+            set => FieldPut("VE", value);
         }
         #endregion
         #region BESTOPM
         public string BESTOPM
         {
             get => FieldGetMemo("BESTOPM");
-            set => FieldPut("BESTOPM", (string?)value);
+            set => FieldPut("BESTOPM", value);
         }
         #endregion
         #region CREATIE
@@ -435,7 +435,7 @@ namespace Pelvirel.Data.Tables
         public DateTime CREATIE
         {
             get => FieldGetTS("CREATIE");
-            set => FieldPut("CREATIE", (DateTime)value);
+            set => FieldPut("CREATIE", value);
         }
         #endregion
         #region TERMPRIJS
@@ -449,7 +449,7 @@ namespace Pelvirel.Data.Tables
         public int VSTICKERS
         {
             get => FieldGetI("VSTICKERS");
-            set => FieldPut("VSTICKERS", (int)value);
+            set => FieldPut("VSTICKERS", value);
         }
         #endregion
         #region ADVIESB
@@ -477,14 +477,14 @@ namespace Pelvirel.Data.Tables
         public bool PRIJSISVERKOOP
         {
             get => FieldGetL("PRIJSISVERKOOP");
-            set => FieldPut("PRIJSISVERKOOP", (bool)value);
+            set => FieldPut("PRIJSISVERKOOP", value);
         }
         #endregion
         #region BKWALCOD
         public string BKWALCOD
         {
             get => FieldGetC("BKWALCOD");
-            set => FieldPut("BKWALCOD", (string?)value);
+            set => FieldPut("BKWALCOD", value);
         }
         #endregion
         #region EXBARCODE
@@ -540,7 +540,7 @@ namespace Pelvirel.Data.Tables
         public bool CALCEMFUST
         {
             get => FieldGetL("CALCEMFUST");
-            set => FieldPut("CALCEMFUST", (bool)value);
+            set => FieldPut("CALCEMFUST", value);
         }
         #endregion
         #region S4
@@ -561,7 +561,7 @@ namespace Pelvirel.Data.Tables
         public DateTime VERDDAT
         {
             get => FieldGetD("VERDDAT");
-            set => FieldPut("VERDDAT", (DateTime)value);
+            set => FieldPut("VERDDAT", value);
         }
         #endregion
         #region VOLUME
@@ -575,56 +575,56 @@ namespace Pelvirel.Data.Tables
         public int INHBOS
         {
             get => FieldGetI("INHBOS");
-            set => FieldPut("INHBOS", (int)value);
+            set => FieldPut("INHBOS", value);
         }
         #endregion
         #region VERKCOD
         public string VERKCOD
         {
             get => FieldGetC("VERKCOD");
-            set => FieldPut("VERKCOD", (string?)value);
+            set => FieldPut("VERKCOD", value);
         }
         #endregion
         #region BESTELOMS
         public string BESTELOMS
         {
             get => FieldGetC("BESTELOMS");
-            set => FieldPut("BESTELOMS", (string?)value);
+            set => FieldPut("BESTELOMS", value);
         }
         #endregion
         #region VERDTYPE
         public int VERDTYPE
         {
             get => FieldGetI("VERDTYPE");
-            set => FieldPut("VERDTYPE", (int)value);
+            set => FieldPut("VERDTYPE", value);
         }
         #endregion
         #region VASTHOUDEN
         public bool VASTHOUDEN
         {
             get => FieldGetL("VASTHOUDEN");
-            set => FieldPut("VASTHOUDEN", (bool)value);
+            set => FieldPut("VASTHOUDEN", value);
         }
         #endregion
         #region ETDELDAT
         public DateTime ETDELDAT
         {
             get => FieldGetTS("ETDELDAT");
-            set => FieldPut("ETDELDAT", (DateTime)value);
+            set => FieldPut("ETDELDAT", value);
         }
         #endregion
         #region LOCATIE
         public string LOCATIE
         {
             get => FieldGetC("LOCATIE");
-            set => FieldPut("LOCATIE", (string?)value);
+            set => FieldPut("LOCATIE", value);
         }
         #endregion
         #region DETAILOPM
         public string DETAILOPM
         {
             get => FieldGetC("DETAILOPM");
-            set => FieldPut("DETAILOPM", (string?)value);
+            set => FieldPut("DETAILOPM", value);
         }
         #endregion
         #region BASISPRIJS
@@ -638,7 +638,7 @@ namespace Pelvirel.Data.Tables
         public DateTime VERDTIJD
         {
             get => FieldGetTS("VERDTIJD");
-            set => FieldPut("VERDTIJD", (DateTime)value);
+            set => FieldPut("VERDTIJD", value);
         }
         #endregion
         #region PRIJSGRP_6
@@ -757,21 +757,21 @@ namespace Pelvirel.Data.Tables
         public DateTime LEVERDATUM
         {
             get => FieldGetD("LEVERDATUM");
-            set => FieldPut("LEVERDATUM", (DateTime)value);
+            set => FieldPut("LEVERDATUM", value);
         }
         #endregion
         #region INHPLAAT
         public int INHPLAAT
         {
             get => FieldGetI("INHPLAAT");
-            set => FieldPut("INHPLAAT", (int)value);
+            set => FieldPut("INHPLAAT", value);
         }
         #endregion
         #region INHKAR
         public int INHKAR
         {
             get => FieldGetI("INHKAR");
-            set => FieldPut("INHKAR", (int)value);
+            set => FieldPut("INHKAR", value);
         }
         #endregion
         #region EXTBESTID
@@ -813,35 +813,35 @@ namespace Pelvirel.Data.Tables
         public bool HANDMPRIJS
         {
             get => FieldGetL("HANDMPRIJS");
-            set => FieldPut("HANDMPRIJS", (bool)value);
+            set => FieldPut("HANDMPRIJS", value);
         }
         #endregion
         #region BEVESTTIJD
         public DateTime BEVESTTIJD
         {
             get => FieldGetTS("BEVESTTIJD");
-            set => FieldPut("BEVESTTIJD", (DateTime)value);
+            set => FieldPut("BEVESTTIJD", value);
         }
         #endregion
         #region REGDAT
         public DateTime REGDAT
         {
             get => FieldGetD("REGDAT");
-            set => FieldPut("REGDAT", (DateTime)value);
+            set => FieldPut("REGDAT", value);
         }
         #endregion
         #region TELEZICHTB
         public bool TELEZICHTB
         {
             get => FieldGetL("TELEZICHTB");
-            set => FieldPut("TELEZICHTB", (bool)value);
+            set => FieldPut("TELEZICHTB", value);
         }
         #endregion
         #region PARTIJAANT
         public int PARTIJAANT
         {
             get => FieldGetI("PARTIJAANT");
-            set => FieldPut("PARTIJAANT", (int)value);
+            set => FieldPut("PARTIJAANT", value);
         }
         #endregion
         #region KLANTPRVAL
@@ -862,7 +862,7 @@ namespace Pelvirel.Data.Tables
         public string BESTCOD
         {
             get => FieldGetC("BESTCOD");
-            set => FieldPut("BESTCOD", (string?)value);
+            set => FieldPut("BESTCOD", value);
         }
         #endregion
         #region ADVPRIJS
@@ -876,21 +876,21 @@ namespace Pelvirel.Data.Tables
         public bool STKPRINT
         {
             get => FieldGetL("STKPRINT");
-            set => FieldPut("STKPRINT", (bool)value);
+            set => FieldPut("STKPRINT", value);
         }
         #endregion
         #region BESTOPM2
         public string BESTOPM2
         {
             get => FieldGetMemo("BESTOPM2");
-            set => FieldPut("BESTOPM2", (string?)value);
+            set => FieldPut("BESTOPM2", value);
         }
         #endregion
         #region OPMERKING2
         public string OPMERKING2
         {
             get => FieldGetMemo("OPMERKING2");
-            set => FieldPut("OPMERKING2", (string?)value);
+            set => FieldPut("OPMERKING2", value);
         }
         #endregion
         #region GEBKOLOPS
@@ -904,21 +904,21 @@ namespace Pelvirel.Data.Tables
         public bool GEPRIJSD
         {
             get => FieldGetL("GEPRIJSD");
-            set => FieldPut("GEPRIJSD", (bool)value);
+            set => FieldPut("GEPRIJSD", value);
         }
         #endregion
         #region MODIFY
         public DateTime MODIFY
         {
             get => FieldGetTS("MODIFY");
-            set => FieldPut("MODIFY", (DateTime)value);
+            set => FieldPut("MODIFY", value);
         }
         #endregion
         #region CALCHFUST
         public bool CALCHFUST
         {
             get => FieldGetL("CALCHFUST");
-            set => FieldPut("CALCHFUST", (bool)value);
+            set => FieldPut("CALCHFUST", value);
         }
         #endregion
         #region RESTBARC
@@ -932,14 +932,14 @@ namespace Pelvirel.Data.Tables
         public int ORGIKOL
         {
             get => FieldGetI("ORGIKOL");
-            set => FieldPut("ORGIKOL", (int)value);
+            set => FieldPut("ORGIKOL", value);
         }
         #endregion
         #region ORGIKOL2
         public int ORGIKOL2
         {
             get => FieldGetI("ORGIKOL2");
-            set => FieldPut("ORGIKOL2", (int)value);
+            set => FieldPut("ORGIKOL2", value);
         }
         #endregion
         #region MINAFPRIJS
@@ -960,14 +960,14 @@ namespace Pelvirel.Data.Tables
         public bool BOXPTY
         {
             get => FieldGetL("BOXPTY");
-            set => FieldPut("BOXPTY", (bool)value);
+            set => FieldPut("BOXPTY", value);
         }
         #endregion
         #region ALTBESTEL
         public bool ALTBESTEL
         {
             get => FieldGetL("ALTBESTEL");
-            set => FieldPut("ALTBESTEL", (bool)value);
+            set => FieldPut("ALTBESTEL", value);
         }
         #endregion
         #region INVOERB
@@ -988,42 +988,42 @@ namespace Pelvirel.Data.Tables
         public string RETPRSUSR
         {
             get => FieldGetC("RETPRSUSR");
-            set => FieldPut("RETPRSUSR", (string?)value);
+            set => FieldPut("RETPRSUSR", value);
         }
         #endregion
         #region BEVESTIGD
         public int BEVESTIGD
         {
             get => FieldGetI("BEVESTIGD");
-            set => FieldPut("BEVESTIGD", (int)value);
+            set => FieldPut("BEVESTIGD", value);
         }
         #endregion
         #region EDILEVDAT
         public DateTime EDILEVDAT
         {
             get => FieldGetTS("EDILEVDAT");
-            set => FieldPut("EDILEVDAT", (DateTime)value);
+            set => FieldPut("EDILEVDAT", value);
         }
         #endregion
         #region EXBARCODE2
         public string EXBARCODE2
         {
             get => FieldGetC("EXBARCODE2");
-            set => FieldPut("EXBARCODE2", (string?)value);
+            set => FieldPut("EXBARCODE2", value);
         }
         #endregion
         #region ARTBARKEY
         public int ARTBARKEY
         {
             get => FieldGetI("ARTBARKEY");
-            set => FieldPut("ARTBARKEY", (int)value);
+            set => FieldPut("ARTBARKEY", value);
         }
         #endregion
         #region ORGBESTINH
         public int ORGBESTINH
         {
             get => FieldGetI("ORGBESTINH");
-            set => FieldPut("ORGBESTINH", (int)value);
+            set => FieldPut("ORGBESTINH", value);
         }
         #endregion
         #region FEATURECOD
@@ -1037,7 +1037,7 @@ namespace Pelvirel.Data.Tables
         public bool OPKPAKPRNT
         {
             get => FieldGetL("OPKPAKPRNT");
-            set => FieldPut("OPKPAKPRNT", (bool)value);
+            set => FieldPut("OPKPAKPRNT", value);
         }
         #endregion
         #region PARTIJPRIJS2
@@ -1072,42 +1072,42 @@ namespace Pelvirel.Data.Tables
         public DateTime ORDDAT
         {
             get => FieldGetD("ORDDAT");
-            set => FieldPut("ORDDAT", (DateTime)value);
+            set => FieldPut("ORDDAT", value);
         }
         #endregion
         #region ISLEVBEST
         public bool ISLEVBEST
         {
             get => FieldGetL("ISLEVBEST");
-            set => FieldPut("ISLEVBEST", (bool)value);
+            set => FieldPut("ISLEVBEST", value);
         }
         #endregion
         #region BESTPCODE
         public string BESTPCODE
         {
             get => FieldGetC("BESTPCODE");
-            set => FieldPut("BESTPCODE", (string?)value);
+            set => FieldPut("BESTPCODE", value);
         }
         #endregion
         #region BESTEXCODE
         public string BESTEXCODE
         {
             get => FieldGetC("BESTEXCODE");
-            set => FieldPut("BESTEXCODE", (string?)value);
+            set => FieldPut("BESTEXCODE", value);
         }
         #endregion
         #region EDIWINKORD
         public string EDIWINKORD
         {
             get => FieldGetC("EDIWINKORD");
-            set => FieldPut("EDIWINKORD", (string?)value);
+            set => FieldPut("EDIWINKORD", value);
         }
         #endregion
         #region EXBVDOMSCH
         public string EXBVDOMSCH
         {
             get => FieldGetC("EXBVDOMSCH");
-            set => FieldPut("EXBVDOMSCH", (string?)value);
+            set => FieldPut("EXBVDOMSCH", value);
         }
         #endregion
         #region EXPRIJS
@@ -1121,21 +1121,21 @@ namespace Pelvirel.Data.Tables
         public int KOPERNR
         {
             get => FieldGetI("KOPERNR");
-            set => FieldPut("KOPERNR", (int)value);
+            set => FieldPut("KOPERNR", value);
         }
         #endregion
         #region EXVERDID
         public string EXVERDID
         {
             get => FieldGetC("EXVERDID");
-            set => FieldPut("EXVERDID", (string?)value);
+            set => FieldPut("EXVERDID", value);
         }
         #endregion
         #region DEADLINE
         public DateTime DEADLINE
         {
             get => FieldGetTS("DEADLINE");
-            set => FieldPut("DEADLINE", (DateTime)value);
+            set => FieldPut("DEADLINE", value);
         }
         #endregion
         #region HANDPRIJS
@@ -1149,35 +1149,35 @@ namespace Pelvirel.Data.Tables
         public int MONOBKINH
         {
             get => FieldGetI("MONOBKINH");
-            set => FieldPut("MONOBKINH", (int)value);
+            set => FieldPut("MONOBKINH", value);
         }
         #endregion
         #region SCANCODE
         public string SCANCODE
         {
             get => FieldGetC("SCANCODE");
-            set => FieldPut("SCANCODE", (string?)value);
+            set => FieldPut("SCANCODE", value);
         }
         #endregion
         #region BESTCOLOR
         public int BESTCOLOR
         {
             get => FieldGetI("BESTCOLOR");
-            set => FieldPut("BESTCOLOR", (int)value);
+            set => FieldPut("BESTCOLOR", value);
         }
         #endregion
         #region FACTLOCKED
         public bool FACTLOCKED
         {
             get => FieldGetL("FACTLOCKED");
-            set => FieldPut("FACTLOCKED", (bool)value);
+            set => FieldPut("FACTLOCKED", value);
         }
         #endregion
         #region VOORLOCKED
         public bool VOORLOCKED
         {
             get => FieldGetL("VOORLOCKED");
-            set => FieldPut("VOORLOCKED", (bool)value);
+            set => FieldPut("VOORLOCKED", value);
         }
         #endregion
         #region BOEKETOPDR
@@ -1191,56 +1191,56 @@ namespace Pelvirel.Data.Tables
         public string EKTRFFON
         {
             get => FieldGetC("EKTRFFON");
-            set => FieldPut("EKTRFFON", (string?)value);
+            set => FieldPut("EKTRFFON", value);
         }
         #endregion
         #region KLAARTIME
         public DateTime KLAARTIME
         {
             get => FieldGetTS("KLAARTIME");
-            set => FieldPut("KLAARTIME", (DateTime)value);
+            set => FieldPut("KLAARTIME", value);
         }
         #endregion
         #region KLAARUSER
         public string KLAARUSER
         {
             get => FieldGetC("KLAARUSER");
-            set => FieldPut("KLAARUSER", (string?)value);
+            set => FieldPut("KLAARUSER", value);
         }
         #endregion
         #region SEENTIME
         public DateTime SEENTIME
         {
             get => FieldGetTS("SEENTIME");
-            set => FieldPut("SEENTIME", (DateTime)value);
+            set => FieldPut("SEENTIME", value);
         }
         #endregion
         #region SEENUSER
         public string SEENUSER
         {
             get => FieldGetC("SEENUSER");
-            set => FieldPut("SEENUSER", (string?)value);
+            set => FieldPut("SEENUSER", value);
         }
         #endregion
         #region BESTELTYPE
         public int BESTELTYPE
         {
             get => FieldGetI("BESTELTYPE");
-            set => FieldPut("BESTELTYPE", (int)value);
+            set => FieldPut("BESTELTYPE", value);
         }
         #endregion
         #region ORDERSPD
         public string ORDERSPD
         {
             get => FieldGetC("ORDERSPD");
-            set => FieldPut("ORDERSPD", (string?)value);
+            set => FieldPut("ORDERSPD", value);
         }
         #endregion
         #region EFACTBARC
         public string EFACTBARC
         {
             get => FieldGetC("EFACTBARC");
-            set => FieldPut("EFACTBARC", (string?)value);
+            set => FieldPut("EFACTBARC", value);
         }
         #endregion
         #region CONFPRIJS
@@ -1268,14 +1268,14 @@ namespace Pelvirel.Data.Tables
         public bool STKOVZPK
         {
             get => FieldGetL("STKOVZPK");
-            set => FieldPut("STKOVZPK", (bool)value);
+            set => FieldPut("STKOVZPK", value);
         }
         #endregion
         #region FIXEDPRICE
         public bool FIXEDPRICE
         {
             get => FieldGetL("FIXEDPRICE");
-            set => FieldPut("FIXEDPRICE", (bool)value);
+            set => FieldPut("FIXEDPRICE", value);
         }
         #endregion
         #region BRONVERDID
@@ -1289,7 +1289,7 @@ namespace Pelvirel.Data.Tables
         public bool NAARBESTEL
         {
             get => FieldGetL("NAARBESTEL");
-            set => FieldPut("NAARBESTEL", (bool)value);
+            set => FieldPut("NAARBESTEL", value);
         }
         #endregion
         #region TVSESID
@@ -1310,14 +1310,14 @@ namespace Pelvirel.Data.Tables
         public int HANDSETNR
         {
             get => FieldGetI("HANDSETNR");
-            set => FieldPut("HANDSETNR", (int)value);
+            set => FieldPut("HANDSETNR", value);
         }
         #endregion
         #region WSBETAALD
         public bool WSBETAALD
         {
             get => FieldGetL("WSBETAALD");
-            set => FieldPut("WSBETAALD", (bool)value);
+            set => FieldPut("WSBETAALD", value);
         }
         #endregion
         #region BOEKWERKID
@@ -1338,14 +1338,14 @@ namespace Pelvirel.Data.Tables
         public string VOLDRAGER
         {
             get => FieldGetC("VOLDRAGER");
-            set => FieldPut("VOLDRAGER", (string?)value);
+            set => FieldPut("VOLDRAGER", value);
         }
         #endregion
         #region ORGORDDAT
         public DateTime ORGORDDAT
         {
             get => FieldGetD("ORGORDDAT");
-            set => FieldPut("ORGORDDAT", (DateTime)value);
+            set => FieldPut("ORGORDDAT", value);
         }
         #endregion
         #region EVENTCODE
@@ -1359,42 +1359,42 @@ namespace Pelvirel.Data.Tables
         public string HERSUSERID
         {
             get => FieldGetC("HERSUSERID");
-            set => FieldPut("HERSUSERID", (string?)value);
+            set => FieldPut("HERSUSERID", value);
         }
         #endregion
         #region HERSDATIME
         public DateTime HERSDATIME
         {
             get => FieldGetTS("HERSDATIME");
-            set => FieldPut("HERSDATIME", (DateTime)value);
+            set => FieldPut("HERSDATIME", value);
         }
         #endregion
         #region VKONTINK
         public bool VKONTINK
         {
             get => FieldGetL("VKONTINK");
-            set => FieldPut("VKONTINK", (bool)value);
+            set => FieldPut("VKONTINK", value);
         }
         #endregion
         #region KLANTORDNR
         public int KLANTORDNR
         {
             get => FieldGetI("KLANTORDNR");
-            set => FieldPut("KLANTORDNR", (int)value);
+            set => FieldPut("KLANTORDNR", value);
         }
         #endregion
         #region BVLVRTIJD
         public int BVLVRTIJD
         {
             get => FieldGetI("BVLVRTIJD");
-            set => FieldPut("BVLVRTIJD", (int)value);
+            set => FieldPut("BVLVRTIJD", value);
         }
         #endregion
         #region OPMERKING3
         public string OPMERKING3
         {
             get => FieldGetMemo("OPMERKING3");
-            set => FieldPut("OPMERKING3", (string?)value);
+            set => FieldPut("OPMERKING3", value);
         }
         #endregion
         #region BIMPPRIJS
@@ -1415,35 +1415,35 @@ namespace Pelvirel.Data.Tables
         public int VEILKOPRNR
         {
             get => FieldGetI("VEILKOPRNR");
-            set => FieldPut("VEILKOPRNR", (int)value);
+            set => FieldPut("VEILKOPRNR", value);
         }
         #endregion
         #region VEILKOPGLN
         public string VEILKOPGLN
         {
             get => FieldGetC("VEILKOPGLN");
-            set => FieldPut("VEILKOPGLN", (string?)value);
+            set => FieldPut("VEILKOPGLN", value);
         }
         #endregion
         #region INPAKTYPE
         public int INPAKTYPE
         {
             get => FieldGetI("INPAKTYPE");
-            set => FieldPut("INPAKTYPE", (int)value);
+            set => FieldPut("INPAKTYPE", value);
         }
         #endregion
         #region CTRLBPRIO
         public int CTRLBPRIO
         {
             get => FieldGetI("CTRLBPRIO");
-            set => FieldPut("CTRLBPRIO", (int)value);
+            set => FieldPut("CTRLBPRIO", value);
         }
         #endregion
         #region KARNUMMER
         public int KARNUMMER
         {
             get => FieldGetI("KARNUMMER");
-            set => FieldPut("KARNUMMER", (int)value);
+            set => FieldPut("KARNUMMER", value);
         }
         #endregion
         #region VERKVCODE
@@ -1457,21 +1457,21 @@ namespace Pelvirel.Data.Tables
         public string EXPAKLNR
         {
             get => FieldGetC("EXPAKLNR");
-            set => FieldPut("EXPAKLNR", (string?)value);
+            set => FieldPut("EXPAKLNR", value);
         }
         #endregion
         #region EXPICKTIJD
         public string EXPICKTIJD
         {
             get => FieldGetC("EXPICKTIJD");
-            set => FieldPut("EXPICKTIJD", (string?)value);
+            set => FieldPut("EXPICKTIJD", value);
         }
         #endregion
         #region NOPRIJSSTK
         public bool NOPRIJSSTK
         {
             get => FieldGetL("NOPRIJSSTK");
-            set => FieldPut("NOPRIJSSTK", (bool)value);
+            set => FieldPut("NOPRIJSSTK", value);
         }
         #endregion
         #region DAMPVERD
@@ -1499,7 +1499,7 @@ namespace Pelvirel.Data.Tables
         public int BOSEENH
         {
             get => FieldGetI("BOSEENH");
-            set => FieldPut("BOSEENH", (int)value);
+            set => FieldPut("BOSEENH", value);
         }
         #endregion
         #region KOSTPRIJS
@@ -1513,7 +1513,7 @@ namespace Pelvirel.Data.Tables
         public string ORDERREF
         {
             get => FieldGetC("ORDERREF");
-            set => FieldPut("ORDERREF", (string?)value);
+            set => FieldPut("ORDERREF", value);
         }
         #endregion
         #region WEBTRANS
@@ -1527,14 +1527,14 @@ namespace Pelvirel.Data.Tables
         public string BESTEANCOD
         {
             get => FieldGetC("BESTEANCOD");
-            set => FieldPut("BESTEANCOD", (string?)value);
+            set => FieldPut("BESTEANCOD", value);
         }
         #endregion
         #region LOGCODE
         public string LOGCODE
         {
             get => FieldGetC("LOGCODE");
-            set => FieldPut("LOGCODE", (string?)value);
+            set => FieldPut("LOGCODE", value);
         }
         #endregion
         #region BESTBASPRS
@@ -1562,42 +1562,42 @@ namespace Pelvirel.Data.Tables
         public DateTime VASTHOUDTS
         {
             get => FieldGetTS("VASTHOUDTS");
-            set => FieldPut("VASTHOUDTS", (DateTime)value);
+            set => FieldPut("VASTHOUDTS", value);
         }
         #endregion
         #region NOBOXVDL
         public bool NOBOXVDL
         {
             get => FieldGetL("NOBOXVDL");
-            set => FieldPut("NOBOXVDL", (bool)value);
+            set => FieldPut("NOBOXVDL", value);
         }
         #endregion
         #region EXARTNR
         public string EXARTNR
         {
             get => FieldGetC("EXARTNR");
-            set => FieldPut("EXARTNR", (string?)value);
+            set => FieldPut("EXARTNR", value);
         }
         #endregion
         #region AfTuin
         public bool AfTuin
         {
             get => FieldGetL("AfTuin");
-            set => FieldPut("AfTuin", (bool)value);
+            set => FieldPut("AfTuin", value);
         }
         #endregion
         #region IsHerverdeling
         public bool IsHerverdeling
         {
             get => FieldGetL("IsHerverdeling");
-            set => FieldPut("IsHerverdeling", (bool)value);
+            set => FieldPut("IsHerverdeling", value);
         }
         #endregion
         #region Free
         public bool Free
         {
             get => FieldGetL("Free");
-            set => FieldPut("Free", (bool)value);
+            set => FieldPut("Free", value);
         }
         #endregion
         #region HoesWerkKosten
@@ -1611,42 +1611,42 @@ namespace Pelvirel.Data.Tables
         public string EndUserPartyName
         {
             get => FieldGetC("EndUserPartyName");
-            set => FieldPut("EndUserPartyName", (string?)value);
+            set => FieldPut("EndUserPartyName", value);
         }
         #endregion
         #region TijdTotAnnuleren
         public DateTime TijdTotAnnuleren
         {
             get => FieldGetTS("TijdTotAnnuleren");
-            set => FieldPut("TijdTotAnnuleren", (DateTime)value);
+            set => FieldPut("TijdTotAnnuleren", value);
         }
         #endregion
         #region FloridaySalesOrderId
         public string FloridaySalesOrderId
         {
             get => FieldGetC("FloridaySalesOrderId");
-            set => FieldPut("FloridaySalesOrderId", (string?)value);
+            set => FieldPut("FloridaySalesOrderId", value);
         }
         #endregion
         #region DeliveryOrderId
         public string DeliveryOrderId
         {
             get => FieldGetC("DeliveryOrderId");
-            set => FieldPut("DeliveryOrderId", (string?)value);
+            set => FieldPut("DeliveryOrderId", value);
         }
         #endregion
         #region FulfillmentRequestId
         public string FulfillmentRequestId
         {
             get => FieldGetC("FulfillmentRequestId");
-            set => FieldPut("FulfillmentRequestId", (string?)value);
+            set => FieldPut("FulfillmentRequestId", value);
         }
         #endregion
         #region DeliveryDateTime
         public DateTime DeliveryDateTime
         {
             get => FieldGetTS("DeliveryDateTime");
-            set => FieldPut("DeliveryDateTime", (DateTime)value);
+            set => FieldPut("DeliveryDateTime", value);
         }
         #endregion
         #region CCBarcode
@@ -1674,21 +1674,21 @@ namespace Pelvirel.Data.Tables
         public string InvOrdnr
         {
             get => FieldGetC("InvOrdnr");
-            set => FieldPut("InvOrdnr", (string?)value);
+            set => FieldPut("InvOrdnr", value);
         }
         #endregion
         #region EKTBlok
         public bool EKTBlok
         {
             get => FieldGetL("EKTBlok");
-            set => FieldPut("EKTBlok", (bool)value);
+            set => FieldPut("EKTBlok", value);
         }
         #endregion
         #region BronDevisie
         public string BronDevisie
         {
             get => FieldGetC("BronDevisie");
-            set => FieldPut("BronDevisie", (string?)value);
+            set => FieldPut("BronDevisie", value);
         }
         #endregion
         #region VoorraadBoeketPartijNr
@@ -1723,7 +1723,7 @@ namespace Pelvirel.Data.Tables
         public string BestelPartijMarkering
         {
             get => FieldGetC("BestelPartijMarkering");
-            set => FieldPut("BestelPartijMarkering", (string?)value);
+            set => FieldPut("BestelPartijMarkering", value);
         }
         #endregion
         #region cPartijNr
@@ -1737,7 +1737,7 @@ namespace Pelvirel.Data.Tables
         public bool CrossDock
         {
             get => FieldGetL("CrossDock");
-            set => FieldPut("CrossDock", (bool)value);
+            set => FieldPut("CrossDock", value);
         }
         #endregion
         #region ReservationTextId
@@ -1758,35 +1758,35 @@ namespace Pelvirel.Data.Tables
         public int DeadlineNr
         {
             get => FieldGetI("DeadlineNr");
-            set => FieldPut("DeadlineNr", (int)value);
+            set => FieldPut("DeadlineNr", value);
         }
         #endregion
         #region EktDatum
         public DateTime EktDatum
         {
             get => FieldGetD("EktDatum");
-            set => FieldPut("EktDatum", (DateTime)value);
+            set => FieldPut("EktDatum", value);
         }
         #endregion
         #region KolliPerUniekeDrager
         public int KolliPerUniekeDrager
         {
             get => FieldGetI("KolliPerUniekeDrager");
-            set => FieldPut("KolliPerUniekeDrager", (int)value);
+            set => FieldPut("KolliPerUniekeDrager", value);
         }
         #endregion
         #region OverwritePartijBestelPartijNr
         public bool OverwritePartijBestelPartijNr
         {
             get => FieldGetL("OverwritePartijBestelPartijNr");
-            set => FieldPut("OverwritePartijBestelPartijNr", (bool)value);
+            set => FieldPut("OverwritePartijBestelPartijNr", value);
         }
         #endregion
         #region UseBestelPartijSValues
         public bool UseBestelPartijSValues
         {
             get => FieldGetL("UseBestelPartijSValues");
-            set => FieldPut("UseBestelPartijSValues", (bool)value);
+            set => FieldPut("UseBestelPartijSValues", value);
         }
         #endregion
         #region UniqueCarrierId
@@ -1807,7 +1807,7 @@ namespace Pelvirel.Data.Tables
         public DateTime InitialEstimatedDelivery
         {
             get => FieldGetTS("InitialEstimatedDelivery");
-            set => FieldPut("InitialEstimatedDelivery", (DateTime)value);
+            set => FieldPut("InitialEstimatedDelivery", value);
         }
         #endregion
         #region InkoopPrijsVlucht
@@ -1821,7 +1821,7 @@ namespace Pelvirel.Data.Tables
         public string ClientBestelOmschrijving
         {
             get => FieldGetC("ClientBestelOmschrijving");
-            set => FieldPut("ClientBestelOmschrijving", (string?)value);
+            set => FieldPut("ClientBestelOmschrijving", value);
         }
         #endregion
         #region EKTGUID
@@ -1832,14 +1832,14 @@ namespace Pelvirel.Data.Tables
         public Guid EKTGUID
         {
             get => FieldGetG("EKTGUID");
-            set => FieldPut("EKTGUID", (Guid)value);
+            set => FieldPut("EKTGUID", value);
         }
         #endregion
         #region LeveringsWijze
         public string LeveringsWijze
         {
             get => FieldGetC("LeveringsWijze");
-            set => FieldPut("LeveringsWijze", (string?)value);
+            set => FieldPut("LeveringsWijze", value);
         }
         #endregion
         #region VolumeLos
@@ -1853,21 +1853,21 @@ namespace Pelvirel.Data.Tables
         public string GrowerArticleId
         {
             get => FieldGetC("GrowerArticleId");
-            set => FieldPut("GrowerArticleId", (string?)value);
+            set => FieldPut("GrowerArticleId", value);
         }
         #endregion
         #region PartijMark
         public int PartijMark
         {
             get => FieldGetI("PartijMark");
-            set => FieldPut("PartijMark", (int)value);
+            set => FieldPut("PartijMark", value);
         }
         #endregion
         #region POCode
         public string POCode
         {
             get => FieldGetC("POCode");
-            set => FieldPut("POCode", (string?)value);
+            set => FieldPut("POCode", value);
         }
         #endregion
         #region AccLevBestverdAfwijkendeKalePrijs
@@ -1902,28 +1902,28 @@ namespace Pelvirel.Data.Tables
         public string BESTOPM3
         {
             get => FieldGetMemo("BESTOPM3");
-            set => FieldPut("BESTOPM3", (string?)value);
+            set => FieldPut("BESTOPM3", value);
         }
         #endregion
         #region LinkUniqueCarrierToVerdeel
         public bool LinkUniqueCarrierToVerdeel
         {
             get => FieldGetL("LinkUniqueCarrierToVerdeel");
-            set => FieldPut("LinkUniqueCarrierToVerdeel", (bool)value);
+            set => FieldPut("LinkUniqueCarrierToVerdeel", value);
         }
         #endregion
         #region PrefixOrder
         public bool PrefixOrder
         {
             get => FieldGetL("PrefixOrder");
-            set => FieldPut("PrefixOrder", (bool)value);
+            set => FieldPut("PrefixOrder", value);
         }
         #endregion
         #region OrderListBouquetVersion
         public int OrderListBouquetVersion
         {
             get => FieldGetI("OrderListBouquetVersion");
-            set => FieldPut("OrderListBouquetVersion", (int)value);
+            set => FieldPut("OrderListBouquetVersion", value);
         }
         #endregion
         #region RetailKostPrijs
@@ -1951,14 +1951,14 @@ namespace Pelvirel.Data.Tables
         public string LogInCustomerNo
         {
             get => FieldGetC("LogInCustomerNo");
-            set => FieldPut("LogInCustomerNo", (string?)value);
+            set => FieldPut("LogInCustomerNo", value);
         }
         #endregion
         #region AfBarcode
         public string AfBarcode
         {
             get => FieldGetC("AfBarcode");
-            set => FieldPut("AfBarcode", (string?)value);
+            set => FieldPut("AfBarcode", value);
         }
         #endregion
         #region PrijsConfigPrijs1
@@ -1986,7 +1986,7 @@ namespace Pelvirel.Data.Tables
         public int VerkoperGroep
         {
             get => FieldGetI("VerkoperGroep");
-            set => FieldPut("VerkoperGroep", (int)value);
+            set => FieldPut("VerkoperGroep", value);
         }
         #endregion
         #region KortingsPercentage
@@ -2004,7 +2004,7 @@ namespace Pelvirel.Data.Tables
         public int ExternalBuyResultStatus
         {
             get => FieldGetI("ExternalBuyResultStatus");
-            set => FieldPut("ExternalBuyResultStatus", (int)value);
+            set => FieldPut("ExternalBuyResultStatus", value);
         }
         #endregion
         #region ExternalBuyErrorMessage
@@ -2014,14 +2014,14 @@ namespace Pelvirel.Data.Tables
         public string ExternalBuyErrorMessage
         {
             get => FieldGetMemo("ExternalBuyErrorMessage");
-            set => FieldPut("ExternalBuyErrorMessage", (string?)value);
+            set => FieldPut("ExternalBuyErrorMessage", value);
         }
         #endregion
         #region ReceivedBoxBarcode
         public string ReceivedBoxBarcode
         {
             get => FieldGetC("ReceivedBoxBarcode");
-            set => FieldPut("ReceivedBoxBarcode", (string?)value);
+            set => FieldPut("ReceivedBoxBarcode", value);
         }
         #endregion
         #endregion
