@@ -18,31 +18,31 @@ namespace Pelvirel.Data.Tables
 
         public string VOORCOD
         {
-            get { return (string)FieldGetC("VOORCOD"); }
+            get { return FieldGetC("VOORCOD"); }
             set { FieldPut("VOORCOD", value); }
         }
 
         public string FINADMIN
         {
-            get { return (string)FieldGetC("FINADMIN"); }
+            get { return FieldGetC("FINADMIN"); }
             set { FieldPut("FINADMIN", value); }
         }
 
         public string NEWFIN
         {
-            get { return (string)FieldGetC("NEWFIN"); }
+            get { return FieldGetC("NEWFIN"); }
             set { FieldPut("NEWFIN", value); }
         }
 
         public string VEILCOD
         {
-            get { return (string)FieldGetC("VEILCOD"); }
+            get { return FieldGetC("VEILCOD"); }
             set { FieldPut("VEILCOD", value); }
         }
 
         public bool KOOPBLOCK
         {
-            get { return (bool)FieldGetL("KOOPBLOCK"); }
+            get { return FieldGetL("KOOPBLOCK"); }
             set { FieldPut("KOOPBLOCK", value); }
         }
 
