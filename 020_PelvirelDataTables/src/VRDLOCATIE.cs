@@ -13,13 +13,13 @@ namespace Pelvirel.Data.Tables
 
         public string CODE
         {
-            get { return (string)FieldGetC("CODE"); }
+            get { return FieldGetC("CODE"); }
             set { FieldPut("CODE", value); }
         }
 
         public string TEXT
         {
-            get { return (string)FieldGetC("TEXT"); }
+            get { return FieldGetC("TEXT"); }
             set { FieldPut("TEXT", value); }
         }
 
