@@ -13,13 +13,13 @@ namespace Pelvirel.Data.Tables
 
         public string VOORCOD
         {
-            get { return (string)FieldGetC("VOORCOD"); }
+            get { return FieldGetC("VOORCOD"); }
             set { FieldPut("VOORCOD", value); }
         }
 
         public string PARTIJVELD
         {
-            get { return (string)FieldGetC("PARTIJVELD"); }
+            get { return FieldGetC("PARTIJVELD"); }
             set { FieldPut("PARTIJVELD", value); }
         }
 
