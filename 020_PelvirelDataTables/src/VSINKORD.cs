@@ -16,19 +16,19 @@ namespace Pelvirel.Data.Tables
         {
             // The long integer column is read as a long but written as a double, so values beyond
             // 2^53 would lose precision on the way in.
-            get { return (long)FieldGetLI("INKORDID"); }
+            get { return FieldGetLI("INKORDID"); }
             set { FieldPut("INKORDID", (double)value); }
         }
 
         public string LEVCOD
         {
-            get { return (string)FieldGetC("LEVCOD"); }
+            get { return FieldGetC("LEVCOD"); }
             set { FieldPut("LEVCOD", value); }
         }
 
         public string SALECONF
         {
-            get { return (string)FieldGetC("SALECONF"); }
+            get { return FieldGetC("SALECONF"); }
             set { FieldPut("SALECONF", value); }
         }
 
@@ -36,7 +36,7 @@ namespace Pelvirel.Data.Tables
         {
             // Small integer columns are widened to int on write and narrowed back to short on
             // read.
-            get { return (short)FieldGetSI("STATUS"); }
+            get { return FieldGetSI("STATUS"); }
             set { FieldPut("STATUS", (int)value); }
         }
 
@@ -44,13 +44,13 @@ namespace Pelvirel.Data.Tables
         {
             // CREATIE is read as a timestamp, while VERWLOSDAT and WENSSHIPDT below are read as
             // dates, so only CREATIE keeps a time of day.
-            get { return (System.DateTime)FieldGetTS("CREATIE"); }
+            get { return FieldGetTS("CREATIE"); }
             set { FieldPut("CREATIE", value); }
         }
 
         public System.DateTime VERWLOSDAT
         {
-            get { return (System.DateTime)FieldGetD("VERWLOSDAT"); }
+            get { return FieldGetD("VERWLOSDAT"); }
             set { FieldPut("VERWLOSDAT", value); }
         }
 
@@ -62,67 +62,67 @@ namespace Pelvirel.Data.Tables
 
         public string VALUTACODE
         {
-            get { return (string)FieldGetC("VALUTACODE"); }
+            get { return FieldGetC("VALUTACODE"); }
             set { FieldPut("VALUTACODE", value); }
         }
 
         public string ORDNR
         {
-            get { return (string)FieldGetC("ORDNR"); }
+            get { return FieldGetC("ORDNR"); }
             set { FieldPut("ORDNR", value); }
         }
 
         public System.DateTime WENSSHIPDT
         {
-            get { return (System.DateTime)FieldGetD("WENSSHIPDT"); }
+            get { return FieldGetD("WENSSHIPDT"); }
             set { FieldPut("WENSSHIPDT", value); }
         }
 
         public bool OVERHEVEL
         {
-            get { return (bool)FieldGetL("OVERHEVEL"); }
+            get { return FieldGetL("OVERHEVEL"); }
             set { FieldPut("OVERHEVEL", value); }
         }
 
         public System.DateTime ARCHIVETS
         {
-            get { return (System.DateTime)FieldGetTS("ARCHIVETS"); }
+            get { return FieldGetTS("ARCHIVETS"); }
             set { FieldPut("ARCHIVETS", value); }
         }
 
         public bool CONTVERK
         {
-            get { return (bool)FieldGetL("CONTVERK"); }
+            get { return FieldGetL("CONTVERK"); }
             set { FieldPut("CONTVERK", value); }
         }
 
         public string BETCONDID
         {
-            get { return (string)FieldGetC("BETCONDID"); }
+            get { return FieldGetC("BETCONDID"); }
             set { FieldPut("BETCONDID", value); }
         }
 
         public short HAVVERTID
         {
-            get { return (short)FieldGetSI("HAVVERTID"); }
+            get { return FieldGetSI("HAVVERTID"); }
             set { FieldPut("HAVVERTID", (int)value); }
         }
 
         public short HAVAANKID
         {
-            get { return (short)FieldGetSI("HAVAANKID"); }
+            get { return FieldGetSI("HAVAANKID"); }
             set { FieldPut("HAVAANKID", (int)value); }
         }
 
         public System.DateTime OorspronkelijkeVerschepingsDatum
         {
-            get { return (System.DateTime)FieldGetD("OorspronkelijkeVerschepingsDatum"); }
+            get { return FieldGetD("OorspronkelijkeVerschepingsDatum"); }
             set { FieldPut("OorspronkelijkeVerschepingsDatum", value); }
         }
 
         public short VerschepingsConditieId
         {
-            get { return (short)FieldGetSI("VerschepingsConditieId"); }
+            get { return FieldGetSI("VerschepingsConditieId"); }
             set { FieldPut("VerschepingsConditieId", (int)value); }
         }
 
