@@ -13,13 +13,13 @@ namespace Pelvirel.Data.Tables
 
         public long VERSCHEPID
         {
-            get { return (long)FieldGetLI("VERSCHEPID"); }
+            get { return FieldGetLI("VERSCHEPID"); }
             set { FieldPut("VERSCHEPID", (double)value); }
         }
 
         public long INKORDID
         {
-            get { return (long)FieldGetLI("INKORDID"); }
+            get { return FieldGetLI("INKORDID"); }
             set { FieldPut("INKORDID", (double)value); }
         }
 
