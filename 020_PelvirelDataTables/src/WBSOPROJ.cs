@@ -17,13 +17,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string WBSOPROJ_
         {
-            get { return (string)FieldGetC("WBSOPROJ"); }
+            get { return FieldGetC("WBSOPROJ"); }
             set { FieldPut("WBSOPROJ", value); }
         }
 
         public string WBSONAAM
         {
-            get { return (string)FieldGetC("WBSONAAM"); }
+            get { return FieldGetC("WBSONAAM"); }
             set { FieldPut("WBSONAAM", value); }
         }
 
