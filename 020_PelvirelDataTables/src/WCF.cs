@@ -16,38 +16,38 @@ namespace Pelvirel.Data.Tables
 
         public string DEBNR
         {
-            get { return (string)FieldGetC("DEBNR"); }
+            get { return FieldGetC("DEBNR"); }
             set { FieldPut("DEBNR", value); }
         }
 
         public string URI
         {
             // URI is a memo column and is read with the memo getter, not the character one.
-            get { return (string)FieldGetMemo("URI"); }
+            get { return FieldGetMemo("URI"); }
             set { FieldPut("URI", value); }
         }
 
         public string MACHINE
         {
-            get { return (string)FieldGetC("MACHINE"); }
+            get { return FieldGetC("MACHINE"); }
             set { FieldPut("MACHINE", value); }
         }
 
         public string USER
         {
-            get { return (string)FieldGetC("USER"); }
+            get { return FieldGetC("USER"); }
             set { FieldPut("USER", value); }
         }
 
         public int PROCTIME
         {
-            get { return (int)FieldGetI("PROCTIME"); }
+            get { return FieldGetI("PROCTIME"); }
             set { FieldPut("PROCTIME", value); }
         }
 
         public bool ACTIVE
         {
-            get { return (bool)FieldGetL("ACTIVE"); }
+            get { return FieldGetL("ACTIVE"); }
             set { FieldPut("ACTIVE", value); }
         }
 
@@ -56,31 +56,31 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public long CODE
         {
-            get { return (long)FieldGetLI("CODE"); }
+            get { return FieldGetLI("CODE"); }
             set { FieldPut("CODE", (double)value); }
         }
 
         public int INTERVAL
         {
-            get { return (int)FieldGetI("INTERVAL"); }
+            get { return FieldGetI("INTERVAL"); }
             set { FieldPut("INTERVAL", value); }
         }
 
         public string EMAIL
         {
-            get { return (string)FieldGetC("EMAIL"); }
+            get { return FieldGetC("EMAIL"); }
             set { FieldPut("EMAIL", value); }
         }
 
         public string PASSWORD
         {
-            get { return (string)FieldGetC("PASSWORD"); }
+            get { return FieldGetC("PASSWORD"); }
             set { FieldPut("PASSWORD", value); }
         }
 
         public int EmailLoginGegevensId
         {
-            get { return (int)FieldGetI("EmailLoginGegevensId"); }
+            get { return FieldGetI("EmailLoginGegevensId"); }
             set { FieldPut("EmailLoginGegevensId", value); }
         }
 
