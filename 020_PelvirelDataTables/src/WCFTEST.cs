@@ -16,19 +16,19 @@ namespace Pelvirel.Data.Tables
 
         public long CODE
         {
-            get { return (long)FieldGetLI("CODE"); }
+            get { return FieldGetLI("CODE"); }
             set { FieldPut("CODE", (double)value); }
         }
 
         public int TYPE
         {
-            get { return (int)FieldGetI("TYPE"); }
+            get { return FieldGetI("TYPE"); }
             set { FieldPut("TYPE", value); }
         }
 
         public bool ACTIVE
         {
-            get { return (bool)FieldGetL("ACTIVE"); }
+            get { return FieldGetL("ACTIVE"); }
             set { FieldPut("ACTIVE", value); }
         }
 
