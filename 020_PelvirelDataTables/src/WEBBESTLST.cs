@@ -17,13 +17,13 @@ namespace Pelvirel.Data.Tables
 
         public string BESTCOD
         {
-            get { return (string)FieldGetC("BESTCOD"); }
+            get { return FieldGetC("BESTCOD"); }
             set { FieldPut("BESTCOD", value); }
         }
 
         public string BESTTXT
         {
-            get { return (string)FieldGetC("BESTTXT"); }
+            get { return FieldGetC("BESTTXT"); }
             set { FieldPut("BESTTXT", value); }
         }
 
@@ -32,55 +32,55 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string TEXT_D
         {
-            get { return (string)FieldGetC("TEXT_D"); }
+            get { return FieldGetC("TEXT_D"); }
             set { FieldPut("TEXT_D", value); }
         }
 
         public string TEXT_E
         {
-            get { return (string)FieldGetC("TEXT_E"); }
+            get { return FieldGetC("TEXT_E"); }
             set { FieldPut("TEXT_E", value); }
         }
 
         public string TEXT_F
         {
-            get { return (string)FieldGetC("TEXT_F"); }
+            get { return FieldGetC("TEXT_F"); }
             set { FieldPut("TEXT_F", value); }
         }
 
         public string TEXT_G
         {
-            get { return (string)FieldGetC("TEXT_G"); }
+            get { return FieldGetC("TEXT_G"); }
             set { FieldPut("TEXT_G", value); }
         }
 
         public string TEXT_H
         {
-            get { return (string)FieldGetC("TEXT_H"); }
+            get { return FieldGetC("TEXT_H"); }
             set { FieldPut("TEXT_H", value); }
         }
 
         public string TEXT_I
         {
-            get { return (string)FieldGetC("TEXT_I"); }
+            get { return FieldGetC("TEXT_I"); }
             set { FieldPut("TEXT_I", value); }
         }
 
         public string TEXT_J
         {
-            get { return (string)FieldGetC("TEXT_J"); }
+            get { return FieldGetC("TEXT_J"); }
             set { FieldPut("TEXT_J", value); }
         }
 
         public string TEXT_K
         {
-            get { return (string)FieldGetC("TEXT_K"); }
+            get { return FieldGetC("TEXT_K"); }
             set { FieldPut("TEXT_K", value); }
         }
 
         public string TEXT_L
         {
-            get { return (string)FieldGetC("TEXT_L"); }
+            get { return FieldGetC("TEXT_L"); }
             set { FieldPut("TEXT_L", value); }
         }
 
@@ -89,7 +89,7 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public short VOLGORDE
         {
-            get { return (short)FieldGetSI("VOLGORDE"); }
+            get { return FieldGetSI("VOLGORDE"); }
             set { FieldPut("VOLGORDE", (int)value); }
         }
 
@@ -98,13 +98,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string WebshopBestellijstGroepCode
         {
-            get { return (string)FieldGetC("WebshopBestellijstGroepCode"); }
+            get { return FieldGetC("WebshopBestellijstGroepCode"); }
             set { FieldPut("WebshopBestellijstGroepCode", value); }
         }
 
         public string CustomHtmlClass
         {
-            get { return (string)FieldGetC("CustomHtmlClass"); }
+            get { return FieldGetC("CustomHtmlClass"); }
             set { FieldPut("CustomHtmlClass", value); }
         }
 
