@@ -16,25 +16,25 @@ namespace Pelvirel.Data.Tables
 
         public int UID
         {
-            get { return (int)FieldGetI("UID"); }
+            get { return FieldGetI("UID"); }
             set { FieldPut("UID", value); }
         }
 
         public short CALL
         {
-            get { return (short)FieldGetSI("CALL"); }
+            get { return FieldGetSI("CALL"); }
             set { FieldPut("CALL", (int)value); }
         }
 
         public string USERID
         {
-            get { return (string)FieldGetC("USERID"); }
+            get { return FieldGetC("USERID"); }
             set { FieldPut("USERID", value); }
         }
 
         public string MESSAGE
         {
-            get { return (string)FieldGetC("MESSAGE"); }
+            get { return FieldGetC("MESSAGE"); }
             set { FieldPut("MESSAGE", value); }
         }
 
@@ -43,13 +43,13 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string EXTRAINFO
         {
-            get { return (string)FieldGetMemo("EXTRAINFO"); }
+            get { return FieldGetMemo("EXTRAINFO"); }
             set { FieldPut("EXTRAINFO", value); }
         }
 
         public System.DateTime CREATED
         {
-            get { return (System.DateTime)FieldGetTS("CREATED"); }
+            get { return FieldGetTS("CREATED"); }
             set { FieldPut("CREATED", value); }
         }
 
@@ -58,7 +58,7 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public long BETOPDRID
         {
-            get { return (long)FieldGetLI("BETOPDRID"); }
+            get { return FieldGetLI("BETOPDRID"); }
             set { FieldPut("BETOPDRID", (double)value); }
         }
 
