@@ -20,109 +20,109 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public short WEBBETID
         {
-            get { return (short)FieldGetSI("WEBBETID"); }
+            get { return FieldGetSI("WEBBETID"); }
             set { FieldPut("WEBBETID", (int)value); }
         }
 
         public string TEXT
         {
-            get { return (string)FieldGetC("TEXT"); }
+            get { return FieldGetC("TEXT"); }
             set { FieldPut("TEXT", value); }
         }
 
         public string VENDORNAME
         {
-            get { return (string)FieldGetC("VENDORNAME"); }
+            get { return FieldGetC("VENDORNAME"); }
             set { FieldPut("VENDORNAME", value); }
         }
 
         public short TYPE
         {
-            get { return (short)FieldGetSI("TYPE"); }
+            get { return FieldGetSI("TYPE"); }
             set { FieldPut("TYPE", (int)value); }
         }
 
         public string BEDRNAAM
         {
-            get { return (string)FieldGetC("BEDRNAAM"); }
+            get { return FieldGetC("BEDRNAAM"); }
             set { FieldPut("BEDRNAAM", value); }
         }
 
         public string AFZENDER
         {
-            get { return (string)FieldGetC("AFZENDER"); }
+            get { return FieldGetC("AFZENDER"); }
             set { FieldPut("AFZENDER", value); }
         }
 
         public string RETURNURL
         {
-            get { return (string)FieldGetC("RETURNURL"); }
+            get { return FieldGetC("RETURNURL"); }
             set { FieldPut("RETURNURL", value); }
         }
 
         public string RESPONSEURL
         {
-            get { return (string)FieldGetC("RESPONSEURL"); }
+            get { return FieldGetC("RESPONSEURL"); }
             set { FieldPut("RESPONSEURL", value); }
         }
 
         public bool TEST
         {
-            get { return (bool)FieldGetL("TEST"); }
+            get { return FieldGetL("TEST"); }
             set { FieldPut("TEST", value); }
         }
 
         public string MERCHANT
         {
-            get { return (string)FieldGetC("MERCHANT"); }
+            get { return FieldGetC("MERCHANT"); }
             set { FieldPut("MERCHANT", value); }
         }
 
         public string SECRET
         {
-            get { return (string)FieldGetC("SECRET"); }
+            get { return FieldGetC("SECRET"); }
             set { FieldPut("SECRET", value); }
         }
 
         public string VERSIE
         {
-            get { return (string)FieldGetC("VERSIE"); }
+            get { return FieldGetC("VERSIE"); }
             set { FieldPut("VERSIE", value); }
         }
 
         public string PREFIX
         {
-            get { return (string)FieldGetC("PREFIX"); }
+            get { return FieldGetC("PREFIX"); }
             set { FieldPut("PREFIX", value); }
         }
 
         public string KEYVERSIE
         {
-            get { return (string)FieldGetC("KEYVERSIE"); }
+            get { return FieldGetC("KEYVERSIE"); }
             set { FieldPut("KEYVERSIE", value); }
         }
 
         public string PAYSQUSER
         {
-            get { return (string)FieldGetC("PAYSQUSER"); }
+            get { return FieldGetC("PAYSQUSER"); }
             set { FieldPut("PAYSQUSER", value); }
         }
 
         public string PAYSQPASS
         {
-            get { return (string)FieldGetC("PAYSQPASS"); }
+            get { return FieldGetC("PAYSQPASS"); }
             set { FieldPut("PAYSQPASS", value); }
         }
 
         public string PAYSQENTIT
         {
-            get { return (string)FieldGetC("PAYSQENTIT"); }
+            get { return FieldGetC("PAYSQENTIT"); }
             set { FieldPut("PAYSQENTIT", value); }
         }
 
         public string ONPAYGATEWAYID
         {
-            get { return (string)FieldGetC("ONPAYGATEWAYID"); }
+            get { return FieldGetC("ONPAYGATEWAYID"); }
             set { FieldPut("ONPAYGATEWAYID", value); }
         }
 
@@ -132,25 +132,25 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string ONPAYSECRET
         {
-            get { return (string)FieldGetMemo("ONPAYSECRET"); }
+            get { return FieldGetMemo("ONPAYSECRET"); }
             set { FieldPut("ONPAYSECRET", value); }
         }
 
         public string SAFERPAYCUSTOMERID
         {
-            get { return (string)FieldGetC("SAFERPAYCUSTOMERID"); }
+            get { return FieldGetC("SAFERPAYCUSTOMERID"); }
             set { FieldPut("SAFERPAYCUSTOMERID", value); }
         }
 
         public string SAFERPAYTERMINALID
         {
-            get { return (string)FieldGetC("SAFERPAYTERMINALID"); }
+            get { return FieldGetC("SAFERPAYTERMINALID"); }
             set { FieldPut("SAFERPAYTERMINALID", value); }
         }
 
         public string SAFERPAYSPECVERSION
         {
-            get { return (string)FieldGetC("SAFERPAYSPECVERSION"); }
+            get { return FieldGetC("SAFERPAYSPECVERSION"); }
             set { FieldPut("SAFERPAYSPECVERSION", value); }
         }
 
@@ -160,127 +160,127 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public string SAFERPAYFAILURL
         {
-            get { return (string)FieldGetMemo("SAFERPAYFAILURL"); }
+            get { return FieldGetMemo("SAFERPAYFAILURL"); }
             set { FieldPut("SAFERPAYFAILURL", value); }
         }
 
         public string SAFERPAYJSONAPIUSER
         {
-            get { return (string)FieldGetC("SAFERPAYJSONAPIUSER"); }
+            get { return FieldGetC("SAFERPAYJSONAPIUSER"); }
             set { FieldPut("SAFERPAYJSONAPIUSER", value); }
         }
 
         public string SAFERPAYJSONAPIPASS
         {
-            get { return (string)FieldGetC("SAFERPAYJSONAPIPASS"); }
+            get { return FieldGetC("SAFERPAYJSONAPIPASS"); }
             set { FieldPut("SAFERPAYJSONAPIPASS", value); }
         }
 
         public string TAPUSERNAME
         {
-            get { return (string)FieldGetC("TAPUSERNAME"); }
+            get { return FieldGetC("TAPUSERNAME"); }
             set { FieldPut("TAPUSERNAME", value); }
         }
 
         public string APIKEY
         {
-            get { return (string)FieldGetC("APIKEY"); }
+            get { return FieldGetC("APIKEY"); }
             set { FieldPut("APIKEY", value); }
         }
 
         public string PAYMENTURL
         {
-            get { return (string)FieldGetC("PAYMENTURL"); }
+            get { return FieldGetC("PAYMENTURL"); }
             set { FieldPut("PAYMENTURL", value); }
         }
 
         public string ADYENMERCHANT
         {
-            get { return (string)FieldGetC("ADYENMERCHANT"); }
+            get { return FieldGetC("ADYENMERCHANT"); }
             set { FieldPut("ADYENMERCHANT", value); }
         }
 
         public string ADYENBASICAUTHUSER
         {
-            get { return (string)FieldGetC("ADYENBASICAUTHUSER"); }
+            get { return FieldGetC("ADYENBASICAUTHUSER"); }
             set { FieldPut("ADYENBASICAUTHUSER", value); }
         }
 
         public string ADYENBASICAUTHPASS
         {
-            get { return (string)FieldGetC("ADYENBASICAUTHPASS"); }
+            get { return FieldGetC("ADYENBASICAUTHPASS"); }
             set { FieldPut("ADYENBASICAUTHPASS", value); }
         }
 
         public string EWAYAPIKEY
         {
-            get { return (string)FieldGetC("EWAYAPIKEY"); }
+            get { return FieldGetC("EWAYAPIKEY"); }
             set { FieldPut("EWAYAPIKEY", value); }
         }
 
         public string EWAYPASS
         {
-            get { return (string)FieldGetC("EWAYPASS"); }
+            get { return FieldGetC("EWAYPASS"); }
             set { FieldPut("EWAYPASS", value); }
         }
 
         public string MELFORDIPADDRESS
         {
-            get { return (string)FieldGetC("MELFORDIPADDRESS"); }
+            get { return FieldGetC("MELFORDIPADDRESS"); }
             set { FieldPut("MELFORDIPADDRESS", value); }
         }
 
         public string MELFORDKIOSKNAME
         {
-            get { return (string)FieldGetC("MELFORDKIOSKNAME"); }
+            get { return FieldGetC("MELFORDKIOSKNAME"); }
             set { FieldPut("MELFORDKIOSKNAME", value); }
         }
 
         public string MELFORDPASSWORD
         {
-            get { return (string)FieldGetC("MELFORDPASSWORD"); }
+            get { return FieldGetC("MELFORDPASSWORD"); }
             set { FieldPut("MELFORDPASSWORD", value); }
         }
 
         public string HSBCSITENAME
         {
-            get { return (string)FieldGetC("HSBCSITENAME"); }
+            get { return FieldGetC("HSBCSITENAME"); }
             set { FieldPut("HSBCSITENAME", value); }
         }
 
         public string HSBCREALMID
         {
-            get { return (string)FieldGetC("HSBCREALMID"); }
+            get { return FieldGetC("HSBCREALMID"); }
             set { FieldPut("HSBCREALMID", value); }
         }
 
         public string HSBCMEMBERID
         {
-            get { return (string)FieldGetC("HSBCMEMBERID"); }
+            get { return FieldGetC("HSBCMEMBERID"); }
             set { FieldPut("HSBCMEMBERID", value); }
         }
 
         public string HSBCSORTCODE
         {
-            get { return (string)FieldGetC("HSBCSORTCODE"); }
+            get { return FieldGetC("HSBCSORTCODE"); }
             set { FieldPut("HSBCSORTCODE", value); }
         }
 
         public string HSBCACCOUNTNO
         {
-            get { return (string)FieldGetC("HSBCACCOUNTNO"); }
+            get { return FieldGetC("HSBCACCOUNTNO"); }
             set { FieldPut("HSBCACCOUNTNO", value); }
         }
 
         public string USERNAME
         {
-            get { return (string)FieldGetC("USERNAME"); }
+            get { return FieldGetC("USERNAME"); }
             set { FieldPut("USERNAME", value); }
         }
 
         public string CLIENTID
         {
-            get { return (string)FieldGetC("CLIENTID"); }
+            get { return FieldGetC("CLIENTID"); }
             set { FieldPut("CLIENTID", value); }
         }
 
