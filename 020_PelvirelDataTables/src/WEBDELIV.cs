@@ -16,13 +16,13 @@ namespace Pelvirel.Data.Tables
 
         public string LEVCOD
         {
-            get { return (string)FieldGetC("LEVCOD"); }
+            get { return FieldGetC("LEVCOD"); }
             set { FieldPut("LEVCOD", value); }
         }
 
         public string EXPARTIJNR
         {
-            get { return (string)FieldGetC("EXPARTIJNR"); }
+            get { return FieldGetC("EXPARTIJNR"); }
             set { FieldPut("EXPARTIJNR", value); }
         }
 
@@ -32,19 +32,19 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public System.DateTime ORDDATE
         {
-            get { return (System.DateTime)FieldGetTS("ORDDATE"); }
+            get { return FieldGetTS("ORDDATE"); }
             set { FieldPut("ORDDATE", value); }
         }
 
         public System.DateTime DELIVDATE
         {
-            get { return (System.DateTime)FieldGetTS("DELIVDATE"); }
+            get { return FieldGetTS("DELIVDATE"); }
             set { FieldPut("DELIVDATE", value); }
         }
 
         public string LOCATIE
         {
-            get { return (string)FieldGetC("LOCATIE"); }
+            get { return FieldGetC("LOCATIE"); }
             set { FieldPut("LOCATIE", value); }
         }
 
@@ -59,19 +59,19 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public long Id
         {
-            get { return (long)FieldGetLI("Id"); }
+            get { return FieldGetLI("Id"); }
             set { FieldPut("Id", (double)value); }
         }
 
         public System.DateTime CREATED
         {
-            get { return (System.DateTime)FieldGetTS("CREATED"); }
+            get { return FieldGetTS("CREATED"); }
             set { FieldPut("CREATED", value); }
         }
 
         public string AfleverLocatie
         {
-            get { return (string)FieldGetC("AfleverLocatie"); }
+            get { return FieldGetC("AfleverLocatie"); }
             set { FieldPut("AfleverLocatie", value); }
         }
 
