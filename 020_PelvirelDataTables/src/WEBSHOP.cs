@@ -13,8 +13,8 @@ namespace Pelvirel.Data.Tables
         public void SetDecorated(DbTable? decorated) { Set(decorated); }
         public long SHOPID
         {
-            get { return (long)FieldGetLI("SHOPID"); }
-            set { FieldPut("SHOPID", (long)value); }
+            get { return FieldGetLI("SHOPID"); }
+            set { FieldPut("SHOPID", value); }
         }
         public string? SHOPNAAM
         {
