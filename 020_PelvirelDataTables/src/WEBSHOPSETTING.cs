@@ -12,8 +12,8 @@ namespace Pelvirel.Data.Tables
         /// </summary>
         public long SHOPID
         {
-            get { return (long)FieldGetLI("SHOPID"); }
-            set { FieldPut("SHOPID", (long)value); }
+            get { return FieldGetLI("SHOPID"); }
+            set { FieldPut("SHOPID", value); }
         }
         public string? SECTION
         {
