@@ -15,13 +15,13 @@ namespace Pelvirel.Data.Tables
         {
             // The stored value is cast to long on read and write, so callers always see a 64-bit
             // number.
-            get { return (long)FieldGetLI("DetailNr"); }
-            set { FieldPut("DetailNr", (long)value); }
+            get { return FieldGetLI("DetailNr"); }
+            set { FieldPut("DetailNr", value); }
         }
         public long HoofdID
         {
-            get { return (long)FieldGetLI("HoofdID"); }
-            set { FieldPut("HoofdID", (long)value); }
+            get { return FieldGetLI("HoofdID"); }
+            set { FieldPut("HoofdID", value); }
         }
         public string? SortCode
         {
