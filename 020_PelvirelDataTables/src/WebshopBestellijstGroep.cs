@@ -30,7 +30,7 @@ namespace Pelvirel.Data.Tables
             // Volgorde is stored as a 16-bit short, so values outside -32768 to 32767 cannot be
             // kept.
             get { return FieldGetSI("Volgorde"); }
-            set { FieldPut("Volgorde", (short)value); }
+            set { FieldPut("Volgorde", value); }
         }
         public bool NietTonenInWebshopNavigatie
         {
