@@ -50,8 +50,7 @@ public class PostgresConnectionFactory : DbConnectionFactory
 	internal PostgresConnection ConnectTest(Data.Meta.Database testDatabase)
 	{
 		testDatabase.Initialize();
-		var testConnection = new PostgresConnection(testDatabase);
-		return testConnection;
+		return new PostgresConnection(testDatabase);
 	}
 
 	protected override IDbConnection _Build(Data.DatabaseConnectionInfo connectionInfo, AdsServerType serverType,
