@@ -43,7 +43,7 @@ namespace Pelvirel
 				ushort  type=0,
 						length=sizeof(ushort);
 				ACE32.Assert(ACE32.AdsDDGetFieldProperty(dictionary.ConnHandle,table.Name,name,
-					307,out type,ref length));
+					ACE32.ADS_DD_FIELD_LENGTH,out type,ref length));
 				return (int)type;
 			}
 		}
@@ -58,7 +58,7 @@ namespace Pelvirel
 				ushort  type=0,
 					length=sizeof(ushort);
 				ACE32.Assert(ACE32.AdsDDGetFieldProperty(dictionary.ConnHandle,table.Name,name,
-					306,out type,ref length));
+					ACE32.ADS_DD_FIELD_TYPE,out type,ref length));
 				return (AdsFieldType)type;
 			}
 		}
@@ -77,7 +77,7 @@ namespace Pelvirel
 					1,
 					desc,
 					ref length);
-				if(ok!=5138)
+				if(ok!=ACE32.AE_PROPERTY_NOT_SET)
 				{
 					ACE32.Assert(ok);
 				}
