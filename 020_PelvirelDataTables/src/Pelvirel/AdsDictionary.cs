@@ -409,7 +409,7 @@ public class AdsDictionary : IDbDictionary
                   m_connHandle,
                   tableName,
                   field.Name,
-                  (ushort)306,
+                  (ushort)ACE32.ADS_DD_FIELD_TYPE,
                   out propVal,
                   ref propSize));
             field.Type = (AdsFieldType)propVal;
@@ -421,7 +421,7 @@ public class AdsDictionary : IDbDictionary
                   m_connHandle,
                   tableName,
                   field.Name,
-                  (ushort)307,
+                  (ushort)ACE32.ADS_DD_FIELD_LENGTH,
                   out propVal,
                   ref propSize));
             field.Length = (int)propVal;
@@ -433,7 +433,7 @@ public class AdsDictionary : IDbDictionary
                   m_connHandle,
                   tableName,
                   field.Name,
-                  (ushort)308,
+                  (ushort)ACE32.ADS_DD_FIELD_DECIMAL,
                   out propVal,
                   ref propSize));
             field.Decimal = propVal;
@@ -445,11 +445,11 @@ public class AdsDictionary : IDbDictionary
               m_connHandle,
               tableName,
               field.Name,
-              (ushort)300,
+              (ushort)ACE32.ADS_DD_FIELD_DEFAULT_VALUE,
               defaultValue,
               ref propSize);
             // Only 5138 means the field has no default; any other non-zero result throws.
-            if (ret == 5138) // indien dit gebeurt dan is er geen defaultvalue
+            if (ret == ACE32.AE_PROPERTY_NOT_SET) // indien dit gebeurt dan is er geen defaultvalue
                 field.DefaultValue = "";
             else
             {
@@ -562,7 +562,7 @@ public class AdsDictionary : IDbDictionary
                 // Property 203 is set to 1 here, the same value SetTableAutoCreate uses for true.
                 ushort uVal = 1;
                 ACE32.Assert(ACE32.AdsDDSetTableProperty_UInt16(this.ConnHandle, t.Name,
-                        (ushort)203, ref uVal, (ushort)2,
+                        ACE32.ADS_DD_TABLE_AUTO_CREATE, ref uVal, (ushort)2,
                         (ushort)0, null));
             }
 
@@ -571,7 +571,7 @@ public class AdsDictionary : IDbDictionary
                 // Value 2 is written to property 219, as the method name asks for full caching.
                 ushort uVal = 2;
                 ACE32.Assert(ACE32.AdsDDSetTableProperty_UInt16(this.ConnHandle, t.Name,
-                        (ushort)219, ref uVal, (ushort)2,
+                        ACE32.ADS_DD_TABLE_CACHING, ref uVal, (ushort)2,
                         (ushort)0, null));
             }
         }
@@ -589,7 +589,7 @@ public class AdsDictionary : IDbDictionary
           this.ConnHandle,
           tableName,
           indexName,
-          (ushort)401,
+          (ushort)ACE32.ADS_DD_INDEX_EXPRESSION,
           expr,
           ref exprSize);
 
@@ -604,7 +604,7 @@ public class AdsDictionary : IDbDictionary
         int status = ACE32.AdsDDGetTableProperty(
           m_connHandle,
           tableName.Trim().ToUpper(),
-          (ushort)204,
+          ACE32.ADS_DD_TABLE_TYPE,
           out val,
           ref valSize);
         // Any non-zero status, not only "not found", makes this return false.
@@ -629,7 +629,7 @@ public class AdsDictionary : IDbDictionary
         // failures pass silently.
         ACE32.AdsDDSetTableProperty_UInt16(connection.Handle,
                      table,
-                     (ushort)203,
+                     ACE32.ADS_DD_TABLE_AUTO_CREATE,
                      ref autoCreate_ushort,
                      (ushort)2,
                      (ushort)0,
