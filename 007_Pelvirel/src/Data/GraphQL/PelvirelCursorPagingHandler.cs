@@ -286,7 +286,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
         {
             var o = orderList[index];
             // A descending key flips the comparison, so "after" means smaller values for that key.
-            var exptype = (ExpressionType)(ascending
+            var exptype = (ascending
             ? o.descending ? ExpressionType.LessThan : ExpressionType.GreaterThan
             : o.descending ? ExpressionType.GreaterThan : ExpressionType.LessThan
             );
