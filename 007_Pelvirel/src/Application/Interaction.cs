@@ -256,8 +256,7 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
     {
         // Falls back from the interactor's services to the ambient scope and then to the host's
         // root services.
-        var provider = Interactor?.ServicesInternal ?? AmbientScope.Current?.ServiceProvider ?? Host.Services;
-        return provider;
+        return Interactor?.ServicesInternal ?? AmbientScope.Current?.ServiceProvider ?? Host.Services;
     }
 
     /// <summary>
