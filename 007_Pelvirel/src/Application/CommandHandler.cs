@@ -10,9 +10,7 @@ namespace Pelvirel.Application
         {
             // Runs the command through Interaction with Presenters.Null in place of a client
             // presenter.
-            Result<TResult> result = await Interaction.ExecuteWithResultAsync(Presenters.Null, this, request);
-
-            return result;
+            return await Interaction.ExecuteWithResultAsync(Presenters.Null, this, request);
         }
     }
 }
