@@ -47,9 +47,8 @@ namespace Pelvirel.Application.GraphQL
         public override bool TryDeserialize(object? resultValue, out object? runtimeValue)
         {
             // Only a boxed int matches; a long or string result value is rejected.
-            if (resultValue is int intObj)
+            if (resultValue is int intValue)
             {
-                int intValue = intObj;
                 runtimeValue = Parse(intValue);
                 return true;
             }
