@@ -46,9 +46,8 @@ namespace Pelvirel.Application.GraphQL
         public override bool TryDeserialize(object? resultValue, out object? runtimeValue)
         {
             // Only a boxed long matches; an int result value is rejected, not widened.
-            if (resultValue is long longObj)
+            if (resultValue is long longValue)
             {
-                long longValue = longObj;
                 runtimeValue = Parse(longValue);
                 return true;
             }
