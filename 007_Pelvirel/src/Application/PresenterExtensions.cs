@@ -26,13 +26,13 @@ public static class PresenterExtensions
   /// </summary>
   public static async Task<KeuzeRequestResult> RequestKeuze(this IPresenter presenter, string caption, string keuze1, string keuze2, int keuze = 1, bool keuze1Enabled = true, bool keuze2Enabled = true)
   {
-    Framework.Shared.Application.IResponse response = new KeuzeRequest()
+    var response = new KeuzeRequest()
     {
         Caption = caption,
         DefaultKeuze = keuze,
         Keuzes = new[] { new KeuzeOptie() { Label = keuze1, Disabled = !keuze1Enabled }, new KeuzeOptie() { Label = keuze2, Disabled = !keuze2Enabled } }
     };
-    return await presenter.HandleAsync<KeuzeRequestResult, KeuzeRequest>(response as KeuzeRequest, new KeuzeRequestResult() { Keuze = keuze });
+    return await presenter.HandleAsync<KeuzeRequestResult, KeuzeRequest>(response, new KeuzeRequestResult() { Keuze = keuze });
   }
 
   public static void Status( this IPresenter presenter, string status)
@@ -50,8 +50,8 @@ public static class PresenterExtensions
   }
   public static async Task Message( this IPresenter presenter, string message, string title, MessageType type)
   {
-    Framework.Shared.Application.IResponse response = new Message() { Title = title, Content = message, Type = type };
-    await presenter.HandleAsync<Message>(response as Message);
+    var response = new Message() { Title = title, Content = message, Type = type };
+    await presenter.HandleAsync<Message>(response);
   }
 
   /// <summary>
