@@ -29,8 +29,7 @@ namespace Pelvirel.Presentation
         {
             if (presenter == null || SynchronizationContext.Current == null)
                 return presenter;
-            IPresenter ret = new SynchronizedPresenter(presenter);
-            return ret;
+            return new SynchronizedPresenter(presenter);
         }
 
         public SynchronizedPresenter(IPresenter presenter, SynchronizationContext synchronizationContext)
