@@ -119,8 +119,7 @@ namespace Pelvirel.Threading.Tasks
                 {
                     try
                     {
-                        var result = function.Invoke();
-                        return result;
+                        return function.Invoke();
                     }
                     finally
                     {
