@@ -53,13 +53,13 @@ public class RecordBatchLoader<TRecord> : BatchDataLoader<int, TRecord> where TR
         var lookup = new FieldLookup(rd);
         while(rd.Read())
         {
-            var tmp = new TRecord();
-            tmp.Recno = rd.GetInt32(0);
+            var record = new TRecord();
+            record.Recno = rd.GetInt32(0);
             object[] objs = new object[rd.FieldCount];
             rd.GetValues(objs);
-            tmp.recorddata = new RecordData(lookup, objs);
+            record.recorddata = new RecordData(lookup, objs);
             // Recno comes from column 0. Keys with no matching row are absent from the result.
-            dic[tmp.Recno] = tmp;
+            dic[record.Recno] = record;
         }
         return Task.FromResult<IReadOnlyDictionary<int, TRecord>>(dic);    
     }
