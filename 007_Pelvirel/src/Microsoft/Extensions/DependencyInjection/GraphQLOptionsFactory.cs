@@ -18,15 +18,15 @@ namespace Microsoft.Extensions.DependencyInjection
         {
             var setup = new RequestExecutorSetup();
 
-            foreach (var itemA in _services.ResolveMany<IConfigureOptions<RequestExecutorSetup>>())
+            foreach (var configureOptions in _services.ResolveMany<IConfigureOptions<RequestExecutorSetup>>())
             {
-                if (itemA is IConfigureNamedOptions<RequestExecutorSetup> itemB)
+                if (configureOptions is IConfigureNamedOptions<RequestExecutorSetup> configureNamedOptions)
                 {
-                    itemB.Configure(name, setup);
+                    configureNamedOptions.Configure(name, setup);
                 }
                 else if (name == Microsoft.Extensions.Options.Options.DefaultName)
                 {
-                    itemA.Configure(setup);
+                    configureOptions.Configure(setup);
                 }
             }
 
