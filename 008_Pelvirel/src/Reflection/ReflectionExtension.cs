@@ -33,12 +33,12 @@ namespace Pelvirel.Reflection
             bool wasSet = false;
             // Fields are tried first, then properties. Private members declared on a base class
             // are not found from the runtime type.
-            var prop = obj.GetType().GetField(
+            var field = obj.GetType().GetField(
           fieldName,
           BindingFlags.Instance | BindingFlags.NonPublic);
-            if (prop != null)
+            if (field != null)
             {
-                prop.SetValue(obj, value);
+                field.SetValue(obj, value);
                 wasSet = true;
             }
             else
@@ -63,16 +63,16 @@ namespace Pelvirel.Reflection
             T r;
             r = default(T);
 
-            var prop = obj.GetType().GetField(
+            var field = obj.GetType().GetField(
         fieldName,
         BindingFlags.Instance | BindingFlags.NonPublic);
 
-            if (prop != null)
+            if (field != null)
             {
                 gevonden = true;
                 // The cast throws InvalidCastException when the value is not a T. A boxed int
                 // field read as long fails.
-                r = (T)prop.GetValue(obj);
+                r = (T)field.GetValue(obj);
             }
             else
             {
