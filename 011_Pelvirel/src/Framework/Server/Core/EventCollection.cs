@@ -55,7 +55,6 @@ internal sealed class EventCollection : IEventCollection
             _events.Add(@event);
     }
 
-    /// <remarks> M-6.1: Down-Casting </remarks>
     public bool Contains<TEvent>() where TEvent : IEvent => false;
 
     int IReadOnlyCollection<IEvent>.Count => _events?.Count ?? 0;
