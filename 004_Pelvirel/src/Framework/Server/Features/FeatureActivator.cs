@@ -46,7 +46,7 @@ internal sealed class FeatureActivator(IContainerAdapter container, IFeatureInde
 
 				// Without a caller collection, each feature gets its own fresh ServiceCollection.
 				var localServices = services ?? new Microsoft.Extensions.DependencyInjection.ServiceCollection() ?? throw new Exception("No IServiceCollection registered.");
-				var localCollectionConfigurator = new FeatureRegistrationContext
+				var registrationContext = new FeatureRegistrationContext
 													{
 														Id = f,
 														Services = localServices,
@@ -55,7 +55,7 @@ internal sealed class FeatureActivator(IContainerAdapter container, IFeatureInde
 													};
 
 				foreach (var reg in registrars)
-					reg.Register(localCollectionConfigurator);
+					reg.Register(registrationContext);
 
 				container.Apply(localServices);
                 // Set only after Apply succeeds. If a registrar or Apply throws, the feature stays
