@@ -109,7 +109,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
 
         // The visitor meets the outermost ThenBy first, so reversing puts the primary OrderBy key
         // at index 0. Serializing and parsing both follow this order.
-        var orderList = OrderByExpressionVisitor.GetOrderList(((IQueryable<TEntity>)q).Expression).Reverse().ToList();
+        var orderList = OrderByExpressionVisitor.GetOrderList(q.Expression).Reverse().ToList();
         Type[] argTypes = orderList.Select(p => p.property.PropertyType).ToArray();
         var cursorFormatter = new CursorFormatter(argTypes);
 
