@@ -495,17 +495,17 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             {
                 case nameof(Queryable.ThenByDescending):
                 case nameof(Queryable.OrderByDescending):
-                    lh(node, true);
+                    AddOrderProperty(node, true);
                     break;
                 case nameof(Queryable.OrderBy):
                 case nameof(Queryable.ThenBy):
-                    lh(node, false);
+                    AddOrderProperty(node, false);
                     break;
             }
             return base.VisitMethodCall(node);
 
 
-            void lh(MethodCallExpression node, bool descending)
+            void AddOrderProperty(MethodCallExpression node, bool descending)
             {
                 // Queryable ordering methods pass the key selector quoted, so argument 1 is a
                 // Quote around the lambda.
