@@ -109,7 +109,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
 
         // The visitor meets the outermost ThenBy first, so reversing puts the primary OrderBy key
         // at index 0. Serializing and parsing both follow this order.
-        var orderList = OrderByExpressionVisitor.GetOrderList(((IQueryable<TEntity>)q).Expression).Reverse().ToList();
+        var orderList = OrderByExpressionVisitor.GetOrderList(q.Expression).Reverse().ToList();
         Type[] argTypes = orderList.Select(p => p.property.PropertyType).ToArray();
         var cursorFormatter = new CursorFormatter(argTypes);
 
@@ -286,7 +286,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
         {
             var o = orderList[index];
             // A descending key flips the comparison, so "after" means smaller values for that key.
-            var exptype = (ExpressionType)(ascending
+            var exptype = (ascending
             ? o.descending ? ExpressionType.LessThan : ExpressionType.GreaterThan
             : o.descending ? ExpressionType.GreaterThan : ExpressionType.LessThan
             );
@@ -495,17 +495,17 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             {
                 case nameof(Queryable.ThenByDescending):
                 case nameof(Queryable.OrderByDescending):
-                    lh(node, true);
+                    AddOrderProperty(node, true);
                     break;
                 case nameof(Queryable.OrderBy):
                 case nameof(Queryable.ThenBy):
-                    lh(node, false);
+                    AddOrderProperty(node, false);
                     break;
             }
             return base.VisitMethodCall(node);
 
 
-            void lh(MethodCallExpression node, bool descending)
+            void AddOrderProperty(MethodCallExpression node, bool descending)
             {
                 // Queryable ordering methods pass the key selector quoted, so argument 1 is a
                 // Quote around the lambda.
