@@ -4,7 +4,7 @@ namespace Pelvirel.Data.Meta;
 
 public partial class ZenviLio : Database
 {
-    // These accessors and the flag repeat those of ZenviLio.cs, .3.cs, .6.cs and .7.cs; those are the ones built.
+    // These accessors and the flag repeat those of ZenviLio.cs, ZenviLio.TablesLevformuleToVerkinfo.cs, ZenviLio.TablesBoxScanQueueToVoorraadTijd.cs and ZenviLio.Initialization.cs; those are the ones built.
 #if ZENVILIO_GETTABLE
 
     /// <summary>
