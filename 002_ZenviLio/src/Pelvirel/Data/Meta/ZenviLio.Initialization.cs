@@ -166,11 +166,11 @@ namespace Pelvirel.Data.Meta
       // Both schemas must exist before the ini schema and the table groups below are added, since
       // those register into them.
       this.Name = "PELVIREL";
-      this.Public = new Schema((Database) this)
+      this.Public = new Schema(this)
       {
         Name = "public"
       };
-      this.Fhisbak = new Schema((Database) this)
+      this.Fhisbak = new Schema(this)
       {
         Name = "fhisbak"
       };
