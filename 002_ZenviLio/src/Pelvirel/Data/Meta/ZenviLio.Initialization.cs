@@ -153,11 +153,11 @@ namespace Pelvirel.Data.Meta
       // Source fields are copied after the log columns, so _AUTOINC, _CREATE, _SENT, _APPID and
       // _EVENT always lead the column order.
       triggerTableFor.InheritFieldsFrom(table);
-      triggerTableFor.Index("_CREATE").\u005F(field1);
+      triggerTableFor.Index("_CREATE")._(field1);
       // Composite index, _SENT first and then _CREATE, so rows can be filtered by sent time and
       // read in creation order within it.
-      triggerTableFor.Index("_SENT").\u005F(field2).\u005F(field1);
-      triggerTableFor.Index("_AUTOINC").\u005F(field3);
+      triggerTableFor.Index("_SENT")._(field2)._(field1);
+      triggerTableFor.Index("_AUTOINC")._(field3);
       return triggerTableFor;
     }
 
