@@ -117,48 +117,48 @@ namespace Pelvirel.Data.Meta
       // A missing source table yields no change-log table; callers must accept null.
       if (table == null)
         return null;
-      Table triggerTableFor = new Table()
+      Table triggerTable = new Table()
       {
         Name = $"{table.Name}_MOD",
         IsMod = true
       };
-      Field field1 = new Field("_CREATE", DbFieldType.Date)
+      Field createField = new Field("_CREATE", DbFieldType.Date)
       {
         IsMod = true
       };
-      Field field2 = new Field("_SENT", DbFieldType.Date)
+      Field sentField = new Field("_SENT", DbFieldType.Date)
       {
         IsMod = true
       };
-      Field field3 = new Field("_AUTOINC", DbFieldType.AutoInc)
+      Field autoIncField = new Field("_AUTOINC", DbFieldType.AutoInc)
       {
         IsMod = true
       };
       // Fields are added in this order, not in declaration order, so the auto-increment column is
       // the first column of every change-log table.
-      triggerTableFor.Add(field3);
-      triggerTableFor.Add(field1);
-      triggerTableFor.Add(field2);
-      triggerTableFor.Add(new Field("_APPID", DbFieldType.String)
+      triggerTable.Add(autoIncField);
+      triggerTable.Add(createField);
+      triggerTable.Add(sentField);
+      triggerTable.Add(new Field("_APPID", DbFieldType.String)
       {
         Length = 50,
         IsMod = true
       });
-      triggerTableFor.Add(new Field("_EVENT", DbFieldType.Int)
+      triggerTable.Add(new Field("_EVENT", DbFieldType.Int)
       {
         IsMod = true
       });
       // The log table gets its own version column, whatever the source table's settings.
-      triggerTableFor.AddVersion();
+      triggerTable.AddVersion();
       // Source fields are copied after the log columns, so _AUTOINC, _CREATE, _SENT, _APPID and
       // _EVENT always lead the column order.
-      triggerTableFor.InheritFieldsFrom(table);
-      triggerTableFor.Index("_CREATE")._(field1);
+      triggerTable.InheritFieldsFrom(table);
+      triggerTable.Index("_CREATE")._(createField);
       // Composite index, _SENT first and then _CREATE, so rows can be filtered by sent time and
       // read in creation order within it.
-      triggerTableFor.Index("_SENT")._(field2)._(field1);
-      triggerTableFor.Index("_AUTOINC")._(field3);
-      return triggerTableFor;
+      triggerTable.Index("_SENT")._(sentField)._(createField);
+      triggerTable.Index("_AUTOINC")._(autoIncField);
+      return triggerTable;
     }
 
     public ZenviLio()
