@@ -323,8 +323,7 @@ namespace Pelvirel.Dictionary.CodeGenerators
 
 
             s.AppendLine("    }");
-            string pCode = s.ToString();
-            return pCode;
+            return s.ToString();
         }
     }
 }
