@@ -67,13 +67,13 @@ namespace Pelvirel.Dictionary.CodeGenerators
                 // the parent lacks, matched by Field.EqualitityComparer, but it emits all of its
                 // indexes.
                 var pBaseTable = $"{table.Parent.Name}_BASE";
-                var f = table.GetAllFields();
-                var fCUstom = f.Except(table.Parent.GetAllFields(), new Field.EqualitityComparer());
+                var pFields = table.GetAllFields();
+                var pCustomFields = pFields.Except(table.Parent.GetAllFields(), new Field.EqualitityComparer());
                 Write(pBuilder,
                     false,
                     table.Name,
                     pBaseTable,
-                    fCUstom,
+                    pCustomFields,
                     table.GetAllIndexes());
             }
             else
@@ -310,10 +310,10 @@ namespace Pelvirel.Dictionary.CodeGenerators
                 s.Append("            return SeekIgnoreNullValues(");
 
                 var pFirst2 = true;
-                foreach (var pJ in pParameters)
+                foreach (var pParameter in pParameters)
                 {
                     if (!pFirst2) s.Append(", ");
-                    s.Append($"\"{pJ}\", {pJ}");
+                    s.Append($"\"{pParameter}\", {pParameter}");
                     pFirst2 = false;
                 }
 
