@@ -842,16 +842,16 @@ namespace Pelvirel.Data.Postgres {
         protected virtual void OnDispose() {
         }
 
-        private void ci(ref z a) {
-            if (!a.pkeys.Any()) {
+        private void RunBatchedDelete(ref BatchedDelete batch) {
+            if (!batch.pkeys.Any()) {
                 return;
             }
 
             // The primary keys are joined into one IN list, e.g. 3, 7 and 9 give "_pkey in (3, 7,
             // 9)". An empty list returns early, because Aggregate throws on an empty sequence.
-            a.cmd.CommandText = $"{_GetFhisbakValues(a.cmd, "", false)} delete from {GetFromTable()} where _pkey in ({a.pkeys.Select(f => f.ToString()).Aggregate((i, b) => i + ", " + b)})";
-            ReadNonQuery(a.cmd, null);
-            a.pkeys.Clear();
+            batch.cmd.CommandText = $"{_GetFhisbakValues(batch.cmd, "", false)} delete from {GetFromTable()} where _pkey in ({batch.pkeys.Select(f => f.ToString()).Aggregate((i, b) => i + ", " + b)})";
+            ReadNonQuery(batch.cmd, null);
+            batch.pkeys.Clear();
         }
 
         public void Dispose() {

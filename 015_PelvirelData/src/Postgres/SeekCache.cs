@@ -24,7 +24,7 @@ public abstract partial class PostgresDbTable
     /// <summary>
     /// Primary keys gathered for one batched delete, with the command that runs it.
     /// </summary>
-    private struct z
+    private struct BatchedDelete
     {
         public Npgsql.NpgsqlCommand cmd;
         public List<int> pkeys;
