@@ -144,11 +144,11 @@ public abstract partial class PostgresDbTable : IDisposable
 
     protected T? ReadScalar<T>(string nonQueryCommandText, IEnumerable<KeyValuePair<string, object>>? parameters = null)
     {
-        object? z = ReadScalar(nonQueryCommandText, parameters);
+        object? scalar = ReadScalar(nonQueryCommandText, parameters);
         // A null result or DBNull becomes default(T). Any other value is cast directly, with no
         // conversion, so its type has to match T.
-        if (z != null && z != DBNull.Value)            
-            return (T)z;            
+        if (scalar != null && scalar != DBNull.Value)            
+            return (T)scalar;            
         else            
             return default(T)!;
     }
@@ -164,14 +164,14 @@ public abstract partial class PostgresDbTable : IDisposable
                 Field f = table.GetField(p.Key);
                 if (cmd.Parameters.Contains(f.NameLower))
                 {
-                    Npgsql.NpgsqlParameter zf = cmd.Parameters[f.NameLower];
+                    Npgsql.NpgsqlParameter parameter = cmd.Parameters[f.NameLower];
                     var pval = p.Value;
                     // Null for a NotNull field is replaced with the field's default before it is
                     // bound.
                     if (pval == null && f.NotNull)
                         pval = f.GetDefaultValue();
                     
-                    zf.Value = Convert.ToPostgresValue(zf.NpgsqlDbType, pval);
+                    parameter.Value = Convert.ToPostgresValue(parameter.NpgsqlDbType, pval);
                 }
                 else
                 {
@@ -727,14 +727,14 @@ public abstract partial class PostgresDbTable : IDisposable
             insertCmd.Parameters["pkey"].Value = this.record.PKey;
             // The insert returns an array: element 0 is the new key, element 1 the version, and
             // then one value for each auto-increment field, in the order of sequenceableFields.
-            // For example, with two such fields, zz holds 4 items.
-            var zz = (object[]?)ReadScalar(insertCmd, updatedFields!.TrimEndedValues());
+            // For example, with two such fields, insertResult holds 4 items.
+            var insertResult = (object[]?)ReadScalar(insertCmd, updatedFields!.TrimEndedValues());
                         
-            int id = (int)zz[0];//wait for locks before assigning insertCmd.CommandText
+            int id = (int)insertResult[0];//wait for locks before assigning insertCmd.CommandText
             record.SetPKey(id);
-            record.Version = (long)zz[1];
-            for(int by=0;by<sequenceableFields.Length;by++)
-                record.SetValueOrAdd(sequenceableFields[by].Name, zz[2+by]);
+            record.Version = (long)insertResult[1];
+            for(int i=0;i<sequenceableFields.Length;i++)
+                record.SetValueOrAdd(sequenceableFields[i].Name, insertResult[2+i]);
 
             // External non-blob fields are written by a second insert into the table's _blob
             // table, using the same key.
