@@ -688,7 +688,7 @@ public class PostgresDbConnection
                     using (var reader = cmd.ExecuteReader(CommandBehavior.Default))
                     {
                         // The header line holds the column names joined by ";" and is written
-                        // without cj escaping.
+                        // without EscapeCsvValue escaping.
                         writer.WriteLine(String.Join(";", Enumerable.Range(0, reader.FieldCount).Select(reader.GetName)));
                         while (reader.Read())
                         {
@@ -704,7 +704,7 @@ public class PostgresDbConnection
                                         case null:
                                             return "";
                                         case string s:
-                                            return PostgresDbConnection.cj(s);
+                                            return PostgresDbConnection.EscapeCsvValue(s);
                                         case DateTime dt:
                                             // A value at exactly midnight is written as yyyy-MM-dd
                                             // only; any other time adds HH:mm:ss.
@@ -712,7 +712,7 @@ public class PostgresDbConnection
                                         case bool b:
                                             return b ? "true" : "false";
                                         default:
-                                            return PostgresDbConnection.cj(reader.GetValue(i).ToString());
+                                            return PostgresDbConnection.EscapeCsvValue(reader.GetValue(i).ToString());
                                     }
                                 })
                                 .ToList();
@@ -1199,7 +1199,7 @@ public class PostgresDbConnection
     /// The backslash escapes ";", newline and carriage return, so each row stays on one line with
     /// ";" as the separator. For example, "a;b" becomes "a\;b".
     /// </summary>
-    internal static string cj(string input)
+    internal static string EscapeCsvValue(string input)
     {
         return input.Replace(";", "\\;").Replace("\n", "\\n").Replace("\r", "\\r");
     }
