@@ -885,49 +885,49 @@ namespace Pelvirel.Data.Postgres {
         /// the cache, close and missing-field calls do nothing.
         /// </summary>
         class LoggedTableStrategy : ITableStrategyLogged {
-            private ITableStrategy _;
+            private ITableStrategy inner;
             private System.Diagnostics.Stopwatch stopwatch = new System.Diagnostics.Stopwatch();
 
             internal LoggedTableStrategy(ITableStrategy strategy) {
-                _ = strategy;
+                inner = strategy;
             }
 
             public MetaRecord GetMetaRecord() {
-                return _.GetMetaRecord();
+                return inner.GetMetaRecord();
             }
             public void SetMissingFieldProperties(List<Field> fields, bool approximation) {
             }
 
             public MetaRecord GetMetaRecordTable(IEnumerable<string> fieldNames) {
-                return _.GetMetaRecordTable(fieldNames);
+                return inner.GetMetaRecordTable(fieldNames);
             }
 
             public int CommandTimeout {
-                get { return _.CommandTimeout; }
-                set { _.CommandTimeout = value; }
+                get { return inner.CommandTimeout; }
+                set { inner.CommandTimeout = value; }
             }
 
             public bool CheckRead() {
-                return _.CheckRead();
+                return inner.CheckRead();
             }
 
             public bool CheckReadBottom() {
-                return _.CheckReadBottom();
+                return inner.CheckReadBottom();
             }
 
             public void ClearFilter() {
-                _.ClearFilter();
+                inner.ClearFilter();
             }
 
             public int GetPageSize() {
-                return _.GetPageSize();
+                return inner.GetPageSize();
             }
             public int GetCurrentPageSize() {
-                return _.GetCurrentPageSize();
+                return inner.GetCurrentPageSize();
             }        
 
             public bool GotoDirect(int recno, bool refresh, bool respectFilterAndScope) {
-                return Log($"GotoDirect({recno}, {refresh});", () => _.GotoDirect(recno, refresh, respectFilterAndScope));
+                return Log($"GotoDirect({recno}, {refresh});", () => inner.GotoDirect(recno, refresh, respectFilterAndScope));
             }
             /// <summary>
             /// Only measures the call time; the text is not used and the result is passed through
@@ -940,142 +940,142 @@ namespace Pelvirel.Data.Postgres {
                 return result;
             }
             public bool GoTop() {
-                return _.GoTop();
+                return inner.GoTop();
             }
 
             public bool Locate(string cForCondition) {
-                return _.Locate(cForCondition);
+                return inner.Locate(cForCondition);
             }
 
             public void OnSelectedFieldsChanged() {
-                _.OnSelectedFieldsChanged();
+                inner.OnSelectedFieldsChanged();
             }
 
             public void OnSetIndex(IndexBTree oldIndex, IndexBTree newIndex) {
-                _.OnSetIndex(oldIndex, newIndex);
+                inner.OnSetIndex(oldIndex, newIndex);
             }
 
             public int OrderKeyCount() {
-                return Log("OrderKeyCount();", () => _.OrderKeyCount());
+                return Log("OrderKeyCount();", () => inner.OrderKeyCount());
             }
 
             public int OrderKeyCountEstimated() {
-                return Log("OrderKeyCountEstimated();", () => _.OrderKeyCountEstimated());
+                return Log("OrderKeyCountEstimated();", () => inner.OrderKeyCountEstimated());
             }
 
             public bool OrderKeyGoto(int tableOffset) {
-                return Log($"OrderKeyGoto({tableOffset});", () => _.OrderKeyGoto(tableOffset));
+                return Log($"OrderKeyGoto({tableOffset});", () => inner.OrderKeyGoto(tableOffset));
             }
 
             public int OrderKeyNo() {
-                return Log("OrderKeyNo();", () => _.OrderKeyNo());
+                return Log("OrderKeyNo();", () => inner.OrderKeyNo());
             }
 
             public bool Read(DbCommand command, DbDataReader reader, bool reversed = false, bool onlyIfHasRows = false) {
-                return _.Read(command, reader, reversed, onlyIfHasRows);
+                return inner.Read(command, reader, reversed, onlyIfHasRows);
             }
 
             public void RefreshRecord(bool onlyIfChanged = true) {
-                _.RefreshRecord(onlyIfChanged);
+                inner.RefreshRecord(onlyIfChanged);
             }
             public void ResetCommands(ResetReason reason) {
-                _.ResetCommands(reason);
+                inner.ResetCommands(reason);
             }
 
             public void ResetPageSize() {
-                _.ResetPageSize();
+                inner.ResetPageSize();
             }
 
             public void ResetRecordAndPage() {
-                _.ResetRecordAndPage();
+                inner.ResetRecordAndPage();
             }
 
             public bool Seek(IEnumerable<FieldValue> seekFields, IEnumerable<FieldValue> seekFieldsNoMissingFields, bool soft, bool adsTimeStamp) {
-                return _.Seek(seekFields, seekFieldsNoMissingFields, soft, adsTimeStamp);
+                return inner.Seek(seekFields, seekFieldsNoMissingFields, soft, adsTimeStamp);
             }
 
             public bool SeekLast(IEnumerable<FieldValue> seekFields, IEnumerable<FieldValue> seekFieldsNoMissingFields, bool adsTimeStamp) {
-                return _.SeekLast(seekFields, seekFieldsNoMissingFields, adsTimeStamp);
+                return inner.SeekLast(seekFields, seekFieldsNoMissingFields, adsTimeStamp);
             }
 
             public void SetPageSize(int pageSize) {
-                _.SetPageSize(pageSize);
+                inner.SetPageSize(pageSize);
             }
 
             public void _MoveToEmptyRecord() {
-                _._MoveToEmptyRecord();
+                inner._MoveToEmptyRecord();
             }
 
             public void _MoveToUnreadRecord() {
-                _._MoveToUnreadRecord();
+                inner._MoveToUnreadRecord();
             }
 
             public void _MoveToDeletedRecord() {
-                _._MoveToDeletedRecord();
+                inner._MoveToDeletedRecord();
             }
 
             public bool _Skip(int skips) {
-                return _._Skip(skips);
+                return inner._Skip(skips);
             }
 
             public void ReReadRecordForMissingField() {
-                _.ReReadRecordForMissingField();
+                inner.ReReadRecordForMissingField();
             }
 
             public bool Exists(IEnumerable<FieldValue> seekFields, IEnumerable<FieldValue> seekFieldsNoMissingFields, bool soft, bool adsTimeStamp) {
-                return _.Exists(seekFields, seekFieldsNoMissingFields, soft, adsTimeStamp);
+                return inner.Exists(seekFields, seekFieldsNoMissingFields, soft, adsTimeStamp);
             }
 
             public void OnFilterSet() {
-                _.OnFilterSet();
+                inner.OnFilterSet();
             }
 
             public void OnRecordFlushed(DataRowState rowState, IDictionary<string, object> updatedFields, bool movingRecordPointer) {
-                _.OnRecordFlushed(rowState, updatedFields, movingRecordPointer);
+                inner.OnRecordFlushed(rowState, updatedFields, movingRecordPointer);
             }
 
             public void OnAppendedRecord(Record record) {
-                _.OnAppendedRecord(record);
+                inner.OnAppendedRecord(record);
             }
 
             public void CancelReading() {
-                _.CancelReading();
+                inner.CancelReading();
             }
 
             public Page GetPage() {
-                return _.GetPage();
+                return inner.GetPage();
             }
 
             public bool GoBottom() {
-                return _.GoBottom();
+                return inner.GoBottom();
             }
 
             public void ResetPageKeepCurrentRecord() {
-                _.ResetPageKeepCurrentRecord();
+                inner.ResetPageKeepCurrentRecord();
             }
 
             public void SetMaxPageSize(int maxPageSize) {
-                _.SetMaxPageSize(maxPageSize);
+                inner.SetMaxPageSize(maxPageSize);
             }
 
             public void SetPageToCurrentRecord(Record record = null) {
-                _.SetPageToCurrentRecord(record);
+                inner.SetPageToCurrentRecord(record);
             }
 
             public string GetInfoAboutDisposedCommand(NpgsqlCommand cmd) {
-                return _.GetInfoAboutDisposedCommand(cmd);
+                return inner.GetInfoAboutDisposedCommand(cmd);
             }
 
             public void MarkAsThreadSafe() {
-                _.MarkAsThreadSafe();
+                inner.MarkAsThreadSafe();
             }
 
             public bool IsEmpty(bool refresh, bool ignoreFilter) {
-                return _.IsEmpty(refresh, ignoreFilter);
+                return inner.IsEmpty(refresh, ignoreFilter);
             }
 
             public int GetRecNo() {
-                return _.GetRecNo();
+                return inner.GetRecNo();
             }
             public void OnTableClosed() {
             }
