@@ -4,8 +4,7 @@ using Pelvirel.Data.Common;
 namespace Pelvirel.Data.Meta;
 
 /// <summary>
-/// The CLR type and ADO.NET DbType of a field type, and the field type of a CLR type (joined
-/// here from 015's Postgres/Meta/TypeConverter.cs, which is left out as a second copy).
+/// The CLR type and ADO.NET DbType of a field type, and the field type of a CLR type.
 /// </summary>
 public static class TypeConverter
 {
