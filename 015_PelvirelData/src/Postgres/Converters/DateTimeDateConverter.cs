@@ -12,13 +12,12 @@ sealed class DateTimeDateConverter : PgBufferedConverter<DateTime>
 	{
 		// The two extreme day counts map straight to the DateTime bounds instead of being added to
 		// the base date.
-		DateTime value = reader.ReadInt32() switch
+		return reader.ReadInt32() switch
 		{
 			int.MinValue => DateTime.MinValue,
 			int.MaxValue => DateTime.MaxValue,
 			var days => GetValue(days)
 		};
-		return value;
 	}
 	DateTime GetValue(int value)
 	{
