@@ -110,8 +110,7 @@ internal class PostgresIndexDefinitionParser
         }
 
         int i = indexdef.IndexOf(' ', current);
-        string s = indexdef[current..i];
-        return s;
+        return indexdef[current..i];
     }
 
     private string ReadToEnd()
