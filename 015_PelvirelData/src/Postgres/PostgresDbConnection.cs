@@ -953,8 +953,7 @@ public class PostgresDbConnection
         NpgsqlCommand cmd = CreateCommand(commandText);
         try
         {
-            int result = CommandExecuteNonQuery(cmd);
-            return result;
+            return CommandExecuteNonQuery(cmd);
         }
         catch (PostgresDbException)
         {
