@@ -175,7 +175,7 @@ internal class PostgresDbDictionaryReader
                 break;
         }
 
-        var field = new Data.Meta.Field(name, type)
+        return new Data.Meta.Field(name, type)
         {
             Length = length,
             Decimals = decimals,
@@ -184,7 +184,6 @@ internal class PostgresDbDictionaryReader
             CustomTypeName = customType,
             GeneratedAlways = !r.IsDBNull(8) && r.GetString(8) == "ALWAYS",
         };
-        return field;
     }
 
     private static void ReadIndexes(PostgresDbConnection conn, Table table, string schemaName, string tableName)
