@@ -412,8 +412,7 @@ public abstract partial class PostgresDbTable : IDisposable
                         break;
                 }
 
-                long r = (long)o ;
-                return r;
+                return (long)o ;
             }
             catch (System.InvalidCastException e)
             {

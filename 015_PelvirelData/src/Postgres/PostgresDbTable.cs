@@ -588,8 +588,7 @@ namespace Pelvirel.Data.Postgres
         }
         protected Common.MetaRecord GetMetaRecordDb()
         {
-            var metaRec = conn.GetMetaTable(table.Schema.Name, table.Name, true).GetMetaRecord();
-            return metaRec;
+            return conn.GetMetaTable(table.Schema.Name, table.Name, true).GetMetaRecord();
         }
 
         public int FieldPos(string cFieldName)
