@@ -339,14 +339,12 @@ public class DbContext : IDisposable {
 
     public EntityEntry Update(object entity)
     {        
-        var entry = ChangeTracker.Track(entity, EntityState.Modified);
-        return entry;
+        return ChangeTracker.Track(entity, EntityState.Modified);
     }
 
     public EntityEntry Attach(object entity)
     {       
-        var entry = ChangeTracker.Track(entity, EntityState.Unchanged);
-        return entry;
+        return ChangeTracker.Track(entity, EntityState.Unchanged);
     }
 
     /// <summary>
