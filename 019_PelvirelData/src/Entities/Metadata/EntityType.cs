@@ -128,8 +128,7 @@ namespace Pelvirel.Data.Entities.Metadata
 
         internal static EntityType CreateProjectionFromEntityType(EntityType entityType)
         {
-            var projection = new EntityType(entityType);
-            return projection;
+            return new EntityType(entityType);
         }
 
         /// <summary>
