@@ -78,13 +78,12 @@ namespace Pelvirel.Data.Meta
         {
             // Binds to the params constructor with zero fields. Table is set in the initializer
             // before Initialized, so field names can resolve.
-            var iad = new IndexAds(name)
+            return new IndexAds(name)
             {
                 Table = table,
                 IndexDbExpression = indexExpression,
                 ConditionDbExpression = conditionExpression
             }.Initialized();
-            return iad;
         }
     }
 }
