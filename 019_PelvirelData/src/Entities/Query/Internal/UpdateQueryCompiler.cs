@@ -129,12 +129,10 @@ namespace Pelvirel.Data.Entities.Query.Internal
                 TableName = navNode.Navigation.Target.TableName
             };
 
-            UpdateStatement update = new UpdateStatement
+            return new UpdateStatement
             {
                 Table = t
             };
-
-            return update;
         }
 
         /// <summary>
