@@ -510,7 +510,7 @@ public abstract partial class PostgresDbTable : IDisposable
                 case DbFieldType.TimeSpanAsTime:
                     if (value is TimeSpan)
                     {
-                        var ts = (TimeSpan)(object)valueStored;
+                        var ts = (TimeSpan)valueStored;
                         TimeSpan tsMin = new TimeSpan(0, 0, 0);
                         TimeSpan tsMax = new TimeSpan(1, 0, 0, 0);
                         // Time fields accept 00:00:00 up to, but not including, 24:00:00. For
@@ -537,7 +537,7 @@ public abstract partial class PostgresDbTable : IDisposable
                     {
                         // An empty string clears a date field and is stored as null. Any other
                         // string is rejected.
-                        if ((string)(object)valueStored == "")
+                        if ((string)valueStored == "")
                             valueStored = null;
                         else
                             throw new FieldPutPostgresDbException(GetFileName(), field, record?.PKey ?? 0, value.ToString());
@@ -551,7 +551,7 @@ public abstract partial class PostgresDbTable : IDisposable
                 //must be Utc in _timestamp.
                 //must be Local to Utc in assiging to _timestamp, so enduser must cast value
                 
-                  var dt = (DateTime)(object)valueStored;
+                  var dt = (DateTime)valueStored;
                 // An Unspecified MinValue or MaxValue is relabelled UTC with its ticks kept, so
                 // the boundary values do not move through a time-zone conversion. Any other
                 // Unspecified value is relabelled Local.
