@@ -112,7 +112,7 @@ namespace Pelvirel.Data.Common
                     if (record.Cache != null)
                     {
                         int index = i - 1;
-                        PostgresRecord postgresRecord = new PostgresRecord(Meta, recordReader.Read(reader, null) as object[]);
+                        PostgresRecord postgresRecord = new PostgresRecord(Meta, recordReader.Read(reader, null));
                         postgresRecord.RowIndex = index;
                         page[index] = postgresRecord;
                     }
@@ -161,7 +161,7 @@ namespace Pelvirel.Data.Common
                 {
                     while (reader.Read())
                     {
-                        PostgresRecord postgresRecord = new PostgresRecord(Meta, recordReader.Read(reader, null) as object[]);
+                        PostgresRecord postgresRecord = new PostgresRecord(Meta, recordReader.Read(reader, null));
                         postgresRecord.RowIndex = i++;
                         page.Add(postgresRecord);
                         pageCount++;
