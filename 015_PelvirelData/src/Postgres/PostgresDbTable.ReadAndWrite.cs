@@ -664,7 +664,7 @@ public abstract partial class PostgresDbTable : IDisposable
                         {
                             // If the message starts with 42804 (wrong data type), the update is
                             // built again with fhisbak false and prepared once more.
-                            if (e.Message.StartsWith("42804"))
+                            if (e.Message.StartsWith(PostgresErrorCodes.DatatypeMismatch))
                             {
                                 //wrong type fields_fields (json or jsonb)
                                 updateCmd = CreateUpdateCommand(backup, userid, info, false);
