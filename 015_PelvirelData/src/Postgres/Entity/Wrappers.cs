@@ -107,11 +107,11 @@ namespace Pelvirel.Data.Postgres.Entity
 			{
 				// A lock timeout is reported as a concurrency error, matching the lock_timeout set
 				// per batch.
-				if (ex.SqlState == "55P03")
+				if (ex.SqlState == PostgresErrorCodes.LockNotAvailable)
 				{
 					throw new DbUpdateConcurrencyException("Lock timeout.");
 				}
-				else if (ex.SqlState == "23505")
+				else if (ex.SqlState == PostgresErrorCodes.UniqueViolation)
 				{
 					throw new DbUpdateConcurrencyException("Duplicate key violation.");
 				}
