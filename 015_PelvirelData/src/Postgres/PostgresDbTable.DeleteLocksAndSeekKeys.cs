@@ -944,11 +944,11 @@ namespace Pelvirel.Data.Postgres
                     sublen = 8;
                     // Dates take 8 key characters as yyyyMMdd. An invalid date, for example
                     // "20230230", becomes DateTime.MinValue.
-                    var k = int.TryParse(key.Substring(keyPos, 4), out var k2) ? k2 : 0;
-                    var m = int.TryParse(key.Substring(keyPos + 4, 2), out var m2) ? m2 : 0;
-                    var j = int.TryParse(key.Substring(keyPos + 6, 2), out var j2) ? j2 : 0;
+                    var year = int.TryParse(key.Substring(keyPos, 4), out var parsedYear) ? parsedYear : 0;
+                    var month = int.TryParse(key.Substring(keyPos + 4, 2), out var parsedMonth) ? parsedMonth : 0;
+                    var day = int.TryParse(key.Substring(keyPos + 6, 2), out var parsedDay) ? parsedDay : 0;
 
-                    value = (k > 0 && m > 0 && m <= 12 && j > 0 && j <= DateTime.DaysInMonth(k, m)) ? new DateTime(k, m, j) : DateTime.MinValue;
+                    value = (year > 0 && month > 0 && month <= 12 && day > 0 && day <= DateTime.DaysInMonth(year, month)) ? new DateTime(year, month, day) : DateTime.MinValue;
                 }
                 else
                 {
