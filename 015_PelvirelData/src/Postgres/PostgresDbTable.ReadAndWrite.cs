@@ -144,11 +144,11 @@ public abstract partial class PostgresDbTable : IDisposable
 
     protected T? ReadScalar<T>(string nonQueryCommandText, IEnumerable<KeyValuePair<string, object>>? parameters = null)
     {
-        object? z = ReadScalar(nonQueryCommandText, parameters);
+        object? scalar = ReadScalar(nonQueryCommandText, parameters);
         // A null result or DBNull becomes default(T). Any other value is cast directly, with no
         // conversion, so its type has to match T.
-        if (z != null && z != DBNull.Value)            
-            return (T)z;            
+        if (scalar != null && scalar != DBNull.Value)            
+            return (T)scalar;            
         else            
             return default(T)!;
     }
@@ -164,14 +164,14 @@ public abstract partial class PostgresDbTable : IDisposable
                 Field f = table.GetField(p.Key);
                 if (cmd.Parameters.Contains(f.NameLower))
                 {
-                    Npgsql.NpgsqlParameter zf = cmd.Parameters[f.NameLower];
+                    Npgsql.NpgsqlParameter parameter = cmd.Parameters[f.NameLower];
                     var pval = p.Value;
                     // Null for a NotNull field is replaced with the field's default before it is
                     // bound.
                     if (pval == null && f.NotNull)
                         pval = f.GetDefaultValue();
                     
-                    zf.Value = Convert.ToPostgresValue(zf.NpgsqlDbType, pval);
+                    parameter.Value = Convert.ToPostgresValue(parameter.NpgsqlDbType, pval);
                 }
                 else
                 {
@@ -412,8 +412,7 @@ public abstract partial class PostgresDbTable : IDisposable
                         break;
                 }
 
-                long r = (long)o ;
-                return r;
+                return (long)o ;
             }
             catch (System.InvalidCastException e)
             {
@@ -511,7 +510,7 @@ public abstract partial class PostgresDbTable : IDisposable
                 case DbFieldType.TimeSpanAsTime:
                     if (value is TimeSpan)
                     {
-                        var ts = (TimeSpan)(object)valueStored;
+                        var ts = (TimeSpan)valueStored;
                         TimeSpan tsMin = new TimeSpan(0, 0, 0);
                         TimeSpan tsMax = new TimeSpan(1, 0, 0, 0);
                         // Time fields accept 00:00:00 up to, but not including, 24:00:00. For
@@ -538,7 +537,7 @@ public abstract partial class PostgresDbTable : IDisposable
                     {
                         // An empty string clears a date field and is stored as null. Any other
                         // string is rejected.
-                        if ((string)(object)valueStored == "")
+                        if ((string)valueStored == "")
                             valueStored = null;
                         else
                             throw new FieldPutPostgresDbException(GetFileName(), field, record?.PKey ?? 0, value.ToString());
@@ -552,7 +551,7 @@ public abstract partial class PostgresDbTable : IDisposable
                 //must be Utc in _timestamp.
                 //must be Local to Utc in assiging to _timestamp, so enduser must cast value
                 
-                  var dt = (DateTime)(object)valueStored;
+                  var dt = (DateTime)valueStored;
                 // An Unspecified MinValue or MaxValue is relabelled UTC with its ticks kept, so
                 // the boundary values do not move through a time-zone conversion. Any other
                 // Unspecified value is relabelled Local.
@@ -665,7 +664,7 @@ public abstract partial class PostgresDbTable : IDisposable
                         {
                             // If the message starts with 42804 (wrong data type), the update is
                             // built again with fhisbak false and prepared once more.
-                            if (e.Message.StartsWith("42804"))
+                            if (e.Message.StartsWith(PostgresErrorCodes.DatatypeMismatch))
                             {
                                 //wrong type fields_fields (json or jsonb)
                                 updateCmd = CreateUpdateCommand(backup, userid, info, false);
@@ -727,14 +726,14 @@ public abstract partial class PostgresDbTable : IDisposable
             insertCmd.Parameters["pkey"].Value = this.record.PKey;
             // The insert returns an array: element 0 is the new key, element 1 the version, and
             // then one value for each auto-increment field, in the order of sequenceableFields.
-            // For example, with two such fields, zz holds 4 items.
-            var zz = (object[]?)ReadScalar(insertCmd, updatedFields!.TrimEndedValues());
+            // For example, with two such fields, insertResult holds 4 items.
+            var insertResult = (object[]?)ReadScalar(insertCmd, updatedFields!.TrimEndedValues());
                         
-            int id = (int)zz[0];//wait for locks before assigning insertCmd.CommandText
+            int id = (int)insertResult[0];//wait for locks before assigning insertCmd.CommandText
             record.SetPKey(id);
-            record.Version = (long)zz[1];
-            for(int by=0;by<sequenceableFields.Length;by++)
-                record.SetValueOrAdd(sequenceableFields[by].Name, zz[2+by]);
+            record.Version = (long)insertResult[1];
+            for(int i=0;i<sequenceableFields.Length;i++)
+                record.SetValueOrAdd(sequenceableFields[i].Name, insertResult[2+i]);
 
             // External non-blob fields are written by a second insert into the table's _blob
             // table, using the same key.
