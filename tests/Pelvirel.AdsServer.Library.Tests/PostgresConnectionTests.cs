@@ -3,11 +3,11 @@ using Xunit;
 
 namespace Pelvirel.AdsServer.Library.Tests;
 
-public class Part014MendTests : IClassFixture<PostgresDataFolder>
+public class PostgresConnectionTests : IClassFixture<PostgresDataFolder>
 {
     private readonly PostgresDataFolder folder;
 
-    public Part014MendTests(PostgresDataFolder folder)
+    public PostgresConnectionTests(PostgresDataFolder folder)
     {
         this.folder = folder;
     }

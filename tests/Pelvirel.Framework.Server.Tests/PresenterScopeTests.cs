@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Pelvirel.Framework.Server.Tests;
 
-public class FrameworkMendTests
+public class PresenterScopeTests
 {
     private class Presenter : IPresenter
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Pelvirel.Framework.Core.Tests;
 
-public class Part012MendTests
+public class CollectionsProgressAndEncodingTests
 {
     private sealed class Item : ILookupKey<string>
     {

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Pelvirel.Library.Tests;
 
-public class Part008MendTests
+public class LookupArrayListTests
 {
     private sealed class Item : ILookupKey, ILookupKey<string>
     {
