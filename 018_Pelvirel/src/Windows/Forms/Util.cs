@@ -11,13 +11,13 @@ namespace Pelvirel.Windows.Forms
         /// <summary>Hands a key-down on to a control as its own WM_KEYDOWN.</summary>
         public static void SendKeyDownMessage(Control control, KeyEventArgs e)
         {
-            SendKey(control, 0x100, (int)e.KeyCode);
+            SendKey(control, Win32.User.WM_KEYDOWN, (int)e.KeyCode);
         }
 
         /// <summary>Hands a key-up on to a control as its own WM_KEYUP.</summary>
         public static void SendKeyUpMessage(Control control, KeyEventArgs e)
         {
-            SendKey(control, 0x101, (int)e.KeyCode);
+            SendKey(control, Win32.User.WM_KEYUP, (int)e.KeyCode);
         }
 
         /// <summary>Hands a typed character on to a control as its own WM_CHAR.</summary>
