@@ -404,7 +404,7 @@ public partial class SeltaTroControl : GridControl, IHelp, IIniFunctions
                 // The row is re-read and compared column by column. If the grid data changed after
                 // caching, the user sees up to five differing fields as "header: cached -> actual"
                 // instead of jumping to a row that no longer matches.
-                if (hStr != aStr && changedCols.Count < 5)
+                if (hStr != aStr && changedCols.Count < CHANGED_COLUMN_LIMIT)
                 {
                     changedCols.Add(new ChangedColumn() { Header = m_Columns[origCol].HeaderText, CacheValue = hStr, ActualValue = aStr });
                 }
