@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 
-// Moved here from CellsAppearance.cs, whose LineStyle and BorderStyle are built from 003.
 namespace Pelvirel.Windows.Forms.Grid
 {
     //-----------------------------------------------------------------------------
