@@ -302,7 +302,7 @@ namespace Pelvirel.Grid.DataSources
 				Hashtable ht = new Hashtable();
 				for (int index = 0; index < colettjes.Length; index++)
 				{
-					XmlRegel colettje = (XmlRegel)colettjes[index];
+					XmlRegel colettje = colettjes[index];
 					// For duplicate header ids the first entry wins.
 					if (!ht.ContainsKey(colettje.HeaderText))
 						ht.Add(colettje.HeaderText, colettje);
