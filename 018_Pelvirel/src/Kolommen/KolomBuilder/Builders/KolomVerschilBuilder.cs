@@ -47,8 +47,8 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
 
                     // Parsed as integers, so a fractional source value goes through FString.ToInt
                     // rather than keeping its decimals.
-                    int intCol1 = (int)(col1Value != null ? FString.ToInt(col1Value.ToString()) : 0);
-                    int intCol2 = (int)(col2Value != null ? FString.ToInt(col2Value.ToString()) : 0);
+                    int intCol1 = col1Value != null ? FString.ToInt(col1Value.ToString()) : 0;
+                    int intCol2 = col2Value != null ? FString.ToInt(col2Value.ToString()) : 0;
 
 
                     // Signed, unlike the price difference column: 5 and 8 give -3.
