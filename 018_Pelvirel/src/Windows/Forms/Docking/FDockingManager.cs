@@ -114,7 +114,7 @@ public class FDockingManager
             {
                 this.FireDockControlDeactivated(activeContent?.Control);
 
-                activeContent = (FDockContent)newContent;
+                activeContent = newContent;
 
                 this.FireDockControlActivated(activeContent?.Control);
             }
