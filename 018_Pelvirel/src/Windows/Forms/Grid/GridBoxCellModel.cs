@@ -74,7 +74,7 @@ namespace Pelvirel.Windows.Forms.Grid
             // This leaves 14 pixels free at the right of the shrunken cell.
             box.Size = new Size(cellBounds.Width - 14 , cellBounds.Height);
             box.Font = cellStyle.Font.GetFont().Font;
-            var editValue = (object)grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
+            var editValue = grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
             box.Text = editValue != null ? editValue.ToString() : "";
 
             // Centres the box vertically, rounding up. For example, height 20 and box 15 give 5 /
