@@ -76,7 +76,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			box.Font = cellStyle.Font.GetFont().Font;
 			box.Multiline = true;
 
-			var editValue = (object)grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
+			var editValue = grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
 
 			box.Text = editValue != null ? editValue.ToString() : "";
 
@@ -167,7 +167,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				// Editing
 				if (box != null)
 				{
-					((MultiCellTextBox)box).PerformKeyPress(e.KeyChar);
+					box.PerformKeyPress(e.KeyChar);
 				}
 			}
 		}
