@@ -33,7 +33,7 @@ public abstract class GridCellPainter : IDisposable
     /// </summary>
     public GridCellPainter(Color backgroundColor, Color lineColor)
     {
-        hpenBorder = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Win32.Util.RGB(lineColor));
+        hpenBorder = Win32.GDI.CreatePen(Win32.PenStyles.PS_SOLID, 1, Win32.Util.RGB(lineColor));
         defaultBackColor = Win32.Util.RGB(backgroundColor);
         defaultLineColor = Win32.Util.RGB(lineColor);
     }
@@ -61,7 +61,7 @@ public abstract class GridCellPainter : IDisposable
         {
             if (hpenBorder == IntPtr.Zero)
             {
-                hpenBorder = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Win32.Util.RGB(value));
+                hpenBorder = Win32.GDI.CreatePen(Win32.PenStyles.PS_SOLID, 1, Win32.Util.RGB(value));
                 defaultLineColor = Win32.Util.RGB(value);
             }
         }
