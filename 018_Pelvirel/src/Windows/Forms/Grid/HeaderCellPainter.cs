@@ -91,7 +91,7 @@ public class HeaderCellPainter : GridCellPainter
             {
                 // This pen is created for a single use and deleted after drawing, unlike the
                 // cached pens.
-                IntPtr hpen = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
+                IntPtr hpen = Win32.GDI.CreatePen(Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
                 IntPtr oldPen = Win32.GDI.SelectObject(hDC, hpen);
                 Win32.POINT native_point;
                 Win32.GDI.MoveToEx(hDC, h, t + 7, out native_point);
@@ -103,7 +103,7 @@ public class HeaderCellPainter : GridCellPainter
             else if (((HeaderState)state).SortOrder == HeaderState.SortOrders.Descending)
             {
 
-                IntPtr hpen = Win32.GDI.CreatePen((int)Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
+                IntPtr hpen = Win32.GDI.CreatePen(Win32.PenStyles.PS_SOLID, 1, Pelvirel.Drawing.ColorEx.XPControlDark);
                 IntPtr oldPen = Win32.GDI.SelectObject(hDC, hpen);
                 Win32.POINT native_point;
                 Win32.GDI.MoveToEx(hDC, h, t + 3, out native_point);
