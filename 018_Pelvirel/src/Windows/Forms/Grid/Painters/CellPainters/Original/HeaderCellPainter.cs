@@ -32,24 +32,24 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 			// the hover colour, which wins.
 			int backColor = state is HeaderCellState && ( HeaderCellState ) state == HeaderCellState.Dragging
 				? ColorEx.XPInactiveCaption : ColorEx.XPControl;
-			if( ( ( StyleInfo ) style ).HeaderColor != Color.Empty )
+			if( style.HeaderColor != Color.Empty )
 			{
-				backColor = Util.RGB( ( ( StyleInfo ) style ).HeaderColor );
+				backColor = Util.RGB( style.HeaderColor );
 			}
 
             if (state is HeaderState && ((HeaderState)state).IsHovered)
             {
                 // The hover colour is derived from HeaderColor when set, else from
                 // SystemColors.Control.
-                backColor = Win32.Util.RGB(Pelvirel.Windows.Forms.Grid.HeaderCellPainter.GetHoverColor(((StyleInfo)style).HeaderColor != Color.Empty ? ((StyleInfo)style).HeaderColor : SystemColors.Control));
+                backColor = Win32.Util.RGB(Pelvirel.Windows.Forms.Grid.HeaderCellPainter.GetHoverColor(style.HeaderColor != Color.Empty ? style.HeaderColor : SystemColors.Control));
             }
 
             GraphicsEx.FillRectangle(hDC, backColor, leftTop.X, leftTop.Y, size.Width, size.Height);
 
             Color c = SystemColors.Control;
-            if (((StyleInfo)style).HeaderColor != Color.Empty)
+            if (style.HeaderColor != Color.Empty)
             {
-                c = ((StyleInfo)style).HeaderColor;
+                c = style.HeaderColor;
             }
 			// The edge pen is the base colour brightened by 20. It comes from the shared pen cache
 			// and is not deleted here.
@@ -108,7 +108,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
                     // run.
                     using (Graphics g = Graphics.FromHdc(hDC))
                     {
-                        System.Drawing.Font font = this.FontFromGridFont(((StyleInfo)style).Font, System.Drawing.FontStyle.Bold);
+                        System.Drawing.Font font = this.FontFromGridFont(style.Font, System.Drawing.FontStyle.Bold);
                         g.DrawString(@"X", font, Brushes.Black, x, y + 1);
                     }
                 }
@@ -128,8 +128,8 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 				GDI.SelectObject( hDC, style.Font.GetFont( ).Handle );
 				// Adds 2 pixels of horizontal padding on each side of the full cell rectangle.
 				rect.Inflate( -2, 0 );
-				GDI.SetTextColor( hDC, ( ( StyleInfo ) style ).ForeColor );
-                Util.ExtTextOutAuto(hDC, leftTop.X, leftTop.Y - 2, rect, cellValue.ToString(), ((StyleInfo)style).TextAlignment);
+				GDI.SetTextColor( hDC, style.ForeColor );
+                Util.ExtTextOutAuto(hDC, leftTop.X, leftTop.Y - 2, rect, cellValue.ToString(), style.TextAlignment);
 			}
 		}
     }
