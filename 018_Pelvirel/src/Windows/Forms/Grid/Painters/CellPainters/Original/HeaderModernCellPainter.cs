@@ -57,9 +57,9 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 				GDI.SetBkMode( hDC, ( short ) BackgroundModes.TRANSPARENT );
 				GDI.SelectObject( hDC, style.Font.GetFont( ).Handle );
 				rect.Inflate( -2, 0 );
-				GDI.SetTextColor( hDC, ( ( StyleInfo ) style ).ForeColor );
+				GDI.SetTextColor( hDC, style.ForeColor );
                 // Unlike the base painter, the text is centred vertically in the cell.
-                Util.ExtTextOutVerticalCenter(hDC, leftTop.X, leftTop.Y - 2, rect, cellValue.ToString(), ((StyleInfo)style).TextAlignment);
+                Util.ExtTextOutVerticalCenter(hDC, leftTop.X, leftTop.Y - 2, rect, cellValue.ToString(), style.TextAlignment);
 			}
 		}
     }
