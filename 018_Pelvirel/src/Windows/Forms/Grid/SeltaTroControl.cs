@@ -1176,7 +1176,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			// The control type is compared by its numeric id, so the expected value must be a
 			// boxed int.
 			if (propertyId == AutomationElementIdentifiers.ControlTypeProperty.Id)
-				return AccessibilityPropertyMatches ((int)ControlType.DataItem.Id, value);
+				return AccessibilityPropertyMatches (ControlType.DataItem.Id, value);
 			// Properties not handled here never match.
 			return false;
 		}
@@ -1198,7 +1198,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			if (propertyId == AutomationElementIdentifiers.AutomationIdProperty.Id)
 				return AccessibilityPropertyMatches (GetCellAutomationIdForAccessibility (rowIndex, colIndex1Based), value);
 			if (propertyId == AutomationElementIdentifiers.ControlTypeProperty.Id)
-				return AccessibilityPropertyMatches ((int)ControlType.Custom.Id, value);
+				return AccessibilityPropertyMatches (ControlType.Custom.Id, value);
 			return false;
 		}
 
