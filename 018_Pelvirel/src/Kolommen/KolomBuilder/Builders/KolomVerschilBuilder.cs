@@ -52,11 +52,7 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
 
 
                     // Signed, unlike the price difference column: 5 and 8 give -3.
-                    int waarde = intCol1 - intCol2;
-
-
-
-                    return waarde;
+                    return intCol1 - intCol2;
 
                 }
 
