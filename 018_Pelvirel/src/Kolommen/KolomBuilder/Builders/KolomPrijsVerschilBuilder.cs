@@ -53,9 +53,7 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
 
                     // Absolute difference, so the order of the columns does not matter: 5 and 8
                     // both ways give 3.
-                    double waarde = Math.Abs(doubleCol1 - doubleCol2);
-
-                    return waarde;
+                    return Math.Abs(doubleCol1 - doubleCol2);
 
                 }
 
