@@ -50,10 +50,7 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
 
 
                     // A null source value counts as zero, so the product is then 0.
-                    double waarde = doubleCol1 * doubleCol2;
-
-
-                    return waarde;
+                    return doubleCol1 * doubleCol2;
 
                 }
 
