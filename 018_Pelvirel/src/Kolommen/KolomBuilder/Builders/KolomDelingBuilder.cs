@@ -56,10 +56,7 @@ namespace Pelvirel.Kolommen.KolomBuilder.Builders
                     if (doubleCol2 == 0) doubleCol2 = 1;
 
                     
-                    double waarde = doubleCol1 / doubleCol2;
-
-
-                    return waarde;
+                    return doubleCol1 / doubleCol2;
 
                 }
 
