@@ -218,9 +218,7 @@ namespace Pelvirel.Windows.Forms.Grid
 		{
 			// Integer division, so a partly visible row does not count; a defaultRowHeight of 0
 			// throws.
-			int overflow = height / defaultRowHeight;
-
-			return overflow;
+			return height / defaultRowHeight;
 		}
 
 		public override void Move(int deltaColumn, int deltaRow)
