@@ -129,8 +129,7 @@ namespace Pelvirel.Grid.CustomColumns
         {
             // Casts the selected value straight to ColumnType; a combo with no selection will
             // throw here.
-            ColumnType type = (ColumnType)CmbKolomType.SelectedValue;
-            return type;
+            return (ColumnType)CmbKolomType.SelectedValue;
         }
 
         /// <summary>
