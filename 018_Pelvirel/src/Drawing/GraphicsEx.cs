@@ -424,8 +424,7 @@ namespace Pelvirel.Drawing
 				GDI.SelectObject(hDC, hOldObject);
 
 			// The text fits only if both its width and its height are within the bounds.
-			bool fits = (textSize.cx <= testBounds.Width) && (textSize.cy <= testBounds.Height);
-			return fits;
+			return (textSize.cx <= testBounds.Width) && (textSize.cy <= testBounds.Height);
 		}
 
 		public static Size TextSize(IntPtr hDC, string text, Font font)
