@@ -16,9 +16,9 @@ internal static class FontExtensions
         return (font.Font.Tag as WinformsFont) ?? (WinformsFont)(font.Font.Tag = new WinformsFont((FGridFont)font));
     }
 
-    internal static WinformsFont SetFont(this GridFont font, WinFont sdf)
+    internal static WinformsFont SetFont(this GridFont font, WinFont windowsFont)
     {
-        return (WinformsFont)(font.Font.Tag = new WinformsFont(sdf));
+        return (WinformsFont)(font.Font.Tag = new WinformsFont(windowsFont));
     }
 
     /// <summary>
