@@ -640,14 +640,14 @@ namespace Pelvirel.Windows.Forms.Grid
         {
             if (sortedColumnsIndices is not null && colindices.Count == sortedColumnsIndices.Count)
             {
-                // Despite its name, this stays true only when every index equals the current sort,
-                // position by position.
-                bool DifferentIndices = true;
+                // This stays true only when every index equals the current sort, position by
+                // position.
+                bool sameIndices = true;
                 for (int i = 0; i < colindices.Count; i++)
                 {
                     if (colindices[i] != sortedColumnsIndices[i])
                     {
-                        DifferentIndices = false;
+                        sameIndices = false;
                     }
                 }
                  // When orders are given, the requested indices are sorted with them.
@@ -656,7 +656,7 @@ namespace Pelvirel.Windows.Forms.Grid
                     sortedColumnOrder = sortOrders;
                     SortColumn(colindices, sortedColumnOrder, originalRowValue);
                 }
-                else if (DifferentIndices)
+                else if (sameIndices)
                 {
                     // Same columns without orders cycles each column through None, Ascending,
                     // Descending, then removal. It runs backwards so RemoveAt does not shift
