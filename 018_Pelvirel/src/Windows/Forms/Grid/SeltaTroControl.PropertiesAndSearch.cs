@@ -84,7 +84,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				sortedColumnsIndices = colindices;
 				this.sortedColumnOrder = sortedColumnOrder;
 				Cursor.Current = Cursors.WaitCursor;
-				bool doNotInvokeActiveRowChanged;
+				bool invokeActiveRowChanged;
 				// A null or empty order list, or None as the first entry, clears all sorting
 				// instead of sorting.
 				if (sortedColumnOrder == null || sortedColumnOrder.Count == 0 || (HeaderState.SortOrders)sortedColumnOrder[0] == HeaderState.SortOrders.None)
@@ -129,17 +129,17 @@ namespace Pelvirel.Windows.Forms.Grid
 				}
 				// The explicit ActiveRowChanged below is raised only when the row was not moved
 				// back, and never while Suspend is set or with fewer than two rows.
-				doNotInvokeActiveRowChanged = true;
+				invokeActiveRowChanged = true;
 				if (RetainRowValueAfterSort)
 				{
 					MoveCurrentRowToRowValue(rowIndexToRetain);
-					doNotInvokeActiveRowChanged = false;
+					invokeActiveRowChanged = false;
 				}
 				PostRefreshFilterReset();
 				Refresh();
 				Cursor.Current = Cursors.Default;
 				// zie remarks bij ActiveRowChanged: "Last row changes plus het excluden van last row opened"
-				if (!Suspend && RowCount > 1 && doNotInvokeActiveRowChanged)
+				if (!Suspend && RowCount > 1 && invokeActiveRowChanged)
 				{
 					// This passes the grid row position of the current cell, not the row value.
 					OnActiveRowChanged(new GridRowChangedEventArgs(model.CurrentCell.RowIndex));
@@ -174,19 +174,19 @@ namespace Pelvirel.Windows.Forms.Grid
 				// SortChanged is raised only in the model branch; the data source branch returns
 				// without it.
 				OnSortChanged(EventArgs.Empty);
-				bool doNotInvokeActiveRowChanged = true;
+				bool invokeActiveRowChanged = true;
 				if (RetainRowValueAfterSort)
 				{
 					// De angegeven RowValue moet met behulp van de positie in CurrentList uitgezocht tevoorschijn worden gehaald voordat de active row value verandert
 					MoveCurrentRowToRowValue(rowIndexToRetain);
-					doNotInvokeActiveRowChanged = false;
+					invokeActiveRowChanged = false;
 				}
 				PostRefreshFilterReset();
 				Refresh();
 				Cursor.Current = Cursors.Default;
 
 				// zie remarks bij ActiveRowChanged: "Last row changes plus het excluden van last row opened"
-				if (!Suspend && RowCount > 1 && doNotInvokeActiveRowChanged)
+				if (!Suspend && RowCount > 1 && invokeActiveRowChanged)
 				{
 					OnActiveRowChanged(new GridRowChangedEventArgs(model.CurrentCell.RowIndex));
 				}
