@@ -47,7 +47,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			PreRefreshFilterReset();
 			// Captured before sorting because sorting reorders the rows; an explicit row argument
 			// takes precedence over the current ActiveRowValue.
-			var rowIndexToRetain = row ?? ActiveRowValue;
+			var rowValueToRetain = row ?? ActiveRowValue;
 
 			// Verwijder kolomindices die niet meer bestaan (kunnen weggefilterd zijn)
 			var validIndices = colindices.ToArray().Where(s => m_Columns.Count > s).ToArray();
@@ -132,7 +132,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				invokeActiveRowChanged = true;
 				if (RetainRowValueAfterSort)
 				{
-					MoveCurrentRowToRowValue(rowIndexToRetain);
+					MoveCurrentRowToRowValue(rowValueToRetain);
 					invokeActiveRowChanged = false;
 				}
 				PostRefreshFilterReset();
@@ -178,7 +178,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				if (RetainRowValueAfterSort)
 				{
 					// De angegeven RowValue moet met behulp van de positie in CurrentList uitgezocht tevoorschijn worden gehaald voordat de active row value verandert
-					MoveCurrentRowToRowValue(rowIndexToRetain);
+					MoveCurrentRowToRowValue(rowValueToRetain);
 					invokeActiveRowChanged = false;
 				}
 				PostRefreshFilterReset();
