@@ -727,7 +727,7 @@ public partial class SeltaTroControl : GridControl, IHelp, IIniFunctions
 
         if (indices != null && indices.Count > 0)
         {
-            int currentRow = ActiveRowValue;
+            int currentRowValue = ActiveRowValue;
             SortedPreRefreshFilterReset();
             // Both suspend flags stay set while rows are refreshed and sorted, so intermediate row
             // moves are not reported. A single active row change is raised afterwards, with -1 for
@@ -737,8 +737,8 @@ public partial class SeltaTroControl : GridControl, IHelp, IIniFunctions
             RefreshRows(false);
             // The row value is retained through the sort only when there was an active row.
             // Afterwards the global setting is restored.
-            RetainRowValueAfterSort = currentRow >= 0;
-            Sort(indices, order, currentRow);
+            RetainRowValueAfterSort = currentRowValue >= 0;
+            Sort(indices, order, currentRowValue);
             RetainRowValueAfterSort = GlobalSettings.NaSorterenRegelBehouden;
             Suspend = false;
             SuspendMoved = false;
