@@ -112,7 +112,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             // Hides the box rather than removing it, and State returns to Default after the base
             // call.
-            Win32.User.ShowWindow(box.Handle, 0);
+            Win32.User.ShowWindow(box.Handle, Win32.User.SW_HIDE);
             State = CellModelState.Default;
         }
 
