@@ -199,7 +199,7 @@ namespace Pelvirel.Windows.Forms.Grid
             base.EndEdit();
 
             // Hide sub controls
-            Win32.User.ShowWindow(box.Handle, 0);
+            Win32.User.ShowWindow(box.Handle, Win32.User.SW_HIDE);
 
             State = CellModelState.Default;
         }
