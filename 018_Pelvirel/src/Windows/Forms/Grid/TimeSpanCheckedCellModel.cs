@@ -115,7 +115,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			grid.InvalidateCell(Cell, TimeSpanCheckedCellModelState.Default);
 			// Hides the box with SW_HIDE (0) rather than disposing it; the next StartEdit disposes
 			// it.
-			Win32.User.ShowWindow(this.box.Handle, 0);
+			Win32.User.ShowWindow(this.box.Handle, Win32.User.SW_HIDE);
 			this.State = CellModelState.Default;
 		}
 
