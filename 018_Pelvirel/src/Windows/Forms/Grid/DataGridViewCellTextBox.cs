@@ -214,11 +214,11 @@ namespace Pelvirel.Windows.Forms.Grid
             base.EndEdit();
 
             // Hide sub controls
-            Win32.User.ShowWindow(box.Handle, 0);
+            Win32.User.ShowWindow(box.Handle, Win32.User.SW_HIDE);
             // Hiding the panel as well keeps its background from covering the cell after the edit
             // ends.
             if (editHost != null)
-                Win32.User.ShowWindow(editHost.Handle, 0);
+                Win32.User.ShowWindow(editHost.Handle, Win32.User.SW_HIDE);
 
             State = CellModelState.Default;
         }
