@@ -73,7 +73,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 				{
 					// Ascending draws an upward caret. This pen is created per paint and deleted
 					// after the caret is drawn.
-					IntPtr hPen = GDI.CreatePen( 0 /* PS_SOLID */, 1, ColorEx.XPControlDark );
+					IntPtr hPen = GDI.CreatePen( GDI.PS_SOLID, 1, ColorEx.XPControlDark );
 					GDI.SelectObject( hDC, hPen );
 					POINT pp = new POINT( );
 					GDI.MoveToEx( hDC, x, y + 7, out pp );
@@ -85,7 +85,7 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
 				else if( ( ( HeaderState ) state ).SortOrder == HeaderState.SortOrders.Descending )
 				{
 					// Descending draws a downward V with its own short-lived pen.
-					IntPtr hPen = GDI.CreatePen( 0 /* PS_SOLID */, 1, ColorEx.XPControlDark );
+					IntPtr hPen = GDI.CreatePen( GDI.PS_SOLID, 1, ColorEx.XPControlDark );
 					GDI.SelectObject( hDC, hPen );
 					POINT pp = new POINT( );
 					GDI.MoveToEx( hDC, x, y + 3, out pp );
