@@ -71,8 +71,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 }
                 Rectangle stretchRect = new Rectangle(leftTop.X, leftTop.Y, w, h);
 
-                // COLORONCOLOR
-                Win32.GDI.SetStretchBltMode(memDC, 3);
+                Win32.GDI.SetStretchBltMode(memDC, Win32.GDI.COLORONCOLOR);
                 Win32.GDI.StretchBlt(memDC, (size.Width - w) / 2,
                         (size.Height - h) / 2,
                         stretchRect.Width,
