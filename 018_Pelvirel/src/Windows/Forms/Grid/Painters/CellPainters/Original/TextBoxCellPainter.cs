@@ -43,12 +43,12 @@ namespace Pelvirel.Windows.Forms.Grid.Painters.CellPainters.Original
                 // Text stays on one line, vertically centred. & is shown literally and an ellipsis
                 // trims overflow. Alignment maps Left to 0, Center to 1, anything else to 2.
                 Error.AssertNoNul(User.DrawTextW(hDC, txt, txt.Length, ref textBoundsRect,
-                    0x20 /* DT_SINGLELINE */ |
-                    0x4 /* DT_VCENTER */ |
-                    0x800 /* DT_NOPREFIX */ |
-                    0x8000 /* DT_END_ELLIPSIS */ |
-                    (style.TextAlignment == HorizontalAlignment.Left ? 0 :
-                        style.TextAlignment == HorizontalAlignment.Center ? 1 : 2)));
+                    User.DT_SINGLELINE |
+                    User.DT_VCENTER |
+                    User.DT_NOPREFIX |
+                    User.DT_END_ELLIPSIS |
+                    (style.TextAlignment == HorizontalAlignment.Left ? User.DT_LEFT :
+                        style.TextAlignment == HorizontalAlignment.Center ? User.DT_CENTER : User.DT_RIGHT)));
 			}
 		}
 
