@@ -151,11 +151,11 @@ namespace Pelvirel {
          // Dispatches the queued messages of two message ids, first one and then the other, until
          // PeekMessage reports none left; other messages stay queued.
          var p = new Win32.MSG();
-         while (Win32.User.PeekMessage(ref p, IntPtr.Zero, 0x85, 0x85, 3) != 0)
+         while (Win32.User.PeekMessage(ref p, IntPtr.Zero, Win32.User.WM_NCPAINT, Win32.User.WM_NCPAINT, 3) != 0)
          {
             Win32.User.DispatchMessage(ref p);
          }
-         while (Win32.User.PeekMessage(ref p, IntPtr.Zero, 0xF, 0xF, 3) != 0)
+         while (Win32.User.PeekMessage(ref p, IntPtr.Zero, Win32.User.WM_PAINT, Win32.User.WM_PAINT, 3) != 0)
          {
             Win32.User.DispatchMessage(ref p);
          }
@@ -164,15 +164,15 @@ namespace Pelvirel {
       public static void DoAllPaintEvents(IntPtr hWnd)
       {
          var p = new Win32.MSG();
-         while (Win32.User.PeekMessage(ref p, hWnd, 0x85, 0x85, 3) != 0)
+         while (Win32.User.PeekMessage(ref p, hWnd, Win32.User.WM_NCPAINT, Win32.User.WM_NCPAINT, 3) != 0)
          {
             Win32.User.DispatchMessage(ref p);
          }
-         while (Win32.User.PeekMessage(ref p, hWnd, 0xF, 0xF, 3) != 0)
+         while (Win32.User.PeekMessage(ref p, hWnd, Win32.User.WM_PAINT, Win32.User.WM_PAINT, 3) != 0)
          {
             Win32.User.DispatchMessage(ref p);
          }
-         Win32.User.PeekMessage(ref p, IntPtr.Zero, 0, 0, 0x0);
+         Win32.User.PeekMessage(ref p, IntPtr.Zero, 0, 0, Win32.User.PM_NOREMOVE);
       }
 
       public static void RunModalMessageLoop(System.Windows.Forms.Form dialog)
@@ -188,7 +188,7 @@ namespace Pelvirel {
          {
             // Messages for every window of the thread are handled here, not just the dialog's.
             // WaitMessage below then blocks instead of spinning.
-            while (Win32.User.PeekMessage(ref msg, IntPtr.Zero, 0x00, 0x00, 1) != 0)
+            while (Win32.User.PeekMessage(ref msg, IntPtr.Zero, 0x00, 0x00, Win32.User.PM_REMOVE) != 0)
             {
                // A non-zero result means IsDialogMessage handled the message itself, e.g. Tab
                // navigation, so it must not be dispatched again.
