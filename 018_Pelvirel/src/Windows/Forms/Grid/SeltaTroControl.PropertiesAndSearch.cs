@@ -825,7 +825,6 @@ namespace Pelvirel.Windows.Forms.Grid
 
 		public bool Search(IList searchParams, bool startOnNextRow, GridSearchDirection direction)
 		{
-			int _ = 0;
 			return Search(searchParams, startOnNextRow, direction, true, out _);
 		}
 
