@@ -74,9 +74,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
         protected override void WndProc(ref Message m)
         {
-            var msg = m.Msg;
-
-            switch (msg)
+            switch (m.Msg)
             {
                 case WM_MOUSEACTIVATE:
                         // Clicks reach the picker without activating its window.
