@@ -76,7 +76,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			box.Font = cellStyle.Font.GetFont().Font;
 			box.Multiline = true;
 
-			var editValue = (object)grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
+			var editValue = grid.GetCellValue(Cell.ColIndex, Cell.RowIndex);
 
 			box.Text = editValue != null ? editValue.ToString() : "";
 
@@ -112,7 +112,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
             // Hides the box rather than removing it, and State returns to Default after the base
             // call.
-            Win32.User.ShowWindow(box.Handle, 0);
+            Win32.User.ShowWindow(box.Handle, Win32.User.SW_HIDE);
             State = CellModelState.Default;
         }
 
@@ -167,7 +167,7 @@ namespace Pelvirel.Windows.Forms.Grid
 				// Editing
 				if (box != null)
 				{
-					((MultiCellTextBox)box).PerformKeyPress(e.KeyChar);
+					box.PerformKeyPress(e.KeyChar);
 				}
 			}
 		}
