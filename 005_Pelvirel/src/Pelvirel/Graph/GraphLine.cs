@@ -38,8 +38,8 @@ public class GraphLine : GraphLineBase
 
         pen.Transform = new Matrix(1.0F, 0, 0, g.Transform.Elements[0] / g.Transform.Elements[3], 0, 0);
         // The left end uses DomainRange.X, which equals Left for a RectangleF.
-        g.DrawLine(pen, model.DomainRange.Left, (float)a + b * model.DomainRange.X, model.DomainRange.Right, 
-                        (float)a + b * model.DomainRange.Right);
+        g.DrawLine(pen, model.DomainRange.Left, a + b * model.DomainRange.X, model.DomainRange.Right, 
+                        a + b * model.DomainRange.Right);
     }
 
     public override void Dispose()
@@ -57,7 +57,7 @@ public class GraphLine : GraphLineBase
     {
         // Funktion z.B. y = a + b*x, range = (alLeft.., alTop..), (alRight.., alBottom..)
         RectangleF rect = domain;
-        rect.Y = (float)a + b * domain.X;
+        rect.Y = a + b * domain.X;
         // With a negative slope the height comes out negative; RectangleF.Union may not merge such
         // a rectangle as expected.
         rect.Height = (float)(a + b * domain.Right) - rect.Y;
