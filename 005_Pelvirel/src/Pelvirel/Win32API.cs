@@ -57,8 +57,8 @@ public class Win32API
     {
         // Writes the value back twice, first with bit 0x80 set and then with it cleared. The
         // second write leaves the bit off even if it was on before the call.
-        int exStyles = Win32API.GetWindowLong(tree.Handle, (int)-16);
-        Win32API.SetWindowLong(tree.Handle, (int)-16, exStyles | (int)0x00000080);
-        Win32API.SetWindowLong(tree.Handle, (int)-16, exStyles & ~(int)0x00000080);
+        int exStyles = Win32API.GetWindowLong(tree.Handle, -16);
+        Win32API.SetWindowLong(tree.Handle, -16, exStyles | 0x00000080);
+        Win32API.SetWindowLong(tree.Handle, -16, exStyles & ~0x00000080);
     }
 }
