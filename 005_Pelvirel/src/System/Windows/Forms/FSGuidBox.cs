@@ -143,7 +143,7 @@ public class FSGuidBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
     [Browsable(true)]
     public object Value
     {
-        get => (object)m_value;
+        get => m_value;
         set
         {
             // Anything other than a Guid throws an InvalidCastException here, so callers must pass
