@@ -74,7 +74,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
         // culture using a comma for thousands and a dot for decimals.
         m_format = m_numberType == NumberType.Real ? $"N{m_nrOfDecimals}" : "N";
         if (m_numberType == NumberType.Real) m_value = (double)0;
-        else m_value = (int)0;
+        else m_value = 0;
         TextAlign = HorizontalAlignment.Right;
         PastedText += new ClipboardEventHandler(FSNumberBox_PastedText);
     }
@@ -134,7 +134,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
             // Cleared first so the old value cannot be cast to the new type.
             _value = null;
             if (m_numberType == NumberType.Real) m_value = (double)0;
-            else m_value = (int)0;
+            else m_value = 0;
             m_format = m_numberType == NumberType.Real ? $"N{m_nrOfDecimals}" : "N";
             UpdateValue();
         }
