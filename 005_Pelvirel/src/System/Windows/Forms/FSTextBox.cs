@@ -867,7 +867,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 			}
 			else if (this is FSNumKeyPadBox)
 			{
-				Pelvirel.Win_NumKeyPad wn = new((string)this.Text);
+				Pelvirel.Win_NumKeyPad wn = new(this.Text);
 
 				if (!string.IsNullOrWhiteSpace(textHeader))
 				{
@@ -881,7 +881,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 			}
 			else
 			{
-				Pelvirel.AlfaNumKeyBoard w = new((string)this.Text, 0);
+				Pelvirel.AlfaNumKeyBoard w = new(this.Text, 0);
 
 				if (w.ShowDialog(this.FindForm()) == System.Windows.Forms.DialogResult.OK)
 				{
