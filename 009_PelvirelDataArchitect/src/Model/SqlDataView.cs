@@ -166,7 +166,7 @@ namespace Pelvirel.Data.Architect.Model
             // Row indexes are passed as shown in the grid, which matches the table's order key
             // positions because GetRowValue returns the index unchanged.
             var selectedNaturalOrder = grid.SelectedRowsOrActiveRow.Cast<int>().ToList();
-            TableView.CopyRecords((Pelvirel.DbTable)table, selectedNaturalOrder);
+            TableView.CopyRecords(table, selectedNaturalOrder);
         }
 
         public void ExportToAdt(bool append)
