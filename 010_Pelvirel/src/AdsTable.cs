@@ -110,13 +110,13 @@ namespace Pelvirel
 
 			uint lExclusive = (ushort)(lSharedMode ? 0 : 1);
 			bool isDBF = cFileName.IndexOf(".DBF", 0) > 0;
-			ushort iFileType = (ushort)(isDBF ? AdsConstants.ADS_CDX : (cFileName.IndexOf(".ADT", 0) > 0 ? AdsConstants.ADS_ADT : AdsConstants.ADS_DEFAULT));
+			ushort iFileType = isDBF ? AdsConstants.ADS_CDX : (cFileName.IndexOf(".ADT", 0) > 0 ? AdsConstants.ADS_ADT : AdsConstants.ADS_DEFAULT);
 			// DBF tables use the OEM character set unless GlobalSettings.DBFAnsi is set. ADT and
 			// other tables always use ANSI.
 			ushort iCharType = isDBF && !Ads.GlobalSettings.DBFAnsi ? AdsConstants.ADS_OEM : AdsConstants.ADS_ANSI;
 			IntPtr iAdsTableHandle;
 
-			int iResult = ACE32.AdsOpenTable(iAdsHandle, cFileName, "", (ushort)iFileType, (ushort)iCharType, (ushort)(isDBF ? 0 : 1), (ushort)2, (uint)lExclusive, out iAdsTableHandle);
+			int iResult = ACE32.AdsOpenTable(iAdsHandle, cFileName, "", iFileType, iCharType, (ushort)(isDBF ? 0 : 1), (ushort)2, lExclusive, out iAdsTableHandle);
 
 			// Any nonzero result throws, so a constructed table always holds a valid handle. Error
 			// 7008 gets an extra hint in the message.
@@ -2057,7 +2057,7 @@ namespace Pelvirel
 			uint pulPos;
 			// The key number respects filters when one is set, otherwise scopes. It returns 0 when
 			// ACE fails.
-			ushort kywordFlags = (ushort)((IsFilterSet) ? AdsConstants.ADS_RESPECTFILTERS : AdsConstants.ADS_RESPECTSCOPES);
+			ushort kywordFlags = (IsFilterSet) ? AdsConstants.ADS_RESPECTFILTERS : AdsConstants.ADS_RESPECTSCOPES;
 			if (ACE32.AdsGetKeyNum(iOrderHandle, kywordFlags, out pulPos) == 0)
 			{
 				RelRecno = (int)pulPos;
