@@ -175,7 +175,7 @@ namespace Pelvirel.Data
 
         public Int64 FieldGetLI(string fieldname)
         {
-            return (Int64)GetGetal(fieldname);
+            return GetGetal(fieldname);
         }
 
         public void AddFieldLI(string fieldname, Int64 value)
