@@ -1536,7 +1536,7 @@ namespace Pelvirel
                         if (!string.Equals("_version", fieldName, StringComparison.InvariantCultureIgnoreCase)
                             && !string.Equals("_pkey", fieldName, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            this.FieldPut(fieldName, (object)record.GetValue(fieldName));
+                            this.FieldPut(fieldName, record.GetValue(fieldName));
                         }
 
                         break;
