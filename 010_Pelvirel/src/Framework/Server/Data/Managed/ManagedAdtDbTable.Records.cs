@@ -271,7 +271,7 @@ namespace Pelvirel.Framework.Server.Data.Managed
 
         public override bool Delete(Enum deleteReden, Action<string> logAction = null, bool flushen = true)
         {
-            return Delete((int)0, logAction, flushen);
+            return Delete(0, logAction, flushen);
         }
 
         public override void DeleteAll()
