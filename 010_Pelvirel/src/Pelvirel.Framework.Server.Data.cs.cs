@@ -306,7 +306,7 @@ public class AdsFieldTypeConvertor
     public static string ConvertToSqlType(AdsField field)
     {
         // Length and decimals are cast to int; FieldLen above int.MaxValue would turn negative.
-        return ConvertToSqlType((AdsFieldType)field.FieldType, (int)field.FieldLen, (int)field.FieldDec);
+        return ConvertToSqlType(field.FieldType, (int)field.FieldLen, (int)field.FieldDec);
     }
     /// <summary>
     /// Only Double and String embed their size, e.g. Double with decimals 2 gives "Double(2)" and
