@@ -24,7 +24,7 @@ public class MainApplicationDbConnection : System.Data.Common.DbConnection, IDbC
     {
         _closable = closable;
         _postgresDbConnection = GetInnerPostgresConnection(conn)._;
-        _conn = (System.Data.Common.DbConnection)_postgresDbConnection.GetDbConnection();
+        _conn = _postgresDbConnection.GetDbConnection();
     }
 
     /// <summary>
