@@ -1472,12 +1472,12 @@ namespace Pelvirel.Postgres
         public override bool Exists(object uKey)
         {
             // The key is turned into its string form before the lookup.
-            return _.Exists((string)uKey.ToString());
+            return _.Exists(uKey.ToString());
         }
 
         public override bool Exists(params object[] args)
         {
-            return _.Exists((object[])args, false, false);
+            return _.Exists(args, false, false);
         }
 
         public void SetCalculatedField(string alias, string expression, params string[] parentFields)
