@@ -39,15 +39,13 @@ namespace Pelvirel
 
         public static IEnumerable<T> GetAllSpecificControlsOnControl<T>(Control control) where T : Control
         {
-            IEnumerable<T> allTypes = GetAllControlsOnControl(control).OfType<T>();
-            return allTypes;
+            return GetAllControlsOnControl(control).OfType<T>();
         }
 
 
         public static IEnumerable<T> GetAllSpecificControlsOnControl<T>(IEnumerable<Control> controls) where T : Control
         {
-            IEnumerable<T> allTypes = controls.OfType<T>();
-            return allTypes;
+            return controls.OfType<T>();
         }
 
         /// <summary>
@@ -81,8 +79,7 @@ namespace Pelvirel
             var getState =
                 ctl.GetType().GetMethods(BindingFlags.NonPublic | BindingFlags.Instance)
                     .Where(m => m.Name == "GetState");
-            var txBoxGetState = getState.FirstOrDefault();
-            return txBoxGetState;
+            return getState.FirstOrDefault();
         }
         /// <summary>
         /// A visible control returns true at once. Otherwise the GetState flag read by reflection
@@ -93,8 +90,7 @@ namespace Pelvirel
             if (ctl.Visible) return true;
             var txBoxGetState = GetStateMethod(ctl);
             // The argument is passed straight to GetState.
-            Boolean wouldbe = (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 2 });
-            return wouldbe;
+            return (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 2 });
         }
         /// <summary>
         /// An enabled control returns true at once. Otherwise the GetState flag read by reflection
@@ -104,8 +100,7 @@ namespace Pelvirel
         {
             if (ctl.Enabled) return true;
             var txBoxGetState = GetStateMethod(ctl);
-            Boolean wouldbe = (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 4 });
-            return wouldbe;
+            return (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 4 });
         }
 
         public static List<Delegate> GetClickEventHandlers(this Control ctrl)
