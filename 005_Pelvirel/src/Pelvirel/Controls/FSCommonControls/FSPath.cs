@@ -47,8 +47,7 @@ namespace Pelvirel.Controls.FSCommonControls
             {
                 // While a preset other than Geen is chosen, the getter returns the preset colour,
                 // so a ForeColor assigned then has no visible effect.
-                var color = GetColor(base.ForeColor, ForeColorPelvirelKleuren);
-                return color;
+                return GetColor(base.ForeColor, ForeColorPelvirelKleuren);
             }
 
             set
