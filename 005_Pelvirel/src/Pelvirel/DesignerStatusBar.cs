@@ -359,8 +359,7 @@ namespace Pelvirel
 
     private static List<T> getDesignerPropertiesFromXmlFile<T>(string filename)
     {
-      var formDockPanelControls = FXml.Deserialize<List<T>>(filename, false);
-      return formDockPanelControls;
+      return FXml.Deserialize<List<T>>(filename, false);
     }
   }
 }
