@@ -539,8 +539,7 @@ namespace System.Windows.Forms
         }
         public static IEnumerable<T> GetAllSpecificControlsOnControl<T>(Control control) where T : Control
         {
-            List<T> foundControls = GetAllControlsOnControl(control).OfType<T>().ToList();
-            return foundControls;
+            return GetAllControlsOnControl(control).OfType<T>().ToList();
         }
         #endregion
     }
