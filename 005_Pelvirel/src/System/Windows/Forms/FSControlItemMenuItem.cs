@@ -56,8 +56,7 @@ namespace System.Windows.Forms
 		{
 			get
 			{
-				string tekst = "Menu Item";
-				return tekst;
+				return "Menu Item";
 			}
 		}
 
@@ -65,9 +64,7 @@ namespace System.Windows.Forms
 		{
 			get
 			{
-				string tekst = "<Geen Veld>";
-
-				return tekst;
+				return "<Geen Veld>";
 			}
 		}
 
