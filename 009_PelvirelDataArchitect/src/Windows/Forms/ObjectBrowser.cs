@@ -648,8 +648,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
 
             var meta = table.Database.GetRepo().GetConnection(true).OpenTable(table.TableName ?? table.Name); // could be table or view
             var icon = new TableDataForm();
-            var view = new TableView(table, meta, icon);
-            return view;
+            return new TableView(table, meta, icon);
         }
 
         private void exportToNewCsvToolStripMenuItem_Click(object sender, EventArgs e)
@@ -760,8 +759,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
             var node = this.treeViewObjectBrowser.SelectedNode;
             if (node.Tag is Table)
             {
-                var tableView = CreateTableView(node);
-                return tableView;
+                return CreateTableView(node);
             }
 
             return null;
