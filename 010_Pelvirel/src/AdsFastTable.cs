@@ -185,8 +185,7 @@ namespace Pelvirel
 			// in the result.
 			fixed (byte* value = record)
 			{
-				string result = new string((sbyte*)value, adsFieldDef.index, adsFieldDef.length);
-				return result;
+				return new string((sbyte*)value, adsFieldDef.index, adsFieldDef.length);
 			}
 		}
 
@@ -223,8 +222,7 @@ namespace Pelvirel
 			}
 			fixed (byte* value = record)
 			{
-				string result = new string((sbyte*)value, fieldDefs[index].index, fieldDefs[index].length);
-				return result;
+				return new string((sbyte*)value, fieldDefs[index].index, fieldDefs[index].length);
 			}
 		}
 
