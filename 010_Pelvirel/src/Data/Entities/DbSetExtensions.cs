@@ -28,9 +28,7 @@ namespace Pelvirel.Data.Entities
         {
             using (IDataReader dataReader = new RecnoListDbDataReader(table, recnos))
             {
-                var result = set.FromDbReader(dataReader);
-
-                return result;
+                return set.FromDbReader(dataReader);
             }
         }
     }
