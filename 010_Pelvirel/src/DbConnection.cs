@@ -63,8 +63,7 @@ namespace Pelvirel
 			{
 				try
 				{
-					IDbConnection conn = CreateInternal(dataPath, serverType, login, password, option);
-					return conn;
+					return CreateInternal(dataPath, serverType, login, password, option);
 				}
 				catch (Exception ex)
 				{
