@@ -1978,9 +1978,7 @@ namespace Pelvirel
 
             // If this table already is TDbTable, it is returned as is. Otherwise a new instance is
             // created that wraps this table.
-            var retval = this as TDbTable ?? CreateDbTableAs(this);
-
-            return retval;
+            return this as TDbTable ?? CreateDbTableAs(this);
         }
 
         public IList<string> AsStringList(string value)
