@@ -657,8 +657,7 @@ public class PostgresConnection : IDbConnection, Pelvirel.Framework.Server.Data.
         var pathParts = path.Split('\\', '/');
         if (pathParts.Length > 2 && pathParts[pathParts.Length - 3].EqualsCI("ini"))
         {
-            var userIdFromPath = pathParts[pathParts.Length - 2].ToUpper();
-            return userIdFromPath;
+            return pathParts[pathParts.Length - 2].ToUpper();
         }
         else
         {
