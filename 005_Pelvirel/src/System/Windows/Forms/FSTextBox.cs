@@ -133,7 +133,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 	{
 		Message m = new();
 		m.HWnd = Handle;
-		m.Msg = 0x102; // WM_CHAR
+		m.Msg = Win32.WM_CHAR;
 		m.WParam = (IntPtr)key;
 		WndProc(ref m);
 	}
@@ -936,7 +936,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 		{
 			// In caption edit mode lowercase input is raised to uppercase in the WM_CHAR message
 			// itself, before the native control inserts it.
-			if (m.Msg == /*WM_CHAR*/0x102)
+			if (m.Msg == Win32.WM_CHAR)
 			{
 				char c = (char)m.WParam.ToInt32();
 				if (Char.IsLower(c))
