@@ -151,7 +151,7 @@ public class FSNumberBox : FSTextBox, IUserInputControl, IHelp, IIniFunctions
 
         // Both '.' and ',' are rewritten to the culture's decimal separator before the base
         // control sees the character, so either key types a decimal point.
-        if (m.Msg == 258) // WM_CHAR
+        if (m.Msg == Win32.WM_CHAR)
         {
             char inputChar = (char)m.WParam.ToInt32();
             if (inputChar == '.' || inputChar == ',')
