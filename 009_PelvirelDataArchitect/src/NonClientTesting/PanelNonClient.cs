@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using WinApi;
 
 namespace Pelvirel.Data.Architect.Windows.NonClient.NonClientTesting
 {
@@ -10,9 +11,9 @@ namespace Pelvirel.Data.Architect.Windows.NonClient.NonClientTesting
             bool process = true;
             // Answering WM_NCHITTEST with HTTRANSPARENT lets mouse input fall through to the
             // window underneath. All other messages go to the base panel.
-            if (m.Msg == 0x84) // WM_NCHITTEST
+            if ((WM)m.Msg == WM.NCHITTEST)
             {
-                m.Result = new IntPtr(-1); // HTTRANSPARENT
+                m.Result = (IntPtr)HIT.TRANSPARENT;
                 process = false;
             }
 
