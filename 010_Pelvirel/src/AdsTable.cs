@@ -116,7 +116,7 @@ namespace Pelvirel
 			ushort iCharType = isDBF && !Ads.GlobalSettings.DBFAnsi ? AdsConstants.ADS_OEM : AdsConstants.ADS_ANSI;
 			IntPtr iAdsTableHandle;
 
-			int iResult = ACE32.AdsOpenTable(iAdsHandle, cFileName, "", iFileType, iCharType, (ushort)(isDBF ? 0 : 1), (ushort)2, lExclusive, out iAdsTableHandle);
+			int iResult = ACE32.AdsOpenTable(iAdsHandle, cFileName, "", iFileType, iCharType, isDBF ? AdsConstants.ADS_COMPATIBLE_LOCKING : AdsConstants.ADS_PROPRIETARY_LOCKING, AdsConstants.ADS_IGNORERIGHTS, lExclusive, out iAdsTableHandle);
 
 			// Any nonzero result throws, so a constructed table always holds a valid handle. Error
 			// 7008 gets an extra hint in the message.
@@ -148,7 +148,7 @@ namespace Pelvirel
 		{
 			cFileName = uFile.ToUpper().Trim();
 			IntPtr iTableHandle_;
-			int iResult = ACE32.AdsOpenTable(oConnection.Handle, cFileName, "", AdsConstants.ADS_ADT, AdsConstants.ADS_ANSI, 1, 2, 0, out iTableHandle_);
+			int iResult = ACE32.AdsOpenTable(oConnection.Handle, cFileName, "", AdsConstants.ADS_ADT, AdsConstants.ADS_ANSI, AdsConstants.ADS_PROPRIETARY_LOCKING, AdsConstants.ADS_IGNORERIGHTS, 0, out iTableHandle_);
 			iTableHandle = iTableHandle_;
 			lUsed = true;
 			cIndexName = "";
