@@ -88,9 +88,9 @@ namespace Pelvirel
         public static Boolean WouldBeVisible(Control ctl)
         {
             if (ctl.Visible) return true;
-            var txBoxGetState = GetStateMethod(ctl);
+            var getState = GetStateMethod(ctl);
             // The argument is passed straight to GetState.
-            return (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 2 });
+            return (Boolean)getState?.Invoke(ctl, new object[] { 2 });
         }
         /// <summary>
         /// An enabled control returns true at once. Otherwise the GetState flag read by reflection
@@ -99,8 +99,8 @@ namespace Pelvirel
         public static Boolean WouldBeEnabled(Control ctl)
         {
             if (ctl.Enabled) return true;
-            var txBoxGetState = GetStateMethod(ctl);
-            return (Boolean)txBoxGetState?.Invoke(ctl, new object[] { 4 });
+            var getState = GetStateMethod(ctl);
+            return (Boolean)getState?.Invoke(ctl, new object[] { 4 });
         }
 
         public static List<Delegate> GetClickEventHandlers(this Control ctrl)
