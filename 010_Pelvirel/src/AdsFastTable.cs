@@ -41,31 +41,31 @@ namespace Pelvirel
 			_fieldInfo = new Dictionary<string, AdsFieldDef>(fieldDefs.Length);
 			// The first field starts at byte 5 of the record buffer, so the leading five bytes
 			// belong to no field.
-			int num = 5;
+			int offset = 5;
 			for (int i = 0; i < fieldDefs.Length; i++)
 			{
-				string text = FieldName(i + 1);
-				AdsFieldType adsFieldType = base.FieldType(text);
-				int num2 = FieldLen(text);
+				string fieldName = FieldName(i + 1);
+				AdsFieldType adsFieldType = base.FieldType(fieldName);
+				int fieldLength = FieldLen(fieldName);
 				if (adsFieldType == AdsFieldType.NChar)
 				{
 					// FieldLen reports characters, and NChar stores two bytes per character. For
 					// example, an NChar(10) field takes 20 bytes.
-					num2 *= 2;
+					fieldLength *= 2;
 				}
 				else if (adsFieldType == AdsFieldType.NVarChar)
 				{
 					// NVarChar adds a 2-byte length suffix after its UTF-16 data. For example,
 					// NVarChar(10) takes 10*2+2 = 22 bytes.
-					num2 = num2 * 2 + 2;
+					fieldLength = fieldLength * 2 + 2;
 				}
-				fieldDefs[i] = new AdsFieldDef(num, num2);
+				fieldDefs[i] = new AdsFieldDef(offset, fieldLength);
 				fieldDefs[i].LocalIndex = i;
-				fieldDefs[i].name = text;
+				fieldDefs[i].name = fieldName;
 				fieldDefs[i].FieldType = adsFieldType;
 				// Add throws on a duplicate field name, so field names must be unique.
-				_fieldInfo.Add(text, fieldDefs[i]);
-				num += num2;
+				_fieldInfo.Add(fieldName, fieldDefs[i]);
+				offset += fieldLength;
 			}
 		}
 
