@@ -243,177 +243,177 @@ namespace Pelvirel
 			// A null connection falls back to the static LocalConnection.
 			IDbConnection dbConnection = connection ?? LocalConnection;
 			connection = dbConnection;
-			int num = 0;
+			int i = 0;
 			ushort sTableType = 0;
-			string text = "";
-			string text2 = "";
+			string fieldTypeName = "";
+			string cStruct = "";
 			IntPtr phTable = IntPtr.Zero;
-			bool flag = true;
+			bool isDbf = true;
 			// The table type is DBF only when ".DBF" appears in the path, case-insensitive.
 			if (cFullPath.ToUpper().IndexOf(".DBF") == -1)
 			{
-				flag = false;
+				isDbf = false;
 			}
-			HashSet<string> hashSet = null;
-			for (num = 0; num < aDBStruct.Length; num++)
+			HashSet<string> shortNames = null;
+			for (i = 0; i < aDBStruct.Length; i++)
 			{
 				// DBF names longer than 10 characters become 9 characters plus a digit from 0 to
 				// 9, and are renamed in aDBStruct. When all ten are taken, this throws.
-				if (flag && aDBStruct[num].FieldName.Length > 10)
+				if (isDbf && aDBStruct[i].FieldName.Length > 10)
 				{
-					if (hashSet == null)
+					if (shortNames == null)
 					{
-						hashSet = new HashSet<string>();
+						shortNames = new HashSet<string>();
 					}
-					string text3 = aDBStruct[num].FieldName.Substring(0, 9);
-					int num2 = 0;
-					string text4;
+					string namePrefix = aDBStruct[i].FieldName.Substring(0, 9);
+					int suffix = 0;
+					string shortName;
 					do
 					{
-						if (num2 > 9)
+						if (suffix > 9)
 						{
-							throw new Exception("Voor AdsFileSpec field " + aDBStruct[num].FieldName + " is geen ruimte voor een verkorte naam.");
+							throw new Exception("Voor AdsFileSpec field " + aDBStruct[i].FieldName + " is geen ruimte voor een verkorte naam.");
 						}
-						text4 = text3 + num2++.ToString();
+						shortName = namePrefix + suffix++.ToString();
 					}
-					while (hashSet.Contains(text4));
-					hashSet.Add(text4);
-					aDBStruct[num].FieldName = text4;
+					while (shortNames.Contains(shortName));
+					shortNames.Add(shortName);
+					aDBStruct[i].FieldName = shortName;
 				}
-				AdsFieldType fieldType = aDBStruct[num].FieldType;
+				AdsFieldType fieldType = aDBStruct[i].FieldType;
 				if (fieldType == AdsFieldType.String)
 				{
-					text = ((!flag) ? "Character" : "C");
+					fieldTypeName = ((!isDbf) ? "Character" : "C");
 				}
 				else if (fieldType == AdsFieldType.Date)
 				{
-					text = ((!flag) ? "Date" : "D");
+					fieldTypeName = ((!isDbf) ? "Date" : "D");
 				}
 				else if (fieldType == AdsFieldType.Logical)
 				{
-					text = ((!flag) ? "Logical" : "L");
+					fieldTypeName = ((!isDbf) ? "Logical" : "L");
 				}
 				else if (fieldType == AdsFieldType.Memo)
 				{
-					text = "Memo";
+					fieldTypeName = "Memo";
 				}
 				else if (fieldType == AdsFieldType.Double)
 				{
-					if (flag)
+					if (isDbf)
 					{
-						text = "N";
+						fieldTypeName = "N";
 						// DBF doubles are N(16). A declared 15 decimals becomes N(31,4).
-						aDBStruct[num].FieldLen = 16u;
-						if (aDBStruct[num].FieldDec == 15)
+						aDBStruct[i].FieldLen = 16u;
+						if (aDBStruct[i].FieldDec == 15)
 						{
-							aDBStruct[num].FieldLen += 15u;
-							aDBStruct[num].FieldDec = 4;
+							aDBStruct[i].FieldLen += 15u;
+							aDBStruct[i].FieldDec = 4;
 						}
 					}
 					else
 					{
-						text = "Double";
+						fieldTypeName = "Double";
 					}
 				}
 				else if (fieldType == AdsFieldType.Integer)
 				{
-					if (flag)
+					if (isDbf)
 					{
-						text = "N";
-						aDBStruct[num].FieldLen = 10u;
+						fieldTypeName = "N";
+						aDBStruct[i].FieldLen = 10u;
 					}
 					else
 					{
-						text = "Integer";
+						fieldTypeName = "Integer";
 					}
 				}
 				else if (fieldType == AdsFieldType.Numeric)
 				{
-					if (flag)
+					if (isDbf)
 					{
-						text = "N";
+						fieldTypeName = "N";
 					}
 					else
 					{
-						text = "Numeric";
+						fieldTypeName = "Numeric";
 						// Numeric fields are given a width of at least 2.
-						aDBStruct[num].FieldLen = Math.Max(2u, aDBStruct[num].FieldLen);
+						aDBStruct[i].FieldLen = Math.Max(2u, aDBStruct[i].FieldLen);
 					}
 				}
 				else if (fieldType == AdsFieldType.CompactDate)
 				{
-					text = "CompactDate";
+					fieldTypeName = "CompactDate";
 				}
 				else if (fieldType == AdsFieldType.VarChar)
 				{
-					text = "VarChar";
+					fieldTypeName = "VarChar";
 				}
 				else if (fieldType == AdsFieldType.Image)
 				{
-					text = "Image";
+					fieldTypeName = "Image";
 				}
 				else if (fieldType == AdsFieldType.Binary)
 				{
-					text = "Binary";
+					fieldTypeName = "Binary";
 				}
 				else if (fieldType == AdsFieldType.ShortInt)
 				{
-					if (flag)
+					if (isDbf)
 					{
-						text = "N";
-						aDBStruct[num].FieldLen = 5u;
+						fieldTypeName = "N";
+						aDBStruct[i].FieldLen = 5u;
 					}
 					else
 					{
-						text = "ShortInt";
+						fieldTypeName = "ShortInt";
 					}
 				}
 				else if (fieldType == AdsFieldType.Time)
 				{
-					text = "Time";
+					fieldTypeName = "Time";
 				}
 				else if (fieldType == AdsFieldType.TimeStamp || fieldType == AdsFieldType.ModTime)
 				{
-					text = ((!flag) ? "TimeStamp" : "C");
+					fieldTypeName = ((!isDbf) ? "TimeStamp" : "C");
 				}
 				else if (fieldType == AdsFieldType.AutoInc)
 				{
-					text = ((!flag) ? "AutoInc" : "N");
+					fieldTypeName = ((!isDbf) ? "AutoInc" : "N");
 				}
 				else if (fieldType == AdsFieldType.Raw)
 				{
-					text = "Raw";
+					fieldTypeName = "Raw";
 				}
 				else if (fieldType == AdsFieldType.CurDouble)
 				{
-					text = "CurDouble";
+					fieldTypeName = "CurDouble";
 				}
 				else if (fieldType == AdsFieldType.RowVersion)
 				{
-					if (flag)
+					if (isDbf)
 					{
-						text = "N";
-						aDBStruct[num].FieldLen = 16u;
-						if (aDBStruct[num].FieldDec == 15)
+						fieldTypeName = "N";
+						aDBStruct[i].FieldLen = 16u;
+						if (aDBStruct[i].FieldDec == 15)
 						{
-							aDBStruct[num].FieldLen += 15u;
-							aDBStruct[num].FieldDec = 4;
+							aDBStruct[i].FieldLen += 15u;
+							aDBStruct[i].FieldDec = 4;
 						}
 					}
 					else
 					{
-						text = "Double";
+						fieldTypeName = "Double";
 					}
 				}
 				else if (fieldType == AdsFieldType.Long)
 				{
-					text = "Double";
+					fieldTypeName = "Double";
 				}
 				else if (fieldType == AdsFieldType.Guid)
 				{
-					text = ((!flag) ? "Character" : "C");
+					fieldTypeName = ((!isDbf) ? "Character" : "C");
 					// Guids are stored as 36-character text.
-					aDBStruct[num].FieldLen = 36u;
+					aDBStruct[i].FieldLen = 36u;
 				}
 				else
 				{
@@ -421,12 +421,12 @@ namespace Pelvirel
 				}
 				// String fields with zero length are skipped. If the last field is skipped, the
 				// spec keeps a trailing ';'.
-				if (fieldType != AdsFieldType.String || aDBStruct[num].FieldLen > 0)
+				if (fieldType != AdsFieldType.String || aDBStruct[i].FieldLen > 0)
 				{
-					text2 = text2 + aDBStruct[num].FieldName + "," + text + "," + aDBStruct[num].FieldLen.ToString() + "," + aDBStruct[num].FieldDec.ToString();
-					if (num < aDBStruct.Length - 1)
+					cStruct = cStruct + aDBStruct[i].FieldName + "," + fieldTypeName + "," + aDBStruct[i].FieldLen.ToString() + "," + aDBStruct[i].FieldDec.ToString();
+					if (i < aDBStruct.Length - 1)
 					{
-						text2 += ";";
+						cStruct += ";";
 					}
 				}
 			}
@@ -436,16 +436,16 @@ namespace Pelvirel
 				return managedAdsConnection.CreateFreeTable(cFullPath, aDBStruct, overwrite: true) != null;
 			}
 			// The type value is 2 for DBF and 3 for ADT.
-			sTableType = ((!flag) ? ((ushort)3) : ((ushort)2));
-			int num3 = ACE32.AdsCreateTable(connection.Handle, cFullPath, "", sTableType, 1, 1, 2, 0, text2, out phTable);
-			if (num3 != 0)
+			sTableType = ((!isDbf) ? ((ushort)3) : ((ushort)2));
+			int errorCode = ACE32.AdsCreateTable(connection.Handle, cFullPath, "", sTableType, 1, 1, 2, 0, cStruct, out phTable);
+			if (errorCode != 0)
 			{
-				FTrace.WriteLine($"cStruct = {text2}", Array.Empty<object>());
+				FTrace.WriteLine($"cStruct = {cStruct}", Array.Empty<object>());
 			}
-			ACE32.Assert(num3);
+			ACE32.Assert(errorCode);
 			ACE32.AdsCloseTable(phTable);
-			ACE32.Assert(num3);
-			return num3 == 0;
+			ACE32.Assert(errorCode);
+			return errorCode == 0;
 		}
 
 		public bool Delete()
