@@ -436,8 +436,8 @@ namespace Pelvirel
 				return managedAdsConnection.CreateFreeTable(cFullPath, aDBStruct, overwrite: true) != null;
 			}
 			// The type value is 2 for DBF and 3 for ADT.
-			sTableType = ((!isDbf) ? ((ushort)3) : ((ushort)2));
-			int errorCode = ACE32.AdsCreateTable(connection.Handle, cFullPath, "", sTableType, 1, 1, 2, 0, cStruct, out phTable);
+			sTableType = ((!isDbf) ? ACE32.ADS_ADT : ACE32.ADS_CDX);
+			int errorCode = ACE32.AdsCreateTable(connection.Handle, cFullPath, "", sTableType, ACE32.ADS_ANSI, ACE32.ADS_PROPRIETARY_LOCKING, ACE32.ADS_IGNORERIGHTS, 0, cStruct, out phTable);
 			if (errorCode != 0)
 			{
 				FTrace.WriteLine($"cStruct = {cStruct}", Array.Empty<object>());
