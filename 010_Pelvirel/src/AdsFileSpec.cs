@@ -241,8 +241,7 @@ namespace Pelvirel
 		public static bool CreateFreeTable(string cFullPath, AdsField[] aDBStruct, IDbConnection connection)
 		{
 			// A null connection falls back to the static LocalConnection.
-			IDbConnection dbConnection = connection ?? LocalConnection;
-			connection = dbConnection;
+			connection = connection ?? LocalConnection;
 			int i = 0;
 			ushort sTableType = 0;
 			string fieldTypeName = "";
