@@ -647,8 +647,8 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                 return null;
 
             var meta = table.Database.GetRepo().GetConnection(true).OpenTable(table.TableName ?? table.Name); // could be table or view
-            var icon = new TableDataForm();
-            return new TableView(table, meta, icon);
+            var tableForm = new TableDataForm();
+            return new TableView(table, meta, tableForm);
         }
 
         private void exportToNewCsvToolStripMenuItem_Click(object sender, EventArgs e)
