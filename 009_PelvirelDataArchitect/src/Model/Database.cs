@@ -204,23 +204,23 @@ class Database:TreeObject {
     }
 
     internal bool IsPostgres() {
-        bool flag = false;
+        bool isPostgres = false;
         var form = Form.ActiveForm;
 		if (form!=null) form.Cursor = Cursors.WaitCursor;
 
 		// Uses the live connection only when one already exists. Otherwise it checks the data
 		// path, stripping a trailing postgres.txt file name so the check gets its folder.
 		if (repo!=null && repo.HasConnection()) {
-			flag = GetRepo().GetConnection(true) is PostgresConnection;
+			isPostgres = GetRepo().GetConnection(true) is PostgresConnection;
         } else {
         	var path = this.Connection.DataPath;
 		    if (path.EndsWith("postgres.txt")) {
 			    path = Path.GetDirectoryName(path);
 		    }
-        	flag = Pelvirel.DbConnectionService.IsPostgres(path);
+        	isPostgres = Pelvirel.DbConnectionService.IsPostgres(path);
 		}
 		if (form!=null) form.Cursor = Cursors.Default;
 		
-        return flag;
+        return isPostgres;
     }
 }
