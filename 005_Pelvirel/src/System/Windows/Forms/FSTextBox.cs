@@ -133,7 +133,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 	{
 		Message m = new();
 		m.HWnd = Handle;
-		m.Msg = 0x102; // WM_CHAR
+		m.Msg = Win32.WM_CHAR;
 		m.WParam = (IntPtr)key;
 		WndProc(ref m);
 	}
@@ -867,7 +867,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 			}
 			else if (this is FSNumKeyPadBox)
 			{
-				Pelvirel.Win_NumKeyPad wn = new((string)this.Text);
+				Pelvirel.Win_NumKeyPad wn = new(this.Text);
 
 				if (!string.IsNullOrWhiteSpace(textHeader))
 				{
@@ -881,7 +881,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 			}
 			else
 			{
-				Pelvirel.AlfaNumKeyBoard w = new((string)this.Text, 0);
+				Pelvirel.AlfaNumKeyBoard w = new(this.Text, 0);
 
 				if (w.ShowDialog(this.FindForm()) == System.Windows.Forms.DialogResult.OK)
 				{
@@ -936,7 +936,7 @@ public class FSTextBox : TextBox, IUserInputControl, IHelp, IIniFunctions
 		{
 			// In caption edit mode lowercase input is raised to uppercase in the WM_CHAR message
 			// itself, before the native control inserts it.
-			if (m.Msg == /*WM_CHAR*/0x102)
+			if (m.Msg == Win32.WM_CHAR)
 			{
 				char c = (char)m.WParam.ToInt32();
 				if (Char.IsLower(c))
