@@ -13,8 +13,7 @@ public enum InteractionOptions
     Default = 0,
     UIThread                    = 1,
     SingleWorkerThread          = 2,
-    // Named by Pelvirel.Application: the option of a request's interaction (InteractionRequestHandler)
-    // and Interaction's default when 0 is passed.
+    // Named by Pelvirel.Application: the option of a request's interaction (InteractionRequestHandler).
     Start                       = 4,
     Nested                      = 8,
     
