@@ -29,7 +29,7 @@ public class DbTableToAdt : BusinessProcessCancelFeedback
     {
         var enumerator = new TableRecordEnumerator(table);
         // Fields include implicit ones, so the target gets the full structure.
-        var fields = table.GetDBStruct(true, true);	// #1756 ophalen met luxe info, ook impliciete velden.
+        var fields = table.GetDBStruct(true, true);	// ophalen met luxe info, ook impliciete velden.
         switch (table.Name) {
             case "FSSYSTEM":
                 // These two fields are left out of the export structure for FSSYSTEM.

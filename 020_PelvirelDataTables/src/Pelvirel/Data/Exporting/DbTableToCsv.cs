@@ -120,7 +120,7 @@ namespace Pelvirel.Data.Exporting
 				}
 				string s = "";
 				if (!table.FieldIsEmpty(f.FieldName)) {
-					// #1882 vermijden overbodige Autorisatie-object creatie:
+					// vermijden overbodige Autorisatie-object creatie:
 					object? val = f.FieldLen > 512 ? table.FieldGetAutorisatie(f.FieldName) : table.FieldGet(f);
 					// Text fields longer than 512 characters are read through FieldGetAutorisatie.
 					if (val != null) {
@@ -162,7 +162,7 @@ namespace Pelvirel.Data.Exporting
 						if (f.FieldType == AdsFieldType.Long) {
 							// needed for: INUM_TO_STR(94242300102)
 							try {
-								//#1232 BaseTalk-servers 11.1 bevatten overal Double veldtypes, dus ook veldtypes die moeten worden omgezet naar Long.
+								//BaseTalk-servers 11.1 bevatten overal Double veldtypes, dus ook veldtypes die moeten worden omgezet naar Long.
 								s = Convert.ToInt64(d).ToString();
 							} catch (OverflowException) {
 								Trace.WriteLine($"Table {table.Name} Recno {table.RecNo}: invalid value for long '{d}'");
