@@ -69,14 +69,14 @@ namespace Pelvirel
 			}
 			set
 			{
-				string text = value;
+				string drive = value;
 				if (cFullPath.Substring(1, 1) == ":")
 				{
-					cFullPath = text + cFullPath.Substring(1);
+					cFullPath = drive + cFullPath.Substring(1);
 				}
 				else
 				{
-					cFullPath = text + ":" + cFullPath;
+					cFullPath = drive + ":" + cFullPath;
 				}
 			}
 		}
@@ -86,12 +86,12 @@ namespace Pelvirel
 			get
 			{
 				string result = "";
-				// The +1 makes num never -1, so only the missing-dot check takes effect.
-				int num = cFullPath.LastIndexOf("\\") + 1;
-				int num2 = cFullPath.LastIndexOf(".");
-				if (num != -1 && num2 != -1)
+				// The +1 makes nameStart never -1, so only the missing-dot check takes effect.
+				int nameStart = cFullPath.LastIndexOf("\\") + 1;
+				int dot = cFullPath.LastIndexOf(".");
+				if (nameStart != -1 && dot != -1)
 				{
-					result = cFullPath.Substring(num, num2 - num);
+					result = cFullPath.Substring(nameStart, dot - nameStart);
 				}
 				else
 				{
@@ -101,23 +101,23 @@ namespace Pelvirel
 			}
 			set
 			{
-				string text = value;
-				int num = text.LastIndexOf("\\");
-				if (num >= 0)
+				string fileName = value;
+				int position = fileName.LastIndexOf("\\");
+				if (position >= 0)
 				{
-					text = text.Substring(num + 1);
+					fileName = fileName.Substring(position + 1);
 				}
-				num = text.LastIndexOf(".");
-				if (num >= 0)
+				position = fileName.LastIndexOf(".");
+				if (position >= 0)
 				{
-					text = text.Substring(0, num);
+					fileName = fileName.Substring(0, position);
 				}
-				num = cFullPath.LastIndexOf("\\");
-				int num2 = cFullPath.LastIndexOf(".");
-				if (num != -1 && num2 != -1)
+				position = cFullPath.LastIndexOf("\\");
+				int dot = cFullPath.LastIndexOf(".");
+				if (position != -1 && dot != -1)
 				{
 					// When the path lacks a backslash or dot, the name is silently not changed.
-					cFullPath = cFullPath.Substring(0, num + 1) + text + cFullPath.Substring(num2);
+					cFullPath = cFullPath.Substring(0, position + 1) + fileName + cFullPath.Substring(dot);
 				}
 			}
 		}
@@ -130,25 +130,25 @@ namespace Pelvirel
 			}
 			set
 			{
-				string text = value;
+				string path = value;
 				// A bare name is placed under DataPath, which must end with a backslash, or else
 				// under the current directory. Names without a dot get ".ADT".
-				if (text.IndexOf("\\") == -1)
+				if (path.IndexOf("\\") == -1)
 				{
 					if (string.IsNullOrEmpty(DataPath))
 					{
-						text = System.IO.Path.Combine(Directory.GetCurrentDirectory(), text);
+						path = System.IO.Path.Combine(Directory.GetCurrentDirectory(), path);
 					}
 					else
 					{
-						text = DataPath + text;
+						path = DataPath + path;
 					}
 				}
-				if (text.IndexOf(".") == -1)
+				if (path.IndexOf(".") == -1)
 				{
-					text += ".ADT";
+					path += ".ADT";
 				}
-				cFullPath = text;
+				cFullPath = path;
 			}
 		}
 
@@ -156,31 +156,31 @@ namespace Pelvirel
 		{
 			get
 			{
-				int num = cFullPath.LastIndexOf("\\");
-				if (num >= 0)
+				int lastSeparator = cFullPath.LastIndexOf("\\");
+				if (lastSeparator >= 0)
 				{
-					return cFullPath.Substring(0, num + 1);
+					return cFullPath.Substring(0, lastSeparator + 1);
 				}
 				return "";
 			}
 			set
 			{
-				string text = value;
-				text = text.TrimEnd();
+				string path = value;
+				path = path.TrimEnd();
 				// The trailing backslash is dropped because the kept part of cFullPath starts with
 				// one. An empty value throws.
-				if (text.Substring(text.Length - 1, 1) == "\\")
+				if (path.Substring(path.Length - 1, 1) == "\\")
 				{
-					text = text.Substring(0, text.Length - 1);
+					path = path.Substring(0, path.Length - 1);
 				}
-				int num = cFullPath.LastIndexOf("\\");
-				if (num >= 0)
+				int lastSeparator = cFullPath.LastIndexOf("\\");
+				if (lastSeparator >= 0)
 				{
-					cFullPath = text + cFullPath.Substring(num);
+					cFullPath = path + cFullPath.Substring(lastSeparator);
 				}
 				else
 				{
-					cFullPath = System.IO.Path.Combine(text, cFullPath);
+					cFullPath = System.IO.Path.Combine(path, cFullPath);
 				}
 			}
 		}
