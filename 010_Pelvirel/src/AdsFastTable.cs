@@ -104,7 +104,7 @@ namespace Pelvirel
 
 		public override bool SetOrder(int uOrder)
 		{
-			int num = 0;
+			int errorCode = 0;
 			IntPtr ppIndexOrderHandle = IntPtr.Zero;
 			// Resetting cOrder makes the next string SetOrder call do a real lookup instead of
 			// returning early.
@@ -116,8 +116,8 @@ namespace Pelvirel
 			}
 			else
 			{
-				num = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref ppIndexOrderHandle);
-				if (num != 0)
+				errorCode = ACE32.AdsGetIndexHandleByOrder(iTableHandle, (ushort)uOrder, ref ppIndexOrderHandle);
+				if (errorCode != 0)
 				{
 					// A failed index lookup returns false, and iOrderHandle is left
 					// unchanged.
@@ -125,7 +125,7 @@ namespace Pelvirel
 				}
 				iOrderHandle = ppIndexOrderHandle;
 			}
-			return 0 == num;
+			return 0 == errorCode;
 		}
 
 		public override bool SetOrder(string uOrder)
@@ -137,19 +137,19 @@ namespace Pelvirel
 				return true;
 			}
 			cOrder = uOrder;
-			int num = ACE32.AdsGetIndexHandle(iTableHandle, uOrder, out ppIndexOrderHandle);
-			if (num == 0)
+			int errorCode = ACE32.AdsGetIndexHandle(iTableHandle, uOrder, out ppIndexOrderHandle);
+			if (errorCode == 0)
 			{
 				iOrderHandle = ppIndexOrderHandle;
 			}
-			return 0 == num;
+			return 0 == errorCode;
 		}
 
 		public override bool Skip(int nRecordCount)
 		{
-			int num = ACE32.AdsSkip(iOrderHandle, nRecordCount);
+			int errorCode = ACE32.AdsSkip(iOrderHandle, nRecordCount);
 			OnRecordMoved();
-			return num == 0;
+			return errorCode == 0;
 		}
 
 		public void RefreshRecord()
@@ -159,9 +159,9 @@ namespace Pelvirel
 
 		public override bool GotoDirect(int nRecordNumber)
 		{
-			int num = ACE32.AdsGotoRecord(iTableHandle, (uint)nRecordNumber);
+			int errorCode = ACE32.AdsGotoRecord(iTableHandle, (uint)nRecordNumber);
 			OnRecordMoved();
-			return num == 0;
+			return errorCode == 0;
 		}
 
 		public int GetFieldIndex(string cField)
@@ -197,8 +197,8 @@ namespace Pelvirel
 			AdsFieldDef adsFieldDef = _fieldInfo[cField];
 			fixed (byte* ptr = record)
 			{
-				string text = new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length);
-				return text[0] != 0 ? text : null;
+				string value = new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length);
+				return value[0] != 0 ? value : null;
 			}
 		}
 
@@ -209,8 +209,8 @@ namespace Pelvirel
 			{
 				// A first byte of 7 is taken as a marker: the rest of the field is then decoded as
 				// UTF-8.
-				string text = ((record[adsFieldDef.index] != 7) ? new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length) : new string((sbyte*)ptr, adsFieldDef.index + 1, adsFieldDef.length - 1, Encoding.UTF8));
-				return text[0] != 0 ? text : null;
+				string value = ((record[adsFieldDef.index] != 7) ? new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length) : new string((sbyte*)ptr, adsFieldDef.index + 1, adsFieldDef.length - 1, Encoding.UTF8));
+				return value[0] != 0 ? value : null;
 			}
 		}
 
@@ -307,10 +307,10 @@ namespace Pelvirel
 		public override int FieldGetI(string cField)
 		{
 			// int.MinValue is the null marker, and it is returned as 0 here.
-			int num = (eof ? 0 : BitConverter.ToInt32(record, _fieldInfo[cField].index));
-			if (num != int.MinValue)
+			int value = (eof ? 0 : BitConverter.ToInt32(record, _fieldInfo[cField].index));
+			if (value != int.MinValue)
 			{
-				return num;
+				return value;
 			}
 			return 0;
 		}
@@ -337,10 +337,10 @@ namespace Pelvirel
 
 		public int FieldGetI(int index)
 		{
-			int num = (eof ? 0 : BitConverter.ToInt32(record, fieldDefs[index].index));
-			if (num != int.MinValue)
+			int value = (eof ? 0 : BitConverter.ToInt32(record, fieldDefs[index].index));
+			if (value != int.MinValue)
 			{
-				return num;
+				return value;
 			}
 			return 0;
 		}
@@ -420,10 +420,10 @@ namespace Pelvirel
 
 		public DateTime? FieldGetD_Null(int index)
 		{
-			int? num = FieldGetI_Null(index);
+			int? julianDate = FieldGetI_Null(index);
 			// Both 0 and the null marker give null.
-			if (num.HasValue && num.Value != 0)
-				return FDate.FromJulianDate(num.Value);
+			if (julianDate.HasValue && julianDate.Value != 0)
+				return FDate.FromJulianDate(julianDate.Value);
 
 			return null;
 		}
@@ -460,13 +460,13 @@ namespace Pelvirel
 
 		public TimeSpan? FieldGetT_Null(int _index)
 		{
-			int? num = FieldGetI_Null(_index);
+			int? milliseconds = FieldGetI_Null(_index);
 			// The value is milliseconds since midnight, and negative values give null.
-			if (!num.HasValue || num.Value < 0)
+			if (!milliseconds.HasValue || milliseconds.Value < 0)
 			{
 				return null;
 			}
-			return TimeSpan.FromMilliseconds(num.Value);
+			return TimeSpan.FromMilliseconds(milliseconds.Value);
 		}
 
 		public unsafe string FieldGetNChar_Null(int index)
@@ -475,12 +475,12 @@ namespace Pelvirel
 			fixed (byte* ptr = record)
 			{
 				// The whole slot is decoded as UTF-16.
-				string text = new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length, Encoding.Unicode);
-				if (text[0] == '\0')
+				string value = new string((sbyte*)ptr, adsFieldDef.index, adsFieldDef.length, Encoding.Unicode);
+				if (value[0] == '\0')
 				{
 					return null;
 				}
-				return text;
+				return value;
 			}
 		}
 
@@ -496,11 +496,11 @@ namespace Pelvirel
 			{
 				// The character count comes from the 2-byte suffix. For example, a count of 3
 				// reads 6 bytes.
-				int num = BitConverter.ToInt16(record, adsFieldDef.index + adsFieldDef.length - 2);
-				string text = new string((sbyte*)ptr, adsFieldDef.index, num * 2, Encoding.Unicode);
-				if (text.Length != 0)
+				int length = BitConverter.ToInt16(record, adsFieldDef.index + adsFieldDef.length - 2);
+				string value = new string((sbyte*)ptr, adsFieldDef.index, length * 2, Encoding.Unicode);
+				if (value.Length != 0)
 				{
-					return text;
+					return value;
 				}
 				return null;
 			}
@@ -509,9 +509,9 @@ namespace Pelvirel
 		public string FieldGetNMemo_Null(int _index)
 		{
 			AdsFieldDef adsFieldDef = fieldDefs[_index];
-			long? num = FieldGetLong_Null(_index);
+			long? memoSlot = FieldGetLong_Null(_index);
 			// Only an exact 0 gives null. A null marker still fetches the memo.
-			if (!(num == 0L))
+			if (!(memoSlot == 0L))
 			{
 				return FieldGetNMemo(adsFieldDef.name);
 			}
@@ -558,8 +558,8 @@ namespace Pelvirel
 		public string FieldGetMemo_Null(int _index)
 		{
 			AdsFieldDef adsFieldDef = fieldDefs[_index];
-			long? num = FieldGetLong_Null(_index);
-			if (!(num == 0L))
+			long? memoSlot = FieldGetLong_Null(_index);
+			if (!(memoSlot == 0L))
 			{
 				return FieldGetMemo(adsFieldDef.name);
 			}
@@ -576,12 +576,12 @@ namespace Pelvirel
 			AdsFieldDef adsFieldDef = fieldDefs[_index];
 			DateTime? result = FieldGetD_Null(_index);
 			// The second 4-byte int holds milliseconds added to the date part.
-			int num = BitConverter.ToInt32(record, adsFieldDef.index + 4);
+			int milliseconds = BitConverter.ToInt32(record, adsFieldDef.index + 4);
 			if (!result.HasValue)
 			{
 				return null;
 			}
-			return result.Value.AddMilliseconds(num);
+			return result.Value.AddMilliseconds(milliseconds);
 		}
 
 		public DateTime? FieldGetTS_Null(string fieldName)
