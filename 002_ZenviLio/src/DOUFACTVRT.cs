@@ -14,8 +14,7 @@ namespace ZenviLio {
     public class DOUFACTVRT : Table<DOUFACTVRT> {
         
         /// <summary>
-        /// Joins InklaringsAgentId to the agent's ECustomsProxyTypeId, not to an agent id column; a
-        /// long is matched against whatever type that column has.
+        /// Joins InklaringsAgentId to the agent's ID, the key of InklaringsAgent.
         /// </summary>
         private Relation InklaringsAgent;
         
@@ -91,7 +90,7 @@ namespace ZenviLio {
         
         public override void InitRelations() {
             this.InklaringsAgent = this.RelationToOne<InklaringsAgent>("InklaringsAgent").WithSourceKeys(this.InklaringsAgentId).
-                WithTargetKeys((r) => r.ECustomsProxyTypeId);
+                WithTargetKeys((r) => r.ID);
         }
         
         public override void InitFields() {
