@@ -20,7 +20,7 @@ namespace ZenviLio
 		public FieldJsonb JSONOBJECT;
 
 		/// <summary>
-		/// Named after the line table but declared to-one, keyed on DEBNR, TYPE and ORDNR.
+		/// All lines of the header, keyed on DEBNR, TYPE and ORDNR.
 		/// </summary>
 		public Relation PrijsCalculatieRegel;
 
@@ -40,7 +40,7 @@ namespace ZenviLio
 
 		public override void InitRelations()
 		{
-			PrijsCalculatieRegel = RelationToOne<PrijsCalculatieRegel>("PrijsCalculatieRegel")
+			PrijsCalculatieRegel = RelationToMany<PrijsCalculatieRegel>("PrijsCalculatieRegel")
 				.WithSourceKeys(DEBNR, TYPE, ORDNR)
 				.WithTargetKeys((i) => i.DEBNR, (i) => i.TYPE, (i) => i.ORDNR);
 		}

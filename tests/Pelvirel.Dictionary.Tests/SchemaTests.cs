@@ -100,4 +100,13 @@ public class SchemaTests
         Assert.Equal(new[] { "SessionId" }, Keys(session));
         Assert.Equal(new[] { "Id" }, TargetKeys(session));
     }
+
+    [Fact]
+    public void AVehicleLineFindsItsAgentByIdAndAPriceHeaderAllItsLines()
+    {
+        var tables = new Pelvirel.Data.Meta.ZenviLio().Public.Tables;
+
+        Assert.Equal(new[] { "ID" }, TargetKeys(tables.Get("DOUFACTVRT").Relations["InklaringsAgent"]));
+        Assert.Equal(RelationType.ToMany, tables.Get("PrijsCalculatieKop").Relations["PrijsCalculatieRegel"].Type);
+    }
 }
