@@ -123,6 +123,16 @@ namespace Pelvirel.Framework.Server.Tests
         }
 
         [Fact]
+        public void Plugin_configuration_registered_on_the_default_host_reaches_its_services()
+        {
+            Hosting.CreateDefaultHost(_ => { });
+
+            Pelvirel.Extensions.Plugins.Register(new GreeterPlugin());
+
+            Assert.Equal("Hello Ann", Assert.Single(Pelvirel.Extensions.Plugins.Get<IGreeter>()).Greet("Ann"));
+        }
+
+        [Fact]
         public void Unregistered_contract_resolves_to_the_class_its_name_points_at()
         {
             Hosting.Host = null;

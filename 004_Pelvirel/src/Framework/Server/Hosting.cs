@@ -343,6 +343,7 @@ public static class Hosting
             // Services are populated after the adapter registration, so a service collection that
             // registers IContainerAdapter replaces this one.
             _container.RegisterInstance<IContainerAdapter>(new DryIocContainerAdapter(_container));
+            _container.RegisterInstance<IServiceCollection>(new DryIocServiceCollection(_container));
 
             if (services != null)
                 _container.Populate(services);
