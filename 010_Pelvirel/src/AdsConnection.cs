@@ -334,12 +334,13 @@ namespace Pelvirel
 			}
 
 			// With UseBackupHandle off, iBackupHandle is the main handle, which has already been
-			// disconnected above, so it must not be disconnected a second time.
+			// disconnected above, so it must not be disconnected a second time; it is cleared
+			// either way, so CheckBackupConnection takes the new handle after Reconnect.
 			if (iBackupHandle != IntPtr.Zero && Ads.GlobalSettings.UseBackupHandle)
 			{
 				ACE32.Assert(ACE32.AdsDisconnect(iBackupHandle));
-				iBackupHandle = IntPtr.Zero;
 			}
+			iBackupHandle = IntPtr.Zero;
 		}
 
 		public void Disconnect()

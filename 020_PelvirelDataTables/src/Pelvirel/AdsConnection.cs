@@ -461,12 +461,13 @@ namespace Pelvirel
                 iAdsHandle = IntPtr.Zero;
             }
             // The backup handle is disconnected only when UseBackupHandle is set, because
-            // otherwise it is a copy of the main handle that was already disconnected above.
+            // otherwise it is a copy of the main handle that was already disconnected above;
+            // either way it is cleared, so CheckBackupConnection takes the new handle after Reconnect.
             if (iBackupHandle != IntPtr.Zero && Pelvirel.Ads.GlobalSettings.UseBackupHandle)
             {
                 ACE32.Assert(ACE32.AdsDisconnect(iBackupHandle));
-                iBackupHandle = IntPtr.Zero;
             }
+            iBackupHandle = IntPtr.Zero;
         }
 
       
