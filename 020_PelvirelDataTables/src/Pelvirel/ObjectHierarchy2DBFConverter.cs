@@ -118,8 +118,10 @@ namespace Pelvirel
             int retval = 0;
             // Counts rows without walking the innermost level. It iterates the d outer levels and
             // adds the Count of each innermost collection. Example: with four types, d is 2, and
-            // two second-level items holding 3 and 4 elements give 7.
+            // two second-level items holding 3 and 4 elements give 7. With two types, d is 0 and the
+            // rows are the root collection's own elements.
             int d = types.Length - 2;
+            if (d == 0) return ((ICollection)obj).Count;
             IEnumerator[] e = new IEnumerator[d];
             bool[] v = new bool[d];
             e[0] = ((ICollection)obj).GetEnumerator();
