@@ -247,6 +247,35 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Listener_ConnectionBroken_StopsQuietlyAndStartsAgain()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        Assert.Equal(PostgresDbResult.Ok, PostgresDbFunctions.CreateTable(conn, conn.Database.Public.Tables.Get<ARTIKEL>(), fhisbak: true));
+        PostgresDbFunctions.ChangeNotifyTriggers(conn, conn.Database, conn.Database, true);
+        var received = new System.Collections.Concurrent.BlockingCollection<DbNotification>();
+        var listener = conn.CreateListener();
+        listener.Channel = "changes";
+        listener.OnNotificationHandler = n => received.Add(n);
+        listener.Start();
+        try
+        {
+            Assert.True(conn.CommandExecuteScalar<bool>("select pg_terminate_backend(pid) from pg_stat_activity where query = 'LISTEN changes' and datname = current_database()"));
+            System.Threading.Thread.Sleep(1000);
+            listener.Stop();
+            listener.Start();
+            Put(t, "D4", "Iris", 5);
+            Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
+            Assert.Equal("artikel", notification.Payload);
+        }
+        finally
+        {
+            listener.Stop();
+            conn.Close();
+        }
+    }
+
+    [Fact]
     public void Copy_LoadsCsv()
     {
         var conn = db.Connect();

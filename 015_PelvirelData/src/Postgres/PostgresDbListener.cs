@@ -50,7 +50,7 @@ namespace Pelvirel.Data.Postgres
             }
             listenCancelationToken = new CancellationTokenSource();
 
-            listenThread = new Thread(async () =>
+            listenThread = new Thread(() =>
             {
                 try
                 {
@@ -58,8 +58,9 @@ namespace Pelvirel.Data.Postgres
                     // until Stop clears listening or cancels the token.
                     while (listening)
                     {
-                        // Wacht (volledig asynchroon, blokkeert niet de hele applicatie)
-                        await listenConnection.WaitAsync(listenCancelationToken.Token).ConfigureAwait(true);
+                        // Wacht op deze eigen thread (blokkeert niet de hele applicatie), zodat
+                        // Stop's Join op de lus wacht
+                        listenConnection.WaitAsync(listenCancelationToken.Token).Wait();
                     }
                 }
                 catch (ThreadAbortException)
@@ -83,13 +84,15 @@ namespace Pelvirel.Data.Postgres
 
                         default:
                             // A socket aborted because the connection closed during a wait counts
-                            // as a normal stop. Any other error is rethrown.
+                            // as a normal stop. Any other error, such as a broken connection, ends
+                            // the loop as well: rethrown here it would end the process. Stop then
+                            // closes the connection, and Start opens a new one.
                             if ((ice.InnerException?.InnerException as System.Net.Sockets.SocketException)?.SocketErrorCode == SocketError.OperationAborted)
                             {
                                 // Do nothing
                                 break;
                             }
-                            throw;
+                            break;
                     }
                 }
             });
