@@ -336,6 +336,20 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Script_SetOfAVariableFromItself_UsesTheEarlierValue()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        const string script = "DECLARE @x INTEGER; SET @x = 1; SET @x = @x + 1; SELECT VOORRAAD + @x AS X FROM ARTIKEL WHERE CODE = 'A1'";
+
+        var q = conn.OpenQueryTable(script);
+        Assert.True(q.GoTop());
+        Assert.Equal(12L, System.Convert.ToInt64(q.GetValue("X")));
+        Assert.Equal(12L, System.Convert.ToInt64(conn.CommandExecuteScalar<object>(QueryTranslator.TranslateAdsQuery(conn.Database, script))));
+        conn.Close();
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();

@@ -19,8 +19,8 @@ namespace Pelvirel.Data.Expressions.Visitors
         public override void Visit(SetStatement e)
         {
             variableExpressions ??= new(StringComparer.InvariantCultureIgnoreCase);
-            variableExpressions[e.VariableName] = e.RightHand;
             e.RightHand.Accept(this);
+            variableExpressions[e.VariableName] = e.RightHand;
             e.Parent.ReplaceChild(e, null);
         }
 
