@@ -392,10 +392,11 @@ namespace Pelvirel.Data.Expressions.Visitors
         {
             if (variableExpressions == null)
                 variableExpressions = new Dictionary<string, Expression>(StringComparer.InvariantCultureIgnoreCase);
-            // The latest SET of a name wins, matched without regard to case; the statement is
-            // removed after its value is translated.
-            variableExpressions[e.VariableName] = e.RightHand;
+            // The latest SET of a name wins, matched without regard to case; it is bound after its
+            // value is translated, so the value's own uses of the name take the earlier SET, and
+            // the statement is removed.
             e.RightHand.Accept(this);
+            variableExpressions[e.VariableName] = e.RightHand;
             e.Parent.ReplaceChild(e, null);
         }
 
