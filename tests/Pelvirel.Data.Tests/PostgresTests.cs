@@ -222,6 +222,25 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void CursorQuery_Closed_KeepsTheWorkOfItsConnection()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        var cursor = conn.OpenRawQueryTable("select code from artikel", cursor: true);
+        Assert.True(cursor.GoTop());
+        Put(t, "D4", "Iris", 5);
+        cursor.Close();
+
+        conn.BeginTransaction();
+        Put(t, "E5", "Anjer", 7);
+        conn.OpenRawQueryTable("select code from artikel", cursor: true).Close();
+        conn.CommitTransaction();
+
+        Assert.Equal(5L, conn.CommandExecuteScalar<long>("select count(*) from artikel"));
+        conn.Close();
+    }
+
+    [Fact]
     public void NotifyFromChangeTrigger_ReachesListener()
     {
         var conn = db.Connect();

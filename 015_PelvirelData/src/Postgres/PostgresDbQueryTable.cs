@@ -485,13 +485,14 @@ public abstract partial class PostgresDbTable
     }
 
     /// <summary>
-    /// Reads a select through a cursor in a transaction of its own (the cursor tables roll it
-    /// back on close); the whole result is fetched from the cursor at first access.
+    /// Reads a select through a cursor in a transaction (the cursor tables end it on close); the
+    /// whole result is fetched from the cursor at first access.
     /// </summary>
     internal class CursorQueryTableStrategy<T> : ReadAllQueryTableStrategy<T> where T : PostgresDbQueryTable
     {
         protected readonly string sql;
         private readonly string cursorName = "c_" + Guid.NewGuid().ToString("N");
+        private PostgresDbConnection transactionConn;
 
         internal CursorQueryTableStrategy(T table, string sql) : base(table, null, false)
         {
@@ -503,9 +504,20 @@ public abstract partial class PostgresDbTable
         /// </summary>
         protected virtual string GetSql() => table.GetStatementSql() ?? sql;
 
+        /// <summary>
+        /// Ends the transaction that a read began, on the connection it was begun on. It commits:
+        /// the cursor only reads, and other work done meanwhile on that connection is its caller's.
+        /// </summary>
+        internal void EndTransaction()
+        {
+            transactionConn?.CommitTransaction();
+            transactionConn = null;
+        }
+
         protected override NpgsqlCommand GetCommand()
         {
-            table.conn.BeginTransaction();
+            transactionConn = table.conn;
+            transactionConn.BeginTransaction();
             var declare = table.conn.CreateCommand();
             declare.CommandText = $"DECLARE {cursorName} NO SCROLL CURSOR FOR {GetSql()}";
             if (CommandTimeout > 0)

@@ -44,12 +44,12 @@ namespace Pelvirel.Data.Postgres
         }
 
         /// <summary>
-        /// A PostgreSQL cursor lives inside a transaction. Rolling back ends the cursor, and any
-        /// other uncommitted work on this connection is discarded too.
+        /// A PostgreSQL cursor lives inside a transaction. Ending it, if a read began one, ends the
+        /// cursor and keeps the other work done on its connection meanwhile.
         /// </summary>
         public override bool Close()
         {
-            conn.RollbackTransaction();
+            (strategy as CursorQueryTableStrategy)?.EndTransaction();
             return base.Close();
         }
 

@@ -37,9 +37,9 @@ namespace Pelvirel.Data.Postgres
 
         public override bool Close()
         {
-            // Rolling back ends the cursor's transaction and any other uncommitted work on this
-            // connection.
-            conn.RollbackTransaction();
+            // Ends the cursor's transaction, if a read began one, keeping the other work done on
+            // its connection meanwhile.
+            (strategy as CursorQueryTableStrategy)?.EndTransaction();
             return base.Close();
         }
 
