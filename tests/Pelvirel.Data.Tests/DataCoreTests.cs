@@ -201,6 +201,15 @@ public class DataCoreTests
     }
 
     [Fact]
+    public void Field_DateDefault_GivesItsDateLiteral()
+    {
+        var field = new Field("ORDDAT", DbFieldType.Date);
+        field.SetDefaultValue(new Date(2024, 5, 6));
+
+        Assert.Equal("'2024-05-06'", field.GetDefaultExpression());
+    }
+
+    [Fact]
     public void Val_NegativeDecimalFollowedByASpace()
     {
         Assert.Equal(-3.5, Table.VAL("-3.5 kg"));

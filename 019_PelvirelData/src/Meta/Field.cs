@@ -358,7 +358,7 @@ namespace Pelvirel.Data.Meta
                 }
                 else if(defaultValue is Date)
                 {
-                    result = "'" + ((DateTime)defaultValue).ToString("yyyy\\-MM\\-dd") + "'";
+                    result = "'" + ((Date)defaultValue).ToString("yyyy\\-MM\\-dd") + "'";
                 }
                 else if(defaultValue is bool)
                 {
