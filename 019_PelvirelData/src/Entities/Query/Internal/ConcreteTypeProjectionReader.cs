@@ -71,13 +71,13 @@ namespace Pelvirel.Data.Entities.Query.Internal
                     }
                     else
                     {
-                        // The slot is cleared and the loop stops, so later slots are not read for
-                        // this row.
+                        // The slot is cleared and the loop goes on, so the later slots and
+                        // readers still take this row's columns.
                         _record[i] = null;
                         // Login Navigation: Two OuterJoin 1:1 needed to Thoroughfare and LoginState.
                         // The select for Thoroughfare may be null, but the one for LoginState can still be valid.
                         isValid = false;
-                        break;
+                        continue;
                     }
                     fieldIndex += entityReader.CountEntityFieldsIncludingDescendants() - 1;
                     }
