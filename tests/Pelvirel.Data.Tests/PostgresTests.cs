@@ -222,6 +222,25 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void CursorQuery_Closed_KeepsTheWorkOfItsConnection()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        var cursor = conn.OpenRawQueryTable("select code from artikel", cursor: true);
+        Assert.True(cursor.GoTop());
+        Put(t, "D4", "Iris", 5);
+        cursor.Close();
+
+        conn.BeginTransaction();
+        Put(t, "E5", "Anjer", 7);
+        conn.OpenRawQueryTable("select code from artikel", cursor: true).Close();
+        conn.CommitTransaction();
+
+        Assert.Equal(5L, conn.CommandExecuteScalar<long>("select count(*) from artikel"));
+        conn.Close();
+    }
+
+    [Fact]
     public void NotifyFromChangeTrigger_ReachesListener()
     {
         var conn = db.Connect();
@@ -235,6 +254,35 @@ public class PostgresTests : IDisposable
         listener.Start();
         try
         {
+            Put(t, "D4", "Iris", 5);
+            Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
+            Assert.Equal("artikel", notification.Payload);
+        }
+        finally
+        {
+            listener.Stop();
+            conn.Close();
+        }
+    }
+
+    [Fact]
+    public void Listener_ConnectionBroken_StopsQuietlyAndStartsAgain()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        Assert.Equal(PostgresDbResult.Ok, PostgresDbFunctions.CreateTable(conn, conn.Database.Public.Tables.Get<ARTIKEL>(), fhisbak: true));
+        PostgresDbFunctions.ChangeNotifyTriggers(conn, conn.Database, conn.Database, true);
+        var received = new System.Collections.Concurrent.BlockingCollection<DbNotification>();
+        var listener = conn.CreateListener();
+        listener.Channel = "changes";
+        listener.OnNotificationHandler = n => received.Add(n);
+        listener.Start();
+        try
+        {
+            Assert.True(conn.CommandExecuteScalar<bool>("select pg_terminate_backend(pid) from pg_stat_activity where query = 'LISTEN changes' and datname = current_database()"));
+            System.Threading.Thread.Sleep(1000);
+            listener.Stop();
+            listener.Start();
             Put(t, "D4", "Iris", 5);
             Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
             Assert.Equal("artikel", notification.Payload);
@@ -303,6 +351,20 @@ public class PostgresTests : IDisposable
         var q = conn.OpenQueryTable("SELECT VOORRAAD - (VOORRAAD - 1) AS X FROM ARTIKEL WHERE CODE = 'A1'");
         Assert.True(q.GoTop());
         Assert.Equal(1L, System.Convert.ToInt64(q.GetValue("X")));
+        conn.Close();
+    }
+
+    [Fact]
+    public void Script_SetOfAVariableFromItself_UsesTheEarlierValue()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        const string script = "DECLARE @x INTEGER; SET @x = 1; SET @x = @x + 1; SELECT VOORRAAD + @x AS X FROM ARTIKEL WHERE CODE = 'A1'";
+
+        var q = conn.OpenQueryTable(script);
+        Assert.True(q.GoTop());
+        Assert.Equal(12L, System.Convert.ToInt64(q.GetValue("X")));
+        Assert.Equal(12L, System.Convert.ToInt64(conn.CommandExecuteScalar<object>(QueryTranslator.TranslateAdsQuery(conn.Database, script))));
         conn.Close();
     }
 
