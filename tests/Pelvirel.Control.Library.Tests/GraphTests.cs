@@ -80,5 +80,18 @@ namespace Pelvirel.Control.Library.Tests
             Assert.Single(graph.Model.GraphElements);
             Assert.Equal(new RectangleF(1, 1, 2, 1), graph.Model.DomainRange);
         }
+
+        [Fact]
+        public void The_regression_of_points_in_hundredths_is_the_exact_fit()
+        {
+            // y = 200 x - 1 through x = 0.01, 0.02, 0.03.
+            var points = new GraphPointFList(new[] { new PointF(0.01f, 1), new PointF(0.02f, 3), new PointF(0.03f, 5) });
+
+            var r = Graph.Statistics.Functions.CalcRegression(points);
+
+            Assert.Equal(200, r.Slope, 1);
+            Assert.Equal(-1, r.YIntercept, 2);
+            Assert.Equal(1, r.RSquare, 3);
+        }
     }
 }

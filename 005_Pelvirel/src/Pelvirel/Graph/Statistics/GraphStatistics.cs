@@ -40,10 +40,6 @@ public class Functions
             sumXX += x*x;
             sumYY += y*y;
         }
-        // The squared sums are rounded to 2 decimals before the variances are computed, so results
-        // can differ slightly from the exact fit.
-        sumXX = System.Math.Round(sumXX, 2);
-        sumYY = System.Math.Round(sumYY, 2);
         sXX = sumXX - sumX*sumX / alPoints.Length;
         sYY = sumYY - sumY*sumY / alPoints.Length;
         double sQ = alPoints.Length*sumXY - sumX*sumY;
