@@ -232,6 +232,29 @@ namespace Pelvirel.UILibrary.Tests
             Assert.Equal(80, TotalOf(total));
         }
 
+        [Fact]
+        public void FinalizingTheHeaderCellsOfAZoomedDarkGridLeavesItsHeaderStyleAsItIs()
+        {
+            var plain = new GridControl { Size = new System.Drawing.Size(400, 200) };
+            plain.SetGridProvider(new DefaultGridProvider());
+            foreach (GridControl grid in new GridControl[] { Grids.Create(new PeopleSource()), plain })
+            {
+                StyleInfo header = grid.Model.HeaderStyle;
+                float size = header.Font.Size;
+                int back = header.BackColorRGB;
+                grid.Model.ZoomFactor = 1.1f;
+                grid.DarkModeEnabled = true;
+
+                // As the mouse passing over the column headers asks for their styles.
+                for (int pass = 0; pass < 2; pass++)
+                    for (int col = 0; col < grid.Model.ColumnCount; col++)
+                        Assert.Equal(size * 1.1f, grid.GetCellValueStyle(0, col).Font.Size, 3);
+
+                Assert.Equal(size, header.Font.Size);
+                Assert.Equal(back, header.BackColorRGB);
+            }
+        }
+
         /// <summary>The totals footer with its paint pass callable on a bitmap.</summary>
         private sealed class Footer : SeltaTroTotalen
         {

@@ -274,7 +274,7 @@ public class HybrideGridModel : StandardGridModel
         }
         else if (RowIndex < fixedRowCount)
         {
-            style = headerStyle;
+            style = headerStyle.Copy();
             lastCell = new GridCellInfo(ColIndex, RowIndex, GetCellValue(ColIndex, RowIndex, style), style);
             style.ToolTipText = colStyles![ColIndex].ToolTip?.TooltipText;
         }

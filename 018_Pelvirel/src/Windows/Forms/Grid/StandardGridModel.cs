@@ -36,8 +36,8 @@ namespace Pelvirel.Windows.Forms.Grid
 			headerStyle.DataType = typeof(string);
 			headerStyle.Font = new GridFont("Segoe UI", 8.0F);
 			headerStyle.TextAlignment = Application.Views.GridControl.Styles.HorizontalAlignment.Center;
-			// Cells of fixed rows get this header style as the object itself, not a copy, so
-			// changing a returned header style changes every header cell.
+			// Cells of fixed rows get a copy of this header style, so finalizing one leaves the
+			// others unchanged.
 			headerStyle.CellType = "Header"; // nodig voor overschrijven naam in cellen.txt en cellentype
 		}
 
@@ -966,7 +966,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			{
 				GridDarkModeSupport.ApplyToCellStyle(style);
 			}
-			// Scales the font of this style object; for header rows that object is the shared
+			// Scales the font of this style object; for header rows that object is a copy of
 			// headerStyle.
 			style.Font.Scale(ZoomFactor);
 		}
@@ -1005,7 +1005,7 @@ namespace Pelvirel.Windows.Forms.Grid
 
 			if (RowIndex < fixedRowCount)
 			{
-				cellStyleInfo = headerStyle;
+				cellStyleInfo = headerStyle.Copy();
 			}
 			else
 			{
