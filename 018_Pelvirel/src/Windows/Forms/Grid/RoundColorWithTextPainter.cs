@@ -66,8 +66,8 @@ namespace Pelvirel.Windows.Forms.Grid
                     // the right.
                     roundXOffset = roundSizeWidth + x;
 
-                    // When the dot is shown, the text is drawn in the same colour as the dot; this
-                    // changes the shared style object.
+                    // When the dot is shown, the text is drawn in the same colour as the dot; the
+                    // style's own colour is restored after drawing.
                     style.ForeColorRGB = Win32.Util.RGB(Color.FromArgb(153, 6, 14));
                 }
 
@@ -80,6 +80,7 @@ namespace Pelvirel.Windows.Forms.Grid
                 var text = value.Value.Text;
                 Win32.User.DrawText(hDC, text, text.Length, ref textRect,
                     Win32.User.DT_NOPREFIX | Win32.User.DT_VCENTER | Win32.User.DT_END_ELLIPSIS | Win32.User.DT_SINGLELINE);
+                style.ForeColorRGB = textColor;
             }
         }
 
