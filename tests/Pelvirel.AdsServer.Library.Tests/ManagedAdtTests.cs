@@ -92,6 +92,21 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void OrderOverFortyTenCharacterKeys_IsRefusedInsteadOfSavedIntoAnOverlappingNode()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("relatie.adt", new[] { new AdsField("CODE", AdsFieldType.String, 10, 0) }, true);
+        foreach (char c in "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcd")
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", new string(c, 10));
+        }
+        // 40 entries end at byte 144 of the 512-byte leaf; 400 key bytes would start at byte 112.
+        Assert.Throws<NotSupportedException>(() => table.CreateOrder("CODE", "", "CODE"));
+        table.Close();
+    }
+
+    [Fact]
     public void MoneyFieldExportedToCsv_UnderADutchCulture_KeepsTheDecimalPoint()
     {
         var conn = DbConnection.CreateLocal(folder);

@@ -176,8 +176,8 @@ namespace Pelvirel.Framework.Server.Data.Managed
                     // The root leaf follows its 1024-byte tag header, which is two pages on. For
                     // example, order 0 has its header at page 3 and its root at page 5.
                     int rootPageNumber = 3 + (orderIndex * 3) + 2;
-                    // Each order gets a single leaf node. All of its keys must fit into 512 bytes,
-                    // or the array copies fail.
+                    // Each order gets a single leaf node. All of its keys and entries must fit into
+                    // 512 bytes, or the leaf builders throw.
                     var entries = BuildOrderEntries(order);
 
                     stream.Write(CreateAdiTagHeaderPage(order, tagPosition, rootPageNumber), 0, AdiHeaderSize);
@@ -670,6 +670,10 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 int writeCount = keyBytes.Length - duplicateCount - trailingCount;
 
                 writeOffset -= writeCount;
+                if (writeOffset < AdiNodeEntryOffset + (entries.Count * 3))
+                {
+                    throw new NotSupportedException("Managed ADT indexes currently only support orders whose keys fit in one 512-byte node.");
+                }
                 Array.Copy(keyBytes, duplicateCount, bytes, writeOffset, writeCount);
 
                 int entryOffset = AdiNodeEntryOffset + (entryIndex * 3);
@@ -736,6 +740,10 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 }
 
                 writeOffset -= writeCount;
+                if (writeOffset < AdiNodeEntryOffset + (entries.Count * 3))
+                {
+                    throw new NotSupportedException("Managed ADT indexes currently only support orders whose keys fit in one 512-byte node.");
+                }
                 // Copies only the last writeCount bytes, which is the part that differs from the
                 // previous key.
                 Array.Copy(keyBytes, keyBytes.Length - writeCount, bytes, writeOffset, writeCount);
