@@ -951,12 +951,12 @@ namespace Pelvirel
 
         public object CastValueByFieldType(string fieldName, object val)
         {
-            // Numeric is always converted to Int32, even when the field has decimals, so fractions
-            // are rounded by Convert.ToInt32. Types without a case return val unchanged.
+            // Numeric is converted to Int32 without decimals and to double with decimals, as
+            // FieldGet returns it. Types without a case return val unchanged.
             return (this.FieldType(fieldName)) switch
             {
                 AdsFieldType.Logical => Convert.ToBoolean(val),
-                AdsFieldType.Numeric => Convert.ToInt32(val),
+                AdsFieldType.Numeric => this.FieldDec(fieldName) == 0 ? Convert.ToInt32(val) : (object)Convert.ToDouble(val),
                 AdsFieldType.Date => Convert.ToDateTime(val),
                 AdsFieldType.String => Convert.ToString(val),
                 AdsFieldType.Memo => Convert.ToString(val),

@@ -132,6 +132,20 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void CastForANumericFieldWithDecimals_KeepsTheCents()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("bedrag.adt", new[]
+        {
+            new AdsField("BEDRAG", AdsFieldType.Numeric, 10, 2),
+            new AdsField("AANTAL", AdsFieldType.Numeric, 6, 0),
+        }, true);
+        Assert.Equal(12.34, table.CastValueByFieldType("BEDRAG", 12.34));
+        Assert.Equal(12, table.CastValueByFieldType("AANTAL", 12.0));
+        table.Close();
+    }
+
+    [Fact]
     public void DbfTable_JustOpened_AnswersEofWithoutReadingFirst()
     {
         var conn = DbConnection.CreateLocal(folder);

@@ -1686,17 +1686,20 @@ namespace Pelvirel
         /// Doel is invullen een Query parameter met datetime </remarks>
         public object CastValueByFieldType(string fieldName, object val)
         {
-            // Numeric fields become Int32 whatever their decimal count, unlike FieldGet, which
-            // returns a double for Numeric fields with decimals. Convert.ToInt32 rounds a double
-            // to the nearest even integer, so 2.5 gives 2 and 3.5 gives 4. Null gives Convert's
-            // defaults: false, 0, DateTime.MinValue or "". Strings are parsed with the current
-            // culture.
+            // Numeric fields become Int32 without decimals and double with decimals, as FieldGet
+            // returns them. Convert.ToInt32 rounds a double to the nearest even integer, so 2.5
+            // gives 2 and 3.5 gives 4. Null gives Convert's defaults: false, 0, DateTime.MinValue
+            // or "". Strings are parsed with the current culture.
             switch (this.FieldType(fieldName))
             {
                 case AdsFieldType.Logical:
                     return Convert.ToBoolean(val);
 
                 case AdsFieldType.Numeric:
+                    if (this.FieldDec(fieldName) != 0)
+                    {
+                        return Convert.ToDouble(val);
+                    }
                     return Convert.ToInt32(val);
 
                 case AdsFieldType.Date:
