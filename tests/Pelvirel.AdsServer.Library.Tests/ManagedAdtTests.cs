@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Pelvirel.AdsServer.Library.Tests;
@@ -103,6 +104,29 @@ public class ManagedAdtTests : IDisposable
         }
         // 40 entries end at byte 144 of the 512-byte leaf; 400 key bytes would start at byte 112.
         Assert.Throws<NotSupportedException>(() => table.CreateOrder("CODE", "", "CODE"));
+        table.Close();
+    }
+
+    [Fact]
+    public void RecnoListReader_OverALazySequence_ReadsTheRecords()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("plant.adt", new[] { new AdsField("NAAM", AdsFieldType.String, 10, 0) }, true);
+        foreach (var naam in new[] { "Roos", "Tulp", "Iris" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("NAAM", naam);
+        }
+        Assert.True(table.GoTop());
+        int first = table.RecNo;
+
+        var reader = new Pelvirel.Data.Ads.RecnoListDbDataReader(table, new[] { 0, 2 }.Select(i => first + i));
+        Assert.True(reader.Read());
+        Assert.Equal("Roos", reader.GetString(0).TrimEnd());
+        Assert.True(reader.Read());
+        Assert.Equal("Iris", reader.GetString(0).TrimEnd());
+        Assert.False(reader.Read());
+        reader.Close();
         table.Close();
     }
 

@@ -251,6 +251,7 @@ public class RecnoListDbDataReader : DbTableDataReader
 
 	public RecnoListDbDataReader(DbTable table, IEnumerable<int> recnos) : base(table)
 	{
+		recnos = new List<int>(recnos);
 		oldOrder = _table.GetOrder();
 		oldRecno = _table.RecNo;
 		this.recnos = recnos;

@@ -251,12 +251,13 @@ namespace Pelvirel.Data.Ads
 
         public RecnoListDbDataReader(DbTable table, IEnumerable<int> recnos) : base(table)
         {
+            recnos = new List<int>(recnos);
             oldOrder = _table.GetOrder();
             oldRecno = _table.RecNo;
             this.recnos = recnos;
             _table.SetOrder(recnos);
             recnoEnumerator = recnos.GetEnumerator();
-            // The enumerator must support Reset; one from an iterator method throws
+            // The list's enumerator supports Reset; one from an iterator method would throw
             // NotSupportedException here.
             recnoEnumerator.Reset();
         }
