@@ -1480,13 +1480,29 @@ namespace Pelvirel
 
                 while (!(oDBServer.Eof))
                 {
-                    if (oDBServer.FieldGet("SECTIE").ToString().TrimEnd() == section.TrimEnd())
+                    if (oDBServer.FieldGet("SECTIE").ToString().TrimEnd() == section.Trim().ToUpperInvariant())
                     {
-                        WriteString(section, iRemoved.ToString(), "");
+                        // The record is blanked in place, as WriteMultiString does, so the scan keeps
+                        // its position; the cache follows as in WriteString.
+                        var key = new StringPairTupleCaseInsensitive(section.Trim(), oDBServer.FieldGetC("ITEM").Trim());
+                        if (m_caching && preloaded)
+                        {
+                            CacheTable[key] = new StringAndUpper("");
+                        }
+                        else
+                        {
+                            CacheTable.Remove(key);
+                        }
+                        if (oDBServer.RLock())
+                        {
+                            oDBServer.FieldPut("WAARDE", "");
+                        }
                         iRemoved++;
                     }
                     oDBServer.Skip();
                 }
+                oDBServer.Unlock();
+                oDBServer.Commit();
             }
         }
 

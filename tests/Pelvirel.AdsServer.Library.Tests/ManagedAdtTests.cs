@@ -170,6 +170,23 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void ClearSection_BlanksTheSectionsOwnItems()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        IniFileSpec.CreateNewIniFile(Path.Combine(folder, "instel.dbf"), conn);
+        var ini = new IniFileSpec(Path.Combine(folder, "instel.dbf"), conn);
+        ini.WriteString("KASSA", "PRINTER", "Epson");
+        ini.WriteString("KASSA", "LADE", "Ja");
+        ini.WriteString("MAIL", "SERVER", "smtp");
+        ini.ClearSection("Kassa");
+        Assert.Equal("", ini.GetString("KASSA", "PRINTER", false));
+        Assert.Equal("", ini.GetString("KASSA", "LADE", false));
+        Assert.Equal("smtp", ini.GetString("MAIL", "SERVER", false));
+        Assert.Equal(3, ini.Table.RecCount);
+        ini.Close();
+    }
+
+    [Fact]
     public void DbfTable_JustOpened_AnswersEofWithoutReadingFirst()
     {
         var conn = DbConnection.CreateLocal(folder);
