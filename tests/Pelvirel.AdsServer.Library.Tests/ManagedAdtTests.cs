@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Xunit;
 
 namespace Pelvirel.AdsServer.Library.Tests;
@@ -92,6 +93,44 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void OrderOverFortyTenCharacterKeys_IsRefusedInsteadOfSavedIntoAnOverlappingNode()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("relatie.adt", new[] { new AdsField("CODE", AdsFieldType.String, 10, 0) }, true);
+        foreach (char c in "0123456789ABCDEFGHIJKLMNOPQRSTUVWXYZabcd")
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", new string(c, 10));
+        }
+        // 40 entries end at byte 144 of the 512-byte leaf; 400 key bytes would start at byte 112.
+        Assert.Throws<NotSupportedException>(() => table.CreateOrder("CODE", "", "CODE"));
+        table.Close();
+    }
+
+    [Fact]
+    public void RecnoListReader_OverALazySequence_ReadsTheRecords()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("plant.adt", new[] { new AdsField("NAAM", AdsFieldType.String, 10, 0) }, true);
+        foreach (var naam in new[] { "Roos", "Tulp", "Iris" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("NAAM", naam);
+        }
+        Assert.True(table.GoTop());
+        int first = table.RecNo;
+
+        var reader = new Pelvirel.Data.Ads.RecnoListDbDataReader(table, new[] { 0, 2 }.Select(i => first + i));
+        Assert.True(reader.Read());
+        Assert.Equal("Roos", reader.GetString(0).TrimEnd());
+        Assert.True(reader.Read());
+        Assert.Equal("Iris", reader.GetString(0).TrimEnd());
+        Assert.False(reader.Read());
+        reader.Close();
+        table.Close();
+    }
+
+    [Fact]
     public void MoneyFieldExportedToCsv_UnderADutchCulture_KeepsTheDecimalPoint()
     {
         var conn = DbConnection.CreateLocal(folder);
@@ -114,6 +153,37 @@ public class ManagedAdtTests : IDisposable
             System.Globalization.CultureInfo.CurrentCulture = culture;
         }
         Assert.Equal("12.5", text.ToString().Split('\n')[1].Trim());
+    }
+
+    [Fact]
+    public void CastForANumericFieldWithDecimals_KeepsTheCents()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("bedrag.adt", new[]
+        {
+            new AdsField("BEDRAG", AdsFieldType.Numeric, 10, 2),
+            new AdsField("AANTAL", AdsFieldType.Numeric, 6, 0),
+        }, true);
+        Assert.Equal(12.34, table.CastValueByFieldType("BEDRAG", 12.34));
+        Assert.Equal(12, table.CastValueByFieldType("AANTAL", 12.0));
+        table.Close();
+    }
+
+    [Fact]
+    public void ClearSection_BlanksTheSectionsOwnItems()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        IniFileSpec.CreateNewIniFile(Path.Combine(folder, "instel.dbf"), conn);
+        var ini = new IniFileSpec(Path.Combine(folder, "instel.dbf"), conn);
+        ini.WriteString("KASSA", "PRINTER", "Epson");
+        ini.WriteString("KASSA", "LADE", "Ja");
+        ini.WriteString("MAIL", "SERVER", "smtp");
+        ini.ClearSection("Kassa");
+        Assert.Equal("", ini.GetString("KASSA", "PRINTER", false));
+        Assert.Equal("", ini.GetString("KASSA", "LADE", false));
+        Assert.Equal("smtp", ini.GetString("MAIL", "SERVER", false));
+        Assert.Equal(3, ini.Table.RecCount);
+        ini.Close();
     }
 
     [Fact]
