@@ -76,6 +76,18 @@ public class InteractionServerTests
     }
 
     [Fact]
+    public async Task A_failure_after_other_messages_comes_as_a_message_too()
+    {
+        using var server = new TestServer();
+
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/FailAfterStatus", "{\"name\":\"Bob\"}", MessageJson));
+
+        var messages = ReadMessages(await response.Content.ReadAsStringAsync());
+        Assert.True(messages.Count > 1);
+        Assert.Equal("No greeting for Bob", (string)messages.Last()["message"]);
+    }
+
+    [Fact]
     public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
     {
         using var server = new TestServer();

@@ -85,3 +85,13 @@ public class StampIt : Interactor<GreetRequest, Stamp>
 {
     public override Task<Stamp> Handle(GreetRequest request) => Task.FromResult(new Stamp { Text = request.Name });
 }
+
+/// <summary>POST /api/Tests/Api/FailAfterStatus: reports a status, then fails.</summary>
+public class FailAfterStatus : Interactor<GreetRequest, GreetResult>
+{
+    public override Task<GreetResult> Handle(GreetRequest request)
+    {
+        Context.Presenter.Status("Working");
+        throw new InvalidOperationException("No greeting for " + request.Name);
+    }
+}

@@ -109,6 +109,8 @@ namespace Pelvirel.Presentation.WebApi
             });
             jsonWriterBuffer.Flush();
 
+            var length = Encoding.UTF8.GetBytes($"{buffer.Position:0000000000}");
+            output.Write(length, 0, length.Length);
             foreach (ReadOnlyMemory<byte> segment in buffer.GetReadOnlySequence())
             {
                 output.Write(segment.Span);
