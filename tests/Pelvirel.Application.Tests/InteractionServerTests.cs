@@ -88,6 +88,21 @@ public class InteractionServerTests
     }
 
     [Fact]
+    public async Task A_presenter_hands_back_an_async_handlers_task_without_waiting_for_it()
+    {
+        var pending = new TaskCompletionSource<string>();
+        var presenter = new Pelvirel.Presentation.UnitTestPresenter()
+            .Register<Pelvirel.Application.Responses.TextInputRequest, string>((request, name) => pending.Task);
+
+        var call = Task.Factory.StartNew(() => presenter.HandleAsync(new Pelvirel.Application.Responses.TextInputRequest("Name?", "nobody"), "nobody"));
+        bool returned = call.Wait(TimeSpan.FromSeconds(5));
+        pending.SetResult("Ann");
+
+        Assert.True(returned);
+        Assert.Equal("Ann", await call.Result);
+    }
+
+    [Fact]
     public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
     {
         using var server = new TestServer();

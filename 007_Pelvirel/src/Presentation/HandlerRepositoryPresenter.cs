@@ -66,7 +66,7 @@ namespace Pelvirel.Presentation
             if (handler != null)
             {
                 OnHandlerExecuting(handler);
-                return Task.FromResult(handler.Handle(response, defaultValue));
+                return handler is IAsyncHandler<TResponse, TResult> asyncHandler ? asyncHandler.HandleAsync(response, defaultValue) : Task.FromResult(handler.Handle(response, defaultValue));
             }
             else if (Successor != null)
                 return Successor.HandleAsync<TResult, TResponse>(response, defaultValue);
