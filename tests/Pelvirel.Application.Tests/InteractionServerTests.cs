@@ -76,6 +76,33 @@ public class InteractionServerTests
     }
 
     [Fact]
+    public async Task A_failure_after_other_messages_comes_as_a_message_too()
+    {
+        using var server = new TestServer();
+
+        var response = await server.Client.SendAsync(Post("api/Tests/Api/FailAfterStatus", "{\"name\":\"Bob\"}", MessageJson));
+
+        var messages = ReadMessages(await response.Content.ReadAsStringAsync());
+        Assert.True(messages.Count > 1);
+        Assert.Equal("No greeting for Bob", (string)messages.Last()["message"]);
+    }
+
+    [Fact]
+    public async Task A_presenter_hands_back_an_async_handlers_task_without_waiting_for_it()
+    {
+        var pending = new TaskCompletionSource<string>();
+        var presenter = new Pelvirel.Presentation.UnitTestPresenter()
+            .Register<Pelvirel.Application.Responses.TextInputRequest, string>((request, name) => pending.Task);
+
+        var call = Task.Factory.StartNew(() => presenter.HandleAsync(new Pelvirel.Application.Responses.TextInputRequest("Name?", "nobody"), "nobody"));
+        bool returned = call.Wait(TimeSpan.FromSeconds(5));
+        pending.SetResult("Ann");
+
+        Assert.True(returned);
+        Assert.Equal("Ann", await call.Result);
+    }
+
+    [Fact]
     public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
     {
         using var server = new TestServer();
