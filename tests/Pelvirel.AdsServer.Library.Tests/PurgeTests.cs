@@ -35,6 +35,25 @@ public class ARTIKEL_MET_KLEUR : Table<ARTIKEL_MET_KLEUR>
     }
 }
 
+/// <summary>ARTIKELKOPIE as a newer meta database has it: NAAM holds a number.</summary>
+public class ARTIKELKOPIE_NAAM_GETAL : Table<ARTIKELKOPIE_NAAM_GETAL>
+{
+    public FieldPrimaryKey ID;
+    public FieldString CODE;
+    public FieldInteger NAAM;
+    public FieldInteger VOORRAAD;
+
+    public ARTIKELKOPIE_NAAM_GETAL() { Name = "ARTIKELKOPIE"; }
+
+    public override void InitFields()
+    {
+        ID = PrimaryKeyAndIndex("ID");
+        CODE = String("CODE", 6);
+        NAAM = Integer("NAAM");
+        VOORRAAD = Integer("VOORRAAD");
+    }
+}
+
 public class PurgeTests : IClassFixture<PostgresDataFolder>
 {
     private readonly PostgresDataFolder folder;
@@ -70,5 +89,29 @@ public class PurgeTests : IClassFixture<PostgresDataFolder>
         Assert.Equal(1L, check.CommandExecuteScalar<long>("select count(*) from information_schema.columns where table_schema = 'public' and table_name = 'artikel' and column_name = 'kleur'"));
         Assert.Equal("Paars", check.CommandExecuteScalar<string>("select naam from artikel where code = 'P1'")?.TrimEnd());
         check.Close();
+    }
+
+    [Fact]
+    public void PurgeThatFailsOnAnAlteredColumn_SwitchesTriggerActivityBackOn()
+    {
+        using var conn = folder.Open();
+        var table = conn.OpenTable("ARTIKELKOPIE");
+        Assert.True(table.Append());
+        table.FieldPut("NAAM", "Paars");
+        table.Flush();
+        table.Close();
+
+        var changed = new Database();
+        changed.Public = new Schema(changed) { Name = "public" };
+        changed.Add("ARTIKELKOPIE", () => new ARTIKELKOPIE_NAAM_GETAL());
+        var postgres = (PostgresConnection)conn.GetUndecoratedConnection();
+        var purge = new PurgeProcessPostgres(postgres, changed)
+        {
+            ProgressFeedback = new ProgressInfoFeedback(),
+            ErrorFeedback = new ErrorInfoFeedback(),
+        };
+        Assert.ThrowsAny<System.Exception>(() => purge.Execute());
+
+        Assert.Equal("", ((PostgresDbConnection)postgres).CommandExecuteScalar<string>("select current_setting('fs.nofhisbak', true)"));
     }
 }

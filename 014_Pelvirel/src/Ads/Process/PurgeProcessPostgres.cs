@@ -289,10 +289,6 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
             {
                 PostgresDbFunctions.UpdateMetaTables(conn, schemaDifference);
             }
-
-            // Trigger activity is only switched back on when every step succeeds. If an exception
-            // is thrown, it stays disabled on this connection.
-            conn.EnableTriggerActivity();
         }
         catch (Exception e)
         {
@@ -300,6 +296,9 @@ public class PurgeProcessPostgres : BusinessProcessFeedback, IPurgeProcess
         }
         finally
         {
+            // Trigger activity is switched back on whether or not a step failed.
+            conn.EnableTriggerActivity();
+
             // Runs in finally, so the views dropped earlier are recreated whether or not the purge
             // failed. When views stayed null, the same null is passed to both DropViews and
             // CreateViews.

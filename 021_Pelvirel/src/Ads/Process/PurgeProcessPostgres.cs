@@ -238,7 +238,6 @@ namespace Pelvirel.Ads.Process
         {
           conn._.UpdateMetaTables(schemaDifference);
         }
-        conn._.EnableTriggerActivity();
       }
       catch (System.Exception ex)
       {
@@ -247,6 +246,8 @@ namespace Pelvirel.Ads.Process
       }
       finally
       {
+        // Trigger activity is switched back on whether or not a step failed.
+        conn._.EnableTriggerActivity();
         // Recreate the views anyway
         conn._.CreateViews(viewList);
       }
