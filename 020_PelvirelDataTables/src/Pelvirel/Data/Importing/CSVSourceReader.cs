@@ -56,9 +56,9 @@ public class CSVSourceReader : SourceReader
             }
             string[] aLine = line.Split(delimiter);
             // Quoting is switched on if any field in the first three lines is wrapped in double
-            // quotes. The second line is required; the third is optional.
+            // quotes. The second and third lines are optional.
             hasFieldsEnclosedInQuotes = hasFieldsEnclosedInQuotes || aLine.Any(f => f.StartsWith("\"") && f.EndsWith("\""));
-            aLine = sr.ReadLine().Split(delimiter);
+            aLine = (sr.ReadLine() ?? string.Empty).Split(delimiter);
             hasFieldsEnclosedInQuotes = hasFieldsEnclosedInQuotes || aLine.Any(f => f.StartsWith("\"") && f.EndsWith("\""));
             line = sr.ReadLine();
             if (line != null)
