@@ -134,19 +134,20 @@ namespace Pelvirel
                     v[i] = e[i].MoveNext();
                 }
                 else
-                    break;
+                    e[i] = new object[0].GetEnumerator();
             }
-            // Advances the same way as Next: the deepest counted level first, then its parents.
+            // Advances the same way as Next: the deepest counted level first, then its parents. A
+            // level left without an element, below an empty collection, adds nothing.
             while (v[0])
             {
-                retval += ((ICollection)e[d - 1].Current).Count;
+                if (v[d - 1]) retval += ((ICollection)e[d - 1].Current).Count;
                 for (int i = d - 1; i >= 0; i--)
                 {
                     if (v[i] = e[i].MoveNext())
                     {
                         for (int j = i + 1; j < d; j++)
                         {
-                            e[j] = ((ICollection)e[j - 1].Current).GetEnumerator();
+                            e[j] = v[j - 1] ? ((ICollection)e[j - 1].Current).GetEnumerator() : new object[0].GetEnumerator();
                             v[j] = e[j].MoveNext();
                         }
                         break;
@@ -203,8 +204,11 @@ namespace Pelvirel
                     voc[i] = enumerators[i].MoveNext();
                 }
                 else
-                    return;
+                    enumerators[i] = new object[0].GetEnumerator();
             }
+            // An empty child collection gives no row, so Next moves on to the first element that
+            // has children on every level.
+            if (!voc[l - 1]) Next();
         }
 
         public override void Next()
@@ -212,17 +216,19 @@ namespace Pelvirel
             int l = types.Length - 1;
             // Advances the innermost level first. When it is exhausted the parent moves on, and
             // every deeper level restarts on the children of the parent's new element. Once the
-            // outermost level runs out, voc[0] is false and Eof reports true.
+            // outermost level runs out, voc[0] is false and Eof reports true. A parent whose child
+            // collection is empty gives no row: the search starts again from the innermost level.
             for (int i = l - 1; i >= 0; i--)
             {
                 if (voc[i] = enumerators[i].MoveNext())
                 {
                     for (int j = i + 1; j < l; j++)
                     {
-                        enumerators[j] = ((System.Collections.ICollection)enumerators[j - 1].Current).GetEnumerator();
+                        enumerators[j] = voc[j - 1] ? ((System.Collections.ICollection)enumerators[j - 1].Current).GetEnumerator() : new object[0].GetEnumerator();
                         voc[j] = enumerators[j].MoveNext();
                     }
-                    return;
+                    if (voc[l - 1]) return;
+                    i = l;
                 }
             }
         }
