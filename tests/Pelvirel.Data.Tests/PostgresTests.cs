@@ -369,6 +369,21 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Script_VariableUsedTwice_KeepsEachUseInItsOwnPlace()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+
+        const string script = "DECLARE @x INTEGER; SET @x = 2 + 3; SELECT VOORRAAD * @x AS X, VOORRAAD + @x AS Y FROM ARTIKEL WHERE CODE = 'A1'";
+
+        var q = conn.OpenQueryTable(script);
+        Assert.True(q.GoTop());
+        Assert.Equal(50L, System.Convert.ToInt64(q.GetValue("X")));
+        Assert.Equal(50L, System.Convert.ToInt64(conn.CommandExecuteScalar<object>(QueryTranslator.TranslateAdsQuery(conn.Database, script))));
+        conn.Close();
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();

@@ -405,9 +405,9 @@ namespace Pelvirel.Data.Expressions.Visitors
             Expression exp = null;
             if (variableExpressions?.TryGetValue(e.Name, out exp) == true)
             {
-                // Each variable use is replaced by its bound expression node itself, not a copy; a
-                // variable with no earlier SET throws.
-                e.Parent.ReplaceChild(e, exp);
+                // Each variable use is replaced by its own copy of the bound expression; a variable
+                // with no earlier SET throws.
+                e.Parent.ReplaceChild(e, PostgresVariableTranslatorVisitor.Copy(exp));
             }
             else
             {
