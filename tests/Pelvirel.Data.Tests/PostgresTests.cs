@@ -384,6 +384,19 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void FilterTransform_UnequalNull_MatchesTheRowsWithAValue()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        var tokens = new System.Collections.Generic.List<Pelvirel.Data.Parser.Token> { Pelvirel.Data.Parser.Token.Identifier("NAAM"), Pelvirel.Data.Parser.Token.Unequal, Pelvirel.Data.Parser.Token.Null };
+        var transformer = new Pelvirel.Data.Postgres.Parser.PostgresFilterTokenListTransformer(null);
+        transformer.Transform(tokens);
+
+        Assert.Equal(3L, conn.CommandExecuteScalar<long>("select count(*) from artikel where " + transformer.ToString(tokens)));
+        conn.Close();
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();

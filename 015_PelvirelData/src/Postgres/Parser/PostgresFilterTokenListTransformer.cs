@@ -74,9 +74,13 @@ internal class PostgresFilterTokenListTransformer
                         {
                             if(token1.Type == TokenType.Equal)
                             {
-                                // = null becomes IS null, because in SQL = NULL is never true. !=
-                                // null is left unchanged.
+                                // = null becomes IS null and != null becomes IS NOT null, because in
+                                // SQL a compare with NULL is never true.
                                 tokens[i - 1] = Token.New(TokenType.Is);
+                            }
+                            else if (token1.Type == TokenType.Unequal)
+                            {
+                                tokens[i - 1] = Token.New(TokenType.Name, " is not ");
                             }
                         }
                         break;
