@@ -397,6 +397,30 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Listener_ListenFailed_StartsAgain()
+    {
+        var conn = db.Connect();
+        var received = new System.Collections.Concurrent.BlockingCollection<DbNotification>();
+        var listener = conn.CreateListener();
+        listener.Channel = "two words";
+        listener.OnNotificationHandler = n => received.Add(n);
+        Assert.ThrowsAny<Exception>(() => listener.Start());
+        listener.Channel = "changes";
+        listener.Start();
+        try
+        {
+            conn.CommandExecuteNonQuery("NOTIFY changes, 'artikel'");
+            Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
+            Assert.Equal("artikel", notification.Payload);
+        }
+        finally
+        {
+            listener.Stop();
+            conn.Close();
+        }
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();

@@ -40,13 +40,22 @@ namespace Pelvirel.Data.Postgres
             }
             // TCP keepalive lets a long-idle listening connection be noticed when it breaks.
             listenConnection = new NpgsqlConnection(_connectionString + ";Tcp Keepalive=true");
-            listenConnection.Open();
-            listenConnection.Notification += OnNotification;
-
-            // LISTEN naar channel
-            using (var cmd = new NpgsqlCommand("LISTEN " + Channel, listenConnection))
+            try
             {
-                cmd.ExecuteNonQuery();
+                listenConnection.Open();
+                listenConnection.Notification += OnNotification;
+
+                // LISTEN naar channel
+                using (var cmd = new NpgsqlCommand("LISTEN " + Channel, listenConnection))
+                {
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            catch
+            {
+                // A failed open or LISTEN releases the connection, so a later Start tries again.
+                Stop();
+                throw;
             }
             listenCancelationToken = new CancellationTokenSource();
 
