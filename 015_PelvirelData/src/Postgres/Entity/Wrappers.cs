@@ -43,7 +43,16 @@ namespace Pelvirel.Data.Postgres.Entity
 			// The lock is held for the whole transaction and released by Commit, Rollback or
 			// Dispose.
 			Lock();
-			return new Entity.DbTransaction(this, base.BeginDbTransaction(isolationLevel));
+			try
+			{
+				return new Entity.DbTransaction(this, base.BeginDbTransaction(isolationLevel));
+			}
+			catch
+			{
+				// No transaction exists to release the lock, so it is released here.
+				Unlock();
+				throw;
+			}
 		}
 
 		private void CheckLock()
