@@ -369,6 +369,58 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Script_VariableUsedTwice_KeepsEachUseInItsOwnPlace()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+
+        const string script = "DECLARE @x INTEGER; SET @x = 2 + 3; SELECT VOORRAAD * @x AS X, VOORRAAD + @x AS Y FROM ARTIKEL WHERE CODE = 'A1'";
+
+        var q = conn.OpenQueryTable(script);
+        Assert.True(q.GoTop());
+        Assert.Equal(50L, System.Convert.ToInt64(q.GetValue("X")));
+        Assert.Equal(50L, System.Convert.ToInt64(conn.CommandExecuteScalar<object>(QueryTranslator.TranslateAdsQuery(conn.Database, script))));
+        conn.Close();
+    }
+
+    [Fact]
+    public void FilterTransform_UnequalNull_MatchesTheRowsWithAValue()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        var tokens = new System.Collections.Generic.List<Pelvirel.Data.Parser.Token> { Pelvirel.Data.Parser.Token.Identifier("NAAM"), Pelvirel.Data.Parser.Token.Unequal, Pelvirel.Data.Parser.Token.Null };
+        var transformer = new Pelvirel.Data.Postgres.Parser.PostgresFilterTokenListTransformer(null);
+        transformer.Transform(tokens);
+
+        Assert.Equal(3L, conn.CommandExecuteScalar<long>("select count(*) from artikel where " + transformer.ToString(tokens)));
+        conn.Close();
+    }
+
+    [Fact]
+    public void Listener_ListenFailed_StartsAgain()
+    {
+        var conn = db.Connect();
+        var received = new System.Collections.Concurrent.BlockingCollection<DbNotification>();
+        var listener = conn.CreateListener();
+        listener.Channel = "two words";
+        listener.OnNotificationHandler = n => received.Add(n);
+        Assert.ThrowsAny<Exception>(() => listener.Start());
+        listener.Channel = "changes";
+        listener.Start();
+        try
+        {
+            conn.CommandExecuteNonQuery("NOTIFY changes, 'artikel'");
+            Assert.True(received.TryTake(out var notification, TimeSpan.FromSeconds(10)));
+            Assert.Equal("artikel", notification.Payload);
+        }
+        finally
+        {
+            listener.Stop();
+            conn.Close();
+        }
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();
