@@ -93,6 +93,25 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void StringOrderWithMixedCase_SavesTheLeafInSortWeightOrder()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("soort.adt", new[] { new AdsField("CODE", AdsFieldType.String, 6, 0) }, true);
+        foreach (var code in new[] { "B1", "a1" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", code);
+        }
+        Assert.True(table.CreateOrder("CODE", "", "CODE"));
+        table.Close();
+
+        // The only order's leaf is page 5; its entries start at byte 24 with a 1-based record number.
+        // The sort weight of "a" lies below that of "B", so record 2 comes first.
+        var adi = File.ReadAllBytes(Path.Combine(folder, "soort.ADI"));
+        Assert.Equal(new[] { 2, 1 }, new[] { BitConverter.ToUInt16(adi, 2560 + 24), BitConverter.ToUInt16(adi, 2560 + 27) }.Select(n => (int)n));
+    }
+
+    [Fact]
     public void OrderOverFortyTenCharacterKeys_IsRefusedInsteadOfSavedIntoAnOverlappingNode()
     {
         var conn = DbConnection.CreateLocal(folder);

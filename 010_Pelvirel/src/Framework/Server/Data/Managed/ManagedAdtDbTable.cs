@@ -656,6 +656,9 @@ namespace Pelvirel.Framework.Server.Data.Managed
             bytes[22] = 4;
             bytes[23] = 3;
 
+            // The entries come in ordinal order; the leaf keeps them in sort-weight order, with
+            // equal keys in their given order.
+            entries = entries.OrderBy(entry => BitConverter.ToString(GetAdiStringKeyBytes(order, entry.Key)), StringComparer.Ordinal).ToList();
             // The first key compares with an all-zero buffer, so leading zero weights count as
             // shared.
             byte[] previousKey = new byte[order.AdiKeyLength];
