@@ -933,7 +933,7 @@ namespace Pelvirel
                 for (var i = 0; i < nFields; i++)
                 {
                     var fieldLen = i + 1 < nFields ? cbSize : cLen - (i * cbSize);
-                    WriteString(sSection, sEntry + "_" + i.ToString(), sString.Substring(i * cbSize, fieldLen));
+                    WriteString(sSection, sEntry + "_" + i.ToString(), sString.Substring(i * cbSize, fieldLen), false, false);
                 }
                 WriteString(sSection, sEntry, "SPLIT_VALUE:" + nFields.ToString());
             }
@@ -975,8 +975,11 @@ namespace Pelvirel
                 int.TryParse(cInput, out nFields);
                 for (var i = 0; i < nFields; i++)
                 {
-                    cResult += GetString(sSection, sEntry + "_" + i.ToString(), false);
+                    cResult += GetString(sSection, sEntry + "_" + i.ToString(), false, false);
                 }
+                // The pieces are read untrimmed, so spaces where they meet are kept. The last piece
+                // comes back padded to the field width, so trailing spaces are dropped.
+                cResult = cResult.TrimEnd();
             }
             else
             {

@@ -206,6 +206,19 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void LargeString_WithASpaceWhereThePiecesMeet_ReadsBackWhole()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        IniFileSpec.CreateNewIniFile(Path.Combine(folder, "instel.dbf"), conn);
+        var ini = new IniFileSpec(Path.Combine(folder, "instel.dbf"), conn);
+        // Character 250 is a space, so the first piece ends in it.
+        var value = new string('x', 249) + " " + new string('y', 20);
+        ini.WriteLargeString("MAIL", "TEKST", value);
+        Assert.Equal(value, ini.GetLargeString("MAIL", "TEKST"));
+        ini.Close();
+    }
+
+    [Fact]
     public void DbfTable_JustOpened_AnswersEofWithoutReadingFirst()
     {
         var conn = DbConnection.CreateLocal(folder);
