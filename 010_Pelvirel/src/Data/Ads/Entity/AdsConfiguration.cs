@@ -91,6 +91,10 @@ class Config : IEntityFrameworkProvider, IDisposable
 			var last = CFG.GetNewNumberLong(tabo, request.SequenceId.Id!.Value, 0, request.Count);
 			ids.Add(request.SequenceId, last - (request.Count - 1), request.Count);
 		}
+		// In data-path mode every context opens a new connection, so its provider is closed and
+		// dropped here instead of being kept until Dispose.
+		if (_getConnection == null && _tableProvider.TryRemove(adsConn.Connection, out var provider))
+			provider.Close();
 		return ids;
 	}
 

@@ -97,6 +97,10 @@ namespace Pelvirel.Data.Ads.Entity
 				// Count 10, the range starts at 101 and covers 101 to 110.
 				uniqueIds.Add(uniqueIdRequest.SequenceId, (newId - (uniqueIdRequest.Count - 1)), uniqueIdRequest.Count);
 			}
+			// In data-path mode every context opens a new connection, so its provider is closed and
+			// dropped here instead of being kept until Dispose.
+			if (_getConnection == null && _tableProvider.TryRemove(ansiConn.Connection, out _))
+				tableProvider.Close();
 
 			return uniqueIds;
 		}
