@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Threading;
 using Pelvirel.Data;
 using Xunit;
 
@@ -31,6 +33,19 @@ public class PostgresConnectionTests : IClassFixture<PostgresDataFolder>
         using var conn = folder.Open();
 
         Assert.NotEmpty(conn.GetActiveUsers(null));
+    }
+
+    [Fact]
+    public void QueuedConnectionPool_WhenStopped_ClosesItsConnections()
+    {
+        using var conn = folder.Open();
+        DbConnection.StartConnectionPool(conn, 3, queued: true);
+        Assert.Contains(conn.GetActiveUsers(null), u => u.ApplicationID.Contains("connectionpool"));
+
+        DbConnection.StopConnectionPool();
+
+        // A closed session leaves pg_stat_activity a moment after the close.
+        Assert.True(SpinWait.SpinUntil(() => !conn.GetActiveUsers(null).Any(u => u.ApplicationID.Contains("connectionpool")), 5000));
     }
 
     public enum Tables { ARTIKEL }

@@ -218,6 +218,7 @@ namespace Pelvirel.Data
         /// </summary>
         private System.Threading.AutoResetEvent _resetEvent = new AutoResetEvent(true);
         private Queue<DbConnectionFromPool> pool;
+        private List<IDbConnection> openedConnections = new List<IDbConnection>();
         private QueuedDbConnectionPool outsidePool;
 
 
@@ -241,6 +242,9 @@ namespace Pelvirel.Data
 
         public void Close()
         {
+            foreach (var c in openedConnections)
+                c.Close();
+            openedConnections.Clear();
             if(pool != null)
                 foreach (DbConnectionFromPool c in pool)
                 {
@@ -274,6 +278,7 @@ namespace Pelvirel.Data
             string oID = string.IsNullOrEmpty(ID) ? "connectionpool[{0}]".F(index) : "{0} connectionpool[{1}]".F(ID, index);
             newConn.SetApplicationID(DbConnectionFactory.GetApplicationID(), oID);
             var conn = new DbConnectionFromPool(this, newConn, index);
+            openedConnections.Add(newConn);
             conn.Pool = this;
             return conn;
         }

@@ -405,6 +405,7 @@ namespace Pelvirel.Data {
 
 		private IDbConnection mainConnection = null;
 		private Queue<DbConnectionFromPool> pool = null;
+		private List<IDbConnection> openedConnections = new List<IDbConnection>();
 		private readonly int _timeout = 5000;
 		private int _poolsize = 1;
 		private Pelvirel.Threading.Lock _lock = new Pelvirel.Threading.Lock();
@@ -426,6 +427,10 @@ namespace Pelvirel.Data {
 			outsidePool = outsidePoolSize > 0 ? new QueuedDbConnectionPool(mainConnection, outsidePoolSize, false, 0, outsidePoolTimeout, 1000, "Outside") : null;
 		}
 		public void Close() {
+			foreach(var c in openedConnections) {
+				c.Close();
+			}
+			openedConnections.Clear();
 			if(pool != null) {
 				var enumerator = pool.GetEnumerator();
 				while(enumerator.MoveNext()) {
@@ -455,6 +460,7 @@ namespace Pelvirel.Data {
 			string str = !string.IsNullOrEmpty(ID) ? $"{ID} connectionpool[{index}]" : $"connectionpool[{index}]";
 			conn.SetApplicationID(DbConnectionFactory.GetApplicationID(), str);
 			var decorator = new DbConnectionFromPool(this, conn, index);
+			openedConnections.Add(conn);
 			decorator.Pool = this;
 			return decorator;
 		}
