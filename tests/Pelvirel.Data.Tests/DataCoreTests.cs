@@ -226,4 +226,21 @@ public class DataCoreTests
         Assert.True(exact.Exact);
         Assert.NotEqual(plain, exact);
     }
+
+    [Fact]
+    public void PrimitiveProjection_NullIntCellReadAsLong_GivesLongZero()
+    {
+        var projection = new Entities.Metadata.Model(null).CreateProjection(typeof(long));
+        var reader = new Entities.Query.Internal.PrimitiveTypeProjectionReader(new Entities.Query.Internal.QueryContext(), projection) { OnEntityRead = (p, e, c) => { } };
+        var table = new System.Data.DataTable();
+        table.Columns.Add("N", typeof(int));
+        table.Rows.Add(DBNull.Value);
+        var data = table.CreateDataReader();
+        data.Read();
+        var record = new Entities.Query.Internal.RecordReader(data);
+        reader.InitializeForReader(record);
+        record.Restart();
+
+        Assert.Equal(0L, (long)reader.Read(null, record));
+    }
 }

@@ -31,9 +31,9 @@ namespace Pelvirel.Data.Entities.Query.Internal
                 }
                 else
                 {
-                    // DBNull becomes a boxed int 0, whatever the target type. Other values go
-                    // through Convert.ChangeType.
-                    _entityFieldConverters[0] = (initialValue) => initialValue == DBNull.Value ? 0 : Convert.ChangeType(initialValue, _entityType.Type);
+                    // DBNull becomes 0 of the target type. Other values go through
+                    // Convert.ChangeType.
+                    _entityFieldConverters[0] = (initialValue) => Convert.ChangeType(initialValue == DBNull.Value ? 0 : initialValue, _entityType.Type);
                 }
             }
         }
