@@ -24,6 +24,19 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void StylesOfARowRangeAskedBottomUpComeForEveryRow()
+        {
+            var source = new PeopleSource();
+            while (source.Rows.Count < 300)
+                source.Rows.Add(("Karel", "Utrecht", source.Rows.Count));
+            var grid = Grids.Create(source);
+
+            var rows = grid.Model.GetCellsStyleInfoValue(new Range<int>(300, 1), new Range<int>(0, 2), new Range<int>(-1, -1)).Select(r => r.Index).ToList();
+
+            Assert.Equal(Enumerable.Range(1, 300).Reverse(), rows);
+        }
+
+        [Fact]
         public void ClickingAColumnHeaderSortsOnItAndClickingAgainTurnsTheOrderRound()
         {
             var grid = new ClickableGrid { Issortable = true, Size = new System.Drawing.Size(400, 200) };

@@ -1043,7 +1043,7 @@ namespace Pelvirel.Windows.Forms.Grid
 			int rowindex = 0;
 			// Resizes the shared pool before iteration. Rows are reused by position, so a row
 			// yielded earlier must be consumed before the next one is asked for.
-			styleInfoPool.CheckSizes(Math.Abs(rows.Max - rows.Min + 1), Math.Abs(columnsFixed.Max - columnsFixed.Min) + 1, Math.Abs(columnsNonFixed.Max - columnsNonFixed.Min) + 1);
+			styleInfoPool.CheckSizes(Math.Abs(rows.Max - rows.Min) + 1, Math.Abs(columnsFixed.Max - columnsFixed.Min) + 1, Math.Abs(columnsNonFixed.Max - columnsNonFixed.Min) + 1);
 			for (int r = rows.Min; reverse ? r >= rows.Max : r <= rows.Max; r = reverse ? --r : ++r)
 			{
 				// Reset before GetRowValue, which may set it for this row, and read straight
