@@ -37,6 +37,15 @@ namespace Pelvirel.UILibrary.Tests
         }
 
         [Fact]
+        public void AGridViewIsReadFromJsonWithoutAViewToFill()
+        {
+            var view = Newtonsoft.Json.JsonConvert.DeserializeObject<Pelvirel.Windows.Forms.Views.GridControlView>("{\"ResourceId\":\"grid1\",\"Issortable\":true}");
+
+            Assert.Equal("grid1", view.ResourceId);
+            Assert.True(view.Issortable);
+        }
+
+        [Fact]
         public void ClickingAColumnHeaderSortsOnItAndClickingAgainTurnsTheOrderRound()
         {
             var grid = new ClickableGrid { Issortable = true, Size = new System.Drawing.Size(400, 200) };

@@ -289,7 +289,8 @@ namespace Pelvirel.Windows.Forms.Views
 			}
 			else
 			{
-				result = (GridControlView) serializer.Deserialize(reader, objectType);
+				result = new GridControlView(new SeltaTroControl());
+				serializer.Populate(reader, result);
 				// A freshly deserialized view has never had a source, so it always gets a remote
 				// one.
 				usesRemoteVirtualDataSource = true;
