@@ -437,11 +437,11 @@ namespace Win32
         #region Current Text Properties
 
         /// <summary>
-        /// A .NET string is immutable, so any face name that GDI writes back cannot be observed
-        /// through lpFacename. nCount is the size of the buffer in characters.
+        /// GDI writes the face name into lpFacename. nCount is the size of the buffer in
+        /// characters, so pass its Capacity.
         /// </summary>
         [DllImport("gdi32", EntryPoint = "GetTextFace")]
-        public static extern int GetTextFace(IntPtr hdc, int nCount, string lpFacename);
+        public static extern int GetTextFace(IntPtr hdc, int nCount, System.Text.StringBuilder lpFacename);
 
         [DllImport("gdi32", EntryPoint = "GetTextAlign")]
         public static extern int GetTextAlign(IntPtr hdc);
