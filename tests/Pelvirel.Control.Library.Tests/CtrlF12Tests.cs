@@ -65,5 +65,18 @@ namespace Pelvirel.Control.Library.Tests
             Assert.Null(await CtrlF12ConfigFileManager.GetConfig(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())));
             Assert.Null(await CtrlF12ConfigFileManager.GetConfig(""));
         }
+
+        [Fact]
+        public void A_status_panel_hidden_from_the_start_enters_design_mode()
+        {
+            var strip = new StatusStrip();
+            var panel = new ToolStripStatusLabel("Gebruiker") { Available = false };
+            strip.Items.Add(panel);
+            var manager = new CtrlF12StatusStripManager(strip.Items, null, null);
+
+            manager.OnDesignMode(panel);
+
+            Assert.Same(panel, strip.Items[0]);
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace Pelvirel.CtrlF12
 
         public override void OnDesignMode(ToolStripItem item)
         {
-            if (GetState(item) == CtrlF12State.Hidden)
+            if (GetState(item) == CtrlF12State.Hidden && ToFake.ContainsKey(item))
                 ShowPanel(item);
             base.OnDesignMode(item);
         }
