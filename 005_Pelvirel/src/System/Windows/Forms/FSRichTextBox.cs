@@ -749,7 +749,8 @@ namespace System.Windows.Forms
         {
             // The marker may appear anywhere, not only at the start; the whole string is then
             // loaded as RTF and its plain text returned. Without the marker, or if loading throws
-            // InvalidOperationException, the input comes back unchanged.
+            // InvalidOperationException or ArgumentException (not valid RTF), the input comes back
+            // unchanged.
             int rtfStart = rtfText.IndexOf("{\\rtf");
             if (rtfStart != -1)
             {
@@ -759,6 +760,9 @@ namespace System.Windows.Forms
                     rtfText = rtb.Text;
                 }
                 catch (System.InvalidOperationException)
+                {
+                }
+                catch (System.ArgumentException)
                 {
                 }
             }
