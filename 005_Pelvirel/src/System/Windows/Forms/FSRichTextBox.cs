@@ -491,13 +491,13 @@ namespace System.Windows.Forms
                     break;
 
                 case "Bold":
-                    this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Bold);
+                    Bold();
                     break;
                 case "Underline":
-                    this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Underline);
+                    Underline();
                     break;
                 case "Italic":
-                    this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Italic);
+                    Italic();
                     break;
             }
         }
@@ -699,17 +699,26 @@ namespace System.Windows.Forms
 
         public void Bold()
         {
-            this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Bold);
+            if (this.SelectionFont == null)
+                ChangeStylingMultipleFonts(FontStyle.Bold);
+            else
+                this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Bold);
         }
 
         public void Italic()
         {
-            this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Italic);
+            if (this.SelectionFont == null)
+                ChangeStylingMultipleFonts(FontStyle.Italic);
+            else
+                this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Italic);
         }
 
         public void Underline()
         {
-            this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Underline);
+            if (this.SelectionFont == null)
+                ChangeStylingMultipleFonts(FontStyle.Underline);
+            else
+                this.SelectionFont = FontStyling(this.SelectionFont, FontStyle.Underline);
         }
 
         protected override void OnGotFocus(EventArgs e)
