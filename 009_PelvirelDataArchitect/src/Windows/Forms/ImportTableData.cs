@@ -360,6 +360,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     feedback.ErrorFeedback.ErrorInfo += ( s, e ) =>
                     {
                         success = false;
+                        purgeError += e.Subject.ToString() + "\r\n";
                     };
                     feedback.ErrorFeedback.ExceptionInfo += ( s, e ) =>
                     {
@@ -372,8 +373,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         DbTable localTable = database.GetRepo().GetConnection( true ).OpenTable( newTable.Name );
                         try
                         {
-                            // Rows are copied in batches of 1000. A copy error clears success, and
-                            // the progress window throws it once it closes.
+                            // Rows are copied in batches of 1000. A copy error clears success; the
+                            // progress window throws a copy exception once it closes, and a copy
+                            // error's text is thrown below with the purge errors.
                             DbTableWriter.Write( feedback, localTable, source, newTable.GetAllFields(), sourceFields, 1000 );
                         }
                         finally
@@ -382,9 +384,9 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                         }
                     } );
                 }
-                // Purge errors are raised only here, after the copy step. When the purge reported
-                // any error, success is already false, so no rows were copied and the new table is
-                // not added to the model; the collected messages become the exception text.
+                // Purge and copy errors are raised only here, after the copy step. When the purge
+                // reported any error, success is already false, so no rows were copied and the new
+                // table is not added to the model; the collected messages become the exception text.
                 if ( !string.IsNullOrEmpty( purgeError ) ) throw new Exception( purgeError );
 
                 // The table is added to the model and activated only when both creating and
