@@ -277,6 +277,48 @@ namespace Pelvirel.UILibrary.Tests
             }
         }
 
+        [Fact]
+        public void AMovedColumnIsConvertedWithItsOwnStyle()
+        {
+            var grid = new GridControl { Size = new System.Drawing.Size(400, 200) };
+            grid.SetGridProvider(new NumberAndTextProvider());
+            grid.Model.ValueConverter = new DefaultCellValueConverter();
+
+            grid.Model.ReplaceColumn(1, 0);
+
+            Assert.Equal("x", grid.Model.GetCellValue(0, 1));
+            Assert.Equal("007", grid.Model.GetCellValue(1, 1));
+        }
+
+        /// <summary>One row: a number shown with three digits, then a text.</summary>
+        private sealed class NumberAndTextProvider : IGridDataProvider
+        {
+            public int GetRowCount() => 1;
+
+            public int GetColumnCount() => 2;
+
+            public object GetCellValue(int ColIndex, int RowIndex) => ColIndex == 0 ? (object)7 : "x";
+
+            public int GetRowValue(int RowIndex) => RowIndex;
+
+            public bool SetCellValue(int ColIndex, int RowIndex, object value, out object newValue)
+            {
+                newValue = null;
+                return false;
+            }
+
+            public void GetColumnStyleInfo(int ColIndex, ColumnStyleInfo style)
+            {
+                style.Width = 75;
+                if (ColIndex == 0)
+                    style.Format = "000";
+            }
+
+            public void GetCellStyleInfo(int ColIndex, int RowIndex, StyleInfo style)
+            {
+            }
+        }
+
         /// <summary>The totals footer with its paint pass callable on a bitmap.</summary>
         private sealed class Footer : SeltaTroTotalen
         {

@@ -1098,12 +1098,12 @@ namespace Pelvirel.Windows.Forms.Grid
 				return columnStyles[ColIndex].HeaderText;
 			}
 
-			// The display column is turned into the provider's ID. The converter then indexes
-			// columnStyles with that ID, which only picks the same column when IDs match
-			// positions.
-			ColIndex = columnStyles[ColIndex].ID;
+			// The display column is turned into the provider's ID; the converter gets the style of
+			// the display column.
+			ColumnStyleInfo colStyle = columnStyles[ColIndex];
+			ColIndex = colStyle.ID;
 
-			return cellValueConverter == null ? dataProvider.GetCellValue(ColIndex, RowIndex) : cellValueConverter.ConvertCellValue(dataProvider.GetCellValue(ColIndex, RowIndex), columnStyles[ColIndex]);
+			return cellValueConverter == null ? dataProvider.GetCellValue(ColIndex, RowIndex) : cellValueConverter.ConvertCellValue(dataProvider.GetCellValue(ColIndex, RowIndex), colStyle);
 		}
 
 		public override object GetCellValueRaw(int ColIndex, int RowIndex)
