@@ -319,6 +319,21 @@ namespace Pelvirel.UILibrary.Tests
             }
         }
 
+        [Fact]
+        public void ScrollingDownMovesTheRowsAndScrollingRightTheColumns()
+        {
+            var grid = new GridControl { Size = new System.Drawing.Size(100, 60) };
+            grid.SetGridProvider(new DefaultGridProvider());
+            GridCell start = grid.Model.LeftTopVisibleCell;
+
+            grid.Model.ScrollDown(2);
+            Assert.Equal(start.RowIndex + 2, grid.Model.LeftTopVisibleCell.RowIndex);
+            Assert.Equal(start.ColIndex, grid.Model.LeftTopVisibleCell.ColIndex);
+
+            grid.Model.ScrollRight(1);
+            Assert.Equal(start.ColIndex + 1, grid.Model.LeftTopVisibleCell.ColIndex);
+        }
+
         /// <summary>The totals footer with its paint pass callable on a bitmap.</summary>
         private sealed class Footer : SeltaTroTotalen
         {

@@ -85,25 +85,24 @@ namespace Pelvirel.Windows.Forms.Grid
 
 		public override void ScrollDown(int delta)
 		{
-			// The delta argument is ignored and these four calls pass the column step first, so
-			// ScrollDown and ScrollUp move by one column and ScrollLeft and ScrollRight by one
-			// row.
-			Scroll(1, 0);
+			// Scroll takes the column step first: ScrollDown and ScrollUp move rows and ScrollLeft
+			// and ScrollRight columns, by delta.
+			Scroll(0, delta);
 		}
 
 		public override void ScrollUp(int delta)
 		{
-			Scroll(-1, 0);
+			Scroll(0, -delta);
 		}
 
 		public override void ScrollLeft(int delta)
 		{
-			Scroll(0, -1);
+			Scroll(-delta, 0);
 		}
 
 		public override void ScrollRight(int delta)
 		{
-			Scroll(0, 1);
+			Scroll(delta, 0);
 		}
 
 		public override void ScrollPageDown()
