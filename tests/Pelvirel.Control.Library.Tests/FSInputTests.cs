@@ -68,5 +68,30 @@ namespace Pelvirel.Control.Library.Tests
 
             Assert.Equal(0, box.GetValue());
         }
+
+        [Fact]
+        public void FSRichTextBox_with_scrolling_disabled_leaves_the_wheel_to_its_parent()
+        {
+            using var form = new Form();
+            var box = new WheelBox { DisableScrolling = true };
+            form.Controls.Add(box);
+            form.Show();
+            bool boxScrolled = false;
+            box.MouseWheel += (sender, e) => boxScrolled = true;
+
+            box.Wheel();
+
+            Assert.False(boxScrolled);
+        }
+
+        /// <summary>A rich text box that can be sent one turn of the mouse wheel.</summary>
+        private sealed class WheelBox : FSRichTextBox
+        {
+            public void Wheel()
+            {
+                var m = Message.Create(Handle, 0x020A, (System.IntPtr)(120 << 16), System.IntPtr.Zero);
+                WndProc(ref m);
+            }
+        }
     }
 }

@@ -43,6 +43,9 @@ namespace System.Windows.Forms
 
         [DllImport("user32.dll")]
         static extern IntPtr SendMessage(IntPtr hWnd, int wMsg, int wParam, ref Point lParam);
+
+        [DllImport("user32.dll")]
+        static extern IntPtr SendMessage(IntPtr hWnd, int wMsg, IntPtr wParam, IntPtr lParam);
         #endregion
 
         #region UniekID
@@ -658,8 +661,8 @@ namespace System.Windows.Forms
 
         protected override void WndProc(ref Message m)
         {
-            // With a parent present, a wheel message returns here and skips the character handling
-            // below. Without a parent it is processed normally.
+            // With a parent present, a wheel message is sent to the parent and skips the character
+            // handling below. Without a parent it is processed normally.
             if (DisableScrolling)
             {
                 // Catch the scrolling message
@@ -669,7 +672,7 @@ namespace System.Windows.Forms
                     if (this.Parent != null)
                     {
                         m.HWnd = this.Parent.Handle;
-                        base.WndProc(ref m);
+                        SendMessage(m.HWnd, m.Msg, m.WParam, m.LParam);
                         return;
                     }
                 }
