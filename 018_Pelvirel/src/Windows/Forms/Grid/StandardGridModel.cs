@@ -85,25 +85,24 @@ namespace Pelvirel.Windows.Forms.Grid
 
 		public override void ScrollDown(int delta)
 		{
-			// The delta argument is ignored and these four calls pass the column step first, so
-			// ScrollDown and ScrollUp move by one column and ScrollLeft and ScrollRight by one
-			// row.
-			Scroll(1, 0);
+			// Scroll takes the column step first: ScrollDown and ScrollUp move rows and ScrollLeft
+			// and ScrollRight columns, by delta.
+			Scroll(0, delta);
 		}
 
 		public override void ScrollUp(int delta)
 		{
-			Scroll(-1, 0);
+			Scroll(0, -delta);
 		}
 
 		public override void ScrollLeft(int delta)
 		{
-			Scroll(0, -1);
+			Scroll(-delta, 0);
 		}
 
 		public override void ScrollRight(int delta)
 		{
-			Scroll(0, 1);
+			Scroll(delta, 0);
 		}
 
 		public override void ScrollPageDown()
@@ -1098,12 +1097,12 @@ namespace Pelvirel.Windows.Forms.Grid
 				return columnStyles[ColIndex].HeaderText;
 			}
 
-			// The display column is turned into the provider's ID. The converter then indexes
-			// columnStyles with that ID, which only picks the same column when IDs match
-			// positions.
-			ColIndex = columnStyles[ColIndex].ID;
+			// The display column is turned into the provider's ID; the converter gets the style of
+			// the display column.
+			ColumnStyleInfo colStyle = columnStyles[ColIndex];
+			ColIndex = colStyle.ID;
 
-			return cellValueConverter == null ? dataProvider.GetCellValue(ColIndex, RowIndex) : cellValueConverter.ConvertCellValue(dataProvider.GetCellValue(ColIndex, RowIndex), columnStyles[ColIndex]);
+			return cellValueConverter == null ? dataProvider.GetCellValue(ColIndex, RowIndex) : cellValueConverter.ConvertCellValue(dataProvider.GetCellValue(ColIndex, RowIndex), colStyle);
 		}
 
 		public override object GetCellValueRaw(int ColIndex, int RowIndex)
