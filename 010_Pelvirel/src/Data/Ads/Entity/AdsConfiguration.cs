@@ -137,10 +137,13 @@ class Config : IEntityFrameworkProvider, IDisposable
 			else
 				builder.Append(", ");
 			builder.Append($"{des.Name} ");
-			// Field types not listed fall back to varchar(20).
+			// Field types not listed fall back to varchar(20); a Char keeps its own length.
 			string type = "varchar(20)";
 			switch (des.Type)
 			{
+				case Pelvirel.Data.Common.DbFieldType.Char:
+					type = $"varchar({des.Length})";
+					break;
 				case Pelvirel.Data.Common.DbFieldType.Double:
 					type = $"double({des.Decimals})";
 					break;

@@ -154,10 +154,13 @@ namespace Pelvirel.Data.Ads.Entity
 				else
 					sb.Append($", ");
 				sb.Append($"{field.Name} ");
-				// Any type not listed below, including String, becomes varchar(20).
+				// Any type not listed below becomes varchar(20); a String keeps its own length.
 				string typename = "varchar(20)";
 				switch (field.Type)
 				{
+					case Common.DbFieldType.String:
+						typename = $"varchar({field.Length})";
+						break;
 					case Common.DbFieldType.Integer:
 						typename = "integer";
 						break;
