@@ -102,6 +102,39 @@ public class InteractionServerTests
         Assert.Equal("Ann", await call.Result);
     }
 
+    /// <summary>A single-threaded context, as a UI thread has: posted work runs on its one thread.</summary>
+    private sealed class QueueContext(System.Collections.Concurrent.BlockingCollection<Action> queue) : SynchronizationContext
+    {
+        public override void Post(SendOrPostCallback d, object state) => queue.Add(() => d(state));
+    }
+
+    private sealed class GreetLater : Interactor<Api.GreetRequest, Api.GreetResult>
+    {
+        public override async Task<Api.GreetResult> Handle(Api.GreetRequest request)
+        {
+            await Task.Delay(10);
+            return new Api.GreetResult { Greeting = "Hello " + request.Name };
+        }
+    }
+
+    [Fact]
+    public void Execute_on_a_ui_thread_returns_when_the_handler_awaits()
+    {
+        var queue = new System.Collections.Concurrent.BlockingCollection<Action>();
+        var done = new TaskCompletionSource<string>();
+        var ui = new Thread(() =>
+        {
+            SynchronizationContext.SetSynchronizationContext(new QueueContext(queue));
+            queue.Add(() => done.SetResult(Interaction.Execute(Pelvirel.Presentation.NullPresenter.Instance, new GreetLater(), new Api.GreetRequest { Name = "Ann" }, InteractionOptions.Nested).Greeting));
+            foreach (var work in queue.GetConsumingEnumerable()) work();
+        }) { IsBackground = true };
+        ui.Start();
+
+        Assert.True(done.Task.Wait(TimeSpan.FromSeconds(5)));
+        queue.CompleteAdding();
+        Assert.Equal("Hello Ann", done.Task.Result);
+    }
+
     [Fact]
     public async Task Wrong_or_missing_credentials_get_401_and_the_server_keeps_serving()
     {

@@ -626,13 +626,18 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
         else
         {
             interactor.Context = new Interaction<TRequest, TResult>(interactor, presenter, options);
+            var synchronizationContext = SynchronizationContext.Current;
             try
             {
                 SetCurrentInteraction(interactor.Context);
+                // The handler's continuations must not wait for the caller's context, whose thread
+                // blocks on the result below.
+                SynchronizationContext.SetSynchronizationContext(null);
                 return interactor.Handle(request).Result;
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(synchronizationContext);
                 RemoveCurrentInteraction(interactor.Context);
             }
         }
@@ -671,16 +676,20 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
         {
             var interaction = new Interaction<TRequest>(interactor, presenter, options);
             interactor.Context = interaction;
+            var synchronizationContext = SynchronizationContext.Current;
             try
             {
                 SetCurrentInteraction(interactor.Context);
                 interaction.OnStarting();
                 // Blocks until the handler finishes; events are committed only after it succeeds.
+                // Without the caller's context, their continuations don't wait for this thread.
+                SynchronizationContext.SetSynchronizationContext(null);
                 interactor.Handle(request).GetAwaiter().GetResult();
                 interaction.OnCommitEventsAsync().GetAwaiter().GetResult();
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(synchronizationContext);
                 interaction.OnCompleted();
                 RemoveCurrentInteraction(interactor.Context);
             }
