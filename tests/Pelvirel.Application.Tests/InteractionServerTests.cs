@@ -113,6 +113,7 @@ public class InteractionServerTests
         public override async Task<Api.GreetResult> Handle(Api.GreetRequest request)
         {
             await Task.Delay(10);
+            Context.Presenter.Status("Greeting");
             return new Api.GreetResult { Greeting = "Hello " + request.Name };
         }
     }
@@ -133,6 +134,15 @@ public class InteractionServerTests
         Assert.True(done.Task.Wait(TimeSpan.FromSeconds(5)));
         queue.CompleteAdding();
         Assert.Equal("Hello Ann", done.Task.Result);
+    }
+
+    [Fact]
+    public void Execute_on_a_worker_thread_passes_on_presenter_calls_made_after_the_handler_awaits()
+    {
+        var run = Task.Run(() => Interaction.Execute(Pelvirel.Presentation.NullPresenter.Instance, new GreetLater(), new Api.GreetRequest { Name = "Ann" }, InteractionOptions.SingleWorkerThread).Greeting);
+
+        Assert.True(run.Wait(TimeSpan.FromSeconds(5)));
+        Assert.Equal("Hello Ann", run.Result);
     }
 
     [Fact]

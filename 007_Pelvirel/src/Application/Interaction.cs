@@ -617,10 +617,12 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             });
 
             t.Start(scheduler);
-            blockingPresenter.WaitForInteraction(t);
+            // Presenter calls are pumped until the handler's own task ends, not only its
+            // synchronous part.
+            blockingPresenter.WaitForInteraction(t.ContinueWith(_ => task ?? t, TaskScheduler.Default).Unwrap());
 
-            // Blocks on the handler's task if it has not finished yet; this throws if the worker
-            // failed before assigning it.
+            // The handler's task has finished here; this throws if the worker failed before
+            // assigning it.
             return task.Result;
         }
         else
