@@ -1,8 +1,11 @@
 using System.Data;
+using System.Reflection;
 using GreenDonut;
 using HotChocolate.Execution;
 using HotChocolate.Execution.Configuration;
+using HotChocolate.Execution.Processing;
 using HotChocolate.Resolvers;
+using HotChocolate.Types.Pagination;
 using Microsoft.Extensions.DependencyInjection;
 using Npgsql;
 using Pelvirel.Application.GraphQL;
@@ -88,6 +91,35 @@ namespace Pelvirel.Application.Tests
             var b = (IReadOnlyDictionary<string, object>)operation.Data["b"];
             Assert.Equal(("Jansen", "Delft"), ((string)a["naam"], (string)a["plaats"]));
             Assert.Equal(("Pietersen", null), ((string)b["naam"], (string)b["plaats"]));
+        }
+
+        private class Row
+        {
+            public int? Rank { get; set; }
+            public int Recno { get; set; }
+        }
+
+        /// <summary>A resolver context that selects nothing: every call answers its type's default.</summary>
+        private class ResolverStub : DispatchProxy
+        {
+            protected override object Invoke(MethodInfo targetMethod, object[] args) =>
+                targetMethod.ReturnType == typeof(ISelection) ? Create<ISelection, ResolverStub>()
+                : targetMethod.ReturnType.IsValueType && targetMethod.ReturnType != typeof(void) ? Activator.CreateInstance(targetMethod.ReturnType) : null;
+        }
+
+        [Fact]
+        public void The_cursor_of_a_row_whose_sort_key_is_null_reads_the_next_page()
+        {
+            var rows = new[] { new Row { Rank = null, Recno = 2 }, new Row { Rank = null, Recno = 1 }, new Row { Rank = 3, Recno = 0 } }
+                .AsQueryable().OrderBy(r => r.Rank).ThenByDescending(r => r.Recno);
+            var handler = Activator.CreateInstance(typeof(Pelvirel.Data.GraphQL.Record).Assembly.GetType("Pelvirel.Data.GraphQL.PelvirelCursorPagingHandler`1").MakeGenericType(typeof(Row)), new PagingOptions());
+            var slice = handler.GetType().GetMethod("SliceAsync", BindingFlags.NonPublic | BindingFlags.Instance);
+            var context = DispatchProxy.Create<IResolverContext, ResolverStub>();
+            Connection Page(string after) => ((ValueTask<Connection>)slice.Invoke(handler, [context, rows, new CursorPagingArguments(1, null, after, null)])).Result;
+
+            var second = Page(Page(null).Edges[0].Cursor);
+
+            Assert.Equal(1, ((Row)Assert.Single(second.Edges).Node).Recno);
         }
     }
 }

@@ -177,12 +177,11 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
 
         if (orderList != null && orderList.Any())
         {
-            // Each cursor encodes the row's sort values in orderList order. A null value is passed
-            // on as the string "?".
+            // Each cursor encodes the row's sort values in orderList order, a null value included.
             edges = from a in records
                     select new Edge<TEntity>(a, cursorFormatter.Serialize(
                         from x in orderList
-                        select x.property.GetValue(a) ?? "?"
+                        select x.property.GetValue(a)
                     )
                     );
         }
@@ -231,9 +230,9 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
         var vals = new Expression[orderList.Count];
         for (int i = 0; i < values.Length; i++)
         {
-            // Expression.Constant takes the runtime type of each boxed value, and that type must
-            // match argTypes for the generic Tuple call.
-            vals[i] =Expression.Constant(values[i]);
+            // Each constant is typed by argTypes, as the generic Tuple call needs, so a null or a
+            // value of a nullable key fits too.
+            vals[i] =Expression.Constant(values[i], argTypes[i]);
         }
 
         // The values are already captured in constants, so the array can go back to the pool here.
@@ -259,7 +258,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
         var vals = new Expression[orderList.Count];
         for (int i = 0; i < values.Length; i++)
         {
-            vals[i] = Expression.Constant(values[i]);
+            vals[i] = Expression.Constant(values[i], argTypes[i]);
         }
 
         ArrayPool<object>.Shared.Return(myFromPool);
@@ -308,8 +307,9 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
     /// Cursor layout: values back to back with no type tags. A string is a 4-byte UTF-8 length
     /// followed by its bytes; long takes 8 bytes, int 4, short 2, bool 1, DateTime 8 bytes of
     /// ticks, double 8, decimal 16 (its four ints), Guid 16; an enum is written as its underlying
-    /// value. All are in machine byte order, then Base64. Example: int 7 then "ab" gives 4 + 4 + 2
-    /// = 10 bytes, which is 16 Base64 characters.
+    /// value. A type that can hold null (string, Nullable) is preceded by 1 byte that is 0 for null,
+    /// which then writes nothing more. All are in machine byte order, then Base64. Example: int 7
+    /// then "ab" gives 4 + 1 + 4 + 2 = 11 bytes, which is 16 Base64 characters.
     /// </summary>
     class CursorFormatter
     {
@@ -333,9 +333,15 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             Memory<byte> span = memory.Memory;
             var span2 = span.Span;
             int index = 0;
+            int n = 0;
 
             foreach (var item in values)
             {
+                if (CanBeNull(_types[n++]))
+                {
+                    BitConverter.TryWriteBytes(span2.Slice(index, 1), item != null);
+                    index += 1;
+                }
                 // An enum is written as its underlying value.
                 var value = item is Enum e ? Convert.ChangeType(e, Enum.GetUnderlyingType(e.GetType())) : item;
                 if(value is string s)
@@ -406,7 +412,13 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
             int index = 0;
             for (int i = 0; i < _types.Length; i++)
             {
-                switch (Type.GetTypeCode(_types[i]))
+                var type = Nullable.GetUnderlyingType(_types[i]) ?? _types[i];
+                if (CanBeNull(_types[i]) && !BitConverter.ToBoolean(span2.Slice(index++, 1)))
+                {
+                    values[i] = null;
+                    continue;
+                }
+                switch (Type.GetTypeCode(type))
                 {
                     case TypeCode.String:
                         {
@@ -444,7 +456,7 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
                         values[i] = new decimal(new[] { BitConverter.ToInt32(span2.Slice(index, 4)), BitConverter.ToInt32(span2.Slice(index + 4, 4)), BitConverter.ToInt32(span2.Slice(index + 8, 4)), BitConverter.ToInt32(span2.Slice(index + 12, 4)) });
                         index += 16;
                         break;
-                    case TypeCode.Object when _types[i] == typeof(Guid):
+                    case TypeCode.Object when type == typeof(Guid):
                         values[i] = new Guid(span2.Slice(index, 16));
                         index += 16;
                         break;
@@ -452,12 +464,14 @@ class PelvirelCursorPagingHandler<TEntity> : CursorPagingHandler
                         // Any type outside the layout above throws ArgumentOutOfRangeException.
                         throw new ArgumentOutOfRangeException($"Type {_types[i]} is not (yet) supported.");
                 }
-                if (_types[i].IsEnum) values[i] = Enum.ToObject(_types[i], values[i]);
+                if (type.IsEnum) values[i] = Enum.ToObject(type, values[i]);
 
 
             }
             return values.Slice(0, _types.Length);
         }
+
+        private static bool CanBeNull(Type type) => !type.IsValueType || Nullable.GetUnderlyingType(type) != null;
     }
 
     class OrderProperty
