@@ -617,22 +617,29 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
             });
 
             t.Start(scheduler);
-            blockingPresenter.WaitForInteraction(t);
+            // Presenter calls are pumped until the handler's own task ends, not only its
+            // synchronous part.
+            blockingPresenter.WaitForInteraction(t.ContinueWith(_ => task ?? t, TaskScheduler.Default).Unwrap());
 
-            // Blocks on the handler's task if it has not finished yet; this throws if the worker
-            // failed before assigning it.
+            // The handler's task has finished here; this throws if the worker failed before
+            // assigning it.
             return task.Result;
         }
         else
         {
             interactor.Context = new Interaction<TRequest, TResult>(interactor, presenter, options);
+            var synchronizationContext = SynchronizationContext.Current;
             try
             {
                 SetCurrentInteraction(interactor.Context);
+                // The handler's continuations must not wait for the caller's context, whose thread
+                // blocks on the result below.
+                SynchronizationContext.SetSynchronizationContext(null);
                 return interactor.Handle(request).Result;
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(synchronizationContext);
                 RemoveCurrentInteraction(interactor.Context);
             }
         }
@@ -671,16 +678,20 @@ public abstract class Interaction : IServiceProvider, IHandlerContext
         {
             var interaction = new Interaction<TRequest>(interactor, presenter, options);
             interactor.Context = interaction;
+            var synchronizationContext = SynchronizationContext.Current;
             try
             {
                 SetCurrentInteraction(interactor.Context);
                 interaction.OnStarting();
                 // Blocks until the handler finishes; events are committed only after it succeeds.
+                // Without the caller's context, their continuations don't wait for this thread.
+                SynchronizationContext.SetSynchronizationContext(null);
                 interactor.Handle(request).GetAwaiter().GetResult();
                 interaction.OnCommitEventsAsync().GetAwaiter().GetResult();
             }
             finally
             {
+                SynchronizationContext.SetSynchronizationContext(synchronizationContext);
                 interaction.OnCompleted();
                 RemoveCurrentInteraction(interactor.Context);
             }
