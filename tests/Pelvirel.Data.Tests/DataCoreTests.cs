@@ -243,4 +243,21 @@ public class DataCoreTests
 
         Assert.Equal(0L, (long)reader.Read(null, record));
     }
+
+    [Fact]
+    public void PrimitiveProjection_NullDateTimeCellReadAsDate_GivesDateMinValue()
+    {
+        var projection = new Entities.Metadata.Model(null).CreateProjection(typeof(Date));
+        var reader = new Entities.Query.Internal.PrimitiveTypeProjectionReader(new Entities.Query.Internal.QueryContext(), projection) { OnEntityRead = (p, e, c) => { } };
+        var table = new System.Data.DataTable();
+        table.Columns.Add("D", typeof(DateTime));
+        table.Rows.Add(DBNull.Value);
+        var data = table.CreateDataReader();
+        data.Read();
+        var record = new Entities.Query.Internal.RecordReader(data);
+        reader.InitializeForReader(record);
+        record.Restart();
+
+        Assert.Equal(Date.MinValue, (Date)reader.Read(null, record));
+    }
 }

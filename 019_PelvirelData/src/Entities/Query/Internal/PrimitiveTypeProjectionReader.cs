@@ -22,7 +22,7 @@ namespace Pelvirel.Data.Entities.Query.Internal
             {
                 if (_entityType.Type == DateType)
                 {
-                    _entityFieldConverters[0] = (initialValue) => (Date)(DateTime)initialValue;
+                    _entityFieldConverters[0] = (initialValue) => initialValue == DBNull.Value ? Date.MinValue : (Date)(DateTime)initialValue;
                 }
                 else if (_entityType.Type == typeof(int) && readerType == typeof(string))
                 {
@@ -40,8 +40,8 @@ namespace Pelvirel.Data.Entities.Query.Internal
 
         public override object Read(object parentEntity, RecordReader reader)
         {
-            // DBNull is passed to the converter unchanged. Only the ChangeType converter maps it,
-            // and with no converter DBNull itself is returned.
+            // DBNull is passed to the converter unchanged. The Date and ChangeType converters map
+            // it, and with no converter DBNull itself is returned.
             var initialValue = reader.GetValue();
 
             if (_entityFieldConverters[0] != null)
