@@ -78,6 +78,14 @@ public class BestelregelMetArtikel
 }
 
 /// <summary>
+/// BestelregelMetArtikel's navigation, inherited.
+/// </summary>
+[Table("BESTELREGEL")]
+public class AfgeleideBestelregel : BestelregelMetArtikel
+{
+}
+
+/// <summary>
 /// The stock of an ARTIKEL as a complex value; its member maps to the VOORRAAD column.
 /// </summary>
 [Pelvirel.Data.Entities.ComplexType]
@@ -303,6 +311,25 @@ public class EntityTests : IDisposable
             Assert.NotSame(regel, clone);
             Assert.Same(clone, clone.Vorige);
             Assert.Equal(7, clone.ARTIKELID);
+        }
+    }
+
+    [Fact]
+    public void Entity_WithInheritedNavigation_IsReadWithIt()
+    {
+        using (var ctx = new ShopContext())
+        {
+            var peer = new Artikel { CODE = "PEER", NAAM = "Peer", VOORRAAD = 3 };
+            ctx.Add(peer);
+            ctx.SaveChanges();
+            ctx.Add(new Bestelregel { ARTIKELID = peer.ID, AANTAL = 2 });
+            ctx.SaveChanges();
+        }
+
+        using (var ctx = new ShopContext())
+        {
+            var regel = ctx.Set<AfgeleideBestelregel>().Include(b => b.Artikel).First();
+            Assert.Equal("Peer", regel.Artikel.NAAM.TrimEnd());
         }
     }
 }

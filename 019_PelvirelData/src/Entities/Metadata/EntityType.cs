@@ -298,11 +298,11 @@ namespace Pelvirel.Data.Entities.Metadata
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         internal virtual Action<object, object, bool> GetSetter(PropertyInfo propertyInfo)
         {
-            // Properties inherited from a base type fail this check, since their DeclaringType is
-            // the base type.
+            // Properties inherited from a base type pass this check, since their DeclaringType is
+            // a base of Type.
             return _materializerPropertySetters.GetOrAdd(propertyInfo, p =>
             {
-                if(p.DeclaringType != Type)
+                if(!p.DeclaringType.IsAssignableFrom(Type))
                     throw new Exception($"Property {p} is not a member of '{Type}'.");
                 return Compiler.CompileMaterializeSetter(p);
             });
@@ -315,7 +315,7 @@ namespace Pelvirel.Data.Entities.Metadata
             // property, whichever delegate was compiled first is returned by both methods.
             return _materializerPropertySetters.GetOrAdd(propertyInfo, p =>
             {
-                if(p.DeclaringType != Type)
+                if(!p.DeclaringType.IsAssignableFrom(Type))
                     throw new Exception($"Property {p} is not a member of '{Type}'.");
                 return Compiler.CompileMaterializeCollectionAdder(p);
             });
@@ -348,7 +348,7 @@ namespace Pelvirel.Data.Entities.Metadata
 
         public Navigation Find(PropertyInfo propertyInfo, EntityType parentEntityType = null)
         {
-            if(propertyInfo.DeclaringType != Type)
+            if(!propertyInfo.DeclaringType.IsAssignableFrom(Type))
                 throw new ArgumentOutOfRangeException($"PropertyInfo '{propertyInfo}' is not part of type '{Type}'.");
             if(_navigations == null)
                 _navigations = new ConcurrentDictionary<(PropertyInfo, EntityType), Navigation>();
