@@ -93,6 +93,25 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void OrderOverCaseInsensitiveField_SeeksAValueInOtherCase()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("groep.adt", new[] { new AdsField("CODE", AdsFieldType.CiString, 6, 0) }, true);
+        foreach (var code in new[] { "b2", "A1" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", code);
+        }
+        Assert.True(table.CreateOrder("CODE", "", "CODE"));
+        Assert.True(table.SetOrder("CODE"));
+
+        Assert.True(table.Seek("a1"));
+        Assert.Equal("A1", table.FieldGetC("CODE").TrimEnd());
+        Assert.True(table.Seek("B2"));
+        table.Close();
+    }
+
+    [Fact]
     public void StringOrderWithMixedCase_SavesTheLeafInSortWeightOrder()
     {
         var conn = DbConnection.CreateLocal(folder);

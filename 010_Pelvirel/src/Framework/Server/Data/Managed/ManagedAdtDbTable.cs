@@ -428,7 +428,7 @@ namespace Pelvirel.Framework.Server.Data.Managed
 
         /// <summary>
         /// The ordering used for both the sort and the binary search. Null sorts before every
-        /// value, and strings compare ordinally, byte by byte.
+        /// value, and strings compare ordinally, byte by byte, ignoring case over a CiString field.
         /// </summary>
         private int CompareOrderValues(object left, object right, ManagedAdiOrderDefinition order)
         {
@@ -453,7 +453,7 @@ namespace Pelvirel.Framework.Server.Data.Managed
                 case Pelvirel.Data.Common.DbFieldType.Text:
                 case Pelvirel.Data.Common.DbFieldType.VarChar:
                 case Pelvirel.Data.Common.DbFieldType.NChar:
-                    return string.CompareOrdinal(left.ToString(), right.ToString());
+                    return string.Compare(left.ToString(), right.ToString(), FieldType(order.SimpleFieldName) == AdsFieldType.CiString ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
                 case Pelvirel.Data.Common.DbFieldType.Int32:
                     return Convert.ToInt32(left).CompareTo(Convert.ToInt32(right));
                 case Pelvirel.Data.Common.DbFieldType.Int16:
