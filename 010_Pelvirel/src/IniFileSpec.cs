@@ -1550,7 +1550,10 @@ namespace Pelvirel
             Caching = true;
             if (m_caching)
             {
-                CacheTable[new StringPairTupleCaseInsensitive(sSection.Trim(), sEntry.Trim())] = new StringAndUpper(cResult);
+                using (_lock.Enter())
+                {
+                    CacheTable[new StringPairTupleCaseInsensitive(sSection.Trim(), sEntry.Trim())] = new StringAndUpper(cResult);
+                }
             }
         }
     }
