@@ -238,6 +238,22 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void DbfField_WrittenAsBytes_ReadsBackTheSameBytes()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("sleutel.dbf", new[] { new AdsField("DATA", AdsFieldType.String, 4, 0) }, true);
+        var bytes = new byte[] { 0x41, 0xC8, 0x81, 0xFF };
+        Assert.True(table.Append());
+        table.FieldPut("DATA", bytes);
+        table.Close();
+
+        var again = conn.OpenTable("sleutel.dbf");
+        Assert.True(again.GoTop());
+        Assert.Equal(bytes, again.FieldGetB("DATA"));
+        again.Close();
+    }
+
+    [Fact]
     public void DbfTable_JustOpened_AnswersEofWithoutReadingFirst()
     {
         var conn = DbConnection.CreateLocal(folder);

@@ -451,7 +451,7 @@ namespace Pelvirel.Data
                 case byte[] bytes:
                     return bytes;
                 case string text:
-                    return Encoding.Default.GetBytes(text);
+                    return dbf.Encoding.GetBytes(text);
                 default:
                     throw new NotSupportedException($"DBF field {cField} is not exposed as binary data.");
             }
@@ -642,7 +642,8 @@ namespace Pelvirel.Data
 
         public override byte[] FieldPut(string cField, byte[] b)
         {
-            SetFieldValue(cField, b == null ? null : Encoding.Default.GetString(b));
+            Load();
+            SetFieldValue(cField, b == null ? null : dbf.Encoding.GetString(b));
             return b;
         }
 
