@@ -93,6 +93,25 @@ public class ManagedAdtTests : IDisposable
     }
 
     [Fact]
+    public void OrderOverCaseInsensitiveField_SeeksAValueInOtherCase()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("groep.adt", new[] { new AdsField("CODE", AdsFieldType.CiString, 6, 0) }, true);
+        foreach (var code in new[] { "b2", "A1" })
+        {
+            Assert.True(table.Append());
+            table.FieldPut("CODE", code);
+        }
+        Assert.True(table.CreateOrder("CODE", "", "CODE"));
+        Assert.True(table.SetOrder("CODE"));
+
+        Assert.True(table.Seek("a1"));
+        Assert.Equal("A1", table.FieldGetC("CODE").TrimEnd());
+        Assert.True(table.Seek("B2"));
+        table.Close();
+    }
+
+    [Fact]
     public void StringOrderWithMixedCase_SavesTheLeafInSortWeightOrder()
     {
         var conn = DbConnection.CreateLocal(folder);
@@ -216,6 +235,22 @@ public class ManagedAdtTests : IDisposable
         ini.WriteLargeString("MAIL", "TEKST", value);
         Assert.Equal(value, ini.GetLargeString("MAIL", "TEKST"));
         ini.Close();
+    }
+
+    [Fact]
+    public void DbfField_WrittenAsBytes_ReadsBackTheSameBytes()
+    {
+        var conn = DbConnection.CreateLocal(folder);
+        var table = conn.CreateFreeTable("sleutel.dbf", new[] { new AdsField("DATA", AdsFieldType.String, 4, 0) }, true);
+        var bytes = new byte[] { 0x41, 0xC8, 0x81, 0xFF };
+        Assert.True(table.Append());
+        table.FieldPut("DATA", bytes);
+        table.Close();
+
+        var again = conn.OpenTable("sleutel.dbf");
+        Assert.True(again.GoTop());
+        Assert.Equal(bytes, again.FieldGetB("DATA"));
+        again.Close();
     }
 
     [Fact]
