@@ -397,6 +397,25 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void Filter_EqualShortValueWithUnderscore_MatchesOnlyThatPrefix()
+    {
+        var conn = db.Connect();
+        var t = Filled(conn);
+        Put(t, "A_9", "Iris", 40);
+        var tokens = new System.Collections.Generic.List<Pelvirel.Data.Parser.Token> { Pelvirel.Data.Parser.Token.Identifier("CODE"), Pelvirel.Data.Parser.Token.Equal, Pelvirel.Data.Parser.Token.New(Pelvirel.Data.Parser.TokenType.String, "'A_'") };
+        var transformer = new Pelvirel.Data.Postgres.Parser.PostgresFilterTokenListTransformer(null);
+        transformer.Transform(tokens);
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where " + transformer.ToString(tokens)));
+
+        t.SetFilter("CODE = 'A_'", false, false);
+        Assert.True(t.GoTop());
+        Assert.Equal("Iris", ((string)t.GetValue("NAAM")).TrimEnd());
+        t.Skip(1);
+        Assert.True(t.Eof);
+        conn.Close();
+    }
+
+    [Fact]
     public void Listener_ListenFailed_StartsAgain()
     {
         var conn = db.Connect();

@@ -76,13 +76,14 @@ namespace Pelvirel.Data.Expressions.Visitors
                     {
                         // A value shorter than the column becomes a prefix match: Equal on "AB"
                         // against a char(10) column becomes BeginsWith "AB%". Other operators
-                        // except NotBeginsWith compare left(column, 2) instead.
+                        // except NotBeginsWith compare left(column, 2) instead. Any \, % or _ in the
+                        // value is escaped so it matches only itself.
                         if (visitor.Length > s.Length)
                         {
                             if (e.Operator == Operator.Equal)
                             {
                                 e.Operator = Operator.BeginsWith;
-                                constExpression.Value = s + "%";
+                                constExpression.Value = s.Replace(@"\", @"\\").Replace("%", @"\%").Replace("_", @"\_") + "%";
                             }
                             else if (e.Operator != Operator.NotBeginsWith)
                             {

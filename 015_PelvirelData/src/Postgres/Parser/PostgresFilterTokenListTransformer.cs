@@ -54,14 +54,14 @@ internal class PostgresFilterTokenListTransformer
                             if (token1.Type == TokenType.Equal)
                             {
                                 // For example, name = 'AB' on a longer column becomes name LIKE
-                                // 'AB%'. Any % in the value is escaped so it matches only itself.
+                                // 'AB%'. Any \, % or _ in the value is escaped so it matches only itself.
                                 tokens[i - 1] = Token.New(TokenType.Like);
-                                t.Value = t.Value[..^1].Replace("%", @"\%") + "%'";
+                                t.Value = t.Value[..^1].Replace(@"\", @"\\").Replace("%", @"\%").Replace("_", @"\_") + "%'";
                             }
                             else if(token1.Type == TokenType.Unequal)
                             {
                                 tokens[i - 1] = Token.New(TokenType.NotLike);
-                                t.Value = t.Value[..^1].Replace("%", @"\%") + "%'";
+                                t.Value = t.Value[..^1].Replace(@"\", @"\\").Replace("%", @"\%").Replace("_", @"\_") + "%'";
                             }
                         }
                         break;
