@@ -440,6 +440,20 @@ public class PostgresTests : IDisposable
     }
 
     [Fact]
+    public void RowExpression_FirstFieldWithLeft_IsCut()
+    {
+        var conn = db.Connect();
+        Filled(conn);
+        var code = conn.Database.Public.Tables.Get<ARTIKEL>()._CODE.Fields[0];
+        var row = new Pelvirel.Data.Expressions.RowExpression { FieldValues = new[] { new FieldValue { Field = code, Left = 1 } } };
+        var visitor = new Pelvirel.Data.Expressions.Visitors.PostgresExpressionToStringVisitor();
+        row.Accept(visitor);
+
+        Assert.Equal(1L, conn.CommandExecuteScalar<long>("select count(*) from artikel where " + visitor + " = 'A'"));
+        conn.Close();
+    }
+
+    [Fact]
     public void CreateBlobTable_RunAgain_Succeeds()
     {
         var conn = db.Connect();

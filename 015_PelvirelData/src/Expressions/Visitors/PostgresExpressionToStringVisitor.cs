@@ -1153,12 +1153,19 @@ internal class PostgresExpressionToStringVisitor : ExpressionVisitor
 		s.Append("(");
 		if (e.FieldValues.Any())
 		{
-			s.Append(e.FieldValues.First().Field.GetExpressionPostgres());
-			foreach (FieldValue fv in e.FieldValues.Skip(1))
+			bool flag = true;
+			foreach (FieldValue fv in e.FieldValues)
 			{
-				s.Append(", ");
-				// Only fields after the first are cut with left(...); the first is written whole
-				// even when Left is set.
+				if (flag)
+				{
+					flag = false;
+				}
+				else
+				{
+					s.Append(", ");
+				}
+
+				// A field with Left set is cut with left(...).
 				if (fv.Left > 0)
 				{
 					s.Append("left(");
