@@ -135,6 +135,22 @@ namespace Pelvirel.Data.Architect.Tests
             Assert.IsType<IndexOutOfRangeException>(error);
         }
 
+        [Fact]
+        public void A_file_of_another_type_opens_nothing()
+        {
+            // a name typed in the open dialog, past its filter
+            var path = WriteCsv(Path.Combine(folder, "rows.txt"));
+            using var db = new TestDatabase();
+            using var main = new Main();
+            main.Show();
+            using var form = new ImportTableData(db.Model);
+
+            typeof(ImportTableData).GetMethod("OpenSourceFile", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { path });
+
+            Assert.False(form.toolStrip1.Items["importToNewTable"].Enabled);
+            main.Close();
+        }
+
         [Theory]
         [InlineData("export.adt")]
         [InlineData("export.dbf")]

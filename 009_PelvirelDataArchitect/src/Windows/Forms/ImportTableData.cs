@@ -132,7 +132,7 @@ namespace Pelvirel.Data.Architect.Windows.Forms
         private void OpenSourceFile( string filename )
         {
             // The extension is lower-cased so that ".DBF" and ".dbf" are treated the same. Any
-            // other extension leaves source null; the dialog filter only offers these three.
+            // other extension (a name typed in the dialog) leaves source null and opens nothing.
             string ext = Path.GetExtension( filename ).ToLower();
             SourceReader source = null;
             switch ( ext )
@@ -148,7 +148,10 @@ namespace Pelvirel.Data.Architect.Windows.Forms
                     source = new CSVSourceReader( filename );
                     break;
             }
-            ActivateSource( source );
+            if ( source != null )
+            {
+                ActivateSource( source );
+            }
         }
 
 
