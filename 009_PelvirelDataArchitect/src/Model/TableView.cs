@@ -1375,6 +1375,7 @@ namespace Pelvirel.Data.Architect.Model
                                                 dbTable.FieldPut(field.Name, Csv.GetDouble(val));
                                                 break;
                                             case Type.STRING:
+                                            case Type.VARCHAR:
                                             case Type.NCHAR:
                                             case Type.MEMO:
                                                 dbTable.FieldPut(field.Name, Csv.GetString(val));
