@@ -227,37 +227,31 @@ public class DataCoreTests
         Assert.NotEqual(plain, exact);
     }
 
-    [Fact]
-    public void PrimitiveProjection_NullIntCellReadAsLong_GivesLongZero()
+    /// <summary>Reads a null cell of a <paramref name="column"/> column projected as <paramref name="projected"/>.</summary>
+    private static object ReadNullCell(Type projected, Type column)
     {
-        var projection = new Entities.Metadata.Model(null).CreateProjection(typeof(long));
+        var projection = new Entities.Metadata.Model(null).CreateProjection(projected);
         var reader = new Entities.Query.Internal.PrimitiveTypeProjectionReader(new Entities.Query.Internal.QueryContext(), projection) { OnEntityRead = (p, e, c) => { } };
         var table = new System.Data.DataTable();
-        table.Columns.Add("N", typeof(int));
+        table.Columns.Add("N", column);
         table.Rows.Add(DBNull.Value);
         var data = table.CreateDataReader();
         data.Read();
         var record = new Entities.Query.Internal.RecordReader(data);
         reader.InitializeForReader(record);
         record.Restart();
+        return reader.Read(null, record);
+    }
 
-        Assert.Equal(0L, (long)reader.Read(null, record));
+    [Fact]
+    public void PrimitiveProjection_NullIntCellReadAsLong_GivesLongZero()
+    {
+        Assert.Equal(0L, (long)ReadNullCell(typeof(long), typeof(int)));
     }
 
     [Fact]
     public void PrimitiveProjection_NullDateTimeCellReadAsDate_GivesDateMinValue()
     {
-        var projection = new Entities.Metadata.Model(null).CreateProjection(typeof(Date));
-        var reader = new Entities.Query.Internal.PrimitiveTypeProjectionReader(new Entities.Query.Internal.QueryContext(), projection) { OnEntityRead = (p, e, c) => { } };
-        var table = new System.Data.DataTable();
-        table.Columns.Add("D", typeof(DateTime));
-        table.Rows.Add(DBNull.Value);
-        var data = table.CreateDataReader();
-        data.Read();
-        var record = new Entities.Query.Internal.RecordReader(data);
-        reader.InitializeForReader(record);
-        record.Restart();
-
-        Assert.Equal(Date.MinValue, (Date)reader.Read(null, record));
+        Assert.Equal(Date.MinValue, (Date)ReadNullCell(typeof(Date), typeof(DateTime)));
     }
 }
